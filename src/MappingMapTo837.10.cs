@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 using Dalnezo.Types;
-using Dalnezo.Json;
 using Dalnezo.Xml;
 
 namespace Mapping

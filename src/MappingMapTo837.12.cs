@@ -36,7 +36,7 @@ namespace Mapping
 								// The CLM content reads its values from the closure's per-claim
 								// filtered sequences. It is passed as a sequence object, which is
 								// then wrapped in the element.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CLM", "http://www.galtarix.com/2014/edixml"), new seq49_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CLM", "http://www.kofax.com/2014/edixml"), new seq49_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename));
 								pos++;
 								return true;
 							// Open the DTP enumerator here, on the way into state 3, rather than
@@ -56,7 +56,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq50_seq_((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq50_seq_((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -74,7 +74,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CL1", "http://www.galtarix.com/2014/edixml"), new seq51_join(closure.var25_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CL1", "http://www.kofax.com/2014/edixml"), new seq51_join(closure.var25_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -85,7 +85,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DN1", "http://www.galtarix.com/2014/edixml"), new seq52_join(closure.var26_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DN1", "http://www.kofax.com/2014/edixml"), new seq52_join(closure.var26_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -105,7 +105,7 @@ namespace Mapping
 									// segment, so values from one segment never leak into the
 									// next.
 									var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F380", (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DN2", "http://www.galtarix.com/2014/edixml"), new seq53_join(closure.var29_create_qname, (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DN2", "http://www.kofax.com/2014/edixml"), new seq53_join(closure.var29_create_qname, (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -131,7 +131,7 @@ namespace Mapping
 									var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F352", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 									var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"C002", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 									var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F98", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new seq54_join((Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var31_filter_elements_nodename, var33_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename, var36_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new seq54_join((Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var31_filter_elements_nodename, var33_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename, var36_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -143,7 +143,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CN1", "http://www.galtarix.com/2014/edixml"), new seq56_join(closure.var38_filter_elements_nodename, closure.var29_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CN1", "http://www.kofax.com/2014/edixml"), new seq56_join(closure.var38_filter_elements_nodename, closure.var29_create_qname));
 									pos++;
 									return true;
 								}
@@ -154,7 +154,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DSB", "http://www.galtarix.com/2014/edixml"), new seq57_join(closure.var39_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DSB", "http://www.kofax.com/2014/edixml"), new seq57_join(closure.var39_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -165,7 +165,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UR", "http://www.galtarix.com/2014/edixml"), new seq58_join(closure.var40_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UR", "http://www.kofax.com/2014/edixml"), new seq58_join(closure.var40_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -179,7 +179,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq59_seq_((Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq59_seq_((Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -200,7 +200,7 @@ namespace Mapping
 									// fields. They are created once per claim and shared by every
 									// REF, so the same QName objects are reused rather than
 									// rebuilt for each segment.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq60_join(closure.var45_create_qname, (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current, var43_filter_elements_nodename, closure.var29_create_qname, var44_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq60_join(closure.var45_create_qname, (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current, var43_filter_elements_nodename, closure.var29_create_qname, var44_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -216,7 +216,7 @@ namespace Mapping
 								else
 								{
 									var47_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1333", (Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("K3", "http://www.galtarix.com/2014/edixml"), new seq61_join((Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current, var47_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("K3", "http://www.kofax.com/2014/edixml"), new seq61_join((Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current, var47_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -232,7 +232,7 @@ namespace Mapping
 								else
 								{
 									var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F363", (Dalnezo.Mapforce.IMFNode)var48_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new seq62_join(var49_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var48_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new seq62_join(var49_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var48_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -244,7 +244,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR1", "http://www.galtarix.com/2014/edixml"), new seq63_join(closure.var50_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR1", "http://www.kofax.com/2014/edixml"), new seq63_join(closure.var50_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -255,7 +255,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR2", "http://www.galtarix.com/2014/edixml"), new seq64_join(closure.var51_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR2", "http://www.kofax.com/2014/edixml"), new seq64_join(closure.var51_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -266,7 +266,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR3", "http://www.galtarix.com/2014/edixml"), new seq65_join(closure.var52_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR3", "http://www.kofax.com/2014/edixml"), new seq65_join(closure.var52_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -316,7 +316,7 @@ namespace Mapping
 									// the numbering of the variables, and the mismatch is
 									// deliberate. For example, var68 (F1322) is the second
 									// argument and var62 (F355_1) is the third.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR4", "http://www.galtarix.com/2014/edixml"), new seq66_join((Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current, var68_filter_elements_nodename, var62_filter_elements_nodename, var78_filter_elements_nodename, var56_filter_elements_nodename, var59_filter_elements_nodename, var74_filter_elements_nodename, var58_filter_elements_nodename, var63_filter_elements_nodename, var70_filter_elements_nodename, var57_filter_elements_nodename, var80_filter_elements_nodename, var75_filter_elements_nodename, var67_filter_elements_nodename, var76_filter_elements_nodename, var54_filter_elements_nodename, var60_filter_elements_nodename, var81_filter_elements_nodename, var55_filter_elements_nodename, var79_filter_elements_nodename, var77_filter_elements_nodename, var66_filter_elements_nodename, var73_filter_elements_nodename, var65_filter_elements_nodename, var72_filter_elements_nodename, var64_filter_elements_nodename, var71_filter_elements_nodename, var61_filter_elements_nodename, var69_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR4", "http://www.kofax.com/2014/edixml"), new seq66_join((Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current, var68_filter_elements_nodename, var62_filter_elements_nodename, var78_filter_elements_nodename, var56_filter_elements_nodename, var59_filter_elements_nodename, var74_filter_elements_nodename, var58_filter_elements_nodename, var63_filter_elements_nodename, var70_filter_elements_nodename, var57_filter_elements_nodename, var80_filter_elements_nodename, var75_filter_elements_nodename, var67_filter_elements_nodename, var76_filter_elements_nodename, var54_filter_elements_nodename, var60_filter_elements_nodename, var81_filter_elements_nodename, var55_filter_elements_nodename, var79_filter_elements_nodename, var77_filter_elements_nodename, var66_filter_elements_nodename, var73_filter_elements_nodename, var65_filter_elements_nodename, var72_filter_elements_nodename, var64_filter_elements_nodename, var71_filter_elements_nodename, var61_filter_elements_nodename, var69_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -328,7 +328,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR5", "http://www.galtarix.com/2014/edixml"), new seq67_join(closure.var82_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR5", "http://www.kofax.com/2014/edixml"), new seq67_join(closure.var82_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -339,7 +339,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR8", "http://www.galtarix.com/2014/edixml"), new seq68_seq_(closure.var83_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR8", "http://www.kofax.com/2014/edixml"), new seq68_seq_(closure.var83_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -353,7 +353,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC", "http://www.galtarix.com/2014/edixml"), new seq69_join((Dalnezo.Mapforce.IMFNode)var84_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC", "http://www.kofax.com/2014/edixml"), new seq69_join((Dalnezo.Mapforce.IMFNode)var84_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -384,7 +384,7 @@ namespace Mapping
 									// PC passes its 13 cached field sequences in seq70_join's
 									// parameter order, which interleaves the F1137_n and F1251_n
 									// fields. Keep this mapping in step with the constructor.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PC", "http://www.galtarix.com/2014/edixml"), new seq70_join((Dalnezo.Mapforce.IMFNode)var85_filter_elements_nodename.Current, var86_filter_elements_nodename, var89_filter_elements_nodename, var92_filter_elements_nodename, var98_filter_elements_nodename, var95_filter_elements_nodename, var88_filter_elements_nodename, var91_filter_elements_nodename, var97_filter_elements_nodename, var94_filter_elements_nodename, var87_filter_elements_nodename, var90_filter_elements_nodename, var96_filter_elements_nodename, var93_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PC", "http://www.kofax.com/2014/edixml"), new seq70_join((Dalnezo.Mapforce.IMFNode)var85_filter_elements_nodename.Current, var86_filter_elements_nodename, var89_filter_elements_nodename, var92_filter_elements_nodename, var98_filter_elements_nodename, var95_filter_elements_nodename, var88_filter_elements_nodename, var91_filter_elements_nodename, var97_filter_elements_nodename, var94_filter_elements_nodename, var87_filter_elements_nodename, var90_filter_elements_nodename, var96_filter_elements_nodename, var93_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -401,7 +401,7 @@ namespace Mapping
 								{
 									var100_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F380", (Dalnezo.Mapforce.IMFNode)var99_filter_elements_nodename.Current));
 									var101_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F782", (Dalnezo.Mapforce.IMFNode)var99_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AM1", "http://www.galtarix.com/2014/edixml"), new seq71_join((Dalnezo.Mapforce.IMFNode)var99_filter_elements_nodename.Current, var101_filter_elements_nodename, var100_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AM1", "http://www.kofax.com/2014/edixml"), new seq71_join((Dalnezo.Mapforce.IMFNode)var99_filter_elements_nodename.Current, var101_filter_elements_nodename, var100_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -416,7 +416,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CD2", "http://www.galtarix.com/2014/edixml"), new seq72_join((Dalnezo.Mapforce.IMFNode)var102_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CD2", "http://www.kofax.com/2014/edixml"), new seq72_join((Dalnezo.Mapforce.IMFNode)var102_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -432,7 +432,7 @@ namespace Mapping
 								else
 								{
 									var104_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F355", (Dalnezo.Mapforce.IMFNode)var103_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq73_join((Dalnezo.Mapforce.IMFNode)var103_filter_elements_nodename.Current, var104_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new seq73_join((Dalnezo.Mapforce.IMFNode)var103_filter_elements_nodename.Current, var104_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -444,7 +444,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HCP", "http://www.galtarix.com/2014/edixml"), new seq74_join(closure.var105_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HCP", "http://www.kofax.com/2014/edixml"), new seq74_join(closure.var105_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -460,7 +460,7 @@ namespace Mapping
 									// sequence, and any later nodes or F447 values are ignored.
 									// This branch runs only when the Exists check above found a
 									// node.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LS_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var106_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LS_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var106_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -489,7 +489,7 @@ namespace Mapping
 									var115_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F66", var110_first));
 									var116_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1036", var110_first));
 									var117_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1035", var110_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310", "http://www.galtarix.com/2014/edixml"), new seq75_join(var110_first, var117_filter_elements_nodename, var116_filter_elements_nodename, var112_filter_elements_nodename, var113_filter_elements_nodename, var114_filter_elements_nodename, var115_filter_elements_nodename, var111_filter_elements_nodename, var109_filter_elements_nodename, closure.var118_create_qname, closure.var119_create_qname, closure.var45_create_qname, closure.var29_create_qname, (Dalnezo.Mapforce.IMFNode)var107_filter_elements_nodename.Current, var108_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310", "http://www.kofax.com/2014/edixml"), new seq75_join(var110_first, var117_filter_elements_nodename, var116_filter_elements_nodename, var112_filter_elements_nodename, var113_filter_elements_nodename, var114_filter_elements_nodename, var115_filter_elements_nodename, var111_filter_elements_nodename, var109_filter_elements_nodename, closure.var118_create_qname, closure.var119_create_qname, closure.var45_create_qname, closure.var29_create_qname, (Dalnezo.Mapforce.IMFNode)var107_filter_elements_nodename.Current, var108_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -503,7 +503,7 @@ namespace Mapping
 								{
 									// LE_1 mirrors LS_1 and closes the Loop2310 group: it takes
 									// its F447 text from the first node of the closure sequence.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LE_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var120_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LE_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var120_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -535,7 +535,7 @@ namespace Mapping
 									var134_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"CN1", (Dalnezo.Mapforce.IMFNode)var121_filter_elements_nodename.Current));
 									var135_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"SV4", (Dalnezo.Mapforce.IMFNode)var121_filter_elements_nodename.Current));
 									var136_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"CR3", (Dalnezo.Mapforce.IMFNode)var121_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2400", "http://www.galtarix.com/2014/edixml"), new seq82_join((Dalnezo.Mapforce.IMFNode)var121_filter_elements_nodename.Current, var130_filter_elements_nodename, closure.var29_create_qname, var133_filter_elements_nodename, var125_filter_elements_nodename, var135_filter_elements_nodename, var123_filter_elements_nodename, var132_filter_elements_nodename, var128_filter_elements_nodename, var131_filter_elements_nodename, var136_filter_elements_nodename, var126_filter_elements_nodename, var134_filter_elements_nodename, closure.var45_create_qname, var124_filter_elements_nodename, var127_filter_elements_nodename, var122_filter_elements_nodename, closure.var118_create_qname, closure.var119_create_qname, var129_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2400", "http://www.kofax.com/2014/edixml"), new seq82_join((Dalnezo.Mapforce.IMFNode)var121_filter_elements_nodename.Current, var130_filter_elements_nodename, closure.var29_create_qname, var133_filter_elements_nodename, var125_filter_elements_nodename, var135_filter_elements_nodename, var123_filter_elements_nodename, var132_filter_elements_nodename, var128_filter_elements_nodename, var131_filter_elements_nodename, var136_filter_elements_nodename, var126_filter_elements_nodename, var134_filter_elements_nodename, closure.var45_create_qname, var124_filter_elements_nodename, var127_filter_elements_nodename, var122_filter_elements_nodename, closure.var118_create_qname, closure.var119_create_qname, var129_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -549,7 +549,7 @@ namespace Mapping
 								{
 									// LS_2 opens the Loop2500 group in the same way as LS_1, with
 									// F447 taken from the first node only.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LS_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var137_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LS_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var137_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -577,7 +577,7 @@ namespace Mapping
 									var148_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F93", var142_first));
 									var149_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1032", var142_first));
 									var150_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1336", var142_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2500", "http://www.galtarix.com/2014/edixml"), new seq126_join(closure.var151_create_qname, closure.var152_create_qname, var142_first, var144_filter_elements_nodename, var146_filter_elements_nodename, closure.var29_create_qname, var148_filter_elements_nodename, var150_filter_elements_nodename, var143_filter_elements_nodename, var145_filter_elements_nodename, var147_filter_elements_nodename, var149_filter_elements_nodename, var140_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var138_filter_elements_nodename.Current, var139_filter_elements_nodename, var141_filter_elements_nodename, closure.var45_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2500", "http://www.kofax.com/2014/edixml"), new seq126_join(closure.var151_create_qname, closure.var152_create_qname, var142_first, var144_filter_elements_nodename, var146_filter_elements_nodename, closure.var29_create_qname, var148_filter_elements_nodename, var150_filter_elements_nodename, var143_filter_elements_nodename, var145_filter_elements_nodename, var147_filter_elements_nodename, var149_filter_elements_nodename, var140_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var138_filter_elements_nodename.Current, var139_filter_elements_nodename, var141_filter_elements_nodename, closure.var45_create_qname));
 									pos++;
 									return true;
 								}
@@ -593,7 +593,7 @@ namespace Mapping
 									// Loop2500.
 									state = 0; return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LE_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var153_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LE_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var153_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}

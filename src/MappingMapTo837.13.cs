@@ -23,22 +23,6 @@ namespace Mapping
 		{
 			private partial class Enumerator : IMFEnumerator
 			{
-				private System.Collections.IEnumerator var24_filter_elements_nodename = null;
-				private System.Collections.IEnumerator var27_filter_elements_nodename = null;
-				private System.Collections.IEnumerator var30_filter_elements_nodename = null;
-				private System.Collections.IEnumerator var41_filter_elements_nodename = null;
-				private System.Collections.IEnumerator var42_filter_elements_nodename = null;
-				private System.Collections.IEnumerator var46_filter_elements_nodename = null;
-				private System.Collections.IEnumerator var48_filter_elements_nodename = null;
-				private System.Collections.IEnumerator var53_filter_elements_nodename = null;
-				private System.Collections.IEnumerator var84_filter_elements_nodename = null;
-				private System.Collections.IEnumerator var85_filter_elements_nodename = null;
-				private System.Collections.IEnumerator var99_filter_elements_nodename = null;
-				private System.Collections.IEnumerator var102_filter_elements_nodename = null;
-				private System.Collections.IEnumerator var103_filter_elements_nodename = null;
-				private System.Collections.IEnumerator var107_filter_elements_nodename = null;
-				private System.Collections.IEnumerator var121_filter_elements_nodename = null;
-				private System.Collections.IEnumerator var138_filter_elements_nodename = null;
 				
 				/// <summary>
 				/// Releases every filter enumerator that may still be open when enumeration stops
@@ -168,22 +152,22 @@ namespace Mapping
 						// F1028 is emitted without an existence check. The element is always
 						// created, and its value depends on what NodeToString does with the result
 						// of Core.First when no F1028 child exists.
-						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("F1028","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1028", closure.var1_first))))); pos++; return true;
+						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("F1028","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1028", closure.var1_first))))); pos++; return true;
 						// F782 is the only value here that is parsed and re-emitted as a decimal.
 						// A value that ParseDecimal cannot read fails at this step, not when the
 						// source is loaded. Reordering this step changes which elements were
 						// already yielded when the failure happens.
-						case 2: state = 5; if(!Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; } current = Core.CreateElement(Core.CreateQName("F782","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))))); pos++; return true;
-						case 5: state = 8; if(!Core.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; } current = Core.CreateElement(Core.CreateQName("F1032","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++; return true;
-						case 8: state = 11; if(!Core.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; } current = Core.CreateElement(Core.CreateQName("F1343","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))); pos++; return true;
-						case 11: state = 14; if(!Core.Exists(closure.var5_filter_elements_nodename)) { state = 14; goto case 14; } current = Core.CreateElement(Core.CreateQName("F1332","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)))); pos++; return true;
-						case 14: state = 17; if(!Core.Exists(closure.var6_filter_elements_nodename)) { state = 17; goto case 17; } current = Core.CreateElement(Core.CreateQName("F1331","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)))); pos++; return true;
-						case 17: state = 20; if(!Core.Exists(closure.var7_filter_elements_nodename)) { state = 20; goto case 20; } current = Core.CreateElement(Core.CreateQName("F1325","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename)))); pos++; return true;
-						case 20: state = 23; if(!Core.Exists(closure.var8_filter_elements_nodename)) { state = 23; goto case 23; } current = Core.CreateElement(Core.CreateQName("F1073_1","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename)))); pos++; return true;
-						case 23: state = 26; if(!Core.Exists(closure.var9_filter_elements_nodename)) { state = 26; goto case 26; } current = Core.CreateElement(Core.CreateQName("F1359","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename)))); pos++; return true;
-						case 26: state = 29; if(!Core.Exists(closure.var10_filter_elements_nodename)) { state = 29; goto case 29; } current = Core.CreateElement(Core.CreateQName("F1073_2","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename)))); pos++; return true;
-						case 29: state = 32; if(!Core.Exists(closure.var11_filter_elements_nodename)) { state = 32; goto case 32; } current = Core.CreateElement(Core.CreateQName("F1363","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename)))); pos++; return true;
-						case 32: state = 35; if(!Core.Exists(closure.var12_filter_elements_nodename)) { state = 35; goto case 35; } current = Core.CreateElement(Core.CreateQName("F1351","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename)))); pos++; return true;
+						case 2: state = 5; if(!Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; } current = Core.CreateElement(Core.CreateQName("F782","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))))); pos++; return true;
+						case 5: state = 8; if(!Core.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; } current = Core.CreateElement(Core.CreateQName("F1032","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++; return true;
+						case 8: state = 11; if(!Core.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; } current = Core.CreateElement(Core.CreateQName("F1343","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))); pos++; return true;
+						case 11: state = 14; if(!Core.Exists(closure.var5_filter_elements_nodename)) { state = 14; goto case 14; } current = Core.CreateElement(Core.CreateQName("F1332","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)))); pos++; return true;
+						case 14: state = 17; if(!Core.Exists(closure.var6_filter_elements_nodename)) { state = 17; goto case 17; } current = Core.CreateElement(Core.CreateQName("F1331","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)))); pos++; return true;
+						case 17: state = 20; if(!Core.Exists(closure.var7_filter_elements_nodename)) { state = 20; goto case 20; } current = Core.CreateElement(Core.CreateQName("F1325","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename)))); pos++; return true;
+						case 20: state = 23; if(!Core.Exists(closure.var8_filter_elements_nodename)) { state = 23; goto case 23; } current = Core.CreateElement(Core.CreateQName("F1073_1","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename)))); pos++; return true;
+						case 23: state = 26; if(!Core.Exists(closure.var9_filter_elements_nodename)) { state = 26; goto case 26; } current = Core.CreateElement(Core.CreateQName("F1359","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename)))); pos++; return true;
+						case 26: state = 29; if(!Core.Exists(closure.var10_filter_elements_nodename)) { state = 29; goto case 29; } current = Core.CreateElement(Core.CreateQName("F1073_2","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename)))); pos++; return true;
+						case 29: state = 32; if(!Core.Exists(closure.var11_filter_elements_nodename)) { state = 32; goto case 32; } current = Core.CreateElement(Core.CreateQName("F1363","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename)))); pos++; return true;
+						case 32: state = 35; if(!Core.Exists(closure.var12_filter_elements_nodename)) { state = 35; goto case 35; } current = Core.CreateElement(Core.CreateQName("F1351","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename)))); pos++; return true;
 						// The F1362 enumerator is created here, not in the constructor, so each
 						// pass over this sequence starts a fresh iteration of the repeated field.
 						// Its lifetime runs from this state until state 37.
@@ -191,24 +175,24 @@ namespace Mapping
 						// State stays at 36 so that each call yields one more F1362 element. The
 						// pass moves on only after every F1362 child has been copied, and it
 						// copies none when there are no F1362 children.
-						case 36: state = 36; if(!var13_filter_elements_nodename.MoveNext()) { state = 37; goto case 37; } current = Core.CreateElement(Core.CreateQName("F1362","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current))); pos++; return true;
+						case 36: state = 36; if(!var13_filter_elements_nodename.MoveNext()) { state = 37; goto case 37; } current = Core.CreateElement(Core.CreateQName("F1362","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current))); pos++; return true;
 						// The repeated-field enumerator is released as soon as it is exhausted, so
 						// Dispose later has nothing left to release. This case then falls straight
 						// into the F156 check. Because of that, F156 shares this state instead of
 						// having its own case.
 						case 37: state = 41; MFEnumerator.Dispose(var13_filter_elements_nodename); var13_filter_elements_nodename = null;
-							if(!Core.Exists(closure.var14_filter_elements_nodename)) { state = 41; goto case 41; } current = Core.CreateElement(Core.CreateQName("F156","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename)))); pos++; return true;
-						case 41: state = 44; if(!Core.Exists(closure.var15_filter_elements_nodename)) { state = 44; goto case 44; } current = Core.CreateElement(Core.CreateQName("F26","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var15_filter_elements_nodename)))); pos++; return true;
-						case 44: state = 47; if(!Core.Exists(closure.var16_filter_elements_nodename)) { state = 47; goto case 47; } current = Core.CreateElement(Core.CreateQName("F1366","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var16_filter_elements_nodename)))); pos++; return true;
-						case 47: state = 50; if(!Core.Exists(closure.var17_filter_elements_nodename)) { state = 50; goto case 50; } current = Core.CreateElement(Core.CreateQName("F1073_3","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var17_filter_elements_nodename)))); pos++; return true;
-						case 50: state = 53; if(!Core.Exists(closure.var18_filter_elements_nodename)) { state = 53; goto case 53; } current = Core.CreateElement(Core.CreateQName("F1338","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var18_filter_elements_nodename)))); pos++; return true;
-						case 53: state = 56; if(!Core.Exists(closure.var19_filter_elements_nodename)) { state = 56; goto case 56; } current = Core.CreateElement(Core.CreateQName("F1073_4","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var19_filter_elements_nodename)))); pos++; return true;
-						case 56: state = 59; if(!Core.Exists(closure.var20_filter_elements_nodename)) { state = 59; goto case 59; } current = Core.CreateElement(Core.CreateQName("F1360","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var20_filter_elements_nodename)))); pos++; return true;
-						case 59: state = 62; if(!Core.Exists(closure.var21_filter_elements_nodename)) { state = 62; goto case 62; } current = Core.CreateElement(Core.CreateQName("F1029","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var21_filter_elements_nodename)))); pos++; return true;
-						case 62: state = 65; if(!Core.Exists(closure.var22_filter_elements_nodename)) { state = 65; goto case 65; } current = Core.CreateElement(Core.CreateQName("F1073_5","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var22_filter_elements_nodename)))); pos++; return true;
+							if(!Core.Exists(closure.var14_filter_elements_nodename)) { state = 41; goto case 41; } current = Core.CreateElement(Core.CreateQName("F156","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename)))); pos++; return true;
+						case 41: state = 44; if(!Core.Exists(closure.var15_filter_elements_nodename)) { state = 44; goto case 44; } current = Core.CreateElement(Core.CreateQName("F26","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var15_filter_elements_nodename)))); pos++; return true;
+						case 44: state = 47; if(!Core.Exists(closure.var16_filter_elements_nodename)) { state = 47; goto case 47; } current = Core.CreateElement(Core.CreateQName("F1366","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var16_filter_elements_nodename)))); pos++; return true;
+						case 47: state = 50; if(!Core.Exists(closure.var17_filter_elements_nodename)) { state = 50; goto case 50; } current = Core.CreateElement(Core.CreateQName("F1073_3","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var17_filter_elements_nodename)))); pos++; return true;
+						case 50: state = 53; if(!Core.Exists(closure.var18_filter_elements_nodename)) { state = 53; goto case 53; } current = Core.CreateElement(Core.CreateQName("F1338","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var18_filter_elements_nodename)))); pos++; return true;
+						case 53: state = 56; if(!Core.Exists(closure.var19_filter_elements_nodename)) { state = 56; goto case 56; } current = Core.CreateElement(Core.CreateQName("F1073_4","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var19_filter_elements_nodename)))); pos++; return true;
+						case 56: state = 59; if(!Core.Exists(closure.var20_filter_elements_nodename)) { state = 59; goto case 59; } current = Core.CreateElement(Core.CreateQName("F1360","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var20_filter_elements_nodename)))); pos++; return true;
+						case 59: state = 62; if(!Core.Exists(closure.var21_filter_elements_nodename)) { state = 62; goto case 62; } current = Core.CreateElement(Core.CreateQName("F1029","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var21_filter_elements_nodename)))); pos++; return true;
+						case 62: state = 65; if(!Core.Exists(closure.var22_filter_elements_nodename)) { state = 65; goto case 65; } current = Core.CreateElement(Core.CreateQName("F1073_5","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var22_filter_elements_nodename)))); pos++; return true;
 						// This is the last field. Both the present and the absent path set state
 						// to 0, so the while loop ends and every later MoveNext returns false.
-						case 65: state = 0; if(!Core.Exists(closure.var23_filter_elements_nodename)) { state = 0; return false; } current = Core.CreateElement(Core.CreateQName("F1383","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var23_filter_elements_nodename)))); pos++; return true;
+						case 65: state = 0; if(!Core.Exists(closure.var23_filter_elements_nodename)) { state = 0; return false; } current = Core.CreateElement(Core.CreateQName("F1383","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var23_filter_elements_nodename)))); pos++; return true;
 					}
 					return false;
 				}
@@ -264,9 +248,9 @@ namespace Mapping
 				{
 					while (state != 0) switch (state)
 					{
-						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("F374","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current))))); pos++; return true;
-						case 2: state = 3; current = Core.CreateElement(Core.CreateQName("F1250","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", closure.var1_current))))); pos++; return true;
-						case 3: state = 0; current = Core.CreateElement(Core.CreateQName("F1251","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", closure.var1_current))))); pos++; return true;
+						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("F374","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current))))); pos++; return true;
+						case 2: state = 3; current = Core.CreateElement(Core.CreateQName("F1250","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", closure.var1_current))))); pos++; return true;
+						case 3: state = 0; current = Core.CreateElement(Core.CreateQName("F1251","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", closure.var1_current))))); pos++; return true;
 					}
 					return false;
 				}
@@ -321,13 +305,13 @@ namespace Mapping
 						// caching it. The input therefore has to give the same first node each
 						// time it is enumerated. If it could change between calls, one field's
 						// check and its value might come from different nodes.
-						case 1: state = 4; if(!Core.Exists(Core.FilterElements("F1315", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 4; goto case 4; } current = Core.CreateElement(Core.CreateQName("F1315","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1315", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
-						case 4: state = 7; if(!Core.Exists(Core.FilterElements("F1314", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 7; goto case 7; } current = Core.CreateElement(Core.CreateQName("F1314","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1314", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
-						case 7: state = 10; if(!Core.Exists(Core.FilterElements("F1352", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 10; goto case 10; } current = Core.CreateElement(Core.CreateQName("F1352","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1352", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
+						case 1: state = 4; if(!Core.Exists(Core.FilterElements("F1315", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 4; goto case 4; } current = Core.CreateElement(Core.CreateQName("F1315","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1315", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
+						case 4: state = 7; if(!Core.Exists(Core.FilterElements("F1314", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 7; goto case 7; } current = Core.CreateElement(Core.CreateQName("F1314","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1314", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
+						case 7: state = 10; if(!Core.Exists(Core.FilterElements("F1352", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 10; goto case 10; } current = Core.CreateElement(Core.CreateQName("F1352","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1352", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
 						// The last optional field ends the sequence whether or not it is present.
 						// As a result, the sequence can be empty when none of the four children
 						// exist.
-						case 10: state = 0; if(!Core.Exists(Core.FilterElements("F1345", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 0; return false; } current = Core.CreateElement(Core.CreateQName("F1345","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1345", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
+						case 10: state = 0; if(!Core.Exists(Core.FilterElements("F1345", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 0; return false; } current = Core.CreateElement(Core.CreateQName("F1345","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1345", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
 					}
 					return false;
 				}

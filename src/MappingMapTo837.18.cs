@@ -3,7 +3,7 @@ using System.Xml.XPath;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XSLT;
+using Functions = Dalnezo.Functions;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 

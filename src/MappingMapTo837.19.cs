@@ -65,7 +65,7 @@ public partial class MappingMapTo837 : Dalnezo.TraceProvider {
                         // Only the first matching child is read. Any further F366 children of
                         // var1_current are ignored. The node text is boxed as the element's
                         // content.
-                        this.current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Core.Box((object) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F366", this.closure.var1_current)))));
+                        this.current = Core.CreateElement(Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Core.Box((object) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F366", this.closure.var1_current)))));
                         this.pos++;
                         return true;
                         case 2:
@@ -78,7 +78,7 @@ public partial class MappingMapTo837 : Dalnezo.TraceProvider {
                         }
                         // As with every optional field, only the first node of the filtered source
                         // is used, even when the source holds several.
-                        this.current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box((object) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(this.closure.var2_filter_elements_nodename))));
+                        this.current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box((object) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(this.closure.var2_filter_elements_nodename))));
                         this.pos++;
                         return true;
                         case 5:
@@ -86,7 +86,7 @@ public partial class MappingMapTo837 : Dalnezo.TraceProvider {
                         if (!Core.Exists(this.closure.var3_filter_elements_nodename)) {
                             break;
                         }
-                        this.current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Core.Box((object) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(this.closure.var3_filter_elements_nodename))));
+                        this.current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Core.Box((object) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(this.closure.var3_filter_elements_nodename))));
                         this.pos++;
                         return true;
                         case 8:
@@ -94,7 +94,7 @@ public partial class MappingMapTo837 : Dalnezo.TraceProvider {
                         if (!Core.Exists(this.closure.var4_filter_elements_nodename)) {
                             break;
                         }
-                        this.current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Core.Box((object) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(this.closure.var4_filter_elements_nodename))));
+                        this.current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Core.Box((object) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(this.closure.var4_filter_elements_nodename))));
                         this.pos++;
                         return true;
                         case 11:
@@ -102,7 +102,7 @@ public partial class MappingMapTo837 : Dalnezo.TraceProvider {
                         if (!Core.Exists(this.closure.var5_filter_elements_nodename)) {
                             break;
                         }
-                        this.current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Core.Box((object) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(this.closure.var5_filter_elements_nodename))));
+                        this.current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Core.Box((object) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(this.closure.var5_filter_elements_nodename))));
                         this.pos++;
                         return true;
                         // This is the last step. state is cleared before the check, so whether or
@@ -117,7 +117,7 @@ public partial class MappingMapTo837 : Dalnezo.TraceProvider {
                             this.state = 0;
                             return false;
                         }
-                        this.current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Core.Box((object) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(this.closure.var6_filter_elements_nodename))));
+                        this.current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Core.Box((object) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(this.closure.var6_filter_elements_nodename))));
                         this.pos++;
                         return true;
                     }

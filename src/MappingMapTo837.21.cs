@@ -94,7 +94,7 @@ namespace Mapping
 					return CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(name, Source())));
 				}
 				private static Dalnezo.Types.QName Name(string localName) {
-					return Core.CreateQName(localName, "http://www.galtarix.com/2014/edixml");
+					return Core.CreateQName(localName, "http://www.kofax.com/2014/edixml");
 				}
 				private object TextElement(string name) {
 					return Core.CreateElement(Name(name), Core.Box(Text(name)));
@@ -259,7 +259,7 @@ namespace Mapping
 					return Core.Exists(Core.FilterElements(name, Source()));
 				}
 				private object TextElement(string name) {
-					return Core.CreateElement(Core.CreateQName(name, "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(name, Source())))));
+					return Core.CreateElement(Core.CreateQName(name, "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(name, Source())))));
 				}
 				private bool Emit(object element) {
 					current = element;

@@ -6,10 +6,6 @@ using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using His = Dalnezo.Xml.HostingSupport;
-using SrcXml = Dalnezo.Xml.XmlSource;
-using TargetXml = Dalnezo.Xml.XmlTarget;
-using MapForceFunc = Dalnezo.Xml.MapForceFunctions;
 namespace Mapping
 {
   public partial class MappingMapTo837 : Dalnezo.TraceProvider

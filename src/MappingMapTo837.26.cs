@@ -6,9 +6,6 @@ namespace Mapping
 	using System.Web;
 	using Dalnezo.Types;
 	using Dalnezo.Xml;
-	using Dalnezo.Xml.Dom;
-	using Dalnezo.XmlSec;
-	using Dalnezo.Xml.XSLT;
 	using Dalnezo.Mapforce;
 	using Dalnezo;
 	using Core = Dalnezo.Functions.Core;

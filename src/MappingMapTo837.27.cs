@@ -31,7 +31,7 @@ namespace Mapping
               // F1073 is the only field in this sequence emitted without an existence check. It is
               // read straight from var1_current instead of from a prefiltered closure field, and
               // it is always the first element produced.
-              current = Core.CreateElement(Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073", closure.var1_current)))));
+              current = Core.CreateElement(Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073", closure.var1_current)))));
               pos = pos + 1;
               return true;
             case 2:
@@ -43,7 +43,7 @@ namespace Mapping
                 state = 5;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F1322", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F1322", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
               pos = pos + 1;
               return true;
             case 5:
@@ -53,7 +53,7 @@ namespace Mapping
                 state = 8;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
               pos = pos + 1;
               return true;
             case 8:
@@ -66,7 +66,7 @@ namespace Mapping
               // Amount fields pass through ParseDecimal and then DecimalToString, so the output
               // holds the decimal's canonical text, not the source text. Text that is not a
               // decimal therefore fails here rather than being copied through.
-              current = Core.CreateElement(Core.CreateQName("F380_01", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F380_01", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 11:
@@ -76,7 +76,7 @@ namespace Mapping
                 state = 14;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
               pos = pos + 1;
               return true;
             case 14:
@@ -86,7 +86,7 @@ namespace Mapping
                 state = 17;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F380_02", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F380_02", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 17:
@@ -96,7 +96,7 @@ namespace Mapping
                 state = 20;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F1344", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F1344", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
               pos = pos + 1;
               return true;
             case 20:
@@ -106,7 +106,7 @@ namespace Mapping
                 state = 23;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
               pos = pos + 1;
               return true;
             case 23:
@@ -116,7 +116,7 @@ namespace Mapping
                 state = 26;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F380_03", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F380_03", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 26:
@@ -126,7 +126,7 @@ namespace Mapping
                 state = 29;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
               pos = pos + 1;
               return true;
             case 29:
@@ -136,7 +136,7 @@ namespace Mapping
                 state = 32;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F65", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F65", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 32:
@@ -146,7 +146,7 @@ namespace Mapping
                 state = 35;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F355_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F355_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
               pos = pos + 1;
               return true;
             case 35:
@@ -156,7 +156,7 @@ namespace Mapping
                 state = 38;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 38:
@@ -166,7 +166,7 @@ namespace Mapping
                 state = 41;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F380_04", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F380_04", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 41:
@@ -176,7 +176,7 @@ namespace Mapping
                 state = 44;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))));
               pos = pos + 1;
               return true;
             case 44:
@@ -186,7 +186,7 @@ namespace Mapping
                 state = 47;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F1346", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var16_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F1346", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var16_filter_elements_nodename))));
               pos = pos + 1;
               return true;
             case 47:
@@ -196,7 +196,7 @@ namespace Mapping
                 state = 50;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F1347", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var17_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F1347", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var17_filter_elements_nodename))));
               pos = pos + 1;
               return true;
             case 50:
@@ -206,7 +206,7 @@ namespace Mapping
                 state = 53;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F380_05", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var18_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F380_05", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var18_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 53:
@@ -216,7 +216,7 @@ namespace Mapping
                 state = 56;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F380_06", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var19_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F380_06", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var19_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 56:
@@ -226,7 +226,7 @@ namespace Mapping
                 state = 59;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var20_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var20_filter_elements_nodename))));
               pos = pos + 1;
               return true;
             case 59:
@@ -236,7 +236,7 @@ namespace Mapping
                 state = 62;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F380_07", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var21_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F380_07", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var21_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 62:
@@ -246,7 +246,7 @@ namespace Mapping
                 state = 65;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F954_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var22_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F954_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var22_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 65:
@@ -256,7 +256,7 @@ namespace Mapping
                 state = 68;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F380_08", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var23_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F380_08", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var23_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 68:
@@ -266,7 +266,7 @@ namespace Mapping
                 state = 71;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F380_09", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var24_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F380_09", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var24_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 71:
@@ -276,7 +276,7 @@ namespace Mapping
                 state = 74;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F954_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var25_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F954_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var25_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 74:
@@ -286,7 +286,7 @@ namespace Mapping
                 state = 77;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F380_10", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var26_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F380_10", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var26_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 77:
@@ -296,7 +296,7 @@ namespace Mapping
                 state = 80;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F954_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var27_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F954_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var27_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 80:
@@ -306,7 +306,7 @@ namespace Mapping
                 state = 83;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F380_11", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var28_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F380_11", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var28_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 83:
@@ -318,7 +318,7 @@ namespace Mapping
                 state = 0;
                 return false;
               }
-              current = Core.CreateElement(Core.CreateQName("F352_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var29_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F352_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var29_filter_elements_nodename))));
               pos = pos + 1;
               return true;
             }
@@ -399,7 +399,7 @@ namespace Mapping
                 state = 4;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F1322", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1322", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F1322", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1322", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               // pos goes up only when an element is returned, so skipped fields do not count
               // toward Position.
               pos = pos + 1;
@@ -411,7 +411,7 @@ namespace Mapping
                 state = 7;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F380_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
+              current = Core.CreateElement(Core.CreateQName("F380_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
               )));
               pos = pos + 1;
               return true;
@@ -430,7 +430,7 @@ namespace Mapping
                 state = 9;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F1348", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+              current = Core.CreateElement(Core.CreateQName("F1348", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
               pos = pos + 1;
               return true;
             case 9:
@@ -444,7 +444,7 @@ namespace Mapping
                 state = 13;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 13:
@@ -454,7 +454,7 @@ namespace Mapping
                 state = 16;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F380_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
+              current = Core.CreateElement(Core.CreateQName("F380_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
               )));
               pos = pos + 1;
               return true;
@@ -465,7 +465,7 @@ namespace Mapping
                 state = 19;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F380_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
+              current = Core.CreateElement(Core.CreateQName("F380_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
               )));
               pos = pos + 1;
               return true;
@@ -476,7 +476,7 @@ namespace Mapping
                 state = 22;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F380_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
+              current = Core.CreateElement(Core.CreateQName("F380_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
               )));
               pos = pos + 1;
               return true;
@@ -487,7 +487,7 @@ namespace Mapping
                 state = 25;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 25:
@@ -497,7 +497,7 @@ namespace Mapping
                 state = 28;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F380_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
+              current = Core.CreateElement(Core.CreateQName("F380_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
               )));
               pos = pos + 1;
               return true;
@@ -508,7 +508,7 @@ namespace Mapping
                 state = 31;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F380_6", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_6", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
+              current = Core.CreateElement(Core.CreateQName("F380_6", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_6", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
               )));
               pos = pos + 1;
               return true;
@@ -519,7 +519,7 @@ namespace Mapping
                 state = 34;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F1349", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1349", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F1349", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1349", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             case 34:
@@ -535,7 +535,7 @@ namespace Mapping
                 state = 36;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F1350", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var3_filter_elements_nodename.Current)));
+              current = Core.CreateElement(Core.CreateQName("F1350", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var3_filter_elements_nodename.Current)));
               pos = pos + 1;
               return true;
             case 36:
@@ -547,7 +547,7 @@ namespace Mapping
                 state = 40;
                 continue;
               }
-              current = Core.CreateElement(Core.CreateQName("F380_7", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_7", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
+              current = Core.CreateElement(Core.CreateQName("F380_7", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_7", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
               )));
               pos = pos + 1;
               return true;
@@ -559,7 +559,7 @@ namespace Mapping
                 state = 0;
                 return false;
               }
-              current = Core.CreateElement(Core.CreateQName("F1382", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1382", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F1382", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1382", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos = pos + 1;
               return true;
             }

@@ -71,13 +71,13 @@ namespace Mapping {
 							// F1136 and F1073 are emitted unconditionally, each from the first
 							// matching child of var1_current only. Further children of the same
 							// name are ignored.
-							current = Core.CreateElement(Core.CreateQName(@"F1136", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1136", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName(@"F1136", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1136", closure.var1_current)))));
 							pos++;
 							return true;
 
 						case 2:
 							state = 3;
-							current = Core.CreateElement(Core.CreateQName(@"F1073", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1073", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName(@"F1073", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1073", closure.var1_current)))));
 							pos++;
 							return true;
 						case 3:
@@ -92,7 +92,7 @@ namespace Mapping {
 							state = 4;  // loop by default
 							if (var2_filter_elements_nodename.MoveNext())
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F1321", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
+								current = Core.CreateElement(Core.CreateQName(@"F1321", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
 								pos++;
 								return true;
 							}
@@ -177,18 +177,18 @@ namespace Mapping {
 						{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName(@"F374", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F374", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName(@"F374", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F374", closure.var1_current)))));
 							pos++;
 							return true;
 
 						case 2:
 							state = 3;
-							current = Core.CreateElement(Core.CreateQName(@"F1250", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1250", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName(@"F1250", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1250", closure.var1_current)))));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
-							current = Core.CreateElement(Core.CreateQName(@"F1251", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1251", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName(@"F1251", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1251", closure.var1_current)))));
 							pos++;
 							return true;
 						}
@@ -263,7 +263,7 @@ namespace Mapping {
 						{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName(@"F673", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F673", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName(@"F673", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F673", closure.var1_current)))));
 							pos++;
 							return true;
 
@@ -272,7 +272,7 @@ namespace Mapping {
 							// F380 is parsed as a decimal and written back with DecimalToString
 							// rather than copied as text. Its output therefore follows the
 							// library's decimal formatting, not the source spelling.
-							current = Core.CreateElement(Core.CreateQName(@"F380", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F380", closure.var1_current)))))));
+							current = Core.CreateElement(Core.CreateQName(@"F380", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F380", closure.var1_current)))))));
 							pos++;
 							return true;
 						case 3:
@@ -285,7 +285,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName(@"F355", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName(@"F355", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -360,7 +360,7 @@ namespace Mapping {
 						{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName(@"F1166", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1166", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))); 
+							current = Core.CreateElement(Core.CreateQName(@"F1166", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1166", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))); 
 							pos++;
 							return true;
 
@@ -375,7 +375,7 @@ namespace Mapping {
 								state = 5;
 								goto case 5;
 							}
-							current = Core.CreateElement(Core.CreateQName(@"F782", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F782", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))); 
+							current = Core.CreateElement(Core.CreateQName(@"F782", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F782", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))); 
 							pos++;
 							return true;
 						case 5:
@@ -384,7 +384,7 @@ namespace Mapping {
 								state = 8;
 								goto case 8;
 							}
-							current = Core.CreateElement(Core.CreateQName(@"F332", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F332", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))); 
+							current = Core.CreateElement(Core.CreateQName(@"F332", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F332", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))); 
 							pos++;
 							return true;
 						case 8:
@@ -405,7 +405,7 @@ namespace Mapping {
 								state = 14;
 								goto case 14;
 							}
-							current = Core.CreateElement(Core.CreateQName(@"F338", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F338", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))); 
+							current = Core.CreateElement(Core.CreateQName(@"F338", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F338", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))); 
 							pos++;
 							return true;
 						case 14:
@@ -416,7 +416,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName(@"F799", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F799", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))); 
+							current = Core.CreateElement(Core.CreateQName(@"F799", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F799", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))); 
 							pos++;
 							return true;
 						}
@@ -519,7 +519,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName(@"F352", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))); 
+							current = Core.CreateElement(Core.CreateQName(@"F352", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))); 
 							pos++;
 							return true;
 						}
@@ -592,13 +592,13 @@ namespace Mapping {
 						{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName(@"F522", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F522", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName(@"F522", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F522", closure.var1_current)))));
 							pos++;
 							return true;
 
 						case 2:
 							state = 0;
-							current = Core.CreateElement(Core.CreateQName(@"F782", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F782", closure.var1_current)))))));
+							current = Core.CreateElement(Core.CreateQName(@"F782", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F782", closure.var1_current)))))));
 							pos++;
 							return true;
 						}
@@ -673,7 +673,7 @@ namespace Mapping {
 						{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName(@"F449", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F449", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName(@"F449", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F449", closure.var1_current)))));
 							pos++;
 							return true;
 
@@ -684,7 +684,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName(@"F1333", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName(@"F1333", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -762,13 +762,13 @@ namespace Mapping {
 								state = 4;
 								goto case 4;
 							}
-							current = Core.CreateElement(Core.CreateQName(@"F363", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename)))); 
+							current = Core.CreateElement(Core.CreateQName(@"F363", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename)))); 
 							pos++;
 							return true;
 
 						case 4:
 							state = 0;
-							current = Core.CreateElement(Core.CreateQName(@"F3", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F3", closure.var2_current))))); 
+							current = Core.CreateElement(Core.CreateQName(@"F3", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F3", closure.var2_current))))); 
 							pos++;
 							return true;
 						}
@@ -849,7 +849,7 @@ namespace Mapping {
 
 						case 2:
 							state = 3;
-							current = Core.CreateElement(Core.CreateQName(@"F782", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F782", ((IMFNode)Core.First(closure.var2_filter_elements_nodename))))))))); 
+							current = Core.CreateElement(Core.CreateQName(@"F782", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F782", ((IMFNode)Core.First(closure.var2_filter_elements_nodename))))))))); 
 							pos++;
 							return true;
 						case 3:
@@ -858,7 +858,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName(@"F156", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F156", ((IMFNode)Core.First(closure.var2_filter_elements_nodename))))))); 
+							current = Core.CreateElement(Core.CreateQName(@"F156", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F156", ((IMFNode)Core.First(closure.var2_filter_elements_nodename))))))); 
 							pos++;
 							return true;
 						}

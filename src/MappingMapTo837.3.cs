@@ -22,7 +22,7 @@ using System.Linq;
 							// NM1 is always yielded, even when the optional name parts handed to
 							// seq11_join are all empty. Its children are built lazily from the
 							// closure's sequences.
-							current = Core.CreateElement(Core.CreateQName("NM1", @"http://www.galtarix.com/2014/edixml"), new seq11_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("NM1", @"http://www.kofax.com/2014/edixml"), new seq11_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -39,7 +39,7 @@ using System.Linq;
 								state = 4;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("N2", @"http://www.galtarix.com/2014/edixml"), new seq12_map((IMFNode)var10_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("N2", @"http://www.kofax.com/2014/edixml"), new seq12_map((IMFNode)var10_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 4:
@@ -56,7 +56,7 @@ using System.Linq;
 								state = 7;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("N3", @"http://www.galtarix.com/2014/edixml"), new seq13_map((IMFNode)var11_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("N3", @"http://www.kofax.com/2014/edixml"), new seq13_map((IMFNode)var11_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 7:
@@ -69,7 +69,7 @@ using System.Linq;
 								state = 11;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("N4", @"http://www.galtarix.com/2014/edixml"), new seq14_join(closure.var12_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("N4", @"http://www.kofax.com/2014/edixml"), new seq14_join(closure.var12_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
@@ -87,7 +87,7 @@ using System.Linq;
 							// filter would run twice per REF.
 							var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (IMFNode)var13_filter_elements_nodename.Current));
 							var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode)var13_filter_elements_nodename.Current));
-							current = Core.CreateElement(Core.CreateQName("REF", @"http://www.galtarix.com/2014/edixml"), new seq15_join((IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("REF", @"http://www.kofax.com/2014/edixml"), new seq15_join((IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename));
 							pos++;
 							return true;
 						case 13:
@@ -111,7 +111,7 @@ using System.Linq;
 							// The arguments are not in the order the caches were built. seq16_join
 							// receives F93, F365_1, F364_1, F365_2, F364_2, so this order must
 							// match seq16_join's fields when either side is edited.
-							current = Core.CreateElement(Core.CreateQName("PER", @"http://www.galtarix.com/2014/edixml"), new seq16_join((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("PER", @"http://www.kofax.com/2014/edixml"), new seq16_join((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename));
 							pos++;
 							return true;
 						case 16:
@@ -211,12 +211,12 @@ using System.Linq;
 							state = 2;
 							// Unlike the optional fields, F98 is read with no existence check, so
 							// it is emitted whether or not the source NM1 has an F98 child.
-							current = Core.CreateElement(Core.CreateQName("F98", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F98", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Core.CreateElement(Core.CreateQName("F1065", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1065", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F1065", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1065", closure.var1_first)))));
 							pos++;
 							return true;
 						case 3:
@@ -228,7 +228,7 @@ using System.Linq;
 								state = 6;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1035", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1035", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 6:
@@ -237,7 +237,7 @@ using System.Linq;
 								state = 9;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1036", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1036", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 9:
@@ -246,7 +246,7 @@ using System.Linq;
 								state = 12;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1037", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1037", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 12:
@@ -255,7 +255,7 @@ using System.Linq;
 								state = 15;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1038", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1038", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 15:
@@ -264,7 +264,7 @@ using System.Linq;
 								state = 18;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1039", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1039", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 18:
@@ -273,7 +273,7 @@ using System.Linq;
 								state = 21;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("F66", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F66", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 21:
@@ -282,7 +282,7 @@ using System.Linq;
 								state = 0;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("F67", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F67", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -356,7 +356,7 @@ using System.Linq;
 								state = 3;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("F93", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+							current = Core.CreateElement(Core.CreateQName("F93", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 3:
@@ -430,7 +430,7 @@ using System.Linq;
 								state = 3;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("F166", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+							current = Core.CreateElement(Core.CreateQName("F166", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 3:
@@ -501,7 +501,7 @@ using System.Linq;
 								state = 4;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("F19", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F19", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
@@ -510,7 +510,7 @@ using System.Linq;
 								state = 7;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("F156", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F156", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
@@ -519,7 +519,7 @@ using System.Linq;
 								state = 10;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("F116", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F116", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 10:
@@ -528,7 +528,7 @@ using System.Linq;
 								state = 13;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("F26", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F26", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 13:
@@ -537,7 +537,7 @@ using System.Linq;
 								state = 16;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("F309", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F309", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 16:
@@ -546,7 +546,7 @@ using System.Linq;
 								state = 0;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("F310", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F310", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -611,7 +611,7 @@ using System.Linq;
 							state = 2;
 							// F128 has no existence check, in contrast with the two fields that
 							// follow.
-							current = Core.CreateElement(Core.CreateQName("F128", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F128", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
@@ -621,7 +621,7 @@ using System.Linq;
 								break;
 							}
 							// Only the first F127 is used, even if the REF holds several.
-							current = Core.CreateElement(Core.CreateQName("F127", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F127", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 5:
@@ -630,7 +630,7 @@ using System.Linq;
 								state = 0;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName("F352", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F352", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						}

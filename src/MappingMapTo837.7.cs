@@ -53,7 +53,7 @@ namespace Mapping
 									break;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837.seq29_seq_((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq29_seq_((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 								pos++;
 								return true;
 
@@ -98,7 +98,7 @@ namespace Mapping
 								// position of each argument decides which output slot of
 								// seq30_join reads it, so reordering them moves values into the
 								// wrong target elements.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("Loop2110", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837.seq30_join(var18_first, var23_filter_elements_nodename, var25_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var19_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, closure.var26_create_qname, closure.var6_create_qname));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("Loop2110", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq30_join(var18_first, var23_filter_elements_nodename, var25_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var19_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, closure.var26_create_qname, closure.var6_create_qname));
 								pos++;
 								return true;
 
@@ -126,7 +126,7 @@ namespace Mapping
 								var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F584", var28_first));
 								var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F1251", var28_first));
 								var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F1384", var28_first));
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("Loop2200", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837.seq38_join(var30_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename, var29_filter_elements_nodename, var33_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, closure.var26_create_qname, closure.var6_create_qname, closure.var35_create_qname, closure.var36_create_qname, closure.var1_create_qname, closure.var2_create_qname));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("Loop2200", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq38_join(var30_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename, var29_filter_elements_nodename, var33_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, closure.var26_create_qname, closure.var6_create_qname, closure.var35_create_qname, closure.var36_create_qname, closure.var1_create_qname, closure.var2_create_qname));
 								pos++;
 								return true;
 
@@ -230,7 +230,7 @@ namespace Mapping
 
 								// Only the first item of each field sequence is copied; extra
 								// repeats are dropped.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1069", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1069", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -257,7 +257,7 @@ namespace Mapping
 									goto case 11;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -269,7 +269,7 @@ namespace Mapping
 									goto case 14;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1336", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var7_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1336", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -281,7 +281,7 @@ namespace Mapping
 									goto case 17;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1143", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var8_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1143", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -293,7 +293,7 @@ namespace Mapping
 									goto case 20;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var9_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -305,7 +305,7 @@ namespace Mapping
 									goto case 23;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F584", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var10_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F584", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -319,7 +319,7 @@ namespace Mapping
 									return false;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1032", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var11_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1032", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var11_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -410,13 +410,13 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F374", closure.var1_current)))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F374", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F374", closure.var1_current)))));
 								pos++;
 								return true;
 
 							case 2:
 								state = 3;
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1250", closure.var1_current)))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1250", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -424,7 +424,7 @@ namespace Mapping
 								// The state is set to 0 before the last element is returned, so
 								// the next call ends the sequence.
 								state = 0;
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1251", closure.var1_current)))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1251", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -508,7 +508,7 @@ namespace Mapping
 								state = 2;
 								// The NM1 fields were looked up by the caller from the first
 								// source NM1 and are passed through in the same slot order.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("NM1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837.seq31_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("NM1", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq31_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -525,7 +525,7 @@ namespace Mapping
 									break;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837.seq32_map((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq32_map((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
 								pos++;
 								return true;
 
@@ -544,7 +544,7 @@ namespace Mapping
 									break;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837.seq33_map((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq33_map((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 								pos++;
 								return true;
 
@@ -563,7 +563,7 @@ namespace Mapping
 									break;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837.seq34_join(closure.var12_filter_elements_nodename));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq34_join(closure.var12_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -575,7 +575,7 @@ namespace Mapping
 									break;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DMG", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837.seq35_join(closure.var13_filter_elements_nodename));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DMG", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq35_join(closure.var13_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -603,7 +603,7 @@ namespace Mapping
 								// The arguments pass F364_1 before F365_2, which differs from the
 								// declaration order above. The position of each argument is what
 								// routes each value to its output slot.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837.seq36_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq36_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -626,7 +626,7 @@ namespace Mapping
 								var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
 								// The two QNames for REF come from the closure, and the two field
 								// caches are created fresh for each REF segment.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837.seq37_join(closure.var23_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, closure.var24_create_qname, var22_filter_elements_nodename));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq37_join(closure.var23_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, closure.var24_create_qname, var22_filter_elements_nodename));
 								pos++;
 								return true;
 

@@ -8,10 +8,6 @@ using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using CoreFunc = Dalnezo.Functions.Core;
-using MathFunc = Dalnezo.Functions.Math;
-using StringFunc = Dalnezo.Functions.String;
-using DateTimeFunc = Dalnezo.Functions.DateTime;
-using XsDataTypes = Dalnezo.Types.DataTypes;
 using NodeSet = System.Collections.IEnumerable;
 
 namespace Mapping
@@ -148,7 +144,7 @@ namespace Mapping
         				        // PAT element, even when all six source sequences are empty; in
         				        // that case PAT has no children.
         				        current = Dalnezo.Functions.Core.CreateElement(
-        				        Dalnezo.Functions.Core.CreateQName("PAT", "http://www.galtarix.com/2014/edixml")
+        				        Dalnezo.Functions.Core.CreateQName("PAT", "http://www.kofax.com/2014/edixml")
         				        , 
 				        new MappingMapTo837.seq39_join(this.closure.var1_filter_elements_nodename, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename)        				        );
         					
@@ -202,7 +198,7 @@ namespace Mapping
         				        // F1038, F1039, F66, F67, the Loop2210 node itself, N4, DMG, and
         				        // the two shared names. Keep this order if a field is added.
         				        current = Dalnezo.Functions.Core.CreateElement(
-        				        Dalnezo.Functions.Core.CreateQName("Loop2210", "http://www.galtarix.com/2014/edixml")
+        				        Dalnezo.Functions.Core.CreateQName("Loop2210", "http://www.kofax.com/2014/edixml")
         				        , 
 				        new MappingMapTo837.seq40_join(var11_first, var16_filter_elements_nodename, var18_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var12_filter_elements_nodename, (IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var10_filter_elements_nodename, closure.var19_create_qname, closure.var20_create_qname)        				        );
         					
@@ -307,7 +303,7 @@ namespace Mapping
         				        // matched by position, not by name, so reordering them here
         				        // silently swaps output content.
         				        current = Dalnezo.Functions.Core.CreateElement(
-        				        Dalnezo.Functions.Core.CreateQName("Loop2300", "http://www.galtarix.com/2014/edixml")
+        				        Dalnezo.Functions.Core.CreateQName("Loop2300", "http://www.kofax.com/2014/edixml")
         				        , 
 				        new MappingMapTo837.seq48_join(var37_first, var46_filter_elements_nodename, var43_filter_elements_nodename, var42_filter_elements_nodename, var53_filter_elements_nodename, var54_filter_elements_nodename, var45_filter_elements_nodename, var41_filter_elements_nodename, var50_filter_elements_nodename, var56_filter_elements_nodename, var44_filter_elements_nodename, var55_filter_elements_nodename, var51_filter_elements_nodename, var49_filter_elements_nodename, var52_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename, var48_filter_elements_nodename, var57_filter_elements_nodename, var39_filter_elements_nodename, var58_filter_elements_nodename, var47_filter_elements_nodename, (IMFNode)var21_filter_elements_nodename.Current, var29_filter_elements_nodename, var31_filter_elements_nodename, closure.var20_create_qname, var33_filter_elements_nodename, var32_filter_elements_nodename, var22_filter_elements_nodename, closure.var19_create_qname, var35_filter_elements_nodename, var23_filter_elements_nodename, var26_filter_elements_nodename, var24_filter_elements_nodename, var36_filter_elements_nodename, var27_filter_elements_nodename, var25_filter_elements_nodename, closure.var59_create_qname, closure.var60_create_qname, var34_filter_elements_nodename, var30_filter_elements_nodename, closure.var61_create_qname, closure.var62_create_qname, var28_filter_elements_nodename)        				        );
         					
@@ -411,7 +407,7 @@ namespace Mapping
         						        // converted to its string value. With two F1069 sources,
         						        // for example, only the first one is written.
         						        current = Dalnezo.Functions.Core.CreateElement(
-        						        Dalnezo.Functions.Core.CreateQName("F1069", "http://www.galtarix.com/2014/edixml")
+        						        Dalnezo.Functions.Core.CreateQName("F1069", "http://www.kofax.com/2014/edixml")
         						        , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))        						        );
         						
         						        pos++;
@@ -431,7 +427,7 @@ namespace Mapping
         							
         					
         						        current = Dalnezo.Functions.Core.CreateElement(
-        						        Dalnezo.Functions.Core.CreateQName("F1384", "http://www.galtarix.com/2014/edixml")
+        						        Dalnezo.Functions.Core.CreateQName("F1384", "http://www.kofax.com/2014/edixml")
         						        , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))        						        );
         						
         						        pos++;
@@ -448,7 +444,7 @@ namespace Mapping
         							
         					
         						        current = Dalnezo.Functions.Core.CreateElement(
-        						        Dalnezo.Functions.Core.CreateQName("F584", "http://www.galtarix.com/2014/edixml")
+        						        Dalnezo.Functions.Core.CreateQName("F584", "http://www.kofax.com/2014/edixml")
         						        , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))        						        );
         						
         						        pos++;
@@ -465,7 +461,7 @@ namespace Mapping
         							
         					
         						        current = Dalnezo.Functions.Core.CreateElement(
-        						        Dalnezo.Functions.Core.CreateQName("F1220", "http://www.galtarix.com/2014/edixml")
+        						        Dalnezo.Functions.Core.CreateQName("F1220", "http://www.kofax.com/2014/edixml")
         						        , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))        						        );
         						
         						        pos++;
@@ -482,7 +478,7 @@ namespace Mapping
         							
         					
         						        current = Dalnezo.Functions.Core.CreateElement(
-        						        Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml")
+        						        Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml")
         						        , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))        						        );
         						
         						        pos++;
@@ -501,7 +497,7 @@ namespace Mapping
         							
         					
         						        current = Dalnezo.Functions.Core.CreateElement(
-        						        Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml")
+        						        Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml")
         						        , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))        						        );
         						
         						        pos++;
