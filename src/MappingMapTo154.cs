@@ -82,7 +82,7 @@ namespace Mapping
 			// input can be closed straight after Parse.
 			WriteTrace("Parsing Text...\n");
 			
-			Mapping.X12_Envelope.X12_EnvelopeDocument Name154Docu = new Mapping.X12_Envelope.X12_EnvelopeDocument();
+			X12_Envelope.X12_EnvelopeDocument Name154Docu = new X12_Envelope.X12_EnvelopeDocument();
 				
 			// The source text is decoded as ISO-8859-1, while line 89 writes UTF-8 output;
 			// characters outside Latin-1 cannot come from the input.

@@ -1,0 +1,26 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The job MapTo154 on its input in tests/data.
+	/// </summary>
+	public class JobsH7aTests
+	{
+		[Fact]
+		public void MapTo154CopiesUccFiling()
+		{
+			XElement[] messages = Jobs.Run("MapTo154", "154.edi", "Message_154");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-04-15", Jobs.Values(Jobs.Child(messages[0], "BGN"), "F373").Single());
+			Assert.Equal(new[] { "ORIGINAL FINANCING STATEMENT", "COLLATERAL SCHEDULE ATTACHED" }, Jobs.Children(messages[0], "NTE").Select(n => Jobs.Values(n, "F3").Single()));
+			Assert.Equal(new[] { "COMMERCIAL LENDING DIVISION", "LOAN SERVICING" }, Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopN1"), "N2"), "F93"));
+			XElement ls1 = Jobs.Child(messages[0], "LoopLS1");
+			Assert.Equal("48500", Jobs.Values(Jobs.Child(ls1, "PO3"), "F212").Single());
+			Assert.Equal("RIVERBEND PLANT 2", Jobs.Values(Jobs.Child(Jobs.Child(ls1, "LoopN1"), "N1"), "F93").Single());
+			Assert.Equal("960000.5", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopLS1"), "AMT"), "F782").Single());
+		}
+	}
+}
