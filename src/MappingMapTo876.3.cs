@@ -41,7 +41,7 @@ namespace Mapping {
 									state = 2;
 									// G68 is always emitted exactly once, even when no optional
 									// fields exist. seq23_join decides which of its fields appear.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"G68",@"http://www.kofax.com/2014/edixml"), new seq23_join( closure.var1_first , closure.var2_filter_elements_nodename , closure.var3_filter_elements_nodename , closure.var4_filter_elements_nodename , closure.var5_filter_elements_nodename , closure.var6_filter_elements_nodename , closure.var7_filter_elements_nodename , closure.var8_filter_elements_nodename , closure.var9_filter_elements_nodename , closure.var10_filter_elements_nodename , closure.var11_filter_elements_nodename , closure.var12_filter_elements_nodename , closure.var13_filter_elements_nodename , closure.var14_filter_elements_nodename ));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"G68",@"http://www.galtarix.com/2014/edixml"), new seq23_join( closure.var1_first , closure.var2_filter_elements_nodename , closure.var3_filter_elements_nodename , closure.var4_filter_elements_nodename , closure.var5_filter_elements_nodename , closure.var6_filter_elements_nodename , closure.var7_filter_elements_nodename , closure.var8_filter_elements_nodename , closure.var9_filter_elements_nodename , closure.var10_filter_elements_nodename , closure.var11_filter_elements_nodename , closure.var12_filter_elements_nodename , closure.var13_filter_elements_nodename , closure.var14_filter_elements_nodename ));
 									pos++;
 									return true;
 								}
@@ -62,7 +62,7 @@ namespace Mapping {
 									}
 									// Each G69 copies only the first F369 child of its source
 									// element. Any further F369 siblings are dropped.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"G69",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F369",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F369",(Dalnezo.Mapforce.IMFNode) var16_filter_elements_nodename.Current))) ))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"G69",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F369",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F369",(Dalnezo.Mapforce.IMFNode) var16_filter_elements_nodename.Current))) ))));
 									pos++;
 									return true;
 								}
@@ -97,7 +97,7 @@ namespace Mapping {
 									// F355, F444, F381, F445, F441, F397 and F416. Reordering
 									// these arguments changes which source field feeds which
 									// output field.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"G70",@"http://www.kofax.com/2014/edixml"), new seq24_join( var18_filter_elements_nodename , var23_filter_elements_nodename , var20_filter_elements_nodename , var25_filter_elements_nodename , var22_filter_elements_nodename , var26_filter_elements_nodename , var19_filter_elements_nodename , var24_filter_elements_nodename , var21_filter_elements_nodename ));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"G70",@"http://www.galtarix.com/2014/edixml"), new seq24_join( var18_filter_elements_nodename , var23_filter_elements_nodename , var20_filter_elements_nodename , var25_filter_elements_nodename , var22_filter_elements_nodename , var26_filter_elements_nodename , var19_filter_elements_nodename , var24_filter_elements_nodename , var21_filter_elements_nodename ));
 									pos++;
 									return true;
 								}
@@ -122,7 +122,7 @@ namespace Mapping {
 									// seq25_join gets the N9 node itself as well as the cached
 									// field sequences, so it can read fields that are not
 									// pre-filtered here.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N9",@"http://www.kofax.com/2014/edixml"), new seq25_join( var27_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode , var28_filter_elements_nodename , var29_filter_elements_nodename , var31_filter_elements_nodename , var32_filter_elements_nodename , var30_filter_elements_nodename ));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N9",@"http://www.galtarix.com/2014/edixml"), new seq25_join( var27_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode , var28_filter_elements_nodename , var29_filter_elements_nodename , var31_filter_elements_nodename , var32_filter_elements_nodename , var30_filter_elements_nodename ));
 									pos++;
 									return true;
 								}
@@ -154,7 +154,7 @@ namespace Mapping {
 									// parameter order and not the order of the caches above. They
 									// start with the node itself, then F282, F283 and F338, and
 									// end with F342, F3 and F713.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"G23",@"http://www.kofax.com/2014/edixml"), new seq26_join( var33_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode , var40_filter_elements_nodename , var41_filter_elements_nodename , var47_filter_elements_nodename , var39_filter_elements_nodename , var46_filter_elements_nodename , var38_filter_elements_nodename , var45_filter_elements_nodename , var37_filter_elements_nodename , var44_filter_elements_nodename , var36_filter_elements_nodename , var43_filter_elements_nodename , var35_filter_elements_nodename , var42_filter_elements_nodename , var34_filter_elements_nodename ));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"G23",@"http://www.galtarix.com/2014/edixml"), new seq26_join( var33_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode , var40_filter_elements_nodename , var41_filter_elements_nodename , var47_filter_elements_nodename , var39_filter_elements_nodename , var46_filter_elements_nodename , var38_filter_elements_nodename , var45_filter_elements_nodename , var37_filter_elements_nodename , var44_filter_elements_nodename , var36_filter_elements_nodename , var43_filter_elements_nodename , var35_filter_elements_nodename , var42_filter_elements_nodename , var34_filter_elements_nodename ));
 									pos++;
 									return true;
 								}
@@ -183,7 +183,7 @@ namespace Mapping {
 									var58_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F360",var49_first) );
 									// The Loop0310 source node is passed last so seq27_join can
 									// reach children of the loop other than its first G72.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"Loop0310",@"http://www.kofax.com/2014/edixml"), new seq27_join( var49_first , var56_filter_elements_nodename , var52_filter_elements_nodename , var55_filter_elements_nodename , var53_filter_elements_nodename , var54_filter_elements_nodename , var58_filter_elements_nodename , var51_filter_elements_nodename , var57_filter_elements_nodename , var50_filter_elements_nodename , var48_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode ));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"Loop0310",@"http://www.galtarix.com/2014/edixml"), new seq27_join( var49_first , var56_filter_elements_nodename , var52_filter_elements_nodename , var55_filter_elements_nodename , var53_filter_elements_nodename , var54_filter_elements_nodename , var58_filter_elements_nodename , var51_filter_elements_nodename , var57_filter_elements_nodename , var50_filter_elements_nodename , var48_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode ));
 									pos++;
 									return true;
 								}
@@ -311,14 +311,14 @@ namespace Mapping {
 									// F330 is parsed as a decimal and written back as a decimal
 									// string, so the output carries a normalised number rather
 									// than the source text. F355_1 below is copied as plain text.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F330",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F330",closure.var1_first))))) ));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F330",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F330",closure.var1_first))))) ));
 									pos++;
 									return true;
 								}
 							case 2:
 								{
 									state = 3;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F355_1",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F355_1",closure.var1_first)))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F355_1",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F355_1",closure.var1_first)))));
 									pos++;
 									return true;
 								}
@@ -331,7 +331,7 @@ namespace Mapping {
 									// F237 is the first optional field that is re-formatted as a
 									// decimal. F258, F857 and F858 follow the same pattern; all
 									// other optional fields are copied as text.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F237",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))) ));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F237",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))) ));
 									pos++;
 									return true;
 								}
@@ -342,7 +342,7 @@ namespace Mapping {
 							case 6:
 								state = 9;
 								if (Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F438",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F438",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -350,7 +350,7 @@ namespace Mapping {
 							case 9:
 								state = 12;
 								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F235_1",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F235_1",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -358,7 +358,7 @@ namespace Mapping {
 							case 12:
 								state = 15;
 								if (Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F234_1",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F234_1",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -366,7 +366,7 @@ namespace Mapping {
 							case 15:
 								state = 18;
 								if (Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F235_2",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F235_2",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -374,7 +374,7 @@ namespace Mapping {
 							case 18:
 								state = 21;
 								if (Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)) {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F234_2",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F234_2",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -382,7 +382,7 @@ namespace Mapping {
 							case 21:
 								state = 24;
 								if (Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename)) {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F417",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F417",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -390,7 +390,7 @@ namespace Mapping {
 							case 24:
 								state = 27;
 								if (Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename)) {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F258",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))))) );
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F258",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))))) );
 									pos++;
 									return true;
 								}
@@ -398,7 +398,7 @@ namespace Mapping {
 							case 27:
 								state = 30;
 								if (Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)) {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F355_2",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F355_2",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -406,7 +406,7 @@ namespace Mapping {
 							case 30:
 								state = 33;
 								if (Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename)) {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F439",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F439",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -414,7 +414,7 @@ namespace Mapping {
 							case 33:
 								state = 36;
 								if (Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_nodename)) {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F440",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F440",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -422,7 +422,7 @@ namespace Mapping {
 							case 36:
 								state = 39;
 								if (Dalnezo.Functions.Core.Exists(closure.var13_filter_elements_nodename)) {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F857",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename))))) );
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F857",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename))))) );
 									pos++;
 									return true;
 								}
@@ -432,7 +432,7 @@ namespace Mapping {
 								// whether or not F858 is present.
 								state = 0;
 								if (Dalnezo.Functions.Core.Exists(closure.var14_filter_elements_nodename)) {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F858",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename))))) );
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F858",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename))))) );
 									pos++;
 									return true;
 								}
