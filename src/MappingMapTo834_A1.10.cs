@@ -52,7 +52,7 @@ public partial class MappingMapTo834_A1: Dalnezo.TraceProvider
 				case(4):
 				{
 					state = 5;
-					current = Core.CreateElement(Core.CreateQName("F1036","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1036", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+					current = Core.CreateElement(Core.CreateQName("F1036","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1036", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
 					pos++;
 					return true;
 				}
@@ -66,7 +66,7 @@ public partial class MappingMapTo834_A1: Dalnezo.TraceProvider
 					{
 						goto case 8;
 					}
-					current = Core.CreateElement(Core.CreateQName("F1037","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1037", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+					current = Core.CreateElement(Core.CreateQName("F1037","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1037", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
 					pos++;
 					return true;
 				}
@@ -77,7 +77,7 @@ public partial class MappingMapTo834_A1: Dalnezo.TraceProvider
 					{
 						goto case 11;
 					}
-					current = Core.CreateElement(Core.CreateQName("F1038","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1038", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+					current = Core.CreateElement(Core.CreateQName("F1038","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1038", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
 					pos++;
 					return true;
 				}
@@ -88,7 +88,7 @@ public partial class MappingMapTo834_A1: Dalnezo.TraceProvider
 					{
 						goto case 14;
 					}
-					current = Core.CreateElement(Core.CreateQName("F1039","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1039", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+					current = Core.CreateElement(Core.CreateQName("F1039","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1039", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
 					pos++;
 					return true;
 				}
@@ -187,21 +187,21 @@ public partial class MappingMapTo834_A1: Dalnezo.TraceProvider
 				case(1):
 				{
 					state = 2;
-					current = Core.CreateElement(Core.CreateQName("F366","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+					current = Core.CreateElement(Core.CreateQName("F366","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 					pos++;
 					return true;
 				}
 				case(2):
 				{
 					state = 3;
-					current = Core.CreateElement(Core.CreateQName("F365_1","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_1", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+					current = Core.CreateElement(Core.CreateQName("F365_1","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_1", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 					pos++;
 					return true;
 				}
 				case(3):
 				{
 					state = 4;
-					current = Core.CreateElement(Core.CreateQName("F364_1","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_1", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+					current = Core.CreateElement(Core.CreateQName("F364_1","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_1", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 					pos++;
 					return true;
 				}
@@ -214,7 +214,7 @@ public partial class MappingMapTo834_A1: Dalnezo.TraceProvider
 					{
 						goto case 7;
 					}
-					current = Core.CreateElement(Core.CreateQName("F365_2","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_2", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+					current = Core.CreateElement(Core.CreateQName("F365_2","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_2", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 					pos++;
 					return true;
 				}
@@ -225,7 +225,7 @@ public partial class MappingMapTo834_A1: Dalnezo.TraceProvider
 					{
 						goto case 10;
 					}
-					current = Core.CreateElement(Core.CreateQName("F364_2","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_2", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+					current = Core.CreateElement(Core.CreateQName("F364_2","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_2", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 					pos++;
 					return true;
 				}
@@ -236,7 +236,7 @@ public partial class MappingMapTo834_A1: Dalnezo.TraceProvider
 					{
 						goto case 13;
 					}
-					current = Core.CreateElement(Core.CreateQName("F365_3","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_3", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+					current = Core.CreateElement(Core.CreateQName("F365_3","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_3", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 					pos++;
 					return true;
 				}
@@ -252,7 +252,7 @@ public partial class MappingMapTo834_A1: Dalnezo.TraceProvider
 						state=0;
 						return false;
 					}
-					current = Core.CreateElement(Core.CreateQName("F364_3","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_3", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+					current = Core.CreateElement(Core.CreateQName("F364_3","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_3", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 					pos++;
 					return true;
 				}
@@ -338,7 +338,7 @@ public partial class MappingMapTo834_A1: Dalnezo.TraceProvider
 					}
 					else
 					{
-					current = Core.CreateElement(Core.CreateQName("F166","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+					current = Core.CreateElement(Core.CreateQName("F166","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 					pos++;
 					
 						return true;
@@ -435,7 +435,7 @@ public partial class MappingMapTo834_A1: Dalnezo.TraceProvider
 					{
 						goto case 5;
 					}
-					current = Core.CreateElement(Core.CreateQName("F156","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+					current = Core.CreateElement(Core.CreateQName("F156","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
 					pos++;
 					return true;
 				}
@@ -446,7 +446,7 @@ public partial class MappingMapTo834_A1: Dalnezo.TraceProvider
 					{
 						goto case 8;
 					}
-					current = Core.CreateElement(Core.CreateQName("F116","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+					current = Core.CreateElement(Core.CreateQName("F116","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
 					pos++;
 					return true;
 				}
@@ -457,7 +457,7 @@ public partial class MappingMapTo834_A1: Dalnezo.TraceProvider
 					{
 						goto case 11;
 					}
-					current = Core.CreateElement(Core.CreateQName("F26","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+					current = Core.CreateElement(Core.CreateQName("F26","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
 					pos++;
 					return true;
 				}
@@ -471,7 +471,7 @@ public partial class MappingMapTo834_A1: Dalnezo.TraceProvider
 						state=0;
 						return false;
 					}
-					current = Core.CreateElement(Core.CreateQName("F1715","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1715", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+					current = Core.CreateElement(Core.CreateQName("F1715","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1715", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
 					pos++;
 					return true;
 				}
@@ -597,7 +597,7 @@ public partial class MappingMapTo834_A1: Dalnezo.TraceProvider
 					{
 						goto case 5;
 					}
-					current = Core.CreateElement(Core.CreateQName("PER","http://www.kofax.com/2014/edixml"), new MappingMapTo834_A1.seq61_join(closure.var14_filter_elements_nodename));
+					current = Core.CreateElement(Core.CreateQName("PER","http://www.galtarix.com/2014/edixml"), new MappingMapTo834_A1.seq61_join(closure.var14_filter_elements_nodename));
 					pos++;
 					return true;
 				}
@@ -610,7 +610,7 @@ public partial class MappingMapTo834_A1: Dalnezo.TraceProvider
 					{
 						goto case 8;
 					}
-					current = Core.CreateElement(Core.CreateQName("N3","http://www.kofax.com/2014/edixml"), new MappingMapTo834_A1.seq62_map(closure.var15_filter_elements_nodename));
+					current = Core.CreateElement(Core.CreateQName("N3","http://www.galtarix.com/2014/edixml"), new MappingMapTo834_A1.seq62_map(closure.var15_filter_elements_nodename));
 					pos++;
 					return true;
 				}

@@ -115,7 +115,7 @@ namespace Mapping
 							state = 7;
 							// Only the first node of the filtered sequence is used, and further
 							// matches are not read.
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1036" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1036" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ) ) ) );
 							pos++;
 							return true;
 						}
@@ -127,7 +127,7 @@ namespace Mapping
 								goto case 10;
 							}
 							state = 10;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1037" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1037" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) ) ) );
 							pos++;
 							return true;
 						}
@@ -139,7 +139,7 @@ namespace Mapping
 								goto case 13;
 							}
 							state = 13;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1038" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1038" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename ) ) ) );
 							pos++;
 							return true;
 						}
@@ -151,7 +151,7 @@ namespace Mapping
 								goto case 16;
 							}
 							state = 16;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1039" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1039" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename ) ) ) );
 							pos++;
 							return true;
 						}
@@ -242,21 +242,21 @@ namespace Mapping
 							// Three fixed fields followed by four optional ones, so this yields
 							// between three and seven elements.
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F366" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F366" , (IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F366" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F366" , (IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 							pos++;
 							return true;
 						}
 						case 2:
 						{
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F365_1" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F365_1" , (IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F365_1" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F365_1" , (IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 							pos++;
 							return true;
 						}
 						case 3:
 						{
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F364_1" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F364_1" , (IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F364_1" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F364_1" , (IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 							pos++;
 							return true;
 						}
@@ -270,7 +270,7 @@ namespace Mapping
 								goto case 7;
 							}
 							state = 7;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F365_2" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F365_2" , (IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F365_2" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F365_2" , (IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 							pos++;
 							return true;
 						}
@@ -282,7 +282,7 @@ namespace Mapping
 								goto case 10;
 							}
 							state = 10;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F364_2" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F364_2" , (IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F364_2" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F364_2" , (IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 							pos++;
 							return true;
 						}
@@ -294,7 +294,7 @@ namespace Mapping
 								goto case 13;
 							}
 							state = 13;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F365_3" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F365_3" , (IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F365_3" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F365_3" , (IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 							pos++;
 							return true;
 						}
@@ -307,7 +307,7 @@ namespace Mapping
 								return false;
 							}
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F364_3" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F364_3" , (IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F364_3" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F364_3" , (IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 							pos++;
 							return true;
 						}
@@ -386,7 +386,7 @@ namespace Mapping
 							}
 							// The value is taken from the node the inner enumerator is positioned
 							// on, not from the first match.
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F166" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)var2_filter_elements_nodename.Current ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F166" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)var2_filter_elements_nodename.Current ) ) );
 							pos++;
 							return true;
 						}
@@ -485,7 +485,7 @@ namespace Mapping
 								goto case 5;
 							}
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F156" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F156" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename ) ) ) );
 							pos++;
 							return true;
 						}
@@ -497,7 +497,7 @@ namespace Mapping
 								goto case 8;
 							}
 							state = 8;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F116" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F116" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename ) ) ) );
 							pos++;
 							return true;
 						}
@@ -509,7 +509,7 @@ namespace Mapping
 								goto case 11;
 							}
 							state = 11;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F26" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F26" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ) ) ) );
 							pos++;
 							return true;
 						}
@@ -521,7 +521,7 @@ namespace Mapping
 								return false;
 							}
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1715" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1715" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) ) ) );
 							pos++;
 							return true;
 						}
@@ -613,7 +613,7 @@ namespace Mapping
 								goto case 5;
 							}
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "N3" , "http://www.kofax.com/2014/edixml" ) , (IEnumerable)new seq66_map( closure.var3_filter_elements_nodename ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "N3" , "http://www.galtarix.com/2014/edixml" ) , (IEnumerable)new seq66_map( closure.var3_filter_elements_nodename ) );
 							pos++;
 							return true;
 						}
@@ -725,7 +725,7 @@ namespace Mapping
 								goto case 9;
 							}
 							state = 9;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1036" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F1036" , (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "NM1" , (IMFNode)Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1036" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F1036" , (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "NM1" , (IMFNode)Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) ) ) ) ) ) );
 							pos++;
 							return true;
 						}
@@ -737,7 +737,7 @@ namespace Mapping
 								goto case 12;
 							}
 							state = 12;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1037" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F1037" , (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "NM1" , (IMFNode)Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1037" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F1037" , (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "NM1" , (IMFNode)Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) ) ) ) ) ) );
 							pos++;
 							return true;
 						}
@@ -749,7 +749,7 @@ namespace Mapping
 								goto case 15;
 							}
 							state = 15;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1038" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F1038" , (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "NM1" , (IMFNode)Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1038" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F1038" , (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "NM1" , (IMFNode)Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) ) ) ) ) ) );
 							pos++;
 							return true;
 						}
@@ -763,7 +763,7 @@ namespace Mapping
 								return false;
 							}
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1039" , "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F1039" , (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "NM1" , (IMFNode)Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1039" , "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F1039" , (IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "NM1" , (IMFNode)Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) ) ) ) ) ) );
 							pos++;
 							return true;
 						}

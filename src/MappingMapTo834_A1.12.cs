@@ -44,7 +44,7 @@ namespace Mapping
 							}
 							else
 							{
-								this.current = Core.CreateElement( Core.CreateQName( "F166", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) this.var2_filter_elements_nodename.Current) ));
+								this.current = Core.CreateElement( Core.CreateQName( "F166", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) this.var2_filter_elements_nodename.Current) ));
 								pos++;
 								return true;
 							}
@@ -140,7 +140,7 @@ namespace Mapping
 							}
 							else
 							{
-								this.current = Core.CreateElement( Core.CreateQName( "F156", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F156", (IMFNode) Core.First( Core.FilterElements( "N4", (IMFNode) Core.First( this.closure.var2_filter_elements_nodename))))) )));
+								this.current = Core.CreateElement( Core.CreateQName( "F156", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F156", (IMFNode) Core.First( Core.FilterElements( "N4", (IMFNode) Core.First( this.closure.var2_filter_elements_nodename))))) )));
 								pos++;
 								return true;
 							}
@@ -153,7 +153,7 @@ namespace Mapping
 							}
 							else
 							{
-								this.current = Core.CreateElement( Core.CreateQName( "F116", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F116", (IMFNode) Core.First( Core.FilterElements( "N4", (IMFNode) Core.First( this.closure.var2_filter_elements_nodename))))) )));
+								this.current = Core.CreateElement( Core.CreateQName( "F116", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F116", (IMFNode) Core.First( Core.FilterElements( "N4", (IMFNode) Core.First( this.closure.var2_filter_elements_nodename))))) )));
 								pos++;
 								return true;
 							}
@@ -166,7 +166,7 @@ namespace Mapping
 							}
 							else
 							{
-								this.current = Core.CreateElement( Core.CreateQName( "F26", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F26", (IMFNode) Core.First( Core.FilterElements( "N4", (IMFNode) Core.First( this.closure.var2_filter_elements_nodename))))) )));
+								this.current = Core.CreateElement( Core.CreateQName( "F26", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F26", (IMFNode) Core.First( Core.FilterElements( "N4", (IMFNode) Core.First( this.closure.var2_filter_elements_nodename))))) )));
 								pos++;
 								return true;
 							}
@@ -181,7 +181,7 @@ namespace Mapping
 							}
 							else
 							{
-								this.current = Core.CreateElement( Core.CreateQName( "F1715", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1715", (IMFNode) Core.First( Core.FilterElements( "N4", (IMFNode) Core.First( this.closure.var2_filter_elements_nodename)))) )) ));
+								this.current = Core.CreateElement( Core.CreateQName( "F1715", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1715", (IMFNode) Core.First( Core.FilterElements( "N4", (IMFNode) Core.First( this.closure.var2_filter_elements_nodename)))) )) ));
 								pos++;
 								return true;
 							}
@@ -251,7 +251,7 @@ namespace Mapping
 							this.state = 2;
 							// The DSB content is passed as a seq69_join sequence rather than as
 							// built values; the closure's node and sequences go into it unchanged.
-							this.current = Core.CreateElement( Core.CreateQName( "DSB", "http://www.kofax.com/2014/edixml"), new seq69_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename) );
+							this.current = Core.CreateElement( Core.CreateQName( "DSB", "http://www.galtarix.com/2014/edixml"), new seq69_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename) );
 							pos++;
 							return true;
 						case 2:
@@ -269,7 +269,7 @@ namespace Mapping
 							}
 							else
 							{
-								this.current = Core.CreateElement( Core.CreateQName( "DTP", "http://www.kofax.com/2014/edixml"), new seq70_seq_((IMFNode) this.var5_filter_elements_nodename.Current) );
+								this.current = Core.CreateElement( Core.CreateQName( "DTP", "http://www.galtarix.com/2014/edixml"), new seq70_seq_((IMFNode) this.var5_filter_elements_nodename.Current) );
 								pos++;
 								return true;
 							}
@@ -346,7 +346,7 @@ namespace Mapping
 							this.state = 2;
 							// F1146 is looked up under var1_first. The next two fields use the
 							// caller's sequences directly, without any lookup by name.
-							this.current = Core.CreateElement( Core.CreateQName( "F1146", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1146", this.closure.var1_first)) )));
+							this.current = Core.CreateElement( Core.CreateQName( "F1146", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1146", this.closure.var1_first)) )));
 							pos++;
 							return true;
 						case 2:
@@ -360,7 +360,7 @@ namespace Mapping
 							{
 								// The element is named F235 whatever the node in var2 is called.
 								// Only its string value is copied.
-								this.current = Core.CreateElement( Core.CreateQName( "F235", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( this.closure.var2_filter_elements_nodename)) ));
+								this.current = Core.CreateElement( Core.CreateQName( "F235", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( this.closure.var2_filter_elements_nodename)) ));
 								pos++;
 								return true;
 							}
@@ -375,7 +375,7 @@ namespace Mapping
 							{
 								// Only the first node of var3 is used; any later nodes in it are
 								// ignored.
-								this.current = Core.CreateElement( Core.CreateQName( "F1137", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( this.closure.var3_filter_elements_nodename)) ));
+								this.current = Core.CreateElement( Core.CreateQName( "F1137", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( this.closure.var3_filter_elements_nodename)) ));
 								pos++;
 								return true;
 							}
@@ -444,17 +444,17 @@ namespace Mapping
 						{
 						case 1:
 							this.state = 2;
-							this.current = Core.CreateElement( Core.CreateQName( "F374", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F374", this.closure.var1_current)) )));
+							this.current = Core.CreateElement( Core.CreateQName( "F374", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F374", this.closure.var1_current)) )));
 							pos++;
 							return true;
 						case 2:
 							this.state = 3;
-							this.current = Core.CreateElement( Core.CreateQName( "F1250", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1250", this.closure.var1_current)) )));
+							this.current = Core.CreateElement( Core.CreateQName( "F1250", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1250", this.closure.var1_current)) )));
 							pos++;
 							return true;
 						case 3:
 							this.state = 0;
-							this.current = Core.CreateElement( Core.CreateQName( "F1251", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1251", this.closure.var1_current)) )));
+							this.current = Core.CreateElement( Core.CreateQName( "F1251", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1251", this.closure.var1_current)) )));
 							pos++;
 							return true;
 						default:

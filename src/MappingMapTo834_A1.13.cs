@@ -33,7 +33,7 @@ namespace Mapping
                             // The HD element is always emitted first and exactly once, even when
                             // the source has no HD data, because its content sequence only reads
                             // from nodes already captured in the closure.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HD", @"http://www.kofax.com/2014/edixml"), new MappingMapTo834_A1.seq72_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HD", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo834_A1.seq72_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
                             ++pos;
                             return true;
                             // Opening the DTP enumerator yields nothing by itself; the break moves
@@ -58,7 +58,7 @@ namespace Mapping
                             {
                                 // The source node is passed to the content sequence, which reads
                                 // it only when the new element's children are enumerated.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", @"http://www.kofax.com/2014/edixml"), new MappingMapTo834_A1.seq73_seq_((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo834_A1.seq73_seq_((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
                                 ++pos;
                                 return true;
                             }
@@ -84,7 +84,7 @@ namespace Mapping
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", @"http://www.kofax.com/2014/edixml"), new MappingMapTo834_A1.seq74_seq_((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo834_A1.seq74_seq_((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
                                 ++pos;
                                 return true;
                             }
@@ -131,7 +131,7 @@ namespace Mapping
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", @"http://www.kofax.com/2014/edixml"), new MappingMapTo834_A1.seq76_seq_(closure.var11_create_qname, closure.var13_filter_elements_nodename, closure.var12_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo834_A1.seq76_seq_(closure.var11_create_qname, closure.var13_filter_elements_nodename, closure.var12_create_qname));
                                 ++pos;
                                 return true;
                             }
@@ -160,7 +160,7 @@ namespace Mapping
                                 // F380 and F306 are looked up once for each IDC source node, so
                                 // each IDC element's optional fields come from its own node and
                                 // not from another one.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IDC", @"http://www.kofax.com/2014/edixml"), new MappingMapTo834_A1.seq77_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, closure.var17_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IDC", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo834_A1.seq77_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, closure.var17_create_qname));
                                 ++pos;
                                 return true;
                             }
@@ -213,7 +213,7 @@ namespace Mapping
                                 // exactly. Many of the arguments share the same types (QName,
                                 // IEnumerable, IMFNode), so a swapped pair would still compile but
                                 // put values in the wrong elements.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310", @"http://www.kofax.com/2014/edixml"), new MappingMapTo834_A1.seq78_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, closure.var33_create_qname, closure.var34_create_qname, var20_first, closure.var35_create_qname, var25_filter_elements_nodename, closure.var36_create_qname, var27_filter_elements_nodename, var28_filter_elements_nodename, var31_filter_elements_nodename, var22_filter_elements_nodename, var26_filter_elements_nodename, closure.var37_create_qname, var29_filter_elements_nodename, closure.var38_create_qname, closure.var39_create_qname, closure.var40_create_qname, var21_first, var23_filter_elements_nodename, var24_filter_elements_nodename, var32_filter_elements_nodename, var30_filter_elements_nodename, var19_filter_elements_nodename, closure.var17_create_qname, closure.var41_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo834_A1.seq78_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, closure.var33_create_qname, closure.var34_create_qname, var20_first, closure.var35_create_qname, var25_filter_elements_nodename, closure.var36_create_qname, var27_filter_elements_nodename, var28_filter_elements_nodename, var31_filter_elements_nodename, var22_filter_elements_nodename, var26_filter_elements_nodename, closure.var37_create_qname, var29_filter_elements_nodename, closure.var38_create_qname, closure.var39_create_qname, closure.var40_create_qname, var21_first, var23_filter_elements_nodename, var24_filter_elements_nodename, var32_filter_elements_nodename, var30_filter_elements_nodename, var19_filter_elements_nodename, closure.var17_create_qname, closure.var41_create_qname));
                                 ++pos;
                                 return true;
                             }
@@ -244,7 +244,7 @@ namespace Mapping
                                 // The qualified names built in the outer scope are passed down so
                                 // that nested REF and name elements use the same QName instances
                                 // as the REF loops above.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2320", @"http://www.kofax.com/2014/edixml"), new MappingMapTo834_A1.seq84_join(var43_first, var44_filter_elements_nodename, closure.var12_create_qname, (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current, closure.var11_create_qname, closure.var33_create_qname, closure.var34_create_qname, closure.var35_create_qname, closure.var36_create_qname, closure.var37_create_qname, closure.var38_create_qname, closure.var39_create_qname, closure.var40_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2320", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo834_A1.seq84_join(var43_first, var44_filter_elements_nodename, closure.var12_create_qname, (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current, closure.var11_create_qname, closure.var33_create_qname, closure.var34_create_qname, closure.var35_create_qname, closure.var36_create_qname, closure.var37_create_qname, closure.var38_create_qname, closure.var39_create_qname, closure.var40_create_qname));
                                 ++pos;
                                 return true;
                             }
@@ -332,7 +332,7 @@ namespace Mapping
                             return true;
                             case 2:
                             state = 3;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1205", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1205", closure.var2_first)))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1205", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1205", closure.var2_first)))));
                             ++pos;
                             return true;
                             case 3:
@@ -347,7 +347,7 @@ namespace Mapping
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1204", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1204", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
                                 ++pos;
                                 return true;
                             }
@@ -360,7 +360,7 @@ namespace Mapping
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1207", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1207", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
                                 ++pos;
                                 return true;
                             }
@@ -375,7 +375,7 @@ namespace Mapping
                             }
                             else
                             {
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
                                 ++pos;
                                 return true;
                             }
@@ -446,17 +446,17 @@ namespace Mapping
                         {
                             case 1:
                             state = 2;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374", closure.var1_current)))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374", closure.var1_current)))));
                             ++pos;
                             return true;
                             case 2:
                             state = 3;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1250", closure.var1_current)))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1250", closure.var1_current)))));
                             ++pos;
                             return true;
                             case 3:
                             state = 0;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1251", closure.var1_current)))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1251", closure.var1_current)))));
                             ++pos;
                             return true;
                         }
@@ -517,7 +517,7 @@ namespace Mapping
                         {
                             case 1:
                             state = 2;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F522", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F522", closure.var1_current)))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F522", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F522", closure.var1_current)))));
                             ++pos;
                             return true;
                             case 2:
@@ -526,7 +526,7 @@ namespace Mapping
                             // formatting follows DecimalToString and not the source text. A value
                             // that ParseDecimal cannot read makes this step fail instead of being
                             // copied through.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782", closure.var1_current)))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782", closure.var1_current)))))));
                             ++pos;
                             return true;
                         }
@@ -732,12 +732,12 @@ namespace Mapping
                         {
                             case 1:
                             state = 2;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1204", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1204", closure.var1_current)))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1204", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1204", closure.var1_current)))));
                             ++pos;
                             return true;
                             case 2:
                             state = 3;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1215", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1215", closure.var1_current)))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1215", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1215", closure.var1_current)))));
                             ++pos;
                             return true;
                             case 3:
@@ -752,7 +752,7 @@ namespace Mapping
                                 // F380 is normalised through ParseDecimal and DecimalToString, so
                                 // its text can differ from the source text, and a value that
                                 // ParseDecimal cannot read makes this step fail.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
                                 ++pos;
                                 return true;
                             }

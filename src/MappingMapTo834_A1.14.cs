@@ -108,7 +108,7 @@ namespace Mapping
 								// string, so its numeric form is normalised, for example "007"
 								// becomes "7". Only the first LX under the current node and its
 								// first F554 are read.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LX","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F554","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F554", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"LX", closure.var1_current))))))))))))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LX","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F554","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F554", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"LX", closure.var1_current))))))))))))))));
 								
 								pos++;
 								return true;
@@ -136,7 +136,7 @@ namespace Mapping
 								state = 4;
 								if (var16_filter_elements_nodename.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N3","http://www.kofax.com/2014/edixml"), new MappingMapTo834_A1.seq80_map(((Dalnezo.Mapforce.IMFNode)(var16_filter_elements_nodename.Current))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N3","http://www.galtarix.com/2014/edixml"), new MappingMapTo834_A1.seq80_map(((Dalnezo.Mapforce.IMFNode)(var16_filter_elements_nodename.Current))));
 								
 								    pos++;
 								    return true;
@@ -181,7 +181,7 @@ namespace Mapping
 									// before F364_3 (var27) because seq82_join expects F365_2,
 									// F364_2, F365_3, F364_3 in that order. Swapping them would
 									// emit the fields under the wrong names.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PER","http://www.kofax.com/2014/edixml"), new MappingMapTo834_A1.seq82_join(((Dalnezo.Mapforce.IMFNode)(var24_filter_elements_nodename.Current)), var25_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, var27_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PER","http://www.galtarix.com/2014/edixml"), new MappingMapTo834_A1.seq82_join(((Dalnezo.Mapforce.IMFNode)(var24_filter_elements_nodename.Current)), var25_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, var27_filter_elements_nodename));
 								
 								    pos++;
 								    return true;
@@ -203,7 +203,7 @@ namespace Mapping
 										state = 0;
 										return false;
 									}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PLA","http://www.kofax.com/2014/edixml"), new MappingMapTo834_A1.seq83_seq_(closure.var30_create_qname, closure.var29_filter_elements_nodename, closure.var3_create_qname, closure.var31_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PLA","http://www.galtarix.com/2014/edixml"), new MappingMapTo834_A1.seq83_seq_(closure.var30_create_qname, closure.var29_filter_elements_nodename, closure.var3_create_qname, closure.var31_create_qname));
 								pos++;
 								return true;
 
@@ -321,7 +321,7 @@ namespace Mapping
 					            state = 9;
 					            if (Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))
 								{
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1036","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))) ));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1036","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))) ));
 								pos++;
 								return true;
 								}
@@ -332,7 +332,7 @@ namespace Mapping
 					            state = 12;
 					            if (Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename))
 								{
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1037","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))))) ));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1037","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))))) ));
 								pos++;
 								return true;
 								}
@@ -343,7 +343,7 @@ namespace Mapping
 					            state = 15;
 					            if (Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename))
 								{
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1038","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))))) ));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1038","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))))) ));
 								pos++;
 								return true;
 								}
@@ -354,7 +354,7 @@ namespace Mapping
 					            state = 18;
 					            if (Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename))
 								{
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1039","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))))) ));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1039","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))))) ));
 								pos++;
 								return true;
 								}
@@ -390,7 +390,7 @@ namespace Mapping
 								state = 0;
 								// This always closes OtherTID, whatever optional fields came
 								// before it.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F706","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F706", closure.var2_first)))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F706","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F706", closure.var2_first)))))));
 								pos++;
 								return true;
 
@@ -454,7 +454,7 @@ namespace Mapping
 								state = 2;
 								if (var2_filter_elements_nodename.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F166","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_nodename.Current))))))); 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F166","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_nodename.Current))))))); 
 								    pos++;
 								    return true;
 								}
@@ -543,7 +543,7 @@ namespace Mapping
 					            state = 5;
 					            if (Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))
 								{
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F156","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))) ));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F156","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))) ));
 								pos++;
 								return true;
 								}
@@ -554,7 +554,7 @@ namespace Mapping
 					            state = 8;
 					            if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))
 								{
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F116","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))) ));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F116","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))) ));
 								pos++;
 								return true;
 								}
@@ -565,7 +565,7 @@ namespace Mapping
 					            state = 11;
 					            if (Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								{
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F26","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))) ));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F26","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))) ));
 								pos++;
 								return true;
 								}
@@ -581,7 +581,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1715","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))); 
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1715","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))); 
 								pos++;
 								return true;
 
@@ -642,21 +642,21 @@ namespace Mapping
 								// If F366 is missing, First yields no node. What NodeToString then
 								// produces depends on the library, so the required fields rely on
 								// well-formed input.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F366","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F366", closure.var1_current))))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F366","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F366", closure.var1_current))))))));
 								pos++;
 								return true;
 
 							case 2:
 								// F365_1
 								state = 3;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F365_1","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F365_1", closure.var1_current))))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F365_1","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F365_1", closure.var1_current))))))));
 								pos++;
 								return true;
 
 							case 3:
 								// F364_1
 								state = 4;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F364_1","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F364_1", closure.var1_current))))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F364_1","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F364_1", closure.var1_current))))))));
 								pos++;
 								return true;
 
@@ -667,7 +667,7 @@ namespace Mapping
 					            // one evaluation of the filter.
 					            if (Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
 								{
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F365_2","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))) ));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F365_2","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))) ));
 								pos++;
 								return true;
 								}
@@ -678,7 +678,7 @@ namespace Mapping
 					            state = 10;
 					            if (Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))
 								{
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F364_2","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))) ));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F364_2","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))) ));
 								pos++;
 								return true;
 								}
@@ -689,7 +689,7 @@ namespace Mapping
 					            state = 13;
 					            if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))
 								{
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F365_3","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))) ));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F365_3","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( ((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))) ));
 								pos++;
 								return true;
 								}
@@ -705,7 +705,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F364_3","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))); 
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F364_3","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))); 
 								pos++;
 								return true;
 

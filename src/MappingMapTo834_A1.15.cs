@@ -48,7 +48,7 @@ namespace Mapping
                 state = 0;
                 // This is the last field, so state is set to 0 first. The next MoveNext call then
                 // falls straight through to return false.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1203", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1203", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1203", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1203", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
                 pos++;
                 return true;
             }
@@ -181,7 +181,7 @@ namespace Mapping
                 state = 2;
                 // COB is always emitted, even when the source holds no COB fields. The child
                 // values come lazily from seq85_join when this element is read.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("COB", "http://www.kofax.com/2014/edixml"), new seq85_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("COB", "http://www.galtarix.com/2014/edixml"), new seq85_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname));
                 pos++;
                 return true;
               case 2:
@@ -199,7 +199,7 @@ namespace Mapping
                 // The REF element name is fixed, while its two child names come from var6 and var3
                 // of the closure. var3 is the same QName that seq85_join uses for its optional
                 // field.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq86_seq_(closure.var6_create_qname, (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, closure.var3_create_qname));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq86_seq_(closure.var6_create_qname, (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, closure.var3_create_qname));
                 pos++;
                 return true;
               case 4:
@@ -220,7 +220,7 @@ namespace Mapping
                 }
                 // Each DTP becomes the three fixed fields F374, F1250 and F1251, produced by
                 // seq87_seq_.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq87_seq_((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq87_seq_((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
                 pos++;
                 return true;
               case 7:
@@ -257,7 +257,7 @@ namespace Mapping
                 // This is rebuilt on every Loop2330, so each emitted Loop2330 holds only its own
                 // N3, N4, NM1 and PER data. The argument order must match the seq88_join
                 // constructor.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330", "http://www.kofax.com/2014/edixml"), new seq88_join(closure.var20_create_qname, closure.var21_create_qname, var12_first, closure.var22_create_qname, var19_filter_elements_nodename, closure.var23_create_qname, var17_filter_elements_nodename, closure.var24_create_qname, var15_filter_elements_nodename, closure.var25_create_qname, var9_filter_elements_nodename, closure.var26_create_qname, closure.var27_create_qname, var11_first, var14_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var10_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330", "http://www.galtarix.com/2014/edixml"), new seq88_join(closure.var20_create_qname, closure.var21_create_qname, var12_first, closure.var22_create_qname, var19_filter_elements_nodename, closure.var23_create_qname, var17_filter_elements_nodename, closure.var24_create_qname, var15_filter_elements_nodename, closure.var25_create_qname, var9_filter_elements_nodename, closure.var26_create_qname, closure.var27_create_qname, var11_first, var14_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var10_filter_elements_nodename));
                 pos++;
                 return true;
               // This is the final state: it releases the last enumerator and ends the sequence in
@@ -351,7 +351,7 @@ namespace Mapping
               case 1:
                 state = 2;
                 // F1138 is always written, using the text of the first F1138 child of var1_first.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1138", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1138", closure.var1_first)))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1138", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1138", closure.var1_first)))));
                 pos++;
                 return true;
               case 2:
@@ -368,7 +368,7 @@ namespace Mapping
                 return true;
               case 5:
                 state = 6;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1143", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1143", closure.var1_first)))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1143", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1143", closure.var1_first)))));
                 pos++;
                 return true;
               case 6:
@@ -383,7 +383,7 @@ namespace Mapping
                   break;
                 }
                 // Each F1365 child becomes its own output element, in source order.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1365", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current)));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1365", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current)));
                 pos++;
                 return true;
               // Disposes and nulls the F1365 enumerator in the same call that ends the sequence,
@@ -540,17 +540,17 @@ namespace Mapping
             {
               case 1:
                 state = 2;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374", closure.var1_current)))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374", closure.var1_current)))));
                 pos++;
                 return true;
               case 2:
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1250", closure.var1_current)))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1250", closure.var1_current)))));
                 pos++;
                 return true;
               case 3:
                 state = 0;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1251", closure.var1_current)))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1251", closure.var1_current)))));
                 pos++;
                 return true;
             }
@@ -670,7 +670,7 @@ namespace Mapping
                 if (!Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename))
                   break;
                 // All cached N3 nodes are passed to seq90_map, not just the first one.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq90_map(closure.var11_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq90_map(closure.var11_filter_elements_nodename));
                 pos++;
                 return true;
               case 5:
@@ -687,7 +687,7 @@ namespace Mapping
                 if (!Dalnezo.Functions.Core.Exists(closure.var19_filter_elements_nodename))
                   return false;
                 // PER is optional. When present, all cached PER nodes are handed to seq92_seq_.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq92_seq_(closure.var19_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq92_seq_(closure.var19_filter_elements_nodename));
                 pos++;
                 return true;
             }

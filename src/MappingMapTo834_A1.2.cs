@@ -27,7 +27,7 @@ namespace Mapping
 							current =
 								// sequence element
 								Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F479", @"http://www.kofax.com/2014/edixml"), // element name from constant (70:22)
+									Dalnezo.Functions.Core.CreateQName(@"F479", @"http://www.galtarix.com/2014/edixml"), // element name from constant (70:22)
 									// insert content for element (70:104)
 									Dalnezo.Functions.Core.Box(
 										// value: node-as-string (70:106)
@@ -52,7 +52,7 @@ namespace Mapping
 							current =
 								// sequence element
 								Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F142", @"http://www.kofax.com/2014/edixml"), // element name from constant (71:22)
+									Dalnezo.Functions.Core.CreateQName(@"F142", @"http://www.galtarix.com/2014/edixml"), // element name from constant (71:22)
 									// insert content for element (71:104)
 									Dalnezo.Functions.Core.Box(
 										// value: node-as-string (71:106)
@@ -77,7 +77,7 @@ namespace Mapping
 							current =
 								// sequence element
 								Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F124", @"http://www.kofax.com/2014/edixml"), // element name from constant (72:22)
+									Dalnezo.Functions.Core.CreateQName(@"F124", @"http://www.galtarix.com/2014/edixml"), // element name from constant (72:22)
 									// insert content for element (72:104)
 									Dalnezo.Functions.Core.Box(
 										// value: node-as-string (72:106)
@@ -105,7 +105,7 @@ namespace Mapping
 							current =
 								// sequence element
 								Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F373", @"http://www.kofax.com/2014/edixml"), // element name from constant (73:22)
+									Dalnezo.Functions.Core.CreateQName(@"F373", @"http://www.galtarix.com/2014/edixml"), // element name from constant (73:22)
 									// insert content for element (73:104)
 									Dalnezo.Functions.Core.Box(
 										// value: date-as-string (73:106)
@@ -137,7 +137,7 @@ namespace Mapping
 							current =
 								// sequence element
 								Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F337", @"http://www.kofax.com/2014/edixml"), // element name from constant (74:22)
+									Dalnezo.Functions.Core.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"), // element name from constant (74:22)
 									// insert content for element (74:104)
 									Dalnezo.Functions.Core.Box(
 										// value: time-as-string (74:106)
@@ -170,7 +170,7 @@ namespace Mapping
 							current =
 								// sequence element
 								Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F28", @"http://www.kofax.com/2014/edixml"), // element name from constant (75:22)
+									Dalnezo.Functions.Core.CreateQName(@"F28", @"http://www.galtarix.com/2014/edixml"), // element name from constant (75:22)
 									// insert content for element (75:104)
 									Dalnezo.Functions.Core.Box(
 										// value: decimal-as-string (75:106)
@@ -201,7 +201,7 @@ namespace Mapping
 							current =
 								// sequence element
 								Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F455", @"http://www.kofax.com/2014/edixml"), // element name from constant (76:22)
+									Dalnezo.Functions.Core.CreateQName(@"F455", @"http://www.galtarix.com/2014/edixml"), // element name from constant (76:22)
 									// insert content for element (76:104)
 									Dalnezo.Functions.Core.Box(
 										// value: node-as-string (76:106)
@@ -228,7 +228,7 @@ namespace Mapping
 							current =
 								// sequence element
 								Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F480", @"http://www.kofax.com/2014/edixml"), // element name from constant (77:22)
+									Dalnezo.Functions.Core.CreateQName(@"F480", @"http://www.galtarix.com/2014/edixml"), // element name from constant (77:22)
 									// insert content for element (77:104)
 									Dalnezo.Functions.Core.Box(
 										// value: node-as-string (77:106)
@@ -437,7 +437,7 @@ namespace Mapping
 								state = 2;
 								// sequence element
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"ST", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"ST", @"http://www.galtarix.com/2014/edixml"),
 									new seq7_seq_(closure.var1_first, closure.var2_create_qname)
 								);
 								pos++;
@@ -446,7 +446,7 @@ namespace Mapping
 								state = 3;
 								// sequence element
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"BGN", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"BGN", @"http://www.galtarix.com/2014/edixml"),
 									new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_create_qname)
 								);
 								pos++;
@@ -460,7 +460,7 @@ namespace Mapping
 								{
 									// sequence element
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName(@"REF", @"http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName(@"REF", @"http://www.galtarix.com/2014/edixml"),
 										new seq9_seq_(closure.var8_filter_elements_nodename)
 									);
 									pos++;
@@ -480,7 +480,7 @@ namespace Mapping
 								{
 									// sequence element
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName(@"DTP", @"http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName(@"DTP", @"http://www.galtarix.com/2014/edixml"),
 										new seq10_seq_((IMFNode) var10_filter_elements_nodename.Current)
 									);
 									pos++;
@@ -503,7 +503,7 @@ namespace Mapping
 								{
 									// sequence element
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName(@"QTY", @"http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName(@"QTY", @"http://www.galtarix.com/2014/edixml"),
 										new seq11_seq_((IMFNode) var11_filter_elements_nodename.Current)
 									);
 									pos++;
@@ -521,7 +521,7 @@ namespace Mapping
 								var11_filter_elements_nodename = null;
 								// sequence element
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"Loop1000A", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"Loop1000A", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.Functions.Core.CreateElement(
 											closure.var12_create_qname,
@@ -535,7 +535,7 @@ namespace Mapping
 								state = 14;
 								// sequence element
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"Loop1000B", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"Loop1000B", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.Functions.Core.CreateElement(
 											closure.var12_create_qname,
@@ -563,7 +563,7 @@ namespace Mapping
 									var22_first = (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"N1", (IMFNode) var20_filter_elements_nodename.Current));
 									// sequence element
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName(@"Loop1000C", @"http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName(@"Loop1000C", @"http://www.galtarix.com/2014/edixml"),
 										new seq14_join(closure.var12_create_qname, closure.var13_create_qname, var22_first, closure.var16_create_qname, closure.var17_create_qname, var21_filter_elements_nodename)
 									);
 									pos++;
@@ -588,21 +588,21 @@ namespace Mapping
 									// Loop2000 builder must hold its own references and must not
 									// read these fields later.
 									IMFNode loop2000 = (IMFNode) var23_filter_elements_nodename.Current;
-									var24_create_qname = Dalnezo.Functions.Core.CreateQName(@"F128", @"http://www.kofax.com/2014/edixml");
+									var24_create_qname = Dalnezo.Functions.Core.CreateQName(@"F128", @"http://www.galtarix.com/2014/edixml");
 									var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"LE", loop2000));
-									var26_create_qname = Dalnezo.Functions.Core.CreateQName(@"NM1", @"http://www.kofax.com/2014/edixml");
+									var26_create_qname = Dalnezo.Functions.Core.CreateQName(@"NM1", @"http://www.galtarix.com/2014/edixml");
 									var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"Loop2100H", loop2000));
-									var28_create_qname = Dalnezo.Functions.Core.CreateQName(@"N4", @"http://www.kofax.com/2014/edixml");
+									var28_create_qname = Dalnezo.Functions.Core.CreateQName(@"N4", @"http://www.galtarix.com/2014/edixml");
 									var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"REF_2", loop2000));
-									var30_create_qname = Dalnezo.Functions.Core.CreateQName(@"REF_1", @"http://www.kofax.com/2014/edixml");
-									var31_create_qname = Dalnezo.Functions.Core.CreateQName(@"F19", @"http://www.kofax.com/2014/edixml");
+									var30_create_qname = Dalnezo.Functions.Core.CreateQName(@"REF_1", @"http://www.galtarix.com/2014/edixml");
+									var31_create_qname = Dalnezo.Functions.Core.CreateQName(@"F19", @"http://www.galtarix.com/2014/edixml");
 									var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"Loop2100B", loop2000));
-									var33_create_qname = Dalnezo.Functions.Core.CreateQName(@"F875", @"http://www.kofax.com/2014/edixml");
+									var33_create_qname = Dalnezo.Functions.Core.CreateQName(@"F875", @"http://www.galtarix.com/2014/edixml");
 									var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"LS", loop2000));
-									var35_create_qname = Dalnezo.Functions.Core.CreateQName(@"F1065", @"http://www.kofax.com/2014/edixml");
-									var36_create_qname = Dalnezo.Functions.Core.CreateQName(@"F127", @"http://www.kofax.com/2014/edixml");
+									var35_create_qname = Dalnezo.Functions.Core.CreateQName(@"F1065", @"http://www.galtarix.com/2014/edixml");
+									var36_create_qname = Dalnezo.Functions.Core.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml");
 									var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"Loop2100F", loop2000));
-									var38_create_qname = Dalnezo.Functions.Core.CreateQName(@"F1035", @"http://www.kofax.com/2014/edixml");
+									var38_create_qname = Dalnezo.Functions.Core.CreateQName(@"F1035", @"http://www.galtarix.com/2014/edixml");
 									var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"Loop2100C", loop2000));
 									// Only the first INS, the first REF_1 and the first Loop2100A
 									// of each member are used. The element lists below are
@@ -647,7 +647,7 @@ namespace Mapping
 									var71_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F309", var59_first));
 									// sequence element
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName(@"Loop2000", @"http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName(@"Loop2000", @"http://www.galtarix.com/2014/edixml"),
 										new seq17_join(var40_first, var33_create_qname, var51_filter_elements_nodename, var43_filter_elements_nodename, var45_filter_elements_nodename, var55_filter_elements_nodename, var49_filter_elements_nodename, var56_filter_elements_nodename, var44_filter_elements_nodename, var52_filter_elements_nodename, var47_filter_elements_nodename, var50_filter_elements_nodename, var30_create_qname, var24_create_qname, var41_first, var36_create_qname, var29_filter_elements_nodename, loop2000, var26_create_qname, closure.var13_create_qname, var58_first, var35_create_qname, var38_create_qname, var66_filter_elements_nodename, var62_filter_elements_nodename, var68_filter_elements_nodename, var67_filter_elements_nodename, var70_filter_elements_nodename, closure.var16_create_qname, var61_filter_elements_nodename, closure.var17_create_qname, var57_filter_elements_nodename, var46_filter_elements_nodename, var28_create_qname, var31_create_qname, var59_first, var69_filter_elements_nodename, var64_filter_elements_nodename, var60_filter_elements_nodename, var71_filter_elements_nodename, var63_filter_elements_nodename, var65_filter_elements_nodename, var48_filter_elements_nodename, var42_first, var54_filter_elements_nodename, var53_filter_elements_nodename, var32_filter_elements_nodename, var39_filter_elements_nodename, var37_filter_elements_nodename, var27_filter_elements_nodename, closure.var7_create_qname, closure.var4_create_qname, var34_filter_elements_nodename, closure.var12_create_qname, var25_filter_elements_nodename)
 									);
 									pos++;
@@ -663,7 +663,7 @@ namespace Mapping
 								var23_filter_elements_nodename = null;
 								// sequence element
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"SE", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"SE", @"http://www.galtarix.com/2014/edixml"),
 									new seq98_seq_(closure.var72_first, closure.var2_create_qname)
 								);
 								pos++;
@@ -750,7 +750,7 @@ namespace Mapping
 							state = 2;
 							// sequence element
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F143", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F143", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F143", closure.var1_first))
@@ -779,7 +779,7 @@ namespace Mapping
 							state = 0;
 							// sequence element
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F1705", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F1705", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1705", closure.var1_first))

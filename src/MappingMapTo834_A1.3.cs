@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo;
-using Mapping.MapForceFunctions;
 using Dalnezo.Mapforce;
-using Mapping_MapTo834_A1_document_structure_globals;
 
 
 namespace Mapping

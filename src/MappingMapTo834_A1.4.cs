@@ -4,7 +4,6 @@ using System.Linq;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 
