@@ -4,14 +4,8 @@ using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
-using Dalnezo.XmlSchema;
 using Dalnezo.Mapforce;
 using tmpmf = Dalnezo.Mapforce;
-using Dalnezo.Xml.Adapters;
-using Dalnezo.Db;
-using inner = Mapping.EDI_Invoice_INVOIC;
-using outer = Mapping.EDI_Invoice_EDIFACT;
 
 using Dalnezo.Functions;
 
@@ -33,46 +27,46 @@ namespace Mapping
 							// The text is copied unchanged, except for F373, F337 and F28, which
 							// are reformatted.
 							case 1:	state = 2; 
-												current = Core.CreateElement(Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F479", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+												current = Core.CreateElement(Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F479", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 												pos++;
 												return true;
 
 							case 2:	state = 3; 
-												current = Core.CreateElement(Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F142", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+												current = Core.CreateElement(Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F142", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 												pos++;
 												return true;
 
 							case 3:	state = 4; 
-												current = Core.CreateElement(Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F124", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+												current = Core.CreateElement(Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F124", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 												pos++;
 												return true;
 
 							// The date is parsed and re-serialized, so a value that is not a valid
 							// date fails here rather than being copied through.
 							case 4:	state = 5; 
-												current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+												current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 												pos++;
 												return true;
 
 							case 5:	state = 6; 
-												current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+												current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 												pos++;
 												return true;
 
 							// The amount goes through decimal parsing, so the text is normalized,
 							// and a non-numeric value throws.
 							case 6:	state = 7; 
-												current = Core.CreateElement(Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F28", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+												current = Core.CreateElement(Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F28", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 												pos++;
 												return true;
 
 							case 7:	state = 8; 
-												current = Core.CreateElement(Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F455", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+												current = Core.CreateElement(Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F455", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 												pos++;
 												return true;
 
 							case 8:	state = 0; 
-												current = Core.CreateElement(Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F480", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+												current = Core.CreateElement(Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F480", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 												pos++;
 												return true;
 						}
@@ -204,12 +198,12 @@ namespace Mapping
 						switch (state)
 						{
 							case 1:	state = 2; 
-												current = Core.CreateElement(Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), (new seq7_seq_(closure.var1_first, closure.var2_create_qname)));
+												current = Core.CreateElement(Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), (new seq7_seq_(closure.var1_first, closure.var2_create_qname)));
 												pos++;
 												return true;
 
 							case 2:	state = 3; 
-												current = Core.CreateElement(Core.CreateQName("BGN", "http://www.kofax.com/2014/edixml"), (new seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename)));
+												current = Core.CreateElement(Core.CreateQName("BGN", "http://www.galtarix.com/2014/edixml"), (new seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename)));
 												pos++;
 												return true;
 
@@ -223,7 +217,7 @@ namespace Mapping
 												}
 												else
 												{
-													current = Core.CreateElement(Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), (new seq9_join(closure.var9_filter_elements_nodename)));
+													current = Core.CreateElement(Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), (new seq9_join(closure.var9_filter_elements_nodename)));
 													pos++;
 													return true;
 												}
@@ -258,7 +252,7 @@ namespace Mapping
 													var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1270_2", (IMFNode)var11_filter_elements_nodename.Current));
 													var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F741_1", (IMFNode)var11_filter_elements_nodename.Current));
 													var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1271_2", (IMFNode)var11_filter_elements_nodename.Current));
-													current = Core.CreateElement(Core.CreateQName("LTR", "http://www.kofax.com/2014/edixml"), (new seq10_join((IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var20_filter_elements_nodename, var15_filter_elements_nodename, var18_filter_elements_nodename, var13_filter_elements_nodename)));
+													current = Core.CreateElement(Core.CreateQName("LTR", "http://www.galtarix.com/2014/edixml"), (new seq10_join((IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var20_filter_elements_nodename, var15_filter_elements_nodename, var18_filter_elements_nodename, var13_filter_elements_nodename)));
 													pos++;
 													return true;
 												}
@@ -288,7 +282,7 @@ namespace Mapping
 													var29_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1036", var24_first));
 													var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", var24_first));
 													var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1037", var24_first));
-													current = Core.CreateElement(Core.CreateQName("LoopNM1", "http://www.kofax.com/2014/edixml"), (new seq11_join(var24_first, var27_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var25_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, var30_filter_elements_nodename, (IMFNode)var22_filter_elements_nodename.Current, var23_filter_elements_nodename)));
+													current = Core.CreateElement(Core.CreateQName("LoopNM1", "http://www.galtarix.com/2014/edixml"), (new seq11_join(var24_first, var27_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var25_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, var30_filter_elements_nodename, (IMFNode)var22_filter_elements_nodename.Current, var23_filter_elements_nodename)));
 													pos++;
 													return true;
 												}
@@ -316,7 +310,7 @@ namespace Mapping
 													var38_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F569", var33_first));
 													var39_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F93", var33_first));
 													var40_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F508_2", var33_first));
-													current = Core.CreateElement(Core.CreateQName("LoopACT", "http://www.kofax.com/2014/edixml"), (new seq17_join(var33_first, var39_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename, var38_filter_elements_nodename, var40_filter_elements_nodename, var34_filter_elements_nodename, var36_filter_elements_nodename, (IMFNode)var32_filter_elements_nodename.Current)));
+													current = Core.CreateElement(Core.CreateQName("LoopACT", "http://www.galtarix.com/2014/edixml"), (new seq17_join(var33_first, var39_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename, var38_filter_elements_nodename, var40_filter_elements_nodename, var34_filter_elements_nodename, var36_filter_elements_nodename, (IMFNode)var32_filter_elements_nodename.Current)));
 													pos++;
 													return true;
 												}
@@ -328,7 +322,7 @@ namespace Mapping
 							case 14:	state = 0; 
 												MFEnumerator.Dispose(var32_filter_elements_nodename);
 												var32_filter_elements_nodename = null;
-												current = Core.CreateElement(Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), (new seq44_seq_(closure.var41_first, closure.var2_create_qname)));
+												current = Core.CreateElement(Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), (new seq44_seq_(closure.var41_first, closure.var2_create_qname)));
 												pos++;
 												return true;
 						}
@@ -412,7 +406,7 @@ namespace Mapping
 						switch (state)
 						{
 							case 1:	state = 2; 
-												current = Core.CreateElement(Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F143", closure.var1_first)))));
+												current = Core.CreateElement(Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F143", closure.var1_first)))));
 												pos++;
 												return true;
 
@@ -503,17 +497,17 @@ namespace Mapping
 						switch (state)
 						{
 							case 1:	state = 2; 
-												current = Core.CreateElement(Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F353", closure.var1_first)))));
+												current = Core.CreateElement(Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F353", closure.var1_first)))));
 												pos++;
 												return true;
 
 							case 2:	state = 3; 
-												current = Core.CreateElement(Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127_1", closure.var1_first)))));
+												current = Core.CreateElement(Core.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127_1", closure.var1_first)))));
 												pos++;
 												return true;
 
 							case 3:	state = 4; 
-												current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", closure.var1_first)))))));
+												current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", closure.var1_first)))))));
 												pos++;
 												return true;
 
@@ -527,7 +521,7 @@ namespace Mapping
 													// The time is parsed and re-serialized like the
 													// transaction date. Only the first item of the
 													// sequence is used.
-													current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+													current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 													pos++;
 													return true;
 												}
@@ -540,7 +534,7 @@ namespace Mapping
 												}
 												else
 												{
-													current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+													current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 													pos++;
 													return true;
 												}
@@ -553,7 +547,7 @@ namespace Mapping
 												}
 												else
 												{
-													current = Core.CreateElement(Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+													current = Core.CreateElement(Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 													pos++;
 													return true;
 												}
@@ -566,7 +560,7 @@ namespace Mapping
 												}
 												else
 												{
-													current = Core.CreateElement(Core.CreateQName("F640", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+													current = Core.CreateElement(Core.CreateQName("F640", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 													pos++;
 													return true;
 												}
@@ -582,7 +576,7 @@ namespace Mapping
 												}
 												else
 												{
-													current = Core.CreateElement(Core.CreateQName("F306", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+													current = Core.CreateElement(Core.CreateQName("F306", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 													pos++;
 													return true;
 												}

@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.XmlDOM.XPath;
 
 namespace Mapping
 {

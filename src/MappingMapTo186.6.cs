@@ -1,7 +1,6 @@
 #undef MAPFORCE_ORACLE
 
 using System.Collections;
-using Grp;
 
 namespace Mapping
 {
@@ -32,7 +31,7 @@ namespace Mapping
 							// The state is advanced before returning, so the next call resumes
 							// with the NM1 pass instead of emitting LIN again.
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq20_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new seq20_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename));
 							pos++;
 							return true;
 							case 2:
@@ -65,7 +64,7 @@ namespace Mapping
 									// The arguments do not follow the order in which the caches
 									// were built; seq21_join's parameter order decides which field
 									// fills which child, so keep this order when editing.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1", "http://www.kofax.com/2014/edixml"), new seq21_join((Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current, var33_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename, var38_filter_elements_nodename, var39_filter_elements_nodename, var34_filter_elements_nodename, var36_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1", "http://www.galtarix.com/2014/edixml"), new seq21_join((Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current, var33_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename, var38_filter_elements_nodename, var39_filter_elements_nodename, var34_filter_elements_nodename, var36_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -98,7 +97,7 @@ namespace Mapping
 								var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current));
 								var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current));
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq22_join((Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current, var41_filter_elements_nodename, var42_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq22_join((Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current, var41_filter_elements_nodename, var42_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -124,7 +123,7 @@ namespace Mapping
 							else
 							{
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq23_map((Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq23_map((Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -145,7 +144,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq24_join(closure.var44_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq24_join(closure.var44_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -159,7 +158,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DMG", "http://www.kofax.com/2014/edixml"), new seq25_join(closure.var45_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DMG", "http://www.galtarix.com/2014/edixml"), new seq25_join(closure.var45_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -180,7 +179,7 @@ namespace Mapping
 							{
 								// Each DTP child yields one DTP element through a mapping over the
 								// segment itself.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq26_seq_((Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq26_seq_((Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -205,7 +204,7 @@ namespace Mapping
 								var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current));
 								var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current));
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AM1", "http://www.kofax.com/2014/edixml"), new seq27_join((Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current, var48_filter_elements_nodename, var49_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AM1", "http://www.galtarix.com/2014/edixml"), new seq27_join((Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current, var48_filter_elements_nodename, var49_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -223,7 +222,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new seq28_join(closure.var50_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new seq28_join(closure.var50_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -244,7 +243,7 @@ namespace Mapping
 							{
 								var52_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1333", (Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current));
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("K3", "http://www.kofax.com/2014/edixml"), new seq30_join((Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current, var52_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("K3", "http://www.galtarix.com/2014/edixml"), new seq30_join((Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current, var52_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -276,7 +275,7 @@ namespace Mapping
 								var55_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F408", var54_first));
 								var56_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F91", var54_first));
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopSPK", "http://www.kofax.com/2014/edixml"), new seq31_join(var54_first, var56_filter_elements_nodename, var55_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopSPK", "http://www.galtarix.com/2014/edixml"), new seq31_join(var54_first, var56_filter_elements_nodename, var55_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -314,7 +313,7 @@ namespace Mapping
 									// The argument order differs from the cache order on purpose.
 									// seq38_join's parameter list decides which field fills which
 									// child.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLTR", "http://www.kofax.com/2014/edixml"), new seq38_join(var58_first, var63_filter_elements_nodename, var68_filter_elements_nodename, var60_filter_elements_nodename, var62_filter_elements_nodename, var65_filter_elements_nodename, var67_filter_elements_nodename, var61_filter_elements_nodename, var66_filter_elements_nodename, var59_filter_elements_nodename, var64_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var57_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLTR", "http://www.galtarix.com/2014/edixml"), new seq38_join(var58_first, var63_filter_elements_nodename, var68_filter_elements_nodename, var60_filter_elements_nodename, var62_filter_elements_nodename, var65_filter_elements_nodename, var67_filter_elements_nodename, var61_filter_elements_nodename, var66_filter_elements_nodename, var59_filter_elements_nodename, var64_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var57_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
