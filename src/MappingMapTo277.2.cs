@@ -4,7 +4,6 @@ using Dalnezo.Types;
 using System.Xml.Schema;
 using System.Collections;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
 using System.Web;
 using System.Xml.Serialization;
 

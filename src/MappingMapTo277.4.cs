@@ -8,9 +8,6 @@ namespace Mapping
 	using Dalnezo;
 	using System.Xml.Schema;
 	using System.Collections.Generic;
-	using Dalnezo.Xml.XPath;
-	using XPath = Dalnezo.Xml.XPath;
-	using Dalnezo.Fx;
 	
 	
 	

@@ -54,7 +54,7 @@ namespace Mapping
                             // The value is parsed as a date and written back as a date string, so
                             // the output holds the runtime's standard date form rather than the
                             // source text as written.
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F373_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 5:
@@ -64,7 +64,7 @@ namespace Mapping
                                 state = 8;
                                 goto case 8;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F306", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F306", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 8:
@@ -97,7 +97,7 @@ namespace Mapping
                                 state = 17;
                                 goto case 17;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 17:
@@ -107,7 +107,7 @@ namespace Mapping
                                 state = 20;
                                 goto case 20;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F591", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F591", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 20:
@@ -117,7 +117,7 @@ namespace Mapping
                                 state = 23;
                                 goto case 23;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F373_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F373_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 23:
@@ -127,7 +127,7 @@ namespace Mapping
                                 state = 26;
                                 goto case 26;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F429", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F429", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 26:
@@ -137,7 +137,7 @@ namespace Mapping
                                 state = 29;
                                 goto case 29;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F1271_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F1271_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 29:
@@ -147,7 +147,7 @@ namespace Mapping
                                 state = 32;
                                 goto case 32;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F1271_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F1271_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 32:
@@ -161,7 +161,7 @@ namespace Mapping
                                 // of yielding anything.
                                 return false;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F933", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var15_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F933", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var15_filter_elements_nodename))));
                             pos++;
                             return true;
                     }
@@ -246,7 +246,7 @@ namespace Mapping
                             // matching nodes are ignored. The lookup is repeated at every step
                             // rather than cached, so all three fields come from that same first
                             // node.
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 2:
@@ -270,7 +270,7 @@ namespace Mapping
                                 state = 0;
                                 return false;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
                     }
@@ -341,19 +341,19 @@ namespace Mapping
                     {
                         case 1:
                             state = 2;
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 2:
                             state = 3;
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 3:
                             // State drops to 0 while the last element is being yielded, so the
                             // call after this one returns false.
                             state = 0;
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
                     }
@@ -449,7 +449,7 @@ namespace Mapping
                             // The PWK element gets its children from a seq47_join built from the
                             // first seven captured sets plus var1_first. That sequence decides
                             // which PWK fields appear.
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new MappingMapTo277.seq47_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new MappingMapTo277.seq47_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
                             pos++;
                             return true;
                         case 2:
@@ -461,7 +461,7 @@ namespace Mapping
                             }
                             // The existence test and the child sequence use the same captured set.
                             // Whenever a PER element is written, its content has a source node.
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new MappingMapTo277.seq49_join(closure.var9_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new MappingMapTo277.seq49_join(closure.var9_filter_elements_nodename));
                             pos++;
                             return true;
                         case 5:
@@ -471,7 +471,7 @@ namespace Mapping
                                 state = 8;
                                 goto case 8;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new MappingMapTo277.seq50_join(closure.var10_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo277.seq50_join(closure.var10_filter_elements_nodename));
                             pos++;
                             return true;
                         case 8:
@@ -481,7 +481,7 @@ namespace Mapping
                                 state = 11;
                                 goto case 11;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new MappingMapTo277.seq51_map(closure.var11_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo277.seq51_map(closure.var11_filter_elements_nodename));
                             pos++;
                             return true;
                         case 11:
@@ -493,7 +493,7 @@ namespace Mapping
                             }
                             // The last optional segment. If var12 is empty, the sequence ends here
                             // with nothing yielded.
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new MappingMapTo277.seq52_join(closure.var12_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo277.seq52_join(closure.var12_filter_elements_nodename));
                             pos++;
                             return true;
                     }
@@ -582,7 +582,7 @@ namespace Mapping
                             // F755 is filtered from var1_first on every call instead of coming
                             // from a prepared set like the optional fields. It is the one field
                             // here produced without a presence check.
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F755", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F755", closure.var1_first)))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F755", closure.var1_first)))));
                             pos++;
                             return true;
                         case 2:
@@ -592,7 +592,7 @@ namespace Mapping
                                 state = 5;
                                 goto case 5;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F756", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F756", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 5:
@@ -604,7 +604,7 @@ namespace Mapping
                             }
                             // F757 is normalised through decimal parse and format. All other PWK
                             // fields are copied as text.
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F757", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F757", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 8:
@@ -614,7 +614,7 @@ namespace Mapping
                                 state = 11;
                                 goto case 11;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F98", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 11:
@@ -624,7 +624,7 @@ namespace Mapping
                                 state = 14;
                                 goto case 14;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 14:
@@ -634,7 +634,7 @@ namespace Mapping
                                 state = 17;
                                 goto case 17;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 17:
@@ -644,7 +644,7 @@ namespace Mapping
                                 state = 20;
                                 goto case 20;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 20:
@@ -656,7 +656,7 @@ namespace Mapping
                             }
                             // The C002 composite gets its children from seq48_map, which emits one
                             // F704 per source F704.
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("C002", "http://www.kofax.com/2014/edixml"), new MappingMapTo277.seq48_map(closure.var8_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("C002", "http://www.galtarix.com/2014/edixml"), new MappingMapTo277.seq48_map(closure.var8_filter_elements_nodename));
                             pos++;
                             return true;
                     }
@@ -744,7 +744,7 @@ namespace Mapping
                                 goto case 3;
                             }
                             // Each element takes the text of the current source node as it is.
-                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F704", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+                            current = Dalnezo.Functions.Core.CreateElement(Core.CreateQName("F704", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
                             pos++;
                             return true;
                         case 3:

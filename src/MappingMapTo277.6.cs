@@ -1,11 +1,8 @@
 using System.Collections.Generic;
-using System.Web.UI;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using DalnezoXML;
 using System.Web;
-using System.Web.UI.HtmlControls;
 namespace Mapping
 {
 	public partial class MappingMapTo277 : Dalnezo.TraceProvider
