@@ -11,19 +11,9 @@ namespace Mapping
   using Dalnezo.Mapforce;
   using Dalnezo.Xml;
   using Dalnezo.Types;
-  using Dalnezo.Xml.XPath;
-  using Dalnezo.Xml.Serialization;
-  using Dalnezo.Xml.Schema;
     
-  using st=Dalnezo.Types.SchemaTypes;
   using am=Dalnezo.Mapforce;
   using fn=Dalnezo.Functions;
-  using sg=Dalnezo.Mapforce.MFGlobal;
-  using sct=Dalnezo.Mapforce.MFCoreTypes;
-  using sg11=Dalnezo.Mapforce.MFGlobal11;
-  using sg12=Dalnezo.Mapforce.MFGlobal12;
-  using sg23=Dalnezo.Mapforce.MFGlobal23;
-  using gco=Generated.GlobalContentOnly;
 
   public partial class MappingMapToRECORD : Dalnezo.TraceProvider
   {    
@@ -45,7 +35,7 @@ namespace Mapping
 								state = 2;
 								// There is no Exists check here, so F3039 is always emitted and
 								// taken from the first matching child of the first source node.
-								current = fn.Core.CreateElement(fn.Core.CreateQName("F3039", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F3039", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = fn.Core.CreateElement(fn.Core.CreateQName("F3039", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F3039", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 2:
@@ -54,7 +44,7 @@ namespace Mapping
 								// exactly once whether or not it is present.
 								if (fn.Core.Exists(fn.Core.FilterElements("F1131", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F1131", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F1131", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -66,7 +56,7 @@ namespace Mapping
 								// false.
 								if (fn.Core.Exists(fn.Core.FilterElements("F3055", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F3055", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F3055", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -137,7 +127,7 @@ namespace Mapping
 								// element.
 								if (fn.Core.Exists(closure.var1_filter_elements_nodename))
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F7164", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F7164", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))));
 									pos++;
 									return true;
 								}
@@ -146,7 +136,7 @@ namespace Mapping
 								state = 0;
 								if (fn.Core.Exists(closure.var2_filter_elements_nodename))
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F1050", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(closure.var2_filter_elements_nodename)))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F1050", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(closure.var2_filter_elements_nodename)))));
 									pos++;
 									return true;
 								}
@@ -196,14 +186,14 @@ namespace Mapping
 								// F7037 has no Exists check, so it is always emitted, and the
 								// source segment is expected to carry it.
 								state = 2;
-								current = fn.Core.CreateElement(fn.Core.CreateQName("F7037", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F7037", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = fn.Core.CreateElement(fn.Core.CreateQName("F7037", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F7037", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
 								if (fn.Core.Exists(fn.Core.FilterElements("F1131", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F1131", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F1131", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -212,7 +202,7 @@ namespace Mapping
 								state = 8;
 								if (fn.Core.Exists(fn.Core.FilterElements("F3055", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F3055", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F3055", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -229,7 +219,7 @@ namespace Mapping
 								// anything.
 								if (var2_filter_elements_nodename.MoveNext())
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F7036", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F7036", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
 									pos++;
 									return true;
 								}
@@ -294,7 +284,7 @@ namespace Mapping
 								state = 2;
 								// F9649 is read from the node passed in directly, not from a
 								// filtered sequence, so it is never guarded by an Exists check.
-								current = fn.Core.CreateElement(fn.Core.CreateQName("F9649", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F9649", closure.var1_current))))));
+								current = fn.Core.CreateElement(fn.Core.CreateQName("F9649", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F9649", closure.var1_current))))));
 								pos++;
 								return true;
 							case 2:
@@ -304,7 +294,7 @@ namespace Mapping
 									// The composite's content is a lazy seq55_join over the same
 									// sequence, so its children are built only when the new
 									// element is enumerated.
-									current = fn.Core.CreateElement(fn.Core.CreateQName("C012", "http://www.kofax.com/2014/edixml"), new seq55_join(closure.var2_filter_elements_nodename));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("C012", "http://www.galtarix.com/2014/edixml"), new seq55_join(closure.var2_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -313,7 +303,7 @@ namespace Mapping
 								state = 0;
 								if (fn.Core.Exists(closure.var3_filter_elements_nodename))
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F7187", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(closure.var3_filter_elements_nodename)))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F7187", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(closure.var3_filter_elements_nodename)))));
 									pos++;
 									return true;
 								}
@@ -369,7 +359,7 @@ namespace Mapping
 								// are ignored.
 								if (fn.Core.Exists(fn.Core.FilterElements("F7365", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F7365", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F7365", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F7365", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F7365", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -378,7 +368,7 @@ namespace Mapping
 								state = 7;
 								if (fn.Core.Exists(fn.Core.FilterElements("F1131", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F1131", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F1131", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -387,7 +377,7 @@ namespace Mapping
 								state = 10;
 								if (fn.Core.Exists(fn.Core.FilterElements("F3055", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F3055", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F3055", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -396,7 +386,7 @@ namespace Mapping
 								state = 0;
 								if (fn.Core.Exists(fn.Core.FilterElements("F7364", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F7364", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F7364", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F7364", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F7364", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -445,12 +435,12 @@ namespace Mapping
 								state = 2;
 								// The same source sequence is handed to both joins. Each one then
 								// descends into its own child composite.
-								current = fn.Core.CreateElement(fn.Core.CreateQName("C330", "http://www.kofax.com/2014/edixml"), new seq57_join(closure.var1_filter_elements_nodename));
+								current = fn.Core.CreateElement(fn.Core.CreateQName("C330", "http://www.galtarix.com/2014/edixml"), new seq57_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = fn.Core.CreateElement(fn.Core.CreateQName("C331", "http://www.kofax.com/2014/edixml"), new seq58_join(closure.var1_filter_elements_nodename));
+								current = fn.Core.CreateElement(fn.Core.CreateQName("C331", "http://www.galtarix.com/2014/edixml"), new seq58_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -494,7 +484,7 @@ namespace Mapping
 								// The lookup goes from the first source node, to its first C330,
 								// to its first F4497. F4497 is always emitted, so a C330 is
 								// expected in the source.
-								current = fn.Core.CreateElement(fn.Core.CreateQName("F4497", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F4497", (IMFNode)fn.Core.First(fn.Core.FilterElements("C330", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))))));
+								current = fn.Core.CreateElement(fn.Core.CreateQName("F4497", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F4497", (IMFNode)fn.Core.First(fn.Core.FilterElements("C330", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 							case 2:
@@ -503,7 +493,7 @@ namespace Mapping
 								// source with no C330 emits none of them.
 								if (fn.Core.Exists(fn.Core.FilterElements("F1131", (IMFNode)fn.Core.First(fn.Core.FilterElements("C330", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename))))))
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F1131", (IMFNode)fn.Core.First(fn.Core.FilterElements("C330", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F1131", (IMFNode)fn.Core.First(fn.Core.FilterElements("C330", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))))));
 									pos++;
 									return true;
 								}
@@ -512,7 +502,7 @@ namespace Mapping
 								state = 0;
 								if (fn.Core.Exists(fn.Core.FilterElements("F3055", (IMFNode)fn.Core.First(fn.Core.FilterElements("C330", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename))))))
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F3055", (IMFNode)fn.Core.First(fn.Core.FilterElements("C330", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F3055", (IMFNode)fn.Core.First(fn.Core.FilterElements("C330", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))))));
 									pos++;
 									return true;
 								}
@@ -562,7 +552,7 @@ namespace Mapping
 								state = 4;
 								if (fn.Core.Exists(fn.Core.FilterElements("F4495", (IMFNode)fn.Core.First(fn.Core.FilterElements("C331", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename))))))
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F4495", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F4495", (IMFNode)fn.Core.First(fn.Core.FilterElements("C331", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F4495", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F4495", (IMFNode)fn.Core.First(fn.Core.FilterElements("C331", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))))));
 									pos++;
 									return true;
 								}
@@ -571,7 +561,7 @@ namespace Mapping
 								state = 7;
 								if (fn.Core.Exists(fn.Core.FilterElements("F1131", (IMFNode)fn.Core.First(fn.Core.FilterElements("C331", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename))))))
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F1131", (IMFNode)fn.Core.First(fn.Core.FilterElements("C331", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F1131", (IMFNode)fn.Core.First(fn.Core.FilterElements("C331", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))))));
 									pos++;
 									return true;
 								}
@@ -580,7 +570,7 @@ namespace Mapping
 								state = 10;
 								if (fn.Core.Exists(fn.Core.FilterElements("F3055", (IMFNode)fn.Core.First(fn.Core.FilterElements("C331", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename))))))
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F3055", (IMFNode)fn.Core.First(fn.Core.FilterElements("C331", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)fn.Core.First(fn.Core.FilterElements("F3055", (IMFNode)fn.Core.First(fn.Core.FilterElements("C331", (IMFNode)fn.Core.First(closure.var1_filter_elements_nodename)))))))));
 									pos++;
 									return true;
 								}
@@ -596,7 +586,7 @@ namespace Mapping
 								// then ends with only the optional fields that were present.
 								if (var2_filter_elements_nodename.MoveNext())
 								{
-									current = fn.Core.CreateElement(fn.Core.CreateQName("F4494", "http://www.kofax.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
+									current = fn.Core.CreateElement(fn.Core.CreateQName("F4494", "http://www.galtarix.com/2014/edixml"), fn.Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
 									pos++;
 									return true;
 								}

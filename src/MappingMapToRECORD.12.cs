@@ -26,7 +26,7 @@ namespace Mapping
 	    						// F4441 is written with no existence check, so it is always the
 	    						// first child. Only the first F4441 under the first node of the
 	    						// closure sequence is read.
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4441", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F4441", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4441", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F4441", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 	    						pos++;
 	    						return true;
 	    					case 2:
@@ -35,7 +35,7 @@ namespace Mapping
 	    						// element in between.
 	    						state = 5;
 	    						if (!Functions.Core.Exists(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) goto case 5;
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 	    						pos++;
 	    						return true;
 	    					case 5:
@@ -43,7 +43,7 @@ namespace Mapping
 	    						// finds state 0 and returns false.
 	    						state = 0;
 	    						if (!Functions.Core.Exists(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) return false;
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 	    						pos++;
 	    						return true;
 	    				}
@@ -116,7 +116,7 @@ namespace Mapping
 	    						// F4440 until the enumerator runs out.
 	    						state = 2;
 	    						if (!var2_filter_elements_nodename.MoveNext()) goto case 3;
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4440", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4440", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 	    						pos++;
 	    						return true;
 	    					case 3:
@@ -199,7 +199,7 @@ namespace Mapping
 	    						state = 2;
 	    						// PER is always emitted, even when both of its source sequences
 	    						// are empty. Its own children are then simply absent.
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq69_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq69_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
 	    						pos++;
 	    						return true;
 	    					case 2:
@@ -223,7 +223,7 @@ namespace Mapping
 	    						// The argument order swaps the two date parts. F2380 (var8) goes
 	    						// into the second slot and F2379 (var7) into the third, so seq72
 	    						// writes F2380 before F2379.
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG5", "http://www.kofax.com/2014/edixml"), new seq71_join(var6_first, var8_filter_elements_nodename, var7_filter_elements_nodename, var5_filter_elements_nodename));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG5", "http://www.galtarix.com/2014/edixml"), new seq71_join(var6_first, var8_filter_elements_nodename, var7_filter_elements_nodename, var5_filter_elements_nodename));
 	    						pos++;
 	    						return true;
 	    					case 4:
@@ -293,7 +293,7 @@ namespace Mapping
 	    						// The state jumps from 1 to 4. Only the order of the values
 	    						// matters, not the gaps between them.
 	    						if (!Functions.Core.Exists(closure.var1_filter_elements_nodename)) goto case 4;
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F2023", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F2023", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 	    						pos++;
 	    						return true;
 	    					case 4:
@@ -301,7 +301,7 @@ namespace Mapping
 	    						if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) return false;
 	    						// C977 receives the whole sequence, and seq70 reads the components
 	    						// from its first node.
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("C977", "http://www.kofax.com/2014/edixml"), new seq70_join(closure.var2_filter_elements_nodename));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("C977", "http://www.galtarix.com/2014/edixml"), new seq70_join(closure.var2_filter_elements_nodename));
 	    						pos++;
 	    						return true;
 	    				}
@@ -364,19 +364,19 @@ namespace Mapping
 	    					case 1:
 	    						state = 4;
 	    						if (!Functions.Core.Exists(Functions.Core.FilterElements("F2119", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) goto case 4;
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F2119", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F2119", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F2119", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F2119", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 	    						pos++;
 	    						return true;
 	    					case 4:
 	    						state = 7;
 	    						if (!Functions.Core.Exists(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) goto case 7;
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 	    						pos++;
 	    						return true;
 	    					case 7:
 	    						state = 10;
 	    						if (!Functions.Core.Exists(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) goto case 10;
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 	    						pos++;
 	    						return true;
 	    					case 10:
@@ -384,7 +384,7 @@ namespace Mapping
 	    						// The last field uses return false rather than goto, so an absent
 	    						// F2118 ends the sequence immediately.
 	    						if (!Functions.Core.Exists(Functions.Core.FilterElements("F2118", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) return false;
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F2118", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F2118", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F2118", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F2118", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 	    						pos++;
 	    						return true;
 	    				}
@@ -451,7 +451,7 @@ namespace Mapping
 	    						// DTM always contains exactly one C507 wrapper, even when the
 	    						// source SG5 has no DTM. In that case C507 is filled from an empty
 	    						// var1_first.
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq72_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C507", "http://www.galtarix.com/2014/edixml"), new seq72_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename))));
 	    						pos++;
 	    						return true;
 	    					case 2:
@@ -459,7 +459,7 @@ namespace Mapping
 	    						// Only the presence of GEI is checked here; seq73 reads its first
 	    						// occurrence.
 	    						if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) return false;
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("GEI", "http://www.kofax.com/2014/edixml"), new seq73_join(closure.var4_filter_elements_nodename));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("GEI", "http://www.galtarix.com/2014/edixml"), new seq73_join(closure.var4_filter_elements_nodename));
 	    						pos++;
 	    						return true;
 	    				}
@@ -524,19 +524,19 @@ namespace Mapping
 	    						state = 2;
 	    						// No existence check here, unlike the two optional parts that
 	    						// follow, so F2005 always appears.
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F2005", closure.var1_first)))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F2005", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F2005", closure.var1_first)))));
 	    						pos++;
 	    						return true;
 	    					case 2:
 	    						state = 5;
 	    						if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F2380", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 	    						pos++;
 	    						return true;
 	    					case 5:
 	    						state = 0;
 	    						if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) return false;
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F2379", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 	    						pos++;
 	    						return true;
 	    				}
@@ -595,7 +595,7 @@ namespace Mapping
 	    					case 1:
 	    						state = 2;
 	    						// F9649 is written even if the source GEI lacks it.
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F9649", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F9649", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F9649", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F9649", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 	    						pos++;
 	    						return true;
 	    					case 2:
@@ -603,13 +603,13 @@ namespace Mapping
 	    						// The presence of C012 is checked here, but seq74 is handed the
 	    						// GEI sequence and navigates to C012 again itself.
 	    						if (!Functions.Core.Exists(Functions.Core.FilterElements("C012", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) goto case 5;
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("C012", "http://www.kofax.com/2014/edixml"), new seq74_join(closure.var1_filter_elements_nodename));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("C012", "http://www.galtarix.com/2014/edixml"), new seq74_join(closure.var1_filter_elements_nodename));
 	    						pos++;
 	    						return true;
 	    					case 5:
 	    						state = 0;
 	    						if (!Functions.Core.Exists(Functions.Core.FilterElements("F7187", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) return false;
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7187", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7187", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7187", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7187", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 	    						pos++;
 	    						return true;
 	    				}
@@ -671,19 +671,19 @@ namespace Mapping
 	    						// every value, so a change to the navigation must be made in all
 	    						// eight places.
 	    						if (!Functions.Core.Exists(Functions.Core.FilterElements("F7365", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C012", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))) goto case 4;
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7365", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7365", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C012", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7365", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7365", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C012", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 	    						pos++;
 	    						return true;
 	    					case 4:
 	    						state = 7;
 	    						if (!Functions.Core.Exists(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C012", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))) goto case 7;
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C012", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C012", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 	    						pos++;
 	    						return true;
 	    					case 7:
 	    						state = 10;
 	    						if (!Functions.Core.Exists(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C012", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))) goto case 10;
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C012", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C012", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 	    						pos++;
 	    						return true;
 	    					case 10:
@@ -691,7 +691,7 @@ namespace Mapping
 	    						// The final optional field ends the sequence directly when it is
 	    						// absent.
 	    						if (!Functions.Core.Exists(Functions.Core.FilterElements("F7364", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C012", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))) return false;
-	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7364", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7364", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C012", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+	    						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7364", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7364", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C012", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 	    						pos++;
 	    						return true;
 	    				}

@@ -4,7 +4,6 @@ using System.Linq;
 using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using DalnezoXml;
 using XPath = Dalnezo.CoreTypes;
 using Core = Dalnezo.Functions.Core;
 
@@ -34,7 +33,7 @@ namespace Mapping
 								// missing. The seq76_join child sequence is lazy, so its F3227,
 								// C517, C519, C553 and F5479 fields are read only when LOC's
 								// content is enumerated.
-								current = Core.CreateElement(Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq76_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("LOC", "http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq76_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -66,7 +65,7 @@ namespace Mapping
 								// is not the order the caches were built. seq80_join expects its
 								// parameters in this order, so swapping them would put fields
 								// under the wrong output element.
-								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq80_join((IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename, var10_filter_elements_nodename, var9_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq80_join((IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename, var10_filter_elements_nodename, var9_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -84,7 +83,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("ADR", "http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq83_join(closure.var11_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("ADR", "http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq83_join(closure.var11_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -155,7 +154,7 @@ namespace Mapping
 								// F3227 child, the text is taken from the first of an empty
 								// sequence, and what NodeToString does with that is up to the
 								// runtime.
-								current = Core.CreateElement(Core.CreateQName("F3227", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3227", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F3227", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3227", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
@@ -168,7 +167,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Core.CreateElement(Core.CreateQName("C517", "http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq77_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C517", "http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq77_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5:
@@ -181,7 +180,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Core.CreateElement(Core.CreateQName("C519", "http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq78_join(closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C519", "http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq78_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 8:
@@ -191,7 +190,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Core.CreateElement(Core.CreateQName("C553", "http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq79_join(closure.var4_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C553", "http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq79_join(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							case 11:
@@ -203,7 +202,7 @@ namespace Mapping
 								}
 								// Only the first F5479 in var5 is used. Any later duplicates are
 								// ignored.
-								current = Core.CreateElement(Core.CreateQName("F5479", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F5479", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -258,7 +257,7 @@ namespace Mapping
 								}
 								// When a field is repeated, only the first one is taken, so
 								// duplicates are dropped.
-								current = Core.CreateElement(Core.CreateQName("F3225", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3225", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3225", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3225", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
@@ -268,7 +267,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -278,7 +277,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
@@ -288,7 +287,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3224", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3224", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3224", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3224", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -337,7 +336,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3223", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3223", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3223", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3223", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
@@ -347,7 +346,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -357,7 +356,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
@@ -367,7 +366,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3222", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3222", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3222", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3222", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -416,7 +415,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3233", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3233", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3233", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3233", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
@@ -426,7 +425,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -436,7 +435,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
@@ -446,7 +445,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3232", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3232", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3232", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3232", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -499,7 +498,7 @@ namespace Mapping
 								state = 2;
 								// F6311 is written even when it is missing from the source, just
 								// like F3227 in LOC.
-								current = Core.CreateElement(Core.CreateQName("F6311", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F6311", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F6311", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F6311", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -509,7 +508,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Core.CreateElement(Core.CreateQName("C502", "http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq81_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C502", "http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq81_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5:
@@ -519,7 +518,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Core.CreateElement(Core.CreateQName("C174", "http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq82_join(closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C174", "http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq82_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 8:
@@ -531,7 +530,7 @@ namespace Mapping
 								}
 								// F7383 is a simple field and not a composite, so its text is
 								// taken straight from the first cached node.
-								current = Core.CreateElement(Core.CreateQName("F7383", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F7383", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -580,7 +579,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement(Core.CreateQName("F6313", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F6313", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F6313", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F6313", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
@@ -590,7 +589,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Core.CreateElement(Core.CreateQName("F6321", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F6321", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F6321", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F6321", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -600,7 +599,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Core.CreateElement(Core.CreateQName("F6155", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F6155", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F6155", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F6155", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
@@ -610,7 +609,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F6154", "http://www.kofax.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F6154", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F6154", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F6154", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}

@@ -32,7 +32,7 @@ namespace Mapping
                             // F6411 is emitted without an existence check, so it is always
                             // produced, even when the source has no F6411 child. Every other
                             // element in this sequence is skipped when its source child is absent.
-                            current = Core.CreateElement(Core.CreateQName(@"F6411", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6411", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Core.CreateElement(Core.CreateQName(@"F6411", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6411", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 2:
@@ -45,7 +45,7 @@ namespace Mapping
                                 state = 5;
                                 goto case 5;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F6314", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6314", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Core.CreateElement(Core.CreateQName(@"F6314", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6314", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 5:
@@ -60,7 +60,7 @@ namespace Mapping
                             // "0012.50" is emitted in the canonical decimal form rather than
                             // copied verbatim. A value that cannot be parsed fails here and does
                             // not skip silently the way an absent field does.
-                            current = Core.CreateElement(Core.CreateQName(@"F6162", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6162", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+                            current = Core.CreateElement(Core.CreateQName(@"F6162", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6162", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
                             pos++;
                             return true;
                         case 8:
@@ -70,7 +70,7 @@ namespace Mapping
                                 state = 11;
                                 goto case 11;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F6152", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6152", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+                            current = Core.CreateElement(Core.CreateQName(@"F6152", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6152", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
                             pos++;
                             return true;
                         case 11:
@@ -83,7 +83,7 @@ namespace Mapping
                                 state = 0;
                                 return false;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F6432", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6432", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+                            current = Core.CreateElement(Core.CreateQName(@"F6432", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6432", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
                             pos++;
                             return true;
                         }
@@ -179,7 +179,7 @@ namespace Mapping
                             // The C817 children are produced lazily by seq84_join. That class
                             // filters C817 again from the same source node rather than receiving
                             // the composite node directly.
-                            current = Core.CreateElement(Core.CreateQName(@"C817", @"http://www.kofax.com/2014/edixml"), new seq84_join(closure.var1_filter_elements_nodename));
+                            current = Core.CreateElement(Core.CreateQName(@"C817", @"http://www.galtarix.com/2014/edixml"), new seq84_join(closure.var1_filter_elements_nodename));
                             pos++;
                             return true;
                         case 4:
@@ -189,7 +189,7 @@ namespace Mapping
                                 state = 7;
                                 goto case 7;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"C090", @"http://www.kofax.com/2014/edixml"), new seq85_join(closure.var1_filter_elements_nodename));
+                            current = Core.CreateElement(Core.CreateQName(@"C090", @"http://www.galtarix.com/2014/edixml"), new seq85_join(closure.var1_filter_elements_nodename));
                             pos++;
                             return true;
                         case 7:
@@ -199,7 +199,7 @@ namespace Mapping
                                 state = 10;
                                 goto case 10;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F3164", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3164", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Core.CreateElement(Core.CreateQName(@"F3164", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3164", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 10:
@@ -209,7 +209,7 @@ namespace Mapping
                                 state = 13;
                                 goto case 13;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F3251", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3251", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Core.CreateElement(Core.CreateQName(@"F3251", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3251", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 13:
@@ -219,7 +219,7 @@ namespace Mapping
                                 state = 16;
                                 goto case 16;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F3207", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3207", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Core.CreateElement(Core.CreateQName(@"F3207", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3207", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 16:
@@ -240,7 +240,7 @@ namespace Mapping
                             }
                             // Each C819 occurrence is passed as its own node to seq86_join, so its
                             // fields come from that occurrence and not from the first one.
-                            current = Core.CreateElement(Core.CreateQName(@"C819", @"http://www.kofax.com/2014/edixml"), new seq86_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+                            current = Core.CreateElement(Core.CreateQName(@"C819", @"http://www.galtarix.com/2014/edixml"), new seq86_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
                             pos++;
                             return true;
                         case 18:
@@ -260,7 +260,7 @@ namespace Mapping
                                 state = 21;
                                 goto case 21;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"C517", @"http://www.kofax.com/2014/edixml"), new seq87_join((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+                            current = Core.CreateElement(Core.CreateQName(@"C517", @"http://www.galtarix.com/2014/edixml"), new seq87_join((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
                             pos++;
                             return true;
                         case 21:
@@ -353,7 +353,7 @@ namespace Mapping
                                 state = 4;
                                 goto case 4;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F3299", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3299", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C817", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+                            current = Core.CreateElement(Core.CreateQName(@"F3299", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3299", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C817", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
                             pos++;
                             return true;
                         case 4:
@@ -363,7 +363,7 @@ namespace Mapping
                                 state = 7;
                                 goto case 7;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F3131", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C817", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+                            current = Core.CreateElement(Core.CreateQName(@"F3131", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C817", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
                             pos++;
                             return true;
                         case 7:
@@ -373,7 +373,7 @@ namespace Mapping
                                 state = 0;
                                 return false;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F3475", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3475", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C817", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+                            current = Core.CreateElement(Core.CreateQName(@"F3475", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3475", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C817", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
                             pos++;
                             return true;
                         }
@@ -445,7 +445,7 @@ namespace Mapping
                             // F3477 is emitted without an existence check, so a C090 element
                             // always contains an F3477 element, even when the source lacks one.
                             // The caller only creates C090 when the source has it.
-                            current = Core.CreateElement(Core.CreateQName(@"F3477", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3477", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C090", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+                            current = Core.CreateElement(Core.CreateQName(@"F3477", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3477", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C090", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
                             pos++;
                             return true;
                         case 2:
@@ -462,7 +462,7 @@ namespace Mapping
                                 state = 4;
                                 goto case 4;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F3286", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+                            current = Core.CreateElement(Core.CreateQName(@"F3286", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
                             pos++;
                             return true;
                         case 4:
@@ -551,7 +551,7 @@ namespace Mapping
                                 state = 4;
                                 goto case 4;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F3229", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3229", closure.var1_current)))));
+                            current = Core.CreateElement(Core.CreateQName(@"F3229", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3229", closure.var1_current)))));
                             pos++;
                             return true;
                         case 4:
@@ -561,7 +561,7 @@ namespace Mapping
                                 state = 7;
                                 goto case 7;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F1131", closure.var1_current)))));
+                            current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F1131", closure.var1_current)))));
                             pos++;
                             return true;
                         case 7:
@@ -571,7 +571,7 @@ namespace Mapping
                                 state = 10;
                                 goto case 10;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3055", closure.var1_current)))));
+                            current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3055", closure.var1_current)))));
                             pos++;
                             return true;
                         // F3228 is the last field, so the state reaches 0 here whether or not the
@@ -583,7 +583,7 @@ namespace Mapping
                                 state = 0;
                                 return false;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F3228", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3228", closure.var1_current)))));
+                            current = Core.CreateElement(Core.CreateQName(@"F3228", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3228", closure.var1_current)))));
                             pos++;
                             return true;
                         }
@@ -658,7 +658,7 @@ namespace Mapping
                                 state = 4;
                                 goto case 4;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F3225", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3225", closure.var1_current)))));
+                            current = Core.CreateElement(Core.CreateQName(@"F3225", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3225", closure.var1_current)))));
                             pos++;
                             return true;
                         case 4:
@@ -668,7 +668,7 @@ namespace Mapping
                                 state = 7;
                                 goto case 7;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F1131", closure.var1_current)))));
+                            current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F1131", closure.var1_current)))));
                             pos++;
                             return true;
                         case 7:
@@ -678,7 +678,7 @@ namespace Mapping
                                 state = 10;
                                 goto case 10;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3055", closure.var1_current)))));
+                            current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3055", closure.var1_current)))));
                             pos++;
                             return true;
                         // F3224 is the last field, so the state is set to 0 here whether or not it
@@ -690,7 +690,7 @@ namespace Mapping
                                 state = 0;
                                 return false;
                             }
-                            current = Core.CreateElement(Core.CreateQName(@"F3224", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3224", closure.var1_current)))));
+                            current = Core.CreateElement(Core.CreateQName(@"F3224", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3224", closure.var1_current)))));
                             pos++;
                             return true;
                         }

@@ -134,7 +134,7 @@ namespace Mapping {
 							// The state is advanced before returning, so the next call moves on
 							// instead of emitting PRV again.
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRV", "http://www.kofax.com/2014/edixml"), new MappingMapToRECORD.seq104_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRV", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq104_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 							// Every yielding branch increments pos just before returning true, so
 							// Position matches the number of elements returned.
 							pos++;
@@ -162,7 +162,7 @@ namespace Mapping {
 							var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C082", (IMFNode) var5_filter_elements_nodename.Current));
 							var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C973", (IMFNode) var5_filter_elements_nodename.Current));
 							var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F9051", (IMFNode) var5_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("APP", "http://www.kofax.com/2014/edixml"), new MappingMapToRECORD.seq107_join(var8_filter_elements_nodename, var7_filter_elements_nodename, var6_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("APP", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq107_join(var8_filter_elements_nodename, var7_filter_elements_nodename, var6_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:
@@ -190,7 +190,7 @@ namespace Mapping {
 							var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4405", var10_first));
 							// Box wraps the single C516 element so it can be passed where element
 							// content expects a sequence.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), new MappingMapToRECORD.seq110_join(var10_first, var13_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq110_join(var10_first, var13_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 7:
@@ -211,7 +211,7 @@ namespace Mapping {
 							var17_first = (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C128", (IMFNode) var15_filter_elements_nodename.Current));
 							var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F5284", var17_first));
 							var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6411", var17_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RTE", "http://www.kofax.com/2014/edixml"), new MappingMapToRECORD.seq111_join(var17_first, var18_filter_elements_nodename, var19_filter_elements_nodename, var16_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RTE", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq111_join(var17_first, var18_filter_elements_nodename, var19_filter_elements_nodename, var16_filter_elements_nodename));
 							pos++;
 							return true;
 						case 10:
@@ -231,7 +231,7 @@ namespace Mapping {
 							var21_first = (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C507", (IMFNode) var20_filter_elements_nodename.Current));
 							var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2380", var21_first));
 							var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2379", var21_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new MappingMapToRECORD.seq113_join(var21_first, var22_filter_elements_nodename, var23_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq113_join(var21_first, var22_filter_elements_nodename, var23_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 13:
@@ -249,7 +249,7 @@ namespace Mapping {
 							// Only the first C186 composite of each QTY segment is mapped.
 							var25_first = (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C186", (IMFNode) var24_filter_elements_nodename.Current));
 							var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6411", var25_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), new MappingMapToRECORD.seq114_join(var25_first, var26_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq114_join(var25_first, var26_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 16:
@@ -264,7 +264,7 @@ namespace Mapping {
 							{
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOR", "http://www.kofax.com/2014/edixml"), new MappingMapToRECORD.seq115_join(closure.var27_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOR", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq115_join(closure.var27_filter_elements_nodename));
 							pos++;
 							return true;
 						case 20:
@@ -281,7 +281,7 @@ namespace Mapping {
 							var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F5402", (IMFNode) var28_filter_elements_nodename.Current));
 							// The CUX segment node itself is passed along with its cached
 							// children, so its content can read further values from the segment.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUX", "http://www.kofax.com/2014/edixml"), new MappingMapToRECORD.seq117_join((IMFNode) var28_filter_elements_nodename.Current, var30_filter_elements_nodename, var29_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUX", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq117_join((IMFNode) var28_filter_elements_nodename.Current, var30_filter_elements_nodename, var29_filter_elements_nodename));
 							pos++;
 							return true;
 						case 22:
@@ -299,7 +299,7 @@ namespace Mapping {
 							// C970 composites are cached and passed together with the CLA segment
 							// node for its content.
 							var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C970", (IMFNode) var31_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CLA", "http://www.kofax.com/2014/edixml"), new MappingMapToRECORD.seq119_join((IMFNode) var31_filter_elements_nodename.Current, var32_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CLA", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq119_join((IMFNode) var31_filter_elements_nodename.Current, var32_filter_elements_nodename));
 							pos++;
 							return true;
 						case 25:
@@ -318,7 +318,7 @@ namespace Mapping {
 							// composites and F7187 values.
 							var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C012", (IMFNode) var33_filter_elements_nodename.Current));
 							var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7187", (IMFNode) var33_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GEI", "http://www.kofax.com/2014/edixml"), new MappingMapToRECORD.seq121_join((IMFNode) var33_filter_elements_nodename.Current, var34_filter_elements_nodename, var35_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GEI", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq121_join((IMFNode) var33_filter_elements_nodename.Current, var34_filter_elements_nodename, var35_filter_elements_nodename));
 							pos++;
 							return true;
 						case 28:
@@ -341,7 +341,7 @@ namespace Mapping {
 							var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C107", (IMFNode) var36_filter_elements_nodename.Current));
 							var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C108", (IMFNode) var36_filter_elements_nodename.Current));
 							var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4447", (IMFNode) var36_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new MappingMapToRECORD.seq123_join((IMFNode) var36_filter_elements_nodename.Current, var37_filter_elements_nodename, var39_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename, var41_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq123_join((IMFNode) var36_filter_elements_nodename.Current, var37_filter_elements_nodename, var39_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename, var41_filter_elements_nodename));
 							pos++;
 							return true;
 						case 31:
@@ -368,7 +368,7 @@ namespace Mapping {
 							var47_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F9046", var45_first));
 							var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F9047", var45_first));
 							var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3055", var45_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG9", "http://www.kofax.com/2014/edixml"), new MappingMapToRECORD.seq126_join(var44_first, var48_filter_elements_nodename, var46_filter_elements_nodename, var49_filter_elements_nodename, var47_filter_elements_nodename, var43_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG9", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq126_join(var44_first, var48_filter_elements_nodename, var46_filter_elements_nodename, var49_filter_elements_nodename, var47_filter_elements_nodename, var43_filter_elements_nodename));
 							pos++;
 							return true;
 						case 34:
@@ -388,7 +388,7 @@ namespace Mapping {
 							var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("PCD", (IMFNode) var50_filter_elements_nodename.Current));
 							var52_first = (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("ATT", (IMFNode) var50_filter_elements_nodename.Current));
 							var53_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C955", var52_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG10", "http://www.kofax.com/2014/edixml"), new MappingMapToRECORD.seq132_join(var52_first, var53_filter_elements_nodename, var51_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG10", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq132_join(var52_first, var53_filter_elements_nodename, var51_filter_elements_nodename));
 							pos++;
 							return true;
 						case 37:
@@ -412,7 +412,7 @@ namespace Mapping {
 							var58_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C519", var56_first));
 							var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C553", var56_first));
 							var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C517", var56_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG11", "http://www.kofax.com/2014/edixml"), new MappingMapToRECORD.seq138_join(var56_first, var60_filter_elements_nodename, var58_filter_elements_nodename, var59_filter_elements_nodename, var57_filter_elements_nodename, (IMFNode) var54_filter_elements_nodename.Current, var55_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG11", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq138_join(var56_first, var60_filter_elements_nodename, var58_filter_elements_nodename, var59_filter_elements_nodename, var57_filter_elements_nodename, (IMFNode) var54_filter_elements_nodename.Current, var55_filter_elements_nodename));
 							pos++;
 							return true;
 						case 40:
@@ -436,7 +436,7 @@ namespace Mapping {
 							var66_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2152", var63_first));
 							var67_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2151", var63_first));
 							var68_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2009", var63_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG12", "http://www.kofax.com/2014/edixml"), new MappingMapToRECORD.seq151_join(var63_first, var64_filter_elements_nodename, var65_filter_elements_nodename, var68_filter_elements_nodename, var67_filter_elements_nodename, var66_filter_elements_nodename, var62_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG12", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq151_join(var63_first, var64_filter_elements_nodename, var65_filter_elements_nodename, var68_filter_elements_nodename, var67_filter_elements_nodename, var66_filter_elements_nodename, var62_filter_elements_nodename));
 							pos++;
 							return true;
 						case 43:
@@ -460,7 +460,7 @@ namespace Mapping {
 							var73_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1154", var71_first));
 							var74_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1156", var71_first));
 							var75_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1056", var71_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG13", "http://www.kofax.com/2014/edixml"), new MappingMapToRECORD.seq156_join(var71_first, var73_filter_elements_nodename, var74_filter_elements_nodename, var75_filter_elements_nodename, var72_filter_elements_nodename, var70_filter_elements_nodename, (IMFNode) var69_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG13", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq156_join(var71_first, var73_filter_elements_nodename, var74_filter_elements_nodename, var75_filter_elements_nodename, var72_filter_elements_nodename, var70_filter_elements_nodename, (IMFNode) var69_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 46:

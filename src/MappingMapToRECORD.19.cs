@@ -6,9 +6,6 @@ namespace Mapping {
 	using Dalnezo.Types;
 	using Dalnezo;
 	using Dalnezo.Xml;
-	using Dalnezo.Xml.XPath;
-	using Dalnezo.Schema;
-	using Dalnezo.Schema.XPath;
 	using Dalnezo.Mapforce;
 	using System.Collections.Generic;
 	using Core = Dalnezo.Functions.Core;
@@ -35,7 +32,7 @@ namespace Mapping {
 						case 1:
 							state = 4;
 							if (Core.Exists(Children("F9051"))) {
-								current = Core.CreateElement(Core.CreateQName("F9051", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Children("F9051")))));
+								current = Core.CreateElement(Core.CreateQName("F9051", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Children("F9051")))));
 								pos++;
 								return true;
 							}
@@ -46,7 +43,7 @@ namespace Mapping {
 								// The C973 and C082 children are passed the same outer node
 								// sequence, not the matched child; seq130_join and seq131_join
 								// look up their own composite under it.
-								current = Core.CreateElement(Core.CreateQName("C973", "http://www.kofax.com/2014/edixml"), new seq130_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C973", "http://www.galtarix.com/2014/edixml"), new seq130_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -56,7 +53,7 @@ namespace Mapping {
 							// false whether or not C082 was emitted.
 							state = 0;
 							if (Core.Exists(Children("C082"))) {
-								current = Core.CreateElement(Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), new seq131_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C082", "http://www.galtarix.com/2014/edixml"), new seq131_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -119,7 +116,7 @@ namespace Mapping {
 				private bool TryEmit(string name) {
 					if (!Core.Exists(Components(name)))
 						return false;
-					current = Core.CreateElement(Core.CreateQName(name, "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Components(name)))));
+					current = Core.CreateElement(Core.CreateQName(name, "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Components(name)))));
 					pos++;
 					return true;
 				}
@@ -191,7 +188,7 @@ namespace Mapping {
 					return Core.FilterElements(name, (IMFNode)Core.First(Core.FilterElements("C082", (IMFNode)Core.First(closure.source))));
 				}
 				private object CreateComponent(string name) {
-					return Core.CreateElement(Core.CreateQName(name, "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Components(name)))));
+					return Core.CreateElement(Core.CreateQName(name, "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Components(name)))));
 				}
 				private bool TryEmit(string name) {
 					if (!Core.Exists(Components(name)))
@@ -277,13 +274,13 @@ namespace Mapping {
 						case 1:
 							state = 2;
 							// ATT is always emitted, even when attributeNode has no F9017 child.
-							current = Core.CreateElement(Core.CreateQName("ATT", "http://www.kofax.com/2014/edixml"), new seq133_join(closure.attributeNode, closure.c955Elements));
+							current = Core.CreateElement(Core.CreateQName("ATT", "http://www.galtarix.com/2014/edixml"), new seq133_join(closure.attributeNode, closure.c955Elements));
 							pos++;
 							return true;
 						case 2:
 							state = 0;
 							if (Core.Exists(closure.pcdElements)) {
-								current = Core.CreateElement(Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new seq136_join(closure.pcdElements));
+								current = Core.CreateElement(Core.CreateQName("PCD", "http://www.galtarix.com/2014/edixml"), new seq136_join(closure.pcdElements));
 								pos++;
 								return true;
 							}
@@ -348,7 +345,7 @@ namespace Mapping {
 							state = 2;
 							// F9017 is not checked for existence, so an absent source field still
 							// produces an element.
-							current = Core.CreateElement(Core.CreateQName("F9017", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9017", closure.attributeNode)))));
+							current = Core.CreateElement(Core.CreateQName("F9017", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9017", closure.attributeNode)))));
 							pos++;
 							return true;
 						case 2:
@@ -356,7 +353,7 @@ namespace Mapping {
 							// Only the first C955 node is read by seq134_join, even if several are
 							// passed.
 							if (Core.Exists(closure.c955Elements)) {
-								current = Core.CreateElement(Core.CreateQName("C955", "http://www.kofax.com/2014/edixml"), new seq134_join(closure.c955Elements));
+								current = Core.CreateElement(Core.CreateQName("C955", "http://www.galtarix.com/2014/edixml"), new seq134_join(closure.c955Elements));
 								pos++;
 								return true;
 							}
@@ -382,7 +379,7 @@ namespace Mapping {
 							f9018Elements = new Core.SequenceCache(Core.FilterElements("F9018", c956));
 							// These fields are reassigned on every C956, but each seq135_join
 							// keeps its own references, so earlier C956 elements are not affected.
-							current = Core.CreateElement(Core.CreateQName("C956", "http://www.kofax.com/2014/edixml"), new seq135_join(f9019Elements, f1131Elements, f3055Elements, f9018Elements));
+							current = Core.CreateElement(Core.CreateQName("C956", "http://www.galtarix.com/2014/edixml"), new seq135_join(f9019Elements, f1131Elements, f3055Elements, f9018Elements));
 							pos++;
 							return true;
 						case 7:
@@ -443,7 +440,7 @@ namespace Mapping {
 				private bool TryEmit(string name) {
 					if (!Core.Exists(Components(name)))
 						return false;
-					current = Core.CreateElement(Core.CreateQName(name, "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Components(name)))));
+					current = Core.CreateElement(Core.CreateQName(name, "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Components(name)))));
 					pos++;
 					return true;
 				}
@@ -524,7 +521,7 @@ namespace Mapping {
 				private bool TryEmit(string name, IEnumerable values) {
 					if (!Core.Exists(values))
 						return false;
-					current = Core.CreateElement(Core.CreateQName(name, "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(values))));
+					current = Core.CreateElement(Core.CreateQName(name, "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(values))));
 					pos++;
 					return true;
 				}
@@ -605,13 +602,13 @@ namespace Mapping {
 							state = 2;
 							// C501 is emitted without checking that the source has a C501, so an
 							// empty composite element can appear.
-							current = Core.CreateElement(Core.CreateQName("C501", "http://www.kofax.com/2014/edixml"), new seq137_join(closure.pcdElements));
+							current = Core.CreateElement(Core.CreateQName("C501", "http://www.galtarix.com/2014/edixml"), new seq137_join(closure.pcdElements));
 							pos++;
 							return true;
 						case 2:
 							state = 0;
 							if (Core.Exists(Children("F4405"))) {
-								current = Core.CreateElement(Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Children("F4405")))));
+								current = Core.CreateElement(Core.CreateQName("F4405", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Children("F4405")))));
 								pos++;
 								return true;
 							}

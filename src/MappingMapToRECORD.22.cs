@@ -10,9 +10,7 @@ using Dalnezo.Xml;
 using Dalnezo.Types;
 using System.Collections.Generic;
 using CoreTypes = Dalnezo.CoreTypes;
-using FileIO = Dalnezo.IO.File;
 using Core = Dalnezo.Functions.Core;
-using Mapforce.Implementation;
 using Mapping;
 namespace Mapping
 {
@@ -97,7 +95,7 @@ namespace Mapping
 								// PYT is always emitted, even when every optional field inside it
 								// turns out absent. Its children are produced by seq152_join from
 								// the same source lists.
-								current = Core.CreateElement(Core.CreateQName("PYT", @"http://www.kofax.com/2014/edixml"), new seq152_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PYT", @"http://www.galtarix.com/2014/edixml"), new seq152_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -112,7 +110,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("PCD", @"http://www.kofax.com/2014/edixml"), new seq154_join(closure.var7_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PCD", @"http://www.galtarix.com/2014/edixml"), new seq154_join(closure.var7_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -204,7 +202,7 @@ namespace Mapping
 								state = 2;
 								// F4279 is the one field in PYT written without an existence
 								// check. It is always taken from the first F4279 under var1_first.
-								current = Core.CreateElement(Core.CreateQName("F4279", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4279", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F4279", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4279", closure.var1_first)))));
 								pos++;
 								return true;
 							}
@@ -218,7 +216,7 @@ namespace Mapping
 									state = 5;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("C019", @"http://www.kofax.com/2014/edixml"), new seq153_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C019", @"http://www.galtarix.com/2014/edixml"), new seq153_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -230,7 +228,7 @@ namespace Mapping
 									state = 8;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F2475", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F2475", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -242,7 +240,7 @@ namespace Mapping
 									state = 11;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F2009", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F2009", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -254,7 +252,7 @@ namespace Mapping
 									state = 14;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F2151", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F2151", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -270,7 +268,7 @@ namespace Mapping
 								// output holds the normalized decimal text rather than the raw
 								// source string. F2475, F2009 and F2151 are copied as text
 								// unchanged.
-								current = Core.CreateElement(Core.CreateQName("F2152", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F2152", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -358,7 +356,7 @@ namespace Mapping
 									state = 4;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F4277", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4277", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F4277", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4277", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -370,7 +368,7 @@ namespace Mapping
 									state = 7;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1131", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -382,7 +380,7 @@ namespace Mapping
 									state = 10;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3055", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -394,7 +392,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F4276", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4276", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F4276", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4276", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -476,7 +474,7 @@ namespace Mapping
 								// C501 is emitted unconditionally; its content comes from
 								// seq155_join. F4405 is added after it only when the first source
 								// element has one.
-								current = Core.CreateElement(Core.CreateQName("C501", @"http://www.kofax.com/2014/edixml"), new seq155_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C501", @"http://www.galtarix.com/2014/edixml"), new seq155_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -488,7 +486,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F4405", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F4405", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -570,7 +568,7 @@ namespace Mapping
 								// F5245 is the required field of C501 and is written without an
 								// existence check. All five fields are looked up under the first
 								// C501 of the first source element.
-								current = Core.CreateElement(Core.CreateQName("F5245", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F5245", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F5245", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F5245", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -584,7 +582,7 @@ namespace Mapping
 								}
 								// F5482 is rewritten through decimal parsing, like F2152. The
 								// other C501 fields are copied as text.
-								current = Core.CreateElement(Core.CreateQName("F5482", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F5482", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F5482", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F5482", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							}
@@ -596,7 +594,7 @@ namespace Mapping
 									state = 8;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F5249", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F5249", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F5249", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F5249", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -608,7 +606,7 @@ namespace Mapping
 									state = 11;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1131", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -620,7 +618,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3055", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -731,7 +729,7 @@ namespace Mapping
 								state = 2;
 								// RFF is always emitted, with a single C506 whose fields come from
 								// seq157_join.
-								current = Core.CreateElement(Core.CreateQName("RFF", @"http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506", @"http://www.kofax.com/2014/edixml"), new seq157_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("RFF", @"http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506", @"http://www.galtarix.com/2014/edixml"), new seq157_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -749,7 +747,7 @@ namespace Mapping
 								{
 									// MOA wraps a single C516 built by seq158_join from the same
 									// non-empty list.
-									current = Core.CreateElement(Core.CreateQName("MOA", @"http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C516", @"http://www.kofax.com/2014/edixml"), new seq158_join(closure.var6_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("MOA", @"http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C516", @"http://www.galtarix.com/2014/edixml"), new seq158_join(closure.var6_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -788,7 +786,7 @@ namespace Mapping
 									var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F5249", var10_first));
 									var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F5482", var10_first));
 									var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1131", var10_first));
-									current = Core.CreateElement(Core.CreateQName("PCD", @"http://www.kofax.com/2014/edixml"), new seq159_join(var10_first, var13_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, var11_filter_elements_nodename, var9_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("PCD", @"http://www.galtarix.com/2014/edixml"), new seq159_join(var10_first, var13_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, var11_filter_elements_nodename, var9_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -819,7 +817,7 @@ namespace Mapping
 									var16_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C507", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
 									var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F2380", var16_first));
 									var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F2379", var16_first));
-									current = Core.CreateElement(Core.CreateQName("DTM", @"http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C507", @"http://www.kofax.com/2014/edixml"), new seq161_join(var16_first, var17_filter_elements_nodename, var18_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("DTM", @"http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C507", @"http://www.galtarix.com/2014/edixml"), new seq161_join(var16_first, var17_filter_elements_nodename, var18_filter_elements_nodename))));
 									pos++;
 									return true;
 								}

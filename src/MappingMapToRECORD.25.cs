@@ -6,7 +6,6 @@ using System.CodeDom.Compiler;
 using System.Security.Cryptography;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Csharp;
 
 namespace Mapping
 {

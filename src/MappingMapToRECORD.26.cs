@@ -32,14 +32,14 @@ namespace Mapping
 							// State 1 moves to 2 before returning, so the next call carries on
 							// with F3155 and does not rebuild F3148.
 							case 1: state = 2;
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F3148","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F3148",closure.var1_current) ))));
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F3148","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F3148",closure.var1_current) ))));
 								pos++;
 								return true;
 
 							// Setting state to 0 ends the sequence, so the call after F3155 falls
 							// out of the loop and returns false.
 							case 2: state = 0;
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F3155","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F3155",closure.var1_current) ))));
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F3155","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F3155",closure.var1_current) ))));
 								pos++;
 								return true;
 
@@ -139,7 +139,7 @@ namespace Mapping
 							// The state is moved forward before the element is built, so the next
 							// call resumes at the following field.
 							case 1: state = 2;
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F1153","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F1153",closure.var1_first) ))));
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F1153","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F1153",closure.var1_first) ))));
 								pos++;
 								return true;
 
@@ -151,7 +151,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F1154","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ))));
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F1154","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ))));
 								pos++;
 								return true;
 
@@ -161,7 +161,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F1156","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename ))));
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F1156","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename ))));
 								pos++;
 								return true;
 
@@ -171,7 +171,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F1056","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename ))));
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F1056","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename ))));
 								pos++;
 								return true;
 
@@ -183,7 +183,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F1060","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ))));
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F1060","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ))));
 								pos++;
 								return true;
 
@@ -311,7 +311,7 @@ namespace Mapping
 							// STS is always emitted first, and its content is built by seq181_join
 							// from the sequences handed to the constructor.
 							case 1: state = 2;
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("STS","http://www.kofax.com/2014/edixml"), new seq181_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_first) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("STS","http://www.galtarix.com/2014/edixml"), new seq181_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_first) );
 								pos++;
 								return true;
 
@@ -338,7 +338,7 @@ namespace Mapping
 									var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F1056", var6_first) );
 									var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F1154", var6_first) );
 									var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F1156", var6_first) );
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("RFF","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C506","http://www.kofax.com/2014/edixml"), new seq185_join(var6_first, var9_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, var7_filter_elements_nodename) )));
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("RFF","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C506","http://www.galtarix.com/2014/edixml"), new seq185_join(var6_first, var9_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, var7_filter_elements_nodename) )));
 									pos++;
 									return true;
 								}
@@ -363,7 +363,7 @@ namespace Mapping
 									var12_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("C507", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current) );
 									var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F2380", var12_first) );
 									var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F2379", var12_first) );
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("DTM","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C507","http://www.kofax.com/2014/edixml"), new seq186_join(var12_first, var13_filter_elements_nodename, var14_filter_elements_nodename) )));
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("DTM","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C507","http://www.galtarix.com/2014/edixml"), new seq186_join(var12_first, var13_filter_elements_nodename, var14_filter_elements_nodename) )));
 									pos++;
 									return true;
 								}
@@ -385,7 +385,7 @@ namespace Mapping
 									var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F6343", var16_first) );
 									var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F5004", var16_first) );
 									var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F4405", var16_first) );
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("MOA","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C516","http://www.kofax.com/2014/edixml"), new seq187_join(var16_first, var19_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename) )));
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("MOA","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C516","http://www.galtarix.com/2014/edixml"), new seq187_join(var16_first, var19_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename) )));
 									pos++;
 									return true;
 								}
@@ -414,7 +414,7 @@ namespace Mapping
 									// Unlike RFF, DTM, MOA and QTY, this PCD element holds the
 									// join's items directly and is not wrapped in a single
 									// composite element.
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("PCD","http://www.kofax.com/2014/edixml"), new seq188_join(var23_first, var26_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename) );
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("PCD","http://www.galtarix.com/2014/edixml"), new seq188_join(var23_first, var26_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename) );
 									pos++;
 									return true;
 								}
@@ -433,7 +433,7 @@ namespace Mapping
 								{
 									var29_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("C186", (Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current) );
 									var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F6411", var29_first) );
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("QTY","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C186","http://www.kofax.com/2014/edixml"), new seq190_join(var29_first, var30_filter_elements_nodename) )));
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("QTY","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C186","http://www.galtarix.com/2014/edixml"), new seq190_join(var29_first, var30_filter_elements_nodename) )));
 									pos++;
 									return true;
 								}
@@ -458,7 +458,7 @@ namespace Mapping
 									var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("C107", (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current) );
 									var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("C108", (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current) );
 									var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F4447", (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current) );
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("FTX","http://www.kofax.com/2014/edixml"), new seq191_join((Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current, var32_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename, var36_filter_elements_nodename) );
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("FTX","http://www.galtarix.com/2014/edixml"), new seq191_join((Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current, var32_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename, var36_filter_elements_nodename) );
 									pos++;
 									return true;
 								}
@@ -485,7 +485,7 @@ namespace Mapping
 									var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F3207", var41_first) );
 									var43_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("C550", var41_first) );
 									var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F1229", var41_first) );
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("SG16","http://www.kofax.com/2014/edixml"), new seq194_join(var41_first, var43_filter_elements_nodename, var44_filter_elements_nodename, var42_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current, var39_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename) );
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("SG16","http://www.galtarix.com/2014/edixml"), new seq194_join(var41_first, var43_filter_elements_nodename, var44_filter_elements_nodename, var42_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current, var39_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename) );
 									pos++;
 									return true;
 								}
@@ -596,7 +596,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C601","http://www.kofax.com/2014/edixml"), new seq182_join(closure.var1_filter_elements_nodename) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C601","http://www.galtarix.com/2014/edixml"), new seq182_join(closure.var1_filter_elements_nodename) );
 								pos++;
 								return true;
 
@@ -609,7 +609,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C555","http://www.kofax.com/2014/edixml"), new seq183_join(closure.var2_filter_elements_nodename) );
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C555","http://www.galtarix.com/2014/edixml"), new seq183_join(closure.var2_filter_elements_nodename) );
 									pos++;
 									return true;
 								}
@@ -632,7 +632,7 @@ namespace Mapping
 									var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current) );
 									var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F9012", (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current) );
 									var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current) );
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C556","http://www.kofax.com/2014/edixml"), new seq184_join((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current, var7_filter_elements_nodename, var5_filter_elements_nodename, var6_filter_elements_nodename) );
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C556","http://www.galtarix.com/2014/edixml"), new seq184_join((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current, var7_filter_elements_nodename, var5_filter_elements_nodename, var6_filter_elements_nodename) );
 									pos++;
 									return true;
 								}

@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Xml.Xsl;
 using Dalnezo.Xml;
-using Dalnezo.XmlSpy;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Functions = Dalnezo.Functions;
@@ -33,12 +32,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6063", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F6063", closure.var1_first)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6063", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F6063", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6060", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F6060", closure.var1_first)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6060", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F6060", closure.var1_first)))));
 								pos++;
 								return true;
 								case 3:
@@ -48,7 +47,7 @@ namespace Mapping
 										state = 0;
 										return false;
 									}
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6411", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -135,7 +134,7 @@ namespace Mapping
 								state = 2;
 								// F4451 is always emitted as the first FTX child, taken from the
 								// first F4451 element of the source FTX node.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4451", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F4451", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4451", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F4451", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -146,7 +145,7 @@ namespace Mapping
 								// actually emitted.
 								if (!Functions.Core.Exists(closure.var2_filter_elements_nodename))
 									goto case 5;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4453", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4453", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 								case 5:
@@ -156,21 +155,21 @@ namespace Mapping
 									// C107 and C108 get nested lazy sequences rather than text.
 									// Their content is produced only when the created element is
 									// enumerated.
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("C107", "http://www.kofax.com/2014/edixml"), new seq192_join(closure.var3_filter_elements_nodename));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("C107", "http://www.galtarix.com/2014/edixml"), new seq192_join(closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 									case 8:
 										state = 11;
 										if (!Functions.Core.Exists(closure.var4_filter_elements_nodename))
 											goto case 11;
-										current = Functions.Core.CreateElement(Functions.Core.CreateQName("C108", "http://www.kofax.com/2014/edixml"), new seq193_map(closure.var4_filter_elements_nodename));
+										current = Functions.Core.CreateElement(Functions.Core.CreateQName("C108", "http://www.galtarix.com/2014/edixml"), new seq193_map(closure.var4_filter_elements_nodename));
 										pos++;
 										return true;
 										case 11:
 											state = 14;
 											if (!Functions.Core.Exists(closure.var5_filter_elements_nodename))
 												goto case 14;
-											current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));
+											current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3453", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));
 											pos++;
 											return true;
 											case 14:
@@ -183,7 +182,7 @@ namespace Mapping
 													state = 0;
 													return false;
 												}
-												current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4447", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))));
+												current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4447", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))));
 												pos++;
 												return true;
 											}
@@ -255,14 +254,14 @@ namespace Mapping
 								// Each field looks up the first node of the sequence again rather
 								// than caching it. This is cheap only because the caller already
 								// wraps the sequence in SequenceCache.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4441", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F4441", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4441", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F4441", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 5;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								case 5:
@@ -272,7 +271,7 @@ namespace Mapping
 										state = 0;
 										return false;
 									}
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -353,7 +352,7 @@ namespace Mapping
 							state = 2;
 							if (var2_filter_elements_nodename.MoveNext()) {
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4440", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4440", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -464,7 +463,7 @@ namespace Mapping
 								state = 2;
 								// RCS is emitted unconditionally, so the record always produces at
 								// least one segment, even when every optional source is empty.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("RCS", "http://www.kofax.com/2014/edixml"), new seq195_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("RCS", "http://www.galtarix.com/2014/edixml"), new seq195_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -491,7 +490,7 @@ namespace Mapping
 								// This matches the order seq191_join emits its children in, not
 								// the order the filters are built above. Swapping them would put
 								// values under the wrong tag.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new seq197_join((Dalnezo.Mapforce.IMFNode) var6_filter_elements_nodename.Current, var7_filter_elements_nodename, var9_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, var11_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("FTX", "http://www.galtarix.com/2014/edixml"), new seq197_join((Dalnezo.Mapforce.IMFNode) var6_filter_elements_nodename.Current, var7_filter_elements_nodename, var9_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, var11_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -509,7 +508,7 @@ namespace Mapping
 									Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_nodename); var6_filter_elements_nodename = null; 
 									if (!Functions.Core.Exists(closure.var12_filter_elements_nodename))
 										goto case 8;
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("ATT", "http://www.kofax.com/2014/edixml"), new seq200_join(closure.var12_filter_elements_nodename));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("ATT", "http://www.galtarix.com/2014/edixml"), new seq200_join(closure.var12_filter_elements_nodename));
 									pos++;
 									return true;
 									case 8:
@@ -519,7 +518,7 @@ namespace Mapping
 										// RFF is never empty when emitted: it always wraps exactly
 										// one C506 composite. Both are skipped together when there
 										// is no reference source.
-										current = Functions.Core.CreateElement(Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new seq203_join(closure.var13_filter_elements_nodename))));
+										current = Functions.Core.CreateElement(Functions.Core.CreateQName("RFF", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C506", "http://www.galtarix.com/2014/edixml"), new seq203_join(closure.var13_filter_elements_nodename))));
 										pos++;
 										return true;
 										case 11:
@@ -529,7 +528,7 @@ namespace Mapping
 												state = 0;
 												return false;
 											}
-											current = Functions.Core.CreateElement(Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new seq204_join(closure.var14_filter_elements_nodename));
+											current = Functions.Core.CreateElement(Functions.Core.CreateQName("PCD", "http://www.galtarix.com/2014/edixml"), new seq204_join(closure.var14_filter_elements_nodename));
 											pos++;
 											return true;
 										}
@@ -606,21 +605,21 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7293", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F7293", closure.var1_first)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7293", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F7293", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
 								if (!Functions.Core.Exists(closure.var2_filter_elements_nodename))
 									goto case 5;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C550", "http://www.kofax.com/2014/edixml"), new seq196_join(closure.var2_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C550", "http://www.galtarix.com/2014/edixml"), new seq196_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 								case 5:
 									state = 8;
 									if (!Functions.Core.Exists(closure.var3_filter_elements_nodename))
 										goto case 8;
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1229", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1229", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));
 									pos++;
 									return true;
 									case 8:
@@ -630,7 +629,7 @@ namespace Mapping
 											state = 0;
 											return false;
 										}
-										current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3207", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));
+										current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3207", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));
 										pos++;
 										return true;
 								}
@@ -699,21 +698,21 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7295", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F7295", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7295", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F7295", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 5;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								case 5:
 									state = 8;
 									if (!Functions.Core.Exists(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))
 										goto case 8;
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 									case 8:
@@ -723,7 +722,7 @@ namespace Mapping
 											state = 0;
 											return false;
 										}
-										current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7294", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F7294", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+										current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7294", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F7294", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 										pos++;
 										return true;
 									}

@@ -4,7 +4,6 @@ using System.Xml;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Exceptions;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,8 +11,6 @@ using System.Linq;
 using System.Xml.XPath;
 using System.Security;
 using System.Windows;
-using System.Web.Services.Protocols;
-using XPathException = Dalnezo.Xml.XPath.XPathException;
 using Functions = Dalnezo.Functions.Core;
 
 		public partial class MappingMapToRECORD : TraceProvider
@@ -40,7 +37,7 @@ using Functions = Dalnezo.Functions.Core;
 								// Its nested fields are then simply left out, because every
 								// seq219_join step except none is guarded by an existence check.
 								state = 2;
-								current = Functions.CreateElement(Functions.CreateQName("C077", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToRECORD.seq219_join(closure.var1_filter_elements_nodename));
+								current = Functions.CreateElement(Functions.CreateQName("C077", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new MappingMapToRECORD.seq219_join(closure.var1_filter_elements_nodename));
 								pos ++;
 								return true;
 							}
@@ -55,7 +52,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 5;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("C099", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToRECORD.seq220_join(closure.var1_filter_elements_nodename));
+								current = Functions.CreateElement(Functions.CreateQName("C099", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new MappingMapToRECORD.seq220_join(closure.var1_filter_elements_nodename));
 								pos ++;
 								return true;
 							}
@@ -69,7 +66,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 8;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1050", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1050", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.CreateElement(Functions.CreateQName("F1050", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1050", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
 								pos ++;
 								return true;
 							}
@@ -84,7 +81,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 0;
 									return false;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F9450", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F9450", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.CreateElement(Functions.CreateQName("F9450", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F9450", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
 								pos ++;
 								return true;
 							}
@@ -170,7 +167,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 4;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1508", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1508", (IMFNode)Functions.First(Functions.FilterElements("C077", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.CreateElement(Functions.CreateQName("F1508", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1508", (IMFNode)Functions.First(Functions.FilterElements("C077", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
@@ -182,7 +179,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 0;
 									return false;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F7008", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F7008", (IMFNode)Functions.First(Functions.FilterElements("C077", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.CreateElement(Functions.CreateQName("F7008", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F7008", (IMFNode)Functions.First(Functions.FilterElements("C077", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
@@ -256,7 +253,7 @@ using Functions = Dalnezo.Functions.Core;
 								// NodeToString is given whatever First returns for an empty
 								// sequence, and the element is still emitted.
 								state = 2;
-								current = Functions.CreateElement(Functions.CreateQName("F1516", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1516", (IMFNode)Functions.First(Functions.FilterElements("C099", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.CreateElement(Functions.CreateQName("F1516", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1516", (IMFNode)Functions.First(Functions.FilterElements("C099", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
@@ -268,7 +265,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 5;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1056", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1056", (IMFNode)Functions.First(Functions.FilterElements("C099", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.CreateElement(Functions.CreateQName("F1056", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1056", (IMFNode)Functions.First(Functions.FilterElements("C099", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
@@ -280,7 +277,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 8;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1503", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1503", (IMFNode)Functions.First(Functions.FilterElements("C099", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.CreateElement(Functions.CreateQName("F1503", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1503", (IMFNode)Functions.First(Functions.FilterElements("C099", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
@@ -292,7 +289,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 0;
 									return false;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1502", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1502", (IMFNode)Functions.First(Functions.FilterElements("C099", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.CreateElement(Functions.CreateQName("F1502", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1502", (IMFNode)Functions.First(Functions.FilterElements("C099", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
@@ -369,7 +366,7 @@ using Functions = Dalnezo.Functions.Core;
 							case 1:
 							{
 								state = 2;
-								current = Functions.CreateElement(Functions.CreateQName("F3035", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3035", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.CreateElement(Functions.CreateQName("F3035", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3035", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
 								pos ++;
 								return true;
 							}
@@ -381,7 +378,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 5;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("C206", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToRECORD.seq222_join(closure.var1_filter_elements_nodename));
+								current = Functions.CreateElement(Functions.CreateQName("C206", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new MappingMapToRECORD.seq222_join(closure.var1_filter_elements_nodename));
 								pos ++;
 								return true;
 							}
@@ -393,7 +390,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 8;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("C082", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToRECORD.seq223_join(closure.var1_filter_elements_nodename));
+								current = Functions.CreateElement(Functions.CreateQName("C082", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new MappingMapToRECORD.seq223_join(closure.var1_filter_elements_nodename));
 								pos ++;
 								return true;
 							}
@@ -405,7 +402,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 11;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F3403", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3403", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.CreateElement(Functions.CreateQName("F3403", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3403", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
 								pos ++;
 								return true;
 							}
@@ -417,7 +414,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 14;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F3397", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3397", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.CreateElement(Functions.CreateQName("F3397", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3397", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
 								pos ++;
 								return true;
 							}
@@ -443,7 +440,7 @@ using Functions = Dalnezo.Functions.Core;
 								}
 								// Each C816 is passed to seq224_join as its own node. Its fields
 								// are read from that occurrence, not from the first C816.
-								current = Functions.CreateElement(Functions.CreateQName("C816", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToRECORD.seq224_join((IMFNode)var2_filter_elements_nodename.Current));
+								current = Functions.CreateElement(Functions.CreateQName("C816", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new MappingMapToRECORD.seq224_join((IMFNode)var2_filter_elements_nodename.Current));
 								pos ++;
 								return true;
 							}
@@ -460,7 +457,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 0;
 									return false;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1229", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1229", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.CreateElement(Functions.CreateQName("F1229", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1229", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
 								pos ++;
 								return true;
 							}
@@ -544,7 +541,7 @@ using Functions = Dalnezo.Functions.Core;
 							case 1:
 							{
 								state = 2;
-								current = Functions.CreateElement(Functions.CreateQName("F7402", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F7402", (IMFNode)Functions.First(Functions.FilterElements("C206", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.CreateElement(Functions.CreateQName("F7402", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F7402", (IMFNode)Functions.First(Functions.FilterElements("C206", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
@@ -556,7 +553,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 5;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F7405", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F7405", (IMFNode)Functions.First(Functions.FilterElements("C206", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.CreateElement(Functions.CreateQName("F7405", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F7405", (IMFNode)Functions.First(Functions.FilterElements("C206", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
@@ -568,7 +565,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 0;
 									return false;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F4405", (IMFNode)Functions.First(Functions.FilterElements("C206", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.CreateElement(Functions.CreateQName("F4405", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F4405", (IMFNode)Functions.First(Functions.FilterElements("C206", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
@@ -639,7 +636,7 @@ using Functions = Dalnezo.Functions.Core;
 							case 1:
 							{
 								state = 2;
-								current = Functions.CreateElement(Functions.CreateQName("F3039", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3039", (IMFNode)Functions.First(Functions.FilterElements("C082", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.CreateElement(Functions.CreateQName("F3039", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3039", (IMFNode)Functions.First(Functions.FilterElements("C082", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
@@ -651,7 +648,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 5;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1131", (IMFNode)Functions.First(Functions.FilterElements("C082", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.CreateElement(Functions.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1131", (IMFNode)Functions.First(Functions.FilterElements("C082", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
@@ -663,7 +660,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 0;
 									return false;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3055", (IMFNode)Functions.First(Functions.FilterElements("C082", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.CreateElement(Functions.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3055", (IMFNode)Functions.First(Functions.FilterElements("C082", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
@@ -734,7 +731,7 @@ using Functions = Dalnezo.Functions.Core;
 							case 1:
 							{
 								state = 2;
-								current = Functions.CreateElement(Functions.CreateQName("F3405", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3405", closure.var1_current)))));
+								current = Functions.CreateElement(Functions.CreateQName("F3405", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3405", closure.var1_current)))));
 								pos ++;
 								return true;
 							}
@@ -746,7 +743,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 5;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F3398", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3398", closure.var1_current)))));
+								current = Functions.CreateElement(Functions.CreateQName("F3398", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3398", closure.var1_current)))));
 								pos ++;
 								return true;
 							}
@@ -758,7 +755,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 8;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F3401", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3401", closure.var1_current)))));
+								current = Functions.CreateElement(Functions.CreateQName("F3401", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3401", closure.var1_current)))));
 								pos ++;
 								return true;
 							}
@@ -770,7 +767,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 0;
 									return false;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F3295", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3295", closure.var1_current)))));
+								current = Functions.CreateElement(Functions.CreateQName("F3295", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3295", closure.var1_current)))));
 								pos ++;
 								return true;
 							}
@@ -846,7 +843,7 @@ using Functions = Dalnezo.Functions.Core;
 							case 1:
 							{
 								state = 2;
-								current = Functions.CreateElement(Functions.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F2005", closure.var1_first)))));
+								current = Functions.CreateElement(Functions.CreateQName("F2005", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F2005", closure.var1_first)))));
 								pos ++;
 								return true;
 							}
@@ -861,7 +858,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 5;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var2_filter_elements_nodename))));
+								current = Functions.CreateElement(Functions.CreateQName("F2380", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var2_filter_elements_nodename))));
 								pos ++;
 								return true;
 							}
@@ -873,7 +870,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 0;
 									return false;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var3_filter_elements_nodename))));
+								current = Functions.CreateElement(Functions.CreateQName("F2379", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var3_filter_elements_nodename))));
 								pos ++;
 								return true;
 							}

@@ -12,14 +12,10 @@ namespace Mapping
     using global::System.Reflection;
     using global::System.Runtime.InteropServices;
     using global::Dalnezo;
-    using global::Dalnezo.Collections;
+    using Functions = Dalnezo.Functions;
     using global::Dalnezo.IO;
     using global::Dalnezo.Xml;
-    using global::Dalnezo.Xml.XmlSchema;
     using global::Dalnezo.Types;
-    using global::Dalnezo.Xml.XPath;
-    using global::Dalnezo.Xml.XSLT;
-    using security = Dalnezo.Mapforce.Security;
     using global::Dalnezo.Mapforce;
     
     public partial class MappingMapToRECORD : TraceProvider
@@ -185,7 +181,7 @@ namespace Mapping
                             // decimal text, so the output value is in a standard form, not copied
                             // as it came in. Text that ParseDecimal cannot read fails here, while
                             // the element is being built.
-                            current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0074", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F0074", closure.var1_first)))))));
+                            current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0074", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F0074", closure.var1_first)))))));
                             pos++; return true;
                         case 2:
                             state = 0;
@@ -263,13 +259,13 @@ namespace Mapping
                             state = 2;
                             // F0060 goes through decimal parsing and formatting, so its output is
                             // decimal text. F0048 in the next state is copied as it stands.
-                            current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0060", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F0060", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                            current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0060", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F0060", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                             pos++; return true;
                         case 2:
                             state = 0;
                             // The semicolon before pos++ ends the statement as usual, so this
                             // state returns true just like state 1.
-                            current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0048", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F0048", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
+                            current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0048", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F0048", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
                         default:
                             continue;
                         }
@@ -337,13 +333,13 @@ namespace Mapping
                             state = 2;
                             // F0036 is written as decimal text after parsing. Its value must be a
                             // number that ParseDecimal can read.
-                            current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0036", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F0036", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                            current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0036", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F0036", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                             pos++; return true;
                         case 2:
                             state = 0;
                             // F0020 is copied as text without conversion. It comes last because
                             // elements are yielded in this fixed order.
-                            current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0020", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F0020", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
+                            current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0020", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F0020", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
                         default:
                             continue;
                         }

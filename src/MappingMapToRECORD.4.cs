@@ -1,5 +1,6 @@
 namespace Mapping {
     using Dalnezo;
+    using Functions = Dalnezo.Functions;
     using Dalnezo.Xml;
     using Dalnezo.Types;
     using Dalnezo.Mapforce;
@@ -18,22 +19,22 @@ namespace Mapping {
                 /// Dispose passes null instead of disposing the same enumerator twice.
                 /// </summary>
                 public void Dispose() {
-                    MFEnumerator.Dispose(var20_filter_elements_nodename);
-                    var20_filter_elements_nodename = null;
-                    MFEnumerator.Dispose(var24_filter_elements_nodename);
-                    var24_filter_elements_nodename = null;
-                    MFEnumerator.Dispose(var27_filter_elements_nodename);
-                    var27_filter_elements_nodename = null;
-                    MFEnumerator.Dispose(var33_filter_elements_nodename);
-                    var33_filter_elements_nodename = null;
-                    MFEnumerator.Dispose(var36_filter_elements_nodename);
-                    var36_filter_elements_nodename = null;
-                    MFEnumerator.Dispose(var42_filter_elements_nodename);
-                    var42_filter_elements_nodename = null;
-                    MFEnumerator.Dispose(var50_filter_elements_nodename);
-                    var50_filter_elements_nodename = null;
-                    MFEnumerator.Dispose(var58_filter_elements_nodename);
-                    var58_filter_elements_nodename = null;
+                    MFEnumerator.Dispose(varMFE20_filter_elements_nodename);
+                    varMFE20_filter_elements_nodename = null;
+                    MFEnumerator.Dispose(varMFE24_filter_elements_nodename);
+                    varMFE24_filter_elements_nodename = null;
+                    MFEnumerator.Dispose(varMFE27_filter_elements_nodename);
+                    varMFE27_filter_elements_nodename = null;
+                    MFEnumerator.Dispose(varMFE33_filter_elements_nodename);
+                    varMFE33_filter_elements_nodename = null;
+                    MFEnumerator.Dispose(varMFE36_filter_elements_nodename);
+                    varMFE36_filter_elements_nodename = null;
+                    MFEnumerator.Dispose(varMFE42_filter_elements_nodename);
+                    varMFE42_filter_elements_nodename = null;
+                    MFEnumerator.Dispose(varMFE50_filter_elements_nodename);
+                    varMFE50_filter_elements_nodename = null;
+                    MFEnumerator.Dispose(varMFE58_filter_elements_nodename);
+                    varMFE58_filter_elements_nodename = null;
                 }
             }
         }
@@ -185,7 +186,7 @@ namespace Mapping {
                                 // The S009 element is always emitted. Its children come lazily
                                 // from seq17, which reads var3_first and the three filtered
                                 // sequences passed along with it.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("S009", "http://www.kofax.com/2014/edixml"), new seq17_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("S009", "http://www.galtarix.com/2014/edixml"), new seq17_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 3:
@@ -199,7 +200,7 @@ namespace Mapping {
                                 }
                                 // Only the first node of var8 is used. Any further matching nodes
                                 // are ignored.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0068", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0068", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 6:
@@ -211,7 +212,7 @@ namespace Mapping {
                                 }
                                 // S010 is written only when var9 has at least one node. seq18 then
                                 // reads from the first node only.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("S010", "http://www.kofax.com/2014/edixml"), new seq18_join(closure.var9_filter_elements_nodename));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("S010", "http://www.galtarix.com/2014/edixml"), new seq18_join(closure.var9_filter_elements_nodename));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 9:
@@ -222,7 +223,7 @@ namespace Mapping {
                                 // S016, S017 and S018 below follow the same pattern. Each is
                                 // written only when its source sequence is non-empty, and each
                                 // gets the shared QName for its F0051 child.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("S016", "http://www.kofax.com/2014/edixml"), new seq19_join(closure.var10_filter_elements_nodename, closure.var4_create_qname));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("S016", "http://www.galtarix.com/2014/edixml"), new seq19_join(closure.var10_filter_elements_nodename, closure.var4_create_qname));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 12:
@@ -230,7 +231,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(closure.var11_filter_elements_nodename) == false)) {
                                     goto case 15;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("S017", "http://www.kofax.com/2014/edixml"), new seq20_join(closure.var11_filter_elements_nodename, closure.var4_create_qname));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("S017", "http://www.galtarix.com/2014/edixml"), new seq20_join(closure.var11_filter_elements_nodename, closure.var4_create_qname));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 15:
@@ -241,7 +242,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(closure.var12_filter_elements_nodename) == false)) {
                                     return false;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("S018", "http://www.kofax.com/2014/edixml"), new seq21_join(closure.var12_filter_elements_nodename, closure.var4_create_qname));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("S018", "http://www.galtarix.com/2014/edixml"), new seq21_join(closure.var12_filter_elements_nodename, closure.var4_create_qname));
                                 pos = ((int)((pos + 1)));
                                 return true;
                         }
@@ -330,17 +331,17 @@ namespace Mapping {
                                 state = 2;
                                 // The mandatory fields are read directly from var1_first. None of
                                 // them is tested with Exists.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0065", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0065", closure.var1_first)))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0065", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0065", closure.var1_first)))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0052", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0052", closure.var1_first)))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0052", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0052", closure.var1_first)))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 3:
                                 state = 4;
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0054", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0054", closure.var1_first)))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0054", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0054", closure.var1_first)))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 4:
@@ -358,7 +359,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(closure.var3_filter_elements_nodename) == false)) {
                                     goto case 8;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0057", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0057", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 8:
@@ -366,7 +367,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(closure.var4_filter_elements_nodename) == false)) {
                                     goto case 11;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0110", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0110", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 11:
@@ -376,7 +377,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(closure.var5_filter_elements_nodename) == false)) {
                                     return false;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0113", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0113", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                         }
@@ -446,7 +447,7 @@ namespace Mapping {
                                 // so the output holds the decimal's own text form and not the
                                 // source spelling. For example, a value written with extra leading
                                 // zeros comes out in that normalized form.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0070", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0070", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0070", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0070", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 2:
@@ -458,7 +459,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(Functions.Core.FilterElements("F0073", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) == false)) {
                                     return false;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0073", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0073", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0073", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0073", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                         }
@@ -532,7 +533,7 @@ namespace Mapping {
                                 return false;
                             case 1:
                                 state = 2;
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0115", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0115", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0115", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0115", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 2:
@@ -540,7 +541,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(Functions.Core.FilterElements("F0116", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) == false)) {
                                     goto case 5;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0116", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0116", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0116", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0116", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 5:
@@ -548,7 +549,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(Functions.Core.FilterElements("F0118", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) == false)) {
                                     goto case 8;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0118", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0118", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0118", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0118", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 8:
@@ -627,7 +628,7 @@ namespace Mapping {
                                 return false;
                             case 1:
                                 state = 2;
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0121", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0121", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0121", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0121", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 2:
@@ -635,7 +636,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(Functions.Core.FilterElements("F0122", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) == false)) {
                                     goto case 5;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0122", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0122", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0122", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0122", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 5:
@@ -643,7 +644,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(Functions.Core.FilterElements("F0124", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) == false)) {
                                     goto case 8;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0124", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0124", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0124", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0124", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 8:
@@ -721,7 +722,7 @@ namespace Mapping {
                                 return false;
                             case 1:
                                 state = 2;
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0127", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0127", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0127", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0127", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 2:
@@ -729,7 +730,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(Functions.Core.FilterElements("F0128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) == false)) {
                                     goto case 5;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 5:
@@ -737,7 +738,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(Functions.Core.FilterElements("F0130", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) == false)) {
                                     goto case 8;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0130", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0130", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0130", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0130", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos = ((int)((pos + 1)));
                                 return true;
                             case 8:

@@ -50,7 +50,7 @@ namespace Mapping {
                                 state = 4;
                                 goto case 4;
                             }
-                            current = Core.CreateElement(Core.CreateQName("F7365","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7365", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))) /* var6_xs1_container as xs:anyAtomicType */);
+                            current = Core.CreateElement(Core.CreateQName("F7365","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7365", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))) /* var6_xs1_container as xs:anyAtomicType */);
                             // pos counts elements actually yielded, not steps visited. Skipped
                             // optional fields do not advance Position.
                             pos++;
@@ -62,7 +62,7 @@ namespace Mapping {
                                 state = 7;
                                 goto case 7;
                             }
-                            current = Core.CreateElement(Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))) /* var11_xs2_container as xs:anyAtomicType */);
+                            current = Core.CreateElement(Core.CreateQName("F1131","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))) /* var11_xs2_container as xs:anyAtomicType */);
                             pos++;
                             return true;
                         case 7:
@@ -72,7 +72,7 @@ namespace Mapping {
                                 state = 10;
                                 goto case 10;
                             }
-                            current = Core.CreateElement(Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))) /* var16_xs3_container as xs:anyAtomicType */);
+                            current = Core.CreateElement(Core.CreateQName("F3055","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))) /* var16_xs3_container as xs:anyAtomicType */);
                             pos++;
                             return true;
                         case 10:
@@ -84,7 +84,7 @@ namespace Mapping {
                                 state = 0;
                                 return false;
                             }
-                            current = Core.CreateElement(Core.CreateQName("F7364","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7364", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))) /* var21_xs4_container as xs:anyAtomicType */);
+                            current = Core.CreateElement(Core.CreateQName("F7364","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7364", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))) /* var21_xs4_container as xs:anyAtomicType */);
                             pos++;
                             return true;
                         }
@@ -168,7 +168,7 @@ namespace Mapping {
                         // always yielded as the first element.
                         case 1:
                             state = 2;
-                            current = Core.CreateElement(Core.CreateQName("F4451","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4451", /*var1_ConsigneeStreet*/closure.var1_current)))) /* var26_xs1_container as xs:anyAtomicType */);
+                            current = Core.CreateElement(Core.CreateQName("F4451","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4451", /*var1_ConsigneeStreet*/closure.var1_current)))) /* var26_xs1_container as xs:anyAtomicType */);
                             pos++;
                             return true;
                         case 2:
@@ -181,7 +181,7 @@ namespace Mapping {
                                 state = 5;
                                 goto case 5;
                             }
-                            current = Core.CreateElement(Core.CreateQName("F4453","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(/*var30_CodedPostCode*/closure.var2_filter_elements_nodename))) /* var31_xs2_container as xs:anyAtomicType */);
+                            current = Core.CreateElement(Core.CreateQName("F4453","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(/*var30_CodedPostCode*/closure.var2_filter_elements_nodename))) /* var31_xs2_container as xs:anyAtomicType */);
                             pos++;
                             return true;
                         case 5:
@@ -193,7 +193,7 @@ namespace Mapping {
                             }
                             // C107 is built lazily from its own nested sequence. Its children are
                             // produced only when the created element enumerates seq32_join.
-                            current = Core.CreateElement(Core.CreateQName("C107","http://www.kofax.com/2014/edixml"), new seq32_join(/*var32_c107_Names*/closure.var3_filter_elements_nodename) /* var34_c107 as edifact:grp.element.C107 */);
+                            current = Core.CreateElement(Core.CreateQName("C107","http://www.galtarix.com/2014/edixml"), new seq32_join(/*var32_c107_Names*/closure.var3_filter_elements_nodename) /* var34_c107 as edifact:grp.element.C107 */);
                             pos++;
                             return true;
                         case 8:
@@ -205,7 +205,7 @@ namespace Mapping {
                             }
                             // C108 uses a map rather than a join, so every F4440 under the first
                             // identification group is copied, not only the first one.
-                            current = Core.CreateElement(Core.CreateQName("C108","http://www.kofax.com/2014/edixml"), new seq33_map(/*var47_c108_Identifications*/closure.var4_filter_elements_nodename) /* var49_c108 as edifact:grp.element.C108 */);
+                            current = Core.CreateElement(Core.CreateQName("C108","http://www.galtarix.com/2014/edixml"), new seq33_map(/*var47_c108_Identifications*/closure.var4_filter_elements_nodename) /* var49_c108 as edifact:grp.element.C108 */);
                             pos++;
                             return true;
                         case 11:
@@ -215,7 +215,7 @@ namespace Mapping {
                                 state = 14;
                                 goto case 14;
                             }
-                            current = Core.CreateElement(Core.CreateQName("F3453","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(/*var3453_CountryCodedParts*/closure.var5_filter_elements_nodename))) /* var74_xs3_container as xs:anyAtomicType */);
+                            current = Core.CreateElement(Core.CreateQName("F3453","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(/*var3453_CountryCodedParts*/closure.var5_filter_elements_nodename))) /* var74_xs3_container as xs:anyAtomicType */);
                             pos++;
                             return true;
                         case 14:
@@ -227,7 +227,7 @@ namespace Mapping {
                                 state = 0;
                                 return false;
                             }
-                            current = Core.CreateElement(Core.CreateQName("F4447","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(/*var4447_PostalCodeArealCodedParts*/closure.var6_filter_elements_nodename))) /* var79_xs4_container as xs:anyAtomicType */);
+                            current = Core.CreateElement(Core.CreateQName("F4447","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(/*var4447_PostalCodeArealCodedParts*/closure.var6_filter_elements_nodename))) /* var79_xs4_container as xs:anyAtomicType */);
                             pos++;
                             return true;
                         }
@@ -295,7 +295,7 @@ namespace Mapping {
                             state = 2;
                             // F4441 is yielded with no Exists check, so it is the guaranteed first
                             // child of C107.
-                            current = Core.CreateElement(Core.CreateQName("F4441","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4441", (IMFNode)Core.First(/*var32_c107_Names*/closure.var1_filter_elements_nodename))))) /* var35_xs1_container as xs:anyAtomicType */);
+                            current = Core.CreateElement(Core.CreateQName("F4441","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4441", (IMFNode)Core.First(/*var32_c107_Names*/closure.var1_filter_elements_nodename))))) /* var35_xs1_container as xs:anyAtomicType */);
                             pos++;
                             return true;
                         case 2:
@@ -305,7 +305,7 @@ namespace Mapping {
                                 state = 5;
                                 goto case 5;
                             }
-                            current = Core.CreateElement(Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(/*var32_c107_Names*/closure.var1_filter_elements_nodename))))) /* var40_xs2_container as xs:anyAtomicType */);
+                            current = Core.CreateElement(Core.CreateQName("F1131","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(/*var32_c107_Names*/closure.var1_filter_elements_nodename))))) /* var40_xs2_container as xs:anyAtomicType */);
                             pos++;
                             return true;
                         case 5:
@@ -317,7 +317,7 @@ namespace Mapping {
                                 state = 0;
                                 return false;
                             }
-                            current = Core.CreateElement(Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(/*var32_c107_Names*/closure.var1_filter_elements_nodename))))) /* var45_xs3_container as xs:anyAtomicType */);
+                            current = Core.CreateElement(Core.CreateQName("F3055","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(/*var32_c107_Names*/closure.var1_filter_elements_nodename))))) /* var45_xs3_container as xs:anyAtomicType */);
                             pos++;
                             return true;
                         }
@@ -417,7 +417,7 @@ namespace Mapping {
                         }
                         else
                         {
-                            current = Core.CreateElement(Core.CreateQName("F4440","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)/*var100_CodedPostCodeIdentification*/var2_filter_elements_nodename.Current)) /* var104_xs1_container as xs:anyAtomicType */);
+                            current = Core.CreateElement(Core.CreateQName("F4440","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)/*var100_CodedPostCodeIdentification*/var2_filter_elements_nodename.Current)) /* var104_xs1_container as xs:anyAtomicType */);
                             pos++;
                             return true;
                         }
@@ -525,7 +525,7 @@ namespace Mapping {
                             // PNA is yielded without any existence test, so every party group
                             // produces one.
                             state = 2;
-                            current = Core.CreateElement(Core.CreateQName("PNA","http://www.kofax.com/2014/edixml"), new seq35_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename) /* var107_s2_PartyIdIdentificationC058 as edixml:SG2_grp.PartyIdIdentificationC058 */);
+                            current = Core.CreateElement(Core.CreateQName("PNA","http://www.galtarix.com/2014/edixml"), new seq35_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename) /* var107_s2_PartyIdIdentificationC058 as edixml:SG2_grp.PartyIdIdentificationC058 */);
                             pos++;
                             return true;
                         case 2:
@@ -538,7 +538,7 @@ namespace Mapping {
                             }
                             else
                             {
-                                current = Core.CreateElement(Core.CreateQName("BUS","http://www.kofax.com/2014/edixml"), new seq39_join(closure.var7_filter_elements_nodename) /* var152_s3_segGrp20Generated as edixml:SG2_grp.Generated */);
+                                current = Core.CreateElement(Core.CreateQName("BUS","http://www.galtarix.com/2014/edixml"), new seq39_join(closure.var7_filter_elements_nodename) /* var152_s3_segGrp20Generated as edixml:SG2_grp.Generated */);
                                 pos++;
                                 return true;
                             }
@@ -581,7 +581,7 @@ namespace Mapping {
                                         // The argument order is F1154, F1156, F1056, F1060. This
                                         // must match the parameter order of seq42_join, not the
                                         // order in which the fields were filtered just above.
-                                        current = Core.CreateElement(Core.CreateQName("RFF","http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506","http://www.kofax.com/2014/edixml"), new seq42_join(var10_first, var13_filter_elements_nodename, var14_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename))) /* var206_s4_refReferenceC506 as edixml:SG2_grp.ReferenceC506 */);
+                                        current = Core.CreateElement(Core.CreateQName("RFF","http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506","http://www.galtarix.com/2014/edixml"), new seq42_join(var10_first, var13_filter_elements_nodename, var14_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename))) /* var206_s4_refReferenceC506 as edixml:SG2_grp.ReferenceC506 */);
                             pos++;
                             return true;
                         }
@@ -607,7 +607,7 @@ namespace Mapping {
                             var16_first = (IMFNode)Core.First(Core.FilterElements("CTA", (IMFNode)var15_filter_elements_nodename.Current));
                             var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F3139", var16_first));    // FilterElements $var229_F3139
                                         var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C056", var16_first));    // FilterElements $var236_C056
-                                        current = Core.CreateElement(Core.CreateQName("SG2","http://www.kofax.com/2014/edixml"), new seq43_join(var17_filter_elements_nodename, var18_filter_elements_nodename, (IMFNode)var15_filter_elements_nodename.Current) /* var244_s5_ctaContactD2 as edixml:SG2_grp.ContactD2 */);
+                                        current = Core.CreateElement(Core.CreateQName("SG2","http://www.galtarix.com/2014/edixml"), new seq43_join(var17_filter_elements_nodename, var18_filter_elements_nodename, (IMFNode)var15_filter_elements_nodename.Current) /* var244_s5_ctaContactD2 as edixml:SG2_grp.ContactD2 */);
                             pos++;
                             return true;
                         }
@@ -701,7 +701,7 @@ namespace Mapping {
                             state = 2;
                             // F3035 is read from the first party node itself, not from a
                             // pre-filtered sequence, and it is emitted unconditionally.
-                            current = Core.CreateElement(Core.CreateQName("F3035","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3035", /*var1_first*/closure.var1_first)))) /* var110_xs101_container as xs:anyAtomicType */);
+                            current = Core.CreateElement(Core.CreateQName("F3035","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3035", /*var1_first*/closure.var1_first)))) /* var110_xs101_container as xs:anyAtomicType */);
                             pos++;
                             return true;
                         case 2:
@@ -711,7 +711,7 @@ namespace Mapping {
                                 state = 5;
                                 goto case 5;
                             }
-                            current = Core.CreateElement(Core.CreateQName("C206","http://www.kofax.com/2014/edixml"), new seq36_join(/*var112_c206_COMTypes*/closure.var2_filter_elements_nodename) /* var114_c206 as edifact:grp.element.C206 */);
+                            current = Core.CreateElement(Core.CreateQName("C206","http://www.galtarix.com/2014/edixml"), new seq36_join(/*var112_c206_COMTypes*/closure.var2_filter_elements_nodename) /* var114_c206 as edifact:grp.element.C206 */);
                             pos++;
                             return true;
                         case 5:
@@ -721,7 +721,7 @@ namespace Mapping {
                                 state = 8;
                                 goto case 8;
                             }
-                            current = Core.CreateElement(Core.CreateQName("C082","http://www.kofax.com/2014/edixml"), new seq37_join(/*var128_c082_PartyUnits*/closure.var3_filter_elements_nodename) /* var131_c082 as edifact:grp.element.C082 */);
+                            current = Core.CreateElement(Core.CreateQName("C082","http://www.galtarix.com/2014/edixml"), new seq37_join(/*var128_c082_PartyUnits*/closure.var3_filter_elements_nodename) /* var131_c082 as edifact:grp.element.C082 */);
                             pos++;
                             return true;
                         case 8:
@@ -731,7 +731,7 @@ namespace Mapping {
                                 state = 11;
                                 goto case 11;
                             }
-                            current = Core.CreateElement(Core.CreateQName("F3403","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(/*var3403_CodedPartyFunctions*/closure.var4_filter_elements_nodename))) /* var139_xs102_container as xs:anyAtomicType */);
+                            current = Core.CreateElement(Core.CreateQName("F3403","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(/*var3403_CodedPartyFunctions*/closure.var4_filter_elements_nodename))) /* var139_xs102_container as xs:anyAtomicType */);
                             pos++;
                             return true;
                         case 11:
@@ -744,7 +744,7 @@ namespace Mapping {
                             }
                             else
                             {
-                                current = Core.CreateElement(Core.CreateQName("F3397","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(/*var3397_CodedPartyRoles*/closure.var5_filter_elements_nodename))) /* var147_xs103_container as xs:anyAtomicType */);
+                                current = Core.CreateElement(Core.CreateQName("F3397","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(/*var3397_CodedPartyRoles*/closure.var5_filter_elements_nodename))) /* var147_xs103_container as xs:anyAtomicType */);
                                 pos++;
                                 return true;
                             }
@@ -788,7 +788,7 @@ namespace Mapping {
                             var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F3398", (IMFNode)var6_filter_elements_nodename.Current));    // FilterElements $var156_F3398
                                         var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F3401", (IMFNode)var6_filter_elements_nodename.Current));    // FilterElements $var160_F3401
                                         var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F3295", (IMFNode)var6_filter_elements_nodename.Current));    // FilterElements $var164_F3295
-                                        current = Core.CreateElement(Core.CreateQName("C816","http://www.kofax.com/2014/edixml"), new seq38_join((IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename) /* var167_c816 as edifact:grp.element.C816 */);
+                                        current = Core.CreateElement(Core.CreateQName("C816","http://www.galtarix.com/2014/edixml"), new seq38_join((IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename) /* var167_c816 as edifact:grp.element.C816 */);
                             pos++;
                             return true;
                         }
@@ -806,7 +806,7 @@ namespace Mapping {
                             state = 0;
                             return false;
                         }
-                        current = Core.CreateElement(Core.CreateQName("F1229","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(/*var1229_PartyIdenticationDetails*/closure.var10_filter_elements_nodename))) /* var208_xs104_container as xs:anyAtomicType */);
+                        current = Core.CreateElement(Core.CreateQName("F1229","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(/*var1229_PartyIdenticationDetails*/closure.var10_filter_elements_nodename))) /* var208_xs104_container as xs:anyAtomicType */);
                         pos++;
                         return true;
                     }

@@ -36,7 +36,7 @@ namespace Mapping
 								// F7402 is mandatory here: it is emitted without an existence
 								// check, taking the text of the first matching child of the first
 								// source node.
-								current = Core.CreateElement(Core.CreateQName("F7402", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7402", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F7402", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7402", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -46,7 +46,7 @@ namespace Mapping
 								// Optional: when F7405 is absent nothing is produced and control
 								// moves on to F4405 in the same call.
 								if (!Core.Exists(Core.FilterElements("F7405", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 5;
-								current = Core.CreateElement(Core.CreateQName("F7405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7405", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F7405", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7405", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -56,7 +56,7 @@ namespace Mapping
 								// Last field: when absent the sequence ends with no element for
 								// it.
 								if (!Core.Exists(Core.FilterElements("F4405", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
-								current = Core.CreateElement(Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4405", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F4405", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4405", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -128,7 +128,7 @@ namespace Mapping
 								// Emitted unconditionally; if the source has no F3039 the
 								// resulting text comes from whatever NodeToString returns for an
 								// empty first.
-								current = Core.CreateElement(Core.CreateQName("F3039", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3039", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3039", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3039", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -136,7 +136,7 @@ namespace Mapping
 							{
 								state = 5;
 								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 5;
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -144,7 +144,7 @@ namespace Mapping
 							{
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -217,7 +217,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F3405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3405", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F3405", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3405", closure.var1_current)))));
 								++pos;
 								return true;
 							}
@@ -227,7 +227,7 @@ namespace Mapping
 								// The existence test and the value read use the same stored
 								// sequence, so both see the same first node.
 								if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-								current = Core.CreateElement(Core.CreateQName("F3398", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F3398", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -235,7 +235,7 @@ namespace Mapping
 							{
 								state = 8;
 								if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 8;
-								current = Core.CreateElement(Core.CreateQName("F3401", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F3401", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -243,7 +243,7 @@ namespace Mapping
 							{
 								state = 0;
 								if (!Core.Exists(closure.var4_filter_elements_nodename)) return false;
-								current = Core.CreateElement(Core.CreateQName("F3295", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F3295", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -326,7 +326,7 @@ namespace Mapping
 								// The composite is emitted only when a C521 child exists, so
 								// seq40_join can assume the group is present; its content is
 								// produced lazily.
-								current = Core.CreateElement(Core.CreateQName("C521", "http://www.kofax.com/2014/edixml"), new seq40_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C521", "http://www.galtarix.com/2014/edixml"), new seq40_join(closure.var1_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -334,7 +334,7 @@ namespace Mapping
 							{
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F3279", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 7;
-								current = Core.CreateElement(Core.CreateQName("F3279", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3279", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3279", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3279", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -342,7 +342,7 @@ namespace Mapping
 							{
 								state = 10;
 								if (!Core.Exists(Core.FilterElements("F4487", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 10;
-								current = Core.CreateElement(Core.CreateQName("F4487", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4487", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F4487", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4487", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -352,7 +352,7 @@ namespace Mapping
 								if (!Core.Exists(Core.FilterElements("C551", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 13;
 								// Same guard as for C521: seq41_join reads inside C551 and relies
 								// on this check.
-								current = Core.CreateElement(Core.CreateQName("C551", "http://www.kofax.com/2014/edixml"), new seq41_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C551", "http://www.galtarix.com/2014/edixml"), new seq41_join(closure.var1_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -360,7 +360,7 @@ namespace Mapping
 							{
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F4463", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
-								current = Core.CreateElement(Core.CreateQName("F4463", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4463", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F4463", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4463", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -436,14 +436,14 @@ namespace Mapping
 								// Each field re-filters from the root source node down through
 								// C521, taking the first match at each level; with several C521
 								// groups only the first is used.
-								current = Core.CreateElement(Core.CreateQName("F4027", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4027", (IMFNode)Core.First(Core.FilterElements("C521", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F4027", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4027", (IMFNode)Core.First(Core.FilterElements("C521", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}
 							case 2:
 							{
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("F4025", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4025", (IMFNode)Core.First(Core.FilterElements("C521", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F4025", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4025", (IMFNode)Core.First(Core.FilterElements("C521", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}
@@ -451,7 +451,7 @@ namespace Mapping
 							{
 								state = 6;
 								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C521", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) goto case 6;
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C521", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C521", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}
@@ -459,7 +459,7 @@ namespace Mapping
 							{
 								state = 9;
 								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C521", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) goto case 9;
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C521", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C521", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}
@@ -467,7 +467,7 @@ namespace Mapping
 							{
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F4022", (IMFNode)Core.First(Core.FilterElements("C521", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) return false;
-								current = Core.CreateElement(Core.CreateQName("F4022", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4022", (IMFNode)Core.First(Core.FilterElements("C521", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F4022", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4022", (IMFNode)Core.First(Core.FilterElements("C521", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}
@@ -540,7 +540,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F4383", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4383", (IMFNode)Core.First(Core.FilterElements("C551", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F4383", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4383", (IMFNode)Core.First(Core.FilterElements("C551", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}
@@ -548,7 +548,7 @@ namespace Mapping
 							{
 								state = 5;
 								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C551", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) goto case 5;
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C551", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C551", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}
@@ -556,7 +556,7 @@ namespace Mapping
 							{
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C551", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) return false;
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C551", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C551", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}
@@ -629,7 +629,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F1153", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1153", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F1153", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1153", closure.var1_first)))));
 								++pos;
 								return true;
 							}
@@ -637,7 +637,7 @@ namespace Mapping
 							{
 								state = 5;
 								if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-								current = Core.CreateElement(Core.CreateQName("F1154", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1154", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -645,7 +645,7 @@ namespace Mapping
 							{
 								state = 8;
 								if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 8;
-								current = Core.CreateElement(Core.CreateQName("F1156", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -653,7 +653,7 @@ namespace Mapping
 							{
 								state = 11;
 								if (!Core.Exists(closure.var4_filter_elements_nodename)) goto case 11;
-								current = Core.CreateElement(Core.CreateQName("F1056", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1056", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -661,7 +661,7 @@ namespace Mapping
 							{
 								state = 0;
 								if (!Core.Exists(closure.var5_filter_elements_nodename)) return false;
-								current = Core.CreateElement(Core.CreateQName("F1060", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1060", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -751,7 +751,7 @@ namespace Mapping
 								// CTA is always emitted first, before any COM element, and its
 								// content is built lazily from the two filtered node sets passed
 								// through.
-								current = Core.CreateElement(Core.CreateQName("CTA", "http://www.kofax.com/2014/edixml"), new seq44_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("CTA", "http://www.galtarix.com/2014/edixml"), new seq44_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -780,7 +780,7 @@ namespace Mapping
 									// Each COM element gets its own seq46_map over the current
 									// source node, so entries are mapped independently in source
 									// order.
-									current = Core.CreateElement(Core.CreateQName("COM", "http://www.kofax.com/2014/edixml"), new seq46_map((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("COM", "http://www.galtarix.com/2014/edixml"), new seq46_map((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
 									++pos;
 								}
 								return true;

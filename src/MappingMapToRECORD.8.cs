@@ -59,7 +59,7 @@ namespace Mapping
 								{
 									// Only the first matching node is used. Any further nodes with
 									// the same name are ignored.
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3139", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3139", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))));
 									this.pos++;
 									return true;
 								}
@@ -73,7 +73,7 @@ namespace Mapping
 									// The C056 children are built lazily by seq45_join from the
 									// same filtered nodes. Their contents are only read when the
 									// new element's content is enumerated.
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C056", "http://www.kofax.com/2014/edixml"), (global::System.Collections.IEnumerable) new MappingMapToRECORD.seq45_join(this.closure.var2_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C056", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable) new MappingMapToRECORD.seq45_join(this.closure.var2_filter_elements_nodename));
 									this.pos++;
 									return true;
 								}
@@ -148,7 +148,7 @@ namespace Mapping
 								// is skipped.
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F3413", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 								{
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3413", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3413", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3413", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3413", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
 									this.pos++;
 									return true;
 								}
@@ -157,7 +157,7 @@ namespace Mapping
 								this.state = 0;
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F3412", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 								{
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3412", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3412", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3412", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3412", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
 									this.pos++;
 									return true;
 								}
@@ -246,7 +246,7 @@ namespace Mapping
 								{
 									// Each C076 output takes its F3148 and F3155 values from the
 									// child node currently under the iterator.
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C076", "http://www.kofax.com/2014/edixml"), (global::System.Collections.IEnumerable) new MappingMapToRECORD.seq47_seq_((Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_nodename.Current));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C076", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable) new MappingMapToRECORD.seq47_seq_((Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_nodename.Current));
 									this.pos++;
 									return true;
 								}
@@ -325,12 +325,12 @@ namespace Mapping
 							// F3155.
 							case 1: 
 								this.state = 2;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3148", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3148", this.closure.var1_current)))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3148", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3148", this.closure.var1_current)))));
 								this.pos++;
 								return true;
 							case 2: 
 								this.state = 0;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3155", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3155", this.closure.var1_current)))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3155", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3155", this.closure.var1_current)))));
 								this.pos++;
 								return true;
 						}

@@ -27,7 +27,7 @@ namespace Mapping
 								// after the IDE element instead of emitting it again.
 								state = 2;
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IDE", "http://www.kofax.com/2014/edixml"), new seq49_join(closure.var1_first,  closure.var2_filter_elements_nodename,  closure.var3_filter_elements_nodename,  closure.var4_filter_elements_nodename,  closure.var5_filter_elements_nodename,  closure.var6_filter_elements_nodename)); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IDE", "http://www.galtarix.com/2014/edixml"), new seq49_join(closure.var1_first,  closure.var2_filter_elements_nodename,  closure.var3_filter_elements_nodename,  closure.var4_filter_elements_nodename,  closure.var5_filter_elements_nodename,  closure.var6_filter_elements_nodename)); pos++;
 								return true;
 							}
 							
@@ -55,7 +55,7 @@ namespace Mapping
 								var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C012", ((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current)));
 								var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7187", ((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current)));
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GEI", "http://www.kofax.com/2014/edixml"), new seq54_join(((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current), var9_filter_elements_nodename, var10_filter_elements_nodename)); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GEI", "http://www.galtarix.com/2014/edixml"), new seq54_join(((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current), var9_filter_elements_nodename, var10_filter_elements_nodename)); pos++;
 								return true;
 							}
 							
@@ -76,7 +76,7 @@ namespace Mapping
 								{
 									state = 8;
 									
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ICD", "http://www.kofax.com/2014/edixml"), new seq56_seq_(closure.var11_filter_elements_nodename)); pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ICD", "http://www.galtarix.com/2014/edixml"), new seq56_seq_(closure.var11_filter_elements_nodename)); pos++;
 									return true;
 								}
 								else
@@ -114,7 +114,7 @@ namespace Mapping
 								// The C506 children go into seq59_join in the order F1154, F1156,
 								// F1056, F1060. That argument order is what seq59_join expects,
 								// not the order in which they were filtered.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new seq59_join(var13_first, var16_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var14_filter_elements_nodename)))); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.galtarix.com/2014/edixml"), new seq59_join(var13_first, var16_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var14_filter_elements_nodename)))); pos++;
 								return true;
 							}
 							
@@ -137,7 +137,7 @@ namespace Mapping
 								
 								var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C955", ((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current)));
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ATT", "http://www.kofax.com/2014/edixml"), new seq60_join(((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current), var19_filter_elements_nodename)); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ATT", "http://www.galtarix.com/2014/edixml"), new seq60_join(((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current), var19_filter_elements_nodename)); pos++;
 								return true;
 							}
 							
@@ -161,7 +161,7 @@ namespace Mapping
 								var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6341", ((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current)));
 								var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F5402", ((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current)));
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUX", "http://www.kofax.com/2014/edixml"), new seq63_join(((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current), var22_filter_elements_nodename, var21_filter_elements_nodename)); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUX", "http://www.galtarix.com/2014/edixml"), new seq63_join(((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current), var22_filter_elements_nodename, var21_filter_elements_nodename)); pos++;
 								return true;
 							}
 							
@@ -188,7 +188,7 @@ namespace Mapping
 								var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C108", ((Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)));
 								var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4447", ((Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)));
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new seq65_join(((Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current), var24_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename)); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.galtarix.com/2014/edixml"), new seq65_join(((Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current), var24_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename)); pos++;
 								return true;
 							}
 							
@@ -217,7 +217,7 @@ namespace Mapping
 								var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2023", var30_first));
 								var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C977", var30_first));
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG4", "http://www.kofax.com/2014/edixml"), new seq68_join(var31_filter_elements_nodename, var32_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current))); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG4", "http://www.galtarix.com/2014/edixml"), new seq68_join(var31_filter_elements_nodename, var32_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current))); pos++;
 								return true;
 							}
 							
@@ -249,7 +249,7 @@ namespace Mapping
 								var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C517", var35_first));
 								
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG6", "http://www.kofax.com/2014/edixml"), new seq75_join(var35_first, var39_filter_elements_nodename, var37_filter_elements_nodename, var38_filter_elements_nodename, var36_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current), var34_filter_elements_nodename)); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG6", "http://www.galtarix.com/2014/edixml"), new seq75_join(var35_first, var39_filter_elements_nodename, var37_filter_elements_nodename, var38_filter_elements_nodename, var36_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current), var34_filter_elements_nodename)); pos++;
 								return true;
 							}
 							
@@ -280,7 +280,7 @@ namespace Mapping
 								var45_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C970", var44_first));
 								
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG7", "http://www.kofax.com/2014/edixml"), new seq88_join(var44_first, var45_filter_elements_nodename, var43_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current), var42_filter_elements_nodename, var41_filter_elements_nodename)); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG7", "http://www.galtarix.com/2014/edixml"), new seq88_join(var44_first, var45_filter_elements_nodename, var43_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current), var42_filter_elements_nodename, var41_filter_elements_nodename)); pos++;
 								return true;
 							}
 							
@@ -310,7 +310,7 @@ namespace Mapping
 								var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C972", var48_first));
 								
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG8", "http://www.kofax.com/2014/edixml"), new seq103_join(var48_first, var49_filter_elements_nodename, var50_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current), var47_filter_elements_nodename)); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG8", "http://www.galtarix.com/2014/edixml"), new seq103_join(var48_first, var49_filter_elements_nodename, var50_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current), var47_filter_elements_nodename)); pos++;
 								return true;
 							}
 							
@@ -343,7 +343,7 @@ namespace Mapping
 								var58_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C082", var53_first));
 								
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG14", "http://www.kofax.com/2014/edixml"), new seq162_join(var53_first, var56_filter_elements_nodename, var58_filter_elements_nodename, var57_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current), var52_filter_elements_nodename)); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG14", "http://www.galtarix.com/2014/edixml"), new seq162_join(var53_first, var56_filter_elements_nodename, var58_filter_elements_nodename, var57_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current), var52_filter_elements_nodename)); pos++;
 								return true;
 							}
 							
@@ -477,7 +477,7 @@ namespace Mapping
 								// F7495 is the only child emitted without an Exists check, so
 								// every IDE element always gets one. Only the first F7495 under
 								// var1_first is read.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F7495", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7495", closure.var1_first))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F7495", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7495", closure.var1_first))))));
 								pos++;
 								return true;
 							}
@@ -495,7 +495,7 @@ namespace Mapping
 									break;
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C206", "http://www.kofax.com/2014/edixml"), new seq50_join(closure.var2_filter_elements_nodename)); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C206", "http://www.galtarix.com/2014/edixml"), new seq50_join(closure.var2_filter_elements_nodename)); pos++;
 								return true;
 							}
 							
@@ -510,7 +510,7 @@ namespace Mapping
 									break;
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), new seq51_join(closure.var3_filter_elements_nodename)); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C082", "http://www.galtarix.com/2014/edixml"), new seq51_join(closure.var3_filter_elements_nodename)); pos++;
 								return true;
 							}
 							
@@ -527,7 +527,7 @@ namespace Mapping
 								
 								// F4405 takes only the first item of its sequence, and any further
 								// items are ignored.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F4405", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))); pos++;
 								return true;
 							}
 							
@@ -546,7 +546,7 @@ namespace Mapping
 								// back through DecimalToString, so it must hold a valid decimal
 								// value. The output text is the decimal's canonical form, not the
 								// original characters.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1222", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))))); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1222", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))))); pos++;
 								return true;
 							}
 							
@@ -575,7 +575,7 @@ namespace Mapping
 								
 								// F7164 is passed before F1050, which is the argument order
 								// seq52_join takes.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C778", "http://www.kofax.com/2014/edixml"), new seq52_join(var8_filter_elements_nodename, var7_filter_elements_nodename)); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C778", "http://www.galtarix.com/2014/edixml"), new seq52_join(var8_filter_elements_nodename, var7_filter_elements_nodename)); pos++;
 								return true;
 							}
 							
@@ -596,7 +596,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C240", "http://www.kofax.com/2014/edixml"), new seq53_join(closure.var9_filter_elements_nodename)); pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C240", "http://www.galtarix.com/2014/edixml"), new seq53_join(closure.var9_filter_elements_nodename)); pos++;
 									return true;
 								}
 							}
@@ -680,7 +680,7 @@ namespace Mapping
 								state = 2;
 								
 								// F7402 has no Exists check, so every C206 output contains one.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F7402", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7402", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F7402", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7402", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -698,7 +698,7 @@ namespace Mapping
 									break;
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F7405", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7405", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F7405", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7405", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); pos++;
 								return true;
 							}
 							
@@ -716,7 +716,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F4405", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); pos++;
 									return true;
 								}
 							}
