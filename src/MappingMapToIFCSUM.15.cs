@@ -2,7 +2,6 @@ namespace Mapping
 {
   using Dalnezo;
   using Dalnezo.Types;
-  using Dalnezo.Diagnostics;
   using Dalnezo.Functions;
   using System.Collections;
   using Dalnezo.Mapforce;
@@ -47,7 +46,7 @@ namespace Mapping
                 }
                 // Only the first matching source element is copied, as text, so repeated F3225
                 // children in the source yield a single output element.
-                current = Core.CreateElement(Core.CreateQName("F3225", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3225", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3225", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3225", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 ++pos;
                 return true;
               case 4:
@@ -57,7 +56,7 @@ namespace Mapping
                   state = 7;
                   continue;
                 }
-                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 ++pos;
                 return true;
               case 7:
@@ -67,7 +66,7 @@ namespace Mapping
                   state = 10;
                   continue;
                 }
-                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 ++pos;
                 return true;
               case 10:
@@ -79,7 +78,7 @@ namespace Mapping
                   state = 0;
                   return false;
                 }
-                current = Core.CreateElement(Core.CreateQName("F3224", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3224", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3224", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3224", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 ++pos;
                 return true;
             }
@@ -190,7 +189,7 @@ namespace Mapping
                 }
                 // If the source repeats F3223, only the first occurrence is emitted, converted to
                 // its string value.
-                current = Core.CreateElement(Core.CreateQName("F3223", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3223", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3223", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3223", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 ++pos;
                 return true;
               case 4:
@@ -200,7 +199,7 @@ namespace Mapping
                   state = 7;
                   continue;
                 }
-                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 ++pos;
                 return true;
               case 7:
@@ -210,7 +209,7 @@ namespace Mapping
                   state = 10;
                   continue;
                 }
-                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 ++pos;
                 return true;
               case 10:
@@ -221,7 +220,7 @@ namespace Mapping
                   state = 0;
                   return false;
                 }
-                current = Core.CreateElement(Core.CreateQName("F3222", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3222", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3222", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3222", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 ++pos;
                 return true;
             }
@@ -327,7 +326,7 @@ namespace Mapping
                   state = 4;
                   continue;
                 }
-                current = Core.CreateElement(Core.CreateQName("F3233", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3233", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3233", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3233", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 ++pos;
                 return true;
               case 4:
@@ -337,7 +336,7 @@ namespace Mapping
                   state = 7;
                   continue;
                 }
-                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 ++pos;
                 return true;
               case 7:
@@ -347,7 +346,7 @@ namespace Mapping
                   state = 10;
                   continue;
                 }
-                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 ++pos;
                 return true;
               case 10:
@@ -359,7 +358,7 @@ namespace Mapping
                   state = 0;
                   return false;
                 }
-                current = Core.CreateElement(Core.CreateQName("F3232", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3232", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3232", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3232", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 ++pos;
                 return true;
             }
@@ -479,7 +478,7 @@ namespace Mapping
                 // source fields are absent. In that case its composites may still carry only their
                 // mandatory parts.
                 state = 2;
-                current = Core.CreateElement(Core.CreateQName("ICD", "http://www.edixml.example/2014/edixml"), new seq93_seq_(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first));
+                current = Core.CreateElement(Core.CreateQName("ICD", "http://www.kofax.com/2014/edixml"), new seq93_seq_(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first));
                 ++pos;
                 return true;
               case 2:
@@ -491,7 +490,7 @@ namespace Mapping
                   state = 5;
                   continue;
                 }
-                current = Core.CreateElement(Core.CreateQName("DTM", "http://www.edixml.example/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C507", "http://www.edixml.example/2014/edixml"), new seq96_join(closure.var8_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq96_join(closure.var8_filter_elements_nodename))));
                 
                 ++pos;
                 return true;
@@ -520,7 +519,7 @@ namespace Mapping
                 // The arguments go to seq97_join in the order F4453, C107, C108, F3453, F4447,
                 // which is not the order the caches were built in. Any change must keep the order
                 // seq97_join expects.
-                current = Core.CreateElement(Core.CreateQName("FTX", "http://www.edixml.example/2014/edixml"), new seq97_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename, var12_filter_elements_nodename, var15_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new seq97_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename, var12_filter_elements_nodename, var15_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename));
                 ++pos;
                 return true;
               case 7:
@@ -647,14 +646,14 @@ namespace Mapping
               // part comes from var1_first.
               case 1:
                 state = 2;
-                current = Core.CreateElement(Core.CreateQName("C330", "http://www.edixml.example/2014/edixml"), new seq94_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("C330", "http://www.kofax.com/2014/edixml"), new seq94_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
                 ++pos;
                 return true;
               case 2:
                 // After C331 the state goes straight to 0, so the sequence always has exactly two
                 // elements.
                 state = 0;
-                current = Core.CreateElement(Core.CreateQName("C331", "http://www.edixml.example/2014/edixml"), new seq95_join(closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first));
+                current = Core.CreateElement(Core.CreateQName("C331", "http://www.kofax.com/2014/edixml"), new seq95_join(closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first));
                 ++pos;
                 return true;
             }
@@ -755,7 +754,7 @@ namespace Mapping
                 // F4497 is emitted without an existence test. If var1_first has no F4497 child,
                 // the value comes from Core.First over an empty sequence, and this code does not
                 // check that case.
-                current = Core.CreateElement(Core.CreateQName("F4497", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4497", closure.var1_first)))));
+                current = Core.CreateElement(Core.CreateQName("F4497", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4497", closure.var1_first)))));
                 ++pos;
                 return true;
               case 2:
@@ -766,7 +765,7 @@ namespace Mapping
                   state = 5;
                   continue;
                 }
-                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                 ++pos;
                 return true;
               case 5:
@@ -778,7 +777,7 @@ namespace Mapping
                   state = 0;
                   return false;
                 }
-                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                 ++pos;
                 return true;
             }
@@ -888,7 +887,7 @@ namespace Mapping
                   state = 4;
                   continue;
                 }
-                current = Core.CreateElement(Core.CreateQName("F4495", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F4495", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
                 ++pos;
                 return true;
               case 4:
@@ -898,7 +897,7 @@ namespace Mapping
                   state = 7;
                   continue;
                 }
-                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                 ++pos;
                 return true;
               case 7:
@@ -908,7 +907,7 @@ namespace Mapping
                   state = 10;
                   continue;
                 }
-                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                 ++pos;
                 return true;
               case 10:
@@ -923,7 +922,7 @@ namespace Mapping
                   state = 12;
                   continue;
                 }
-                current = Core.CreateElement(Core.CreateQName("F4494", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current)));
+                current = Core.CreateElement(Core.CreateQName("F4494", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current)));
                 ++pos;
                 return true;
               case 12:

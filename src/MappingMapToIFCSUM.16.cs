@@ -5,7 +5,6 @@ using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 using Core = Dalnezo.Functions.Core;
-using Std = Dalnezo.Functions.Std;
 
 namespace Mapping
 {
@@ -40,7 +39,7 @@ namespace Mapping
 								// F2005 is written with no existence check, unlike the two
 								// optional fields after it. The element gets the source node's
 								// string value.
-								current = Core.CreateElement(Core.CreateQName(@"F2005", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F2005", (IMFNode)Core.First(Core.FilterElements(@"C507", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F2005", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F2005", (IMFNode)Core.First(Core.FilterElements(@"C507", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 
@@ -52,7 +51,7 @@ namespace Mapping
 								// call, so no empty element is produced.
 								if (!Core.Exists(Core.FilterElements(@"F2380", (IMFNode)Core.First(Core.FilterElements(@"C507", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 5;
-								current = Core.CreateElement(Core.CreateQName(@"F2380", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F2380", (IMFNode)Core.First(Core.FilterElements(@"C507", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F2380", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F2380", (IMFNode)Core.First(Core.FilterElements(@"C507", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 
@@ -64,7 +63,7 @@ namespace Mapping
 								// here instead of jumping on.
 								if (!Core.Exists(Core.FilterElements(@"F2379", (IMFNode)Core.First(Core.FilterElements(@"C507", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									return false;
-								current = Core.CreateElement(Core.CreateQName(@"F2379", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F2379", (IMFNode)Core.First(Core.FilterElements(@"C507", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F2379", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F2379", (IMFNode)Core.First(Core.FilterElements(@"C507", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 						}
@@ -153,7 +152,7 @@ namespace Mapping
 								// F4451 is taken from the current node itself and written
 								// unconditionally. The optional fields come from the separately
 								// captured sequences.
-								current = Core.CreateElement(Core.CreateQName(@"F4451", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F4451", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName(@"F4451", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F4451", closure.var1_current)))));
 								++pos;
 								return true;
 
@@ -163,7 +162,7 @@ namespace Mapping
 								state = 5;
 								if (!Core.Exists(closure.var2_filter_elements_nodename))
 									goto case 5;
-								current = Core.CreateElement(Core.CreateQName(@"F4453", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F4453", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 
@@ -175,7 +174,7 @@ namespace Mapping
 									goto case 8;
 								// C107 is a composite. Its children are produced lazily by
 								// seq98_join when the element is consumed, not at this point.
-								current = Core.CreateElement(Core.CreateQName(@"C107", @"http://www.galtarix.com/2014/edixml"), new seq98_join(closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"C107", @"http://www.kofax.com/2014/edixml"), new seq98_join(closure.var3_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -187,7 +186,7 @@ namespace Mapping
 									goto case 11;
 								// C108 children come from seq99_map, which writes one F4440 for
 								// every occurrence rather than only the first.
-								current = Core.CreateElement(Core.CreateQName(@"C108", @"http://www.galtarix.com/2014/edixml"), new seq99_map(closure.var4_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"C108", @"http://www.kofax.com/2014/edixml"), new seq99_map(closure.var4_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -197,7 +196,7 @@ namespace Mapping
 								state = 14;
 								if (!Core.Exists(closure.var5_filter_elements_nodename))
 									goto case 14;
-								current = Core.CreateElement(Core.CreateQName(@"F3453", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F3453", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;
 
@@ -209,7 +208,7 @@ namespace Mapping
 								// just as in the other joins.
 								if (!Core.Exists(closure.var6_filter_elements_nodename))
 									return false;
-								current = Core.CreateElement(Core.CreateQName(@"F4447", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F4447", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								++pos;
 								return true;
 						}
@@ -339,7 +338,7 @@ namespace Mapping
 							case 1:
 								// dematerialize
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName(@"F4441", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F4441", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F4441", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F4441", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 
@@ -350,7 +349,7 @@ namespace Mapping
 								// Absent F1131 falls through to F3055 in the same call.
 								if (!Core.Exists(Core.FilterElements(@"F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									goto case 5;
-								current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 
@@ -361,7 +360,7 @@ namespace Mapping
 								// F3055 is the last field, so its absence ends the sequence.
 								if (!Core.Exists(Core.FilterElements(@"F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									return false;
-								current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 						}
@@ -485,7 +484,7 @@ namespace Mapping
 								{
 									// Each repeat becomes its own element holding that node's
 									// string value, and the source order is kept.
-									current = Core.CreateElement(Core.CreateQName(@"F4440", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+									current = Core.CreateElement(Core.CreateQName(@"F4440", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 									++pos;
 									return true;
 								}

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.CoreTypes;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Dalnezo.Types;
@@ -130,7 +129,7 @@ namespace Mapping
 								// The TSR element is always produced first, even when none of its
 								// four optional groups exist in the source, so it can come out
 								// empty.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "TSR", "http://www.galtarix.com/2014/edixml" ), new seq110_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "TSR", "http://www.kofax.com/2014/edixml" ), new seq110_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 								// The position is raised only when an element is actually
 								// returned, so skipped optional elements do not count.
 								++pos;
@@ -167,7 +166,7 @@ namespace Mapping
 									// Each output SCC is given its own source node and its own
 									// cached sequences, so the SCC elements do not share state
 									// with each other.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "SCC", "http://www.galtarix.com/2014/edixml" ), new seq115_join(var6_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode, var7_filter_elements_nodename, var8_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "SCC", "http://www.kofax.com/2014/edixml" ), new seq115_join(var6_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode, var7_filter_elements_nodename, var8_filter_elements_nodename));
 									++pos;
 								return true;
 							}
@@ -294,7 +293,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C536", "http://www.galtarix.com/2014/edixml" ), new seq111_join(closure.var1_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C536", "http://www.kofax.com/2014/edixml" ), new seq111_join(closure.var1_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -306,7 +305,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C233", "http://www.galtarix.com/2014/edixml" ), new seq112_join(closure.var2_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C233", "http://www.kofax.com/2014/edixml" ), new seq112_join(closure.var2_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -318,7 +317,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C537", "http://www.galtarix.com/2014/edixml" ), new seq113_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C537", "http://www.kofax.com/2014/edixml" ), new seq113_join(closure.var3_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -333,7 +332,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C703", "http://www.galtarix.com/2014/edixml" ), new seq114_join(closure.var4_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C703", "http://www.kofax.com/2014/edixml" ), new seq114_join(closure.var4_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -432,7 +431,7 @@ namespace Mapping
 								// F4065 is written without checking that it exists, unlike the
 								// fields that follow it, so the output element is present whenever
 								// C536 is.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F4065", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F4065", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F4065", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F4065", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}
@@ -446,7 +445,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1131", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F1131", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1131", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F1131", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}
@@ -458,7 +457,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F3055", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F3055", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F3055", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F3055", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}
@@ -556,7 +555,7 @@ namespace Mapping
 								state = 2;
 								// Only the first source node is read, so a second matching C233
 								// source node never contributes fields.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F7273_1", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F7273_1", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F7273_1", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F7273_1", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}
@@ -568,7 +567,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1131_1", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F1131_1", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1131_1", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F1131_1", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}
@@ -580,7 +579,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F3055_1", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F3055_1", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F3055_1", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F3055_1", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}
@@ -592,7 +591,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F7273_2", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F7273_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F7273_2", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F7273_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}
@@ -604,7 +603,7 @@ namespace Mapping
 									state = 14;
 									goto case 14;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1131_2", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F1131_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1131_2", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F1131_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}
@@ -616,7 +615,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F3055_2", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F3055_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F3055_2", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F3055_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}
@@ -711,7 +710,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F4219", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F4219", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F4219", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F4219", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}
@@ -723,7 +722,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1131", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F1131", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1131", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F1131", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}
@@ -735,7 +734,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F3055", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F3055", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F3055", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F3055", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}
@@ -830,7 +829,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F7085", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F7085", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F7085", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F7085", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}
@@ -842,7 +841,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1131", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F1131", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1131", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F1131", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}
@@ -854,7 +853,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F3055", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F3055", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F3055", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F3055", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}
@@ -955,7 +954,7 @@ namespace Mapping
 								state = 2;
 								// F4017 is not checked for existence, so each output SCC always
 								// has an F4017 child.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F4017", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F4017", closure.var1_current) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F4017", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F4017", closure.var1_current)) ) ));
 								++pos;
 								return true;
 							}
@@ -969,7 +968,7 @@ namespace Mapping
 								}
 								// The value is taken from the first cached F4493 node, so any
 								// later F4493 under the same SCC is dropped.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F4493", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F4493", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) ));
 								++pos;
 								return true;
 							}
@@ -983,7 +982,7 @@ namespace Mapping
 								}
 								// C329 content is built lazily by seq116_join from the same cached
 								// sequence, so the filter is not run over the source again.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C329", "http://www.galtarix.com/2014/edixml" ), new seq116_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C329", "http://www.kofax.com/2014/edixml" ), new seq116_join(closure.var3_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -1085,7 +1084,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F2013", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F2013", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F2013", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F2013", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}
@@ -1097,7 +1096,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F2015", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F2015", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F2015", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F2015", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}
@@ -1109,7 +1108,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F2017", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F2017", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode) as Dalnezo.Mapforce.IMFNode) ) ));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F2017", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements("F2017", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) ) ));
 								++pos;
 								return true;
 							}

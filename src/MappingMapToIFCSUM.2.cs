@@ -31,7 +31,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F0010" ,"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0010",((IMFNode)(Core.First(Core.FilterElements("S003",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0010" ,"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0010",((IMFNode)(Core.First(Core.FilterElements("S003",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
 								++pos;
 								return true;
 							case 2:
@@ -41,7 +41,7 @@ namespace Mapping
 								if(!(Core.Exists(Core.FilterElements("F0007",((IMFNode)(Core.First(Core.FilterElements("S003",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))){
 									state = 5; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F0007" ,"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0007",((IMFNode)(Core.First(Core.FilterElements("S003",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0007" ,"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0007",((IMFNode)(Core.First(Core.FilterElements("S003",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
 								++pos;
 								return true;
 							case 5:
@@ -49,7 +49,7 @@ namespace Mapping
 								if(!(Core.Exists(Core.FilterElements("F0014",((IMFNode)(Core.First(Core.FilterElements("S003",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))){
 									state = 8; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F0014" ,"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0014",((IMFNode)(Core.First(Core.FilterElements("S003",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0014" ,"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0014",((IMFNode)(Core.First(Core.FilterElements("S003",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
 								++pos;
 								return true;
 							case 8:
@@ -57,7 +57,7 @@ namespace Mapping
 								if(!(Core.Exists(Core.FilterElements("F0046",((IMFNode)(Core.First(Core.FilterElements("S003",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))){
 									state = 0; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F0046" ,"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0046",((IMFNode)(Core.First(Core.FilterElements("S003",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0046" ,"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0046",((IMFNode)(Core.First(Core.FilterElements("S003",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
 								++pos;
 								return true;
 							// States 3 and 4 yield nothing and are never assigned within this
@@ -151,14 +151,14 @@ namespace Mapping
 								// being copied as a string. It is normalised as a number, so a
 								// value such as "0042" comes out as 42, and text that does not
 								// parse as a decimal makes this step fail.
-								current = Core.CreateElement(Core.CreateQName("F0017" ,"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0017",((IMFNode)(Core.First(Core.FilterElements("S004",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0017" ,"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0017",((IMFNode)(Core.First(Core.FilterElements("S004",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))))));
 								++pos;
 								return true;
 							case 2:
 								state = 0;
 								// Same decimal round trip as F0017. This is the final state, so
 								// the sequence ends after this element.
-								current = Core.CreateElement(Core.CreateQName("F0019" ,"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0019",((IMFNode)(Core.First(Core.FilterElements("S004",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0019" ,"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0019",((IMFNode)(Core.First(Core.FilterElements("S004",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))))));
 								++pos;
 								return true;
 							
@@ -228,7 +228,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F0022" ,"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0022",((IMFNode)(Core.First(Core.FilterElements("S005",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0022" ,"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0022",((IMFNode)(Core.First(Core.FilterElements("S005",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
 								++pos;
 								return true;
 							case 2:
@@ -236,7 +236,7 @@ namespace Mapping
 								if(!(Core.Exists(Core.FilterElements("F0025",((IMFNode)(Core.First(Core.FilterElements("S005",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))){
 									state = 0; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F0025" ,"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0025",((IMFNode)(Core.First(Core.FilterElements("S005",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0025" ,"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0025",((IMFNode)(Core.First(Core.FilterElements("S005",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
 								++pos;
 								return true;
 							
@@ -345,7 +345,7 @@ namespace Mapping
 								if(!(Core.Exists(closure.var1_filter_elements_nodename))){
 									state = 4; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("UNG" ,"http://www.galtarix.com/2014/edixml"),new seq10_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("UNG" ,"http://www.kofax.com/2014/edixml"),new seq10_join(closure.var1_filter_elements_nodename));
 								++pos;
 								return true;
 							case 4:
@@ -364,12 +364,12 @@ namespace Mapping
 								if(!var3_filter_elements_nodename.MoveNext()){
 									state = 6; continue;
 								}
-								var4_create_qname = Core.CreateQName("F0062" ,"http://www.galtarix.com/2014/edixml");
+								var4_create_qname = Core.CreateQName("F0062" ,"http://www.kofax.com/2014/edixml");
 								// The lookups are wrapped in SequenceCache because seq15_join may
 								// enumerate them more than once while it writes the message.
 								// Caching keeps those passes from repeating the element filtering.
 								var5_filter_elements_nodename = new Core.SequenceCache((Core.FilterElements("PCD",((IMFNode)(var3_filter_elements_nodename.Current)))));
-								var6_create_qname = Core.CreateQName("F0051" ,"http://www.galtarix.com/2014/edixml");
+								var6_create_qname = Core.CreateQName("F0051" ,"http://www.kofax.com/2014/edixml");
 								// BGM, UNH and UNT take only the first occurrence in each source
 								// message; any later duplicates are ignored.
 								var7_first = (IMFNode)Core.First(Core.FilterElements("BGM",((IMFNode)(var3_filter_elements_nodename.Current))));
@@ -395,7 +395,7 @@ namespace Mapping
 								// All the per-message values are captured now, before the next
 								// MoveNext advances var3, because the child sequence is read
 								// lazily after this returns.
-								current = Core.CreateElement(Core.CreateQName("Message_IFCSUM" ,"http://www.galtarix.com/2014/edixml"),new seq15_join(var4_create_qname,var8_first,var21_first,var6_create_qname,var24_filter_elements_nodename,var22_filter_elements_nodename,var23_filter_elements_nodename,var14_filter_elements_nodename,var17_filter_elements_nodename,var12_filter_elements_nodename,var10_filter_elements_nodename,var16_filter_elements_nodename,var18_filter_elements_nodename,var15_filter_elements_nodename,var19_filter_elements_nodename,var13_filter_elements_nodename,var20_filter_elements_nodename,var11_filter_elements_nodename,((IMFNode)(var3_filter_elements_nodename.Current)),var5_filter_elements_nodename,var9_first));
+								current = Core.CreateElement(Core.CreateQName("Message_IFCSUM" ,"http://www.kofax.com/2014/edixml"),new seq15_join(var4_create_qname,var8_first,var21_first,var6_create_qname,var24_filter_elements_nodename,var22_filter_elements_nodename,var23_filter_elements_nodename,var14_filter_elements_nodename,var17_filter_elements_nodename,var12_filter_elements_nodename,var10_filter_elements_nodename,var16_filter_elements_nodename,var18_filter_elements_nodename,var15_filter_elements_nodename,var19_filter_elements_nodename,var13_filter_elements_nodename,var20_filter_elements_nodename,var11_filter_elements_nodename,((IMFNode)(var3_filter_elements_nodename.Current)),var5_filter_elements_nodename,var9_first));
 								++pos;
 								return true;
 							case 6:
@@ -408,7 +408,7 @@ namespace Mapping
 								if(!(Core.Exists(closure.var25_filter_elements_nodename))){
 									state = 0; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("UNE" ,"http://www.galtarix.com/2014/edixml"),new seq716_seq_(closure.var25_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("UNE" ,"http://www.kofax.com/2014/edixml"),new seq716_seq_(closure.var25_filter_elements_nodename));
 								++pos;
 								return true;
 							
@@ -490,7 +490,7 @@ namespace Mapping
 								if(!(Core.Exists(Core.FilterElements("F0038",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))){
 									state = 4; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F0038" ,"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0038",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0038" ,"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0038",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))));
 								++pos;
 								return true;
 							case 4:
@@ -501,7 +501,7 @@ namespace Mapping
 								// The composite is created here only after its existence is
 								// confirmed. Its mandatory sub-element inside seq11_join then
 								// always has a parent to read from.
-								current = Core.CreateElement(Core.CreateQName("S006" ,"http://www.galtarix.com/2014/edixml"),new seq11_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("S006" ,"http://www.kofax.com/2014/edixml"),new seq11_join(closure.var1_filter_elements_nodename));
 								++pos;
 								return true;
 							case 7:
@@ -509,7 +509,7 @@ namespace Mapping
 								if(!(Core.Exists(Core.FilterElements("S007",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))){
 									state = 10; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("S007" ,"http://www.galtarix.com/2014/edixml"),new seq12_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("S007" ,"http://www.kofax.com/2014/edixml"),new seq12_join(closure.var1_filter_elements_nodename));
 								++pos;
 								return true;
 							// State numbers advance in steps of three; only the values assigned in
@@ -519,14 +519,14 @@ namespace Mapping
 								if(!(Core.Exists(Core.FilterElements("S004",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))){
 									state = 13; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("S004" ,"http://www.galtarix.com/2014/edixml"),new seq13_seq_(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("S004" ,"http://www.kofax.com/2014/edixml"),new seq13_seq_(closure.var1_filter_elements_nodename));
 								++pos;
 								return true;
 							case 13:
 								state = 14;
 								// Written without an existence check, so the source group header
 								// is expected to carry F0048.
-								current = Core.CreateElement(Core.CreateQName("F0048" ,"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0048",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0048" ,"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0048",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))));
 								++pos;
 								return true;
 							case 14:
@@ -534,7 +534,7 @@ namespace Mapping
 								if(!(Core.Exists(Core.FilterElements("F0051",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))){
 									state = 17; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F0051" ,"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0051",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0051" ,"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0051",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))));
 								++pos;
 								return true;
 							case 17:
@@ -542,7 +542,7 @@ namespace Mapping
 								if(!(Core.Exists(Core.FilterElements("S008",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))){
 									state = 20; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("S008" ,"http://www.galtarix.com/2014/edixml"),new seq14_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("S008" ,"http://www.kofax.com/2014/edixml"),new seq14_join(closure.var1_filter_elements_nodename));
 								++pos;
 								return true;
 							// This is the last field. State 0 here ends the header even when F0058
@@ -552,7 +552,7 @@ namespace Mapping
 								if(!(Core.Exists(Core.FilterElements("F0058",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))){
 									state = 0; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F0058" ,"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0058",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0058" ,"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0058",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))));
 								++pos;
 								return true;
 							
@@ -622,7 +622,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F0040" ,"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0040",((IMFNode)(Core.First(Core.FilterElements("S006",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0040" ,"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0040",((IMFNode)(Core.First(Core.FilterElements("S006",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
 								++pos;
 								return true;
 							case 2:
@@ -630,7 +630,7 @@ namespace Mapping
 								if(!(Core.Exists(Core.FilterElements("F0007",((IMFNode)(Core.First(Core.FilterElements("S006",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))){
 									state = 0; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F0007" ,"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0007",((IMFNode)(Core.First(Core.FilterElements("S006",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0007" ,"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0007",((IMFNode)(Core.First(Core.FilterElements("S006",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
 								++pos;
 								return true;
 							
@@ -701,7 +701,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F0044" ,"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0044",((IMFNode)(Core.First(Core.FilterElements("S007",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0044" ,"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0044",((IMFNode)(Core.First(Core.FilterElements("S007",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
 								++pos;
 								return true;
 							case 2:
@@ -709,7 +709,7 @@ namespace Mapping
 								if(!(Core.Exists(Core.FilterElements("F0007",((IMFNode)(Core.First(Core.FilterElements("S007",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))){
 									state = 0; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F0007" ,"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0007",((IMFNode)(Core.First(Core.FilterElements("S007",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0007" ,"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString(((IMFNode)(Core.First(Core.FilterElements("F0007",((IMFNode)(Core.First(Core.FilterElements("S007",((IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))))));
 								++pos;
 								return true;
 							

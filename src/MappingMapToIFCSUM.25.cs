@@ -63,7 +63,7 @@ namespace Mapping
 									// The constructor takes its arguments in a different order
 									// from the filtering above (C517, C519, C553, F5479). Match
 									// seq170_join's parameter order, not the order of these lines.
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("LOC","http://www.kofax.com/2014/edixml") , new seq170_join(var11_filter_elements_nodename.Current,var12_filter_elements_nodename,var15_filter_elements_nodename,var14_filter_elements_nodename,var13_filter_elements_nodename));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("LOC","http://www.kofax.com/2014/edixml") , new seq170_join((IMFNode)var11_filter_elements_nodename.Current,var12_filter_elements_nodename,var15_filter_elements_nodename,var14_filter_elements_nodename,var13_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -99,7 +99,7 @@ namespace Mapping
 									var19_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("C056",var17_first) );
 									// The SG19 node itself is passed along, so seq174_join can
 									// reach group children beyond CTA.
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG19","http://www.kofax.com/2014/edixml") , new seq174_join(var18_filter_elements_nodename,var19_filter_elements_nodename,var16_filter_elements_nodename.Current));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG19","http://www.kofax.com/2014/edixml") , new seq174_join(var18_filter_elements_nodename,var19_filter_elements_nodename,(IMFNode)var16_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -174,7 +174,7 @@ namespace Mapping
 									var39_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("C200",var37_first) );
 									var40_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("C203",var37_first) );
 									var41_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("C528",var37_first) );
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG21","http://www.kofax.com/2014/edixml") , new seq184_join(var39_filter_elements_nodename,var40_filter_elements_nodename,var41_filter_elements_nodename,var38_filter_elements_nodename,var36_filter_elements_nodename,var35_filter_elements_nodename,var34_filter_elements_nodename,var33_filter_elements_nodename,var32_filter_elements_nodename.Current));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG21","http://www.kofax.com/2014/edixml") , new seq184_join(var39_filter_elements_nodename,var40_filter_elements_nodename,var41_filter_elements_nodename,var38_filter_elements_nodename,var36_filter_elements_nodename,var35_filter_elements_nodename,var34_filter_elements_nodename,var33_filter_elements_nodename,(IMFNode)var32_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -207,7 +207,7 @@ namespace Mapping
 									var47_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F1156",var43_first) );
 									// var43_first is passed as well as its filtered fields, so
 									// seq199_join also has the composite node itself.
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG22","http://www.kofax.com/2014/edixml") , new seq199_join(var43_first,var45_filter_elements_nodename,var47_filter_elements_nodename,var46_filter_elements_nodename,var44_filter_elements_nodename,var42_filter_elements_nodename.Current));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG22","http://www.kofax.com/2014/edixml") , new seq199_join(var43_first,var45_filter_elements_nodename,var47_filter_elements_nodename,var46_filter_elements_nodename,var44_filter_elements_nodename,(IMFNode)var42_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}

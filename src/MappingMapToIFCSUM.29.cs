@@ -37,7 +37,7 @@ namespace Mapping
 								// The next state is stored before returning, so the following call
 								// goes on with EQN instead of building EQD again.
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EQD", "http://www.galtarix.com/2014/edixml"), new seq203_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EQD", "http://www.kofax.com/2014/edixml"), new seq203_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -54,7 +54,7 @@ namespace Mapping
 								// never loop.
 								if (Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EQN", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C523", "http://www.galtarix.com/2014/edixml"), new seq206_join(closure.var9_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EQN", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C523", "http://www.kofax.com/2014/edixml"), new seq206_join(closure.var9_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -71,7 +71,7 @@ namespace Mapping
 								state = 8;
 								if (Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TPL", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C222", "http://www.galtarix.com/2014/edixml"), new seq207_join(closure.var10_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TPL", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C222", "http://www.kofax.com/2014/edixml"), new seq207_join(closure.var10_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -86,7 +86,7 @@ namespace Mapping
 								state = 11;
 								if (Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TMD", "http://www.galtarix.com/2014/edixml"), new seq208_join(closure.var11_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TMD", "http://www.kofax.com/2014/edixml"), new seq208_join(closure.var11_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -127,7 +127,7 @@ namespace Mapping
 									// numbering. The child join's constructor fixes which sequence
 									// goes into which output position, so a reorder would swap
 									// fields in the output.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq210_join((Dalnezo.Mapforce.IMFNode) var13_filter_elements_nodename.Current, var16_filter_elements_nodename, var15_filter_elements_nodename, var14_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq210_join((Dalnezo.Mapforce.IMFNode) var13_filter_elements_nodename.Current, var16_filter_elements_nodename, var15_filter_elements_nodename, var14_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -165,7 +165,7 @@ namespace Mapping
 									// The DIM element receives both the whole source segment and
 									// the chosen C211 node, along with the four cached dimension
 									// fields.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIM", "http://www.galtarix.com/2014/edixml"), new seq213_seq_((Dalnezo.Mapforce.IMFNode) var17_filter_elements_nodename.Current, var18_first, var20_filter_elements_nodename, var22_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIM", "http://www.kofax.com/2014/edixml"), new seq213_seq_((Dalnezo.Mapforce.IMFNode) var17_filter_elements_nodename.Current, var18_first, var20_filter_elements_nodename, var22_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -194,7 +194,7 @@ namespace Mapping
 									var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C208", (Dalnezo.Mapforce.IMFNode) var23_filter_elements_nodename.Current));
 									var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C215", (Dalnezo.Mapforce.IMFNode) var23_filter_elements_nodename.Current));
 									var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F9308", (Dalnezo.Mapforce.IMFNode) var23_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SEL", "http://www.galtarix.com/2014/edixml"), new seq215_join(var28_filter_elements_nodename, var27_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SEL", "http://www.kofax.com/2014/edixml"), new seq215_join(var28_filter_elements_nodename, var27_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -226,7 +226,7 @@ namespace Mapping
 									var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3207", (Dalnezo.Mapforce.IMFNode) var29_filter_elements_nodename.Current));
 									var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C819", (Dalnezo.Mapforce.IMFNode) var29_filter_elements_nodename.Current));
 									var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C059", (Dalnezo.Mapforce.IMFNode) var29_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NAD", "http://www.galtarix.com/2014/edixml"), new seq218_join((Dalnezo.Mapforce.IMFNode) var29_filter_elements_nodename.Current, var30_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var37_filter_elements_nodename, var33_filter_elements_nodename, var36_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NAD", "http://www.kofax.com/2014/edixml"), new seq218_join((Dalnezo.Mapforce.IMFNode) var29_filter_elements_nodename.Current, var30_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var37_filter_elements_nodename, var33_filter_elements_nodename, var36_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -254,7 +254,7 @@ namespace Mapping
 									var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F5479", (Dalnezo.Mapforce.IMFNode) var38_filter_elements_nodename.Current));
 									var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C553", (Dalnezo.Mapforce.IMFNode) var38_filter_elements_nodename.Current));
 									var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C519", (Dalnezo.Mapforce.IMFNode) var38_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LOC", "http://www.galtarix.com/2014/edixml"), new seq224_join((Dalnezo.Mapforce.IMFNode) var38_filter_elements_nodename.Current, var39_filter_elements_nodename, var42_filter_elements_nodename, var41_filter_elements_nodename, var40_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new seq224_join((Dalnezo.Mapforce.IMFNode) var38_filter_elements_nodename.Current, var39_filter_elements_nodename, var42_filter_elements_nodename, var41_filter_elements_nodename, var40_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -277,7 +277,7 @@ namespace Mapping
 								// segments came before it.
 								if (Dalnezo.Functions.Core.Exists(closure.var43_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HAN", "http://www.galtarix.com/2014/edixml"), new seq228_join(closure.var43_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HAN", "http://www.kofax.com/2014/edixml"), new seq228_join(closure.var43_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -292,7 +292,7 @@ namespace Mapping
 								state = 40;
 								if (Dalnezo.Functions.Core.Exists(closure.var44_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TMP", "http://www.galtarix.com/2014/edixml"), new seq231_join(closure.var44_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TMP", "http://www.kofax.com/2014/edixml"), new seq231_join(closure.var44_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -319,7 +319,7 @@ namespace Mapping
 									var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode) var45_filter_elements_nodename.Current));
 									var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4447", (Dalnezo.Mapforce.IMFNode) var45_filter_elements_nodename.Current));
 									var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C108", (Dalnezo.Mapforce.IMFNode) var45_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.galtarix.com/2014/edixml"), new seq233_join((Dalnezo.Mapforce.IMFNode) var45_filter_elements_nodename.Current, var46_filter_elements_nodename, var47_filter_elements_nodename, var50_filter_elements_nodename, var48_filter_elements_nodename, var49_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new seq233_join((Dalnezo.Mapforce.IMFNode) var45_filter_elements_nodename.Current, var46_filter_elements_nodename, var47_filter_elements_nodename, var50_filter_elements_nodename, var48_filter_elements_nodename, var49_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -351,7 +351,7 @@ namespace Mapping
 									var54_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1056", var52_first));
 									var55_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1060", var52_first));
 									var56_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1154", var52_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.galtarix.com/2014/edixml"), new seq236_join(var52_first, var56_filter_elements_nodename, var53_filter_elements_nodename, var54_filter_elements_nodename, var55_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new seq236_join(var52_first, var56_filter_elements_nodename, var53_filter_elements_nodename, var54_filter_elements_nodename, var55_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -383,7 +383,7 @@ namespace Mapping
 									var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1131", var59_first));
 									var62_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F5482", var59_first));
 									var63_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3055", var59_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.galtarix.com/2014/edixml"), new seq237_join(var59_first, var62_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var63_filter_elements_nodename, var58_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new seq237_join(var59_first, var62_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var63_filter_elements_nodename, var58_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -415,7 +415,7 @@ namespace Mapping
 									var67_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C237", var66_first));
 									// SG24 gets the same QName value that the EQD content uses,
 									// passed down unchanged from the closure.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG24", "http://www.galtarix.com/2014/edixml"), new seq239_join(closure.var1_create_qname, var66_first, var67_filter_elements_nodename, var65_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG24", "http://www.kofax.com/2014/edixml"), new seq239_join(closure.var1_create_qname, var66_first, var67_filter_elements_nodename, var65_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -459,7 +459,7 @@ namespace Mapping
 									var83_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C234", var69_first));
 									// The group node itself goes last, so the child join can reach
 									// group members other than the DGS fields listed here.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG25", "http://www.galtarix.com/2014/edixml"), new seq243_join(var73_filter_elements_nodename, var79_filter_elements_nodename, var83_filter_elements_nodename, var72_filter_elements_nodename, var82_filter_elements_nodename, var76_filter_elements_nodename, var71_filter_elements_nodename, var78_filter_elements_nodename, var81_filter_elements_nodename, var75_filter_elements_nodename, var74_filter_elements_nodename, var70_filter_elements_nodename, var77_filter_elements_nodename, var80_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var68_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG25", "http://www.kofax.com/2014/edixml"), new seq243_join(var73_filter_elements_nodename, var79_filter_elements_nodename, var83_filter_elements_nodename, var72_filter_elements_nodename, var82_filter_elements_nodename, var76_filter_elements_nodename, var71_filter_elements_nodename, var78_filter_elements_nodename, var81_filter_elements_nodename, var75_filter_elements_nodename, var74_filter_elements_nodename, var70_filter_elements_nodename, var77_filter_elements_nodename, var80_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var68_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}

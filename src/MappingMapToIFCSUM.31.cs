@@ -37,7 +37,7 @@ namespace Mapping
             		state = 2;
             		// F6311 is written without an existence check, unlike the three children after
             		// it, so it appears even when all the others are skipped.
-            		current = Core.CreateElement(Core.CreateQName("F6311", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6311", closure.@var1_current)))));
+            		current = Core.CreateElement(Core.CreateQName("F6311", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6311", closure.@var1_current)))));
             		pos++;
             		return true;
             	case 2:
@@ -55,7 +55,7 @@ namespace Mapping
             		
             		// The composite's own children come from seq211_join over the same filtered
             		// nodes.
-            		current = Core.CreateElement(Core.CreateQName("C502", "http://www.galtarix.com/2014/edixml"), 
+            		current = Core.CreateElement(Core.CreateQName("C502", "http://www.kofax.com/2014/edixml"), 
             			new seq211_join(
             				closure.@var2_filter_elements_nodename
             			)
@@ -73,7 +73,7 @@ namespace Mapping
             			goto case 8;
             		}
             		
-            		current = Core.CreateElement(Core.CreateQName("C174", "http://www.galtarix.com/2014/edixml"), 
+            		current = Core.CreateElement(Core.CreateQName("C174", "http://www.kofax.com/2014/edixml"), 
             			new seq212_join(
             				closure.@var3_filter_elements_nodename
             			)
@@ -93,7 +93,7 @@ namespace Mapping
             		
             		// Only the first matching node is used, and any further F7383 nodes in the
             		// source are ignored.
-            		current = Core.CreateElement(Core.CreateQName("F7383", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.@var4_filter_elements_nodename))));
+            		current = Core.CreateElement(Core.CreateQName("F7383", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.@var4_filter_elements_nodename))));
             		pos++;
             		return true;
             
@@ -188,7 +188,7 @@ namespace Mapping
             			goto case 4;
             		}
             		
-            		current = Core.CreateElement(Core.CreateQName("F6313", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6313", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
+            		current = Core.CreateElement(Core.CreateQName("F6313", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6313", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
             		pos++;
             		return true;
             	case 4:
@@ -200,7 +200,7 @@ namespace Mapping
             			goto case 7;
             		}
             		
-            		current = Core.CreateElement(Core.CreateQName("F6321", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6321", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
+            		current = Core.CreateElement(Core.CreateQName("F6321", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6321", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
             		pos++;
             		return true;
             	case 7:
@@ -212,7 +212,7 @@ namespace Mapping
             			goto case 10;
             		}
             		
-            		current = Core.CreateElement(Core.CreateQName("F6155", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6155", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
+            		current = Core.CreateElement(Core.CreateQName("F6155", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6155", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
             		pos++;
             		return true;
             	case 10:
@@ -226,7 +226,7 @@ namespace Mapping
             			return false;
             		}
             		
-            		current = Core.CreateElement(Core.CreateQName("F6154", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6154", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
+            		current = Core.CreateElement(Core.CreateQName("F6154", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6154", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
             		pos++;
             		return true;
             
@@ -302,7 +302,7 @@ namespace Mapping
             	case 1:
             		state = 2;
             		// F6411 has no existence check, so it is always the first child of C174.
-            		current = Core.CreateElement(Core.CreateQName("F6411", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6411", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
+            		current = Core.CreateElement(Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6411", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
             		pos++;
             		return true;
             	case 2:
@@ -314,7 +314,7 @@ namespace Mapping
             			goto case 5;
             		}
             		
-            		current = Core.CreateElement(Core.CreateQName("F6314", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6314", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
+            		current = Core.CreateElement(Core.CreateQName("F6314", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6314", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
             		pos++;
             		return true;
             	case 5:
@@ -329,7 +329,7 @@ namespace Mapping
             		// Numeric fields are parsed as a decimal and written back out. Code fields, by
             		// contrast, are copied as text, so these are the only values whose source
             		// formatting can change.
-            		current = Core.CreateElement(Core.CreateQName("F6162", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6162", (IMFNode)Core.First(closure.@var1_filter_elements_nodename)))))))));
+            		current = Core.CreateElement(Core.CreateQName("F6162", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6162", (IMFNode)Core.First(closure.@var1_filter_elements_nodename)))))))));
             		pos++;
             		return true;
             	case 8:
@@ -342,7 +342,7 @@ namespace Mapping
             		}
             		
             		// F6152 gets the same decimal normalisation as F6162.
-            		current = Core.CreateElement(Core.CreateQName("F6152", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6152", (IMFNode)Core.First(closure.@var1_filter_elements_nodename)))))))));
+            		current = Core.CreateElement(Core.CreateQName("F6152", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6152", (IMFNode)Core.First(closure.@var1_filter_elements_nodename)))))))));
             		pos++;
             		return true;
             	case 11:
@@ -356,7 +356,7 @@ namespace Mapping
             		
             		// F6432 is the last optional field. When it is missing, the sequence ends
             		// after F6152 or earlier.
-            		current = Core.CreateElement(Core.CreateQName("F6432", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6432", (IMFNode)Core.First(closure.@var1_filter_elements_nodename)))))))));
+            		current = Core.CreateElement(Core.CreateQName("F6432", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6432", (IMFNode)Core.First(closure.@var1_filter_elements_nodename)))))))));
             		pos++;
             		return true;
             
@@ -447,7 +447,7 @@ namespace Mapping
             		state = 2;
             		// F6145 is read from the current node itself, not from one of the filtered
             		// sequences.
-            		current = Core.CreateElement(Core.CreateQName("F6145", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6145", closure.@var1_current)))));
+            		current = Core.CreateElement(Core.CreateQName("F6145", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6145", closure.@var1_current)))));
             		pos++;
             		return true;
             	case 2:
@@ -455,7 +455,7 @@ namespace Mapping
             		// C211 gets the already chosen first node for F6411 and four filtered
             		// sequences for its numeric fields. The argument order must match
             		// seq214_join's constructor.
-            		current = Core.CreateElement(Core.CreateQName("C211", "http://www.galtarix.com/2014/edixml"), 
+            		current = Core.CreateElement(Core.CreateQName("C211", "http://www.kofax.com/2014/edixml"), 
             			new seq214_join(
             				closure.@var2_first, 
             				closure.@var3_filter_elements_nodename, 
@@ -547,7 +547,7 @@ namespace Mapping
             	case 1:
             		state = 2;
             		// F6411 comes from the single node passed in, with no existence check.
-            		current = Core.CreateElement(Core.CreateQName("F6411", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6411", closure.@var1_first)))));
+            		current = Core.CreateElement(Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6411", closure.@var1_first)))));
             		pos++;
             		return true;
             	case 2:
@@ -560,7 +560,7 @@ namespace Mapping
             		}
             		
             		// Only the first node of each sequence is read. Additional nodes are ignored.
-            		current = Core.CreateElement(Core.CreateQName("F6168", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.@var2_filter_elements_nodename)))))));
+            		current = Core.CreateElement(Core.CreateQName("F6168", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.@var2_filter_elements_nodename)))))));
             		pos++;
             		return true;
             	case 5:
@@ -572,7 +572,7 @@ namespace Mapping
             			goto case 8;
             		}
             		
-            		current = Core.CreateElement(Core.CreateQName("F6140", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.@var3_filter_elements_nodename)))))));
+            		current = Core.CreateElement(Core.CreateQName("F6140", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.@var3_filter_elements_nodename)))))));
             		pos++;
             		return true;
             	case 8:
@@ -584,7 +584,7 @@ namespace Mapping
             			goto case 11;
             		}
             		
-            		current = Core.CreateElement(Core.CreateQName("F6008", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.@var4_filter_elements_nodename)))))));
+            		current = Core.CreateElement(Core.CreateQName("F6008", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.@var4_filter_elements_nodename)))))));
             		pos++;
             		return true;
             	case 11:
@@ -598,7 +598,7 @@ namespace Mapping
             			return false;
             		}
             		
-            		current = Core.CreateElement(Core.CreateQName("F6182", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.@var5_filter_elements_nodename)))))));
+            		current = Core.CreateElement(Core.CreateQName("F6182", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.@var5_filter_elements_nodename)))))));
             		pos++;
             		return true;
             
@@ -693,7 +693,7 @@ namespace Mapping
             		}
             		
             		// F9308 is copied as text from the first node of its sequence.
-            		current = Core.CreateElement(Core.CreateQName("F9308", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.@var1_filter_elements_nodename))));
+            		current = Core.CreateElement(Core.CreateQName("F9308", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.@var1_filter_elements_nodename))));
             		pos++;
             		return true;
             	case 4:
@@ -707,7 +707,7 @@ namespace Mapping
             		
             		// C215's fields are built by seq216_join from the same sequence that was just
             		// checked.
-            		current = Core.CreateElement(Core.CreateQName("C215", "http://www.galtarix.com/2014/edixml"), 
+            		current = Core.CreateElement(Core.CreateQName("C215", "http://www.kofax.com/2014/edixml"), 
             			new seq216_join(
             				closure.@var2_filter_elements_nodename
             			)
@@ -724,7 +724,7 @@ namespace Mapping
             		}
             		
             		// F4517 is copied as text from the first node of its sequence.
-            		current = Core.CreateElement(Core.CreateQName("F4517", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.@var3_filter_elements_nodename))));
+            		current = Core.CreateElement(Core.CreateQName("F4517", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.@var3_filter_elements_nodename))));
             		pos++;
             		return true;
             	case 10:
@@ -738,7 +738,7 @@ namespace Mapping
             		
             		// C208 is built by seq217_map, the only builder here that emits one field per
             		// source node instead of just the first.
-            		current = Core.CreateElement(Core.CreateQName("C208", "http://www.galtarix.com/2014/edixml"), 
+            		current = Core.CreateElement(Core.CreateQName("C208", "http://www.kofax.com/2014/edixml"), 
             			new seq217_map(
             				closure.@var4_filter_elements_nodename
             			)
@@ -756,7 +756,7 @@ namespace Mapping
             		
             		// F4525 is the last child. When it is missing, the sequence ends after the
             		// preceding ones.
-            		current = Core.CreateElement(Core.CreateQName("F4525", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.@var5_filter_elements_nodename))));
+            		current = Core.CreateElement(Core.CreateQName("F4525", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.@var5_filter_elements_nodename))));
             		pos++;
             		return true;
             
@@ -840,7 +840,7 @@ namespace Mapping
             			goto case 4;
             		}
             		
-            		current = Core.CreateElement(Core.CreateQName("F9303", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9303", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
+            		current = Core.CreateElement(Core.CreateQName("F9303", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9303", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
             		pos++;
             		return true;
             	case 4:
@@ -852,7 +852,7 @@ namespace Mapping
             			goto case 7;
             		}
             		
-            		current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
+            		current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
             		pos++;
             		return true;
             	case 7:
@@ -864,7 +864,7 @@ namespace Mapping
             			goto case 10;
             		}
             		
-            		current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
+            		current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
             		pos++;
             		return true;
             	case 10:
@@ -877,7 +877,7 @@ namespace Mapping
             			return false;
             		}
             		
-            		current = Core.CreateElement(Core.CreateQName("F9302", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9302", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
+            		current = Core.CreateElement(Core.CreateQName("F9302", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9302", (IMFNode)Core.First(closure.@var1_filter_elements_nodename))))));
             		pos++;
             		return true;
             
@@ -974,7 +974,7 @@ namespace Mapping
             		{
             			// Each repeated F7402 value is copied as text, with no decimal
             			// normalisation.
-            			current = Core.CreateElement(Core.CreateQName("F7402", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+            			current = Core.CreateElement(Core.CreateQName("F7402", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
             			pos++;
             			return true;
             		}

@@ -6,8 +6,6 @@ using System.Xml.Schema;
 using System.Xml.Xsl;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
-using Dalnezo.Serialization;
 using Dalnezo;
 
 namespace Mapping
@@ -55,7 +53,7 @@ namespace Mapping
 									// The value is copied as text, with no type conversion for
 									// this field.
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F3223", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F3223", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3223", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 									);
 									// pos counts yielded elements, so Position is 1 after the
@@ -81,7 +79,7 @@ namespace Mapping
 								{
 									
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 									);
 									pos++;
@@ -104,7 +102,7 @@ namespace Mapping
 								{
 									
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 									);
 									pos++;
@@ -129,7 +127,7 @@ namespace Mapping
 								{
 									
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F3222", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F3222", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3222", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 									);
 									pos++;
@@ -239,7 +237,7 @@ namespace Mapping
 								{
 									
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F3233", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F3233", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3233", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 									);
 									pos++;
@@ -262,7 +260,7 @@ namespace Mapping
 								{
 									
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 									);
 									pos++;
@@ -285,7 +283,7 @@ namespace Mapping
 								{
 									
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 									);
 									pos++;
@@ -310,7 +308,7 @@ namespace Mapping
 								{
 									
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F3232", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F3232", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3232", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 									);
 									pos++;
@@ -406,7 +404,7 @@ namespace Mapping
 									// filters for C524 on its own, so handing it the composite
 									// would make it search for C524 inside C524.
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("C524", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("C524", "http://www.kofax.com/2014/edixml"), 
 										(new seq229_join(closure.var1_filter_elements_nodename))
 									);
 									pos++;
@@ -433,7 +431,7 @@ namespace Mapping
 									// Same rule as for C524: seq230_join gets the parent sequence
 									// and selects C218 itself.
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("C218", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("C218", "http://www.kofax.com/2014/edixml"), 
 										(new seq230_join(closure.var1_filter_elements_nodename))
 									);
 									pos++;
@@ -528,7 +526,7 @@ namespace Mapping
 								{
 									
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F4079", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F4079", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F4079", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C524", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 									);
 									pos++;
@@ -551,7 +549,7 @@ namespace Mapping
 								{
 									
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C524", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 									);
 									pos++;
@@ -574,7 +572,7 @@ namespace Mapping
 								{
 									
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C524", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 									);
 									pos++;
@@ -597,7 +595,7 @@ namespace Mapping
 								{
 									
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F4078", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F4078", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F4078", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C524", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 									);
 									pos++;
@@ -691,7 +689,7 @@ namespace Mapping
 								{
 									
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F7419", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F7419", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7419", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C218", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 									);
 									pos++;
@@ -714,7 +712,7 @@ namespace Mapping
 								{
 									
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C218", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 									);
 									pos++;
@@ -737,7 +735,7 @@ namespace Mapping
 								{
 									
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C218", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 									);
 									pos++;
@@ -760,7 +758,7 @@ namespace Mapping
 								{
 									
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F7418", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F7418", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7418", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C218", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 									);
 									pos++;
@@ -841,7 +839,7 @@ namespace Mapping
 								// check. It is always the first element yielded.
 								state = 2;
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F6245", "http://www.galtarix.com/2014/edixml"), 
+									Dalnezo.Functions.Core.CreateQName("F6245", "http://www.kofax.com/2014/edixml"), 
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6245", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -867,7 +865,7 @@ namespace Mapping
 									// Follows the same parent-sequence rule as seq228_join:
 									// seq232_join selects C239 itself.
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("C239", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("C239", "http://www.kofax.com/2014/edixml"), 
 										(new seq232_join(closure.var1_filter_elements_nodename))
 									);
 									pos++;
@@ -962,7 +960,7 @@ namespace Mapping
 									// source characters. The source text must therefore parse as a
 									// decimal.
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F6246", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F6246", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6246", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C239", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))
 									);
 									pos++;
@@ -986,7 +984,7 @@ namespace Mapping
 									
 									// F6411 is copied as text, with no numeric treatment.
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F6411", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6411", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C239", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 									);
 									pos++;
@@ -1084,7 +1082,7 @@ namespace Mapping
 								// F4451 is the one field taken directly from var1_current. Because
 								// it has no presence check, it is always yielded first.
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F4451", "http://www.galtarix.com/2014/edixml"), 
+									Dalnezo.Functions.Core.CreateQName("F4451", "http://www.kofax.com/2014/edixml"), 
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F4451", closure.var1_current))))
 								);
 								pos++;
@@ -1111,7 +1109,7 @@ namespace Mapping
 									// Only the first node of var2 is used. Any extra nodes are
 									// dropped.
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F4453", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F4453", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 									);
 									pos++;
@@ -1136,7 +1134,7 @@ namespace Mapping
 									// The contents of C107 come from seq234_join over var3, which
 									// is passed through unchanged.
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("C107", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("C107", "http://www.kofax.com/2014/edixml"), 
 										(new seq234_join(closure.var3_filter_elements_nodename))
 									);
 									pos++;
@@ -1161,7 +1159,7 @@ namespace Mapping
 									// C108 is filled by seq235_map over var4, not by a join like
 									// the other composites.
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("C108", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("C108", "http://www.kofax.com/2014/edixml"), 
 										(new seq235_map(closure.var4_filter_elements_nodename))
 									);
 									pos++;
@@ -1185,7 +1183,7 @@ namespace Mapping
 									
 									// As with F4453, only the first node of var5 is copied.
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F3453", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))
 									);
 									pos++;
@@ -1209,7 +1207,7 @@ namespace Mapping
 								{
 									
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F4447", "http://www.galtarix.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F4447", "http://www.kofax.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))
 									);
 									pos++;

@@ -113,7 +113,7 @@ namespace Mapping {
 						state = 2;
 						// The child content is a lazy join object, so the fourteen sequences are
 						// read when DGS content is enumerated, not here.
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DGS", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq244_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DGS", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq244_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename));
 						pos++;
 						return true;
 					// The FTX enumerator is opened only after DGS has been handed out. It is
@@ -143,7 +143,7 @@ namespace Mapping {
 						// The argument order to seq251_join differs from the order of the
 						// filtering above: C108 is passed before F3453 and F4447. The join's
 						// parameters are positional, so this order must be kept.
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FTX", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq251_join((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq251_join((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename));
 						pos++;
 						return true;
 					case 4:
@@ -170,7 +170,7 @@ namespace Mapping {
 						// group directly.
 						var24_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F3139", (IMFNode)var23_first));
 						var25_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("C056", (IMFNode)var23_first));
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("SG26", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq254_join(var24_filter_elements_nodename, var25_filter_elements_nodename, (IMFNode)var22_filter_elements_nodename.Current));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("SG26", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq254_join(var24_filter_elements_nodename, var25_filter_elements_nodename, (IMFNode)var22_filter_elements_nodename.Current));
 						pos++;
 						return true;
 					// This is the normal end. The SG26 enumerator is released, and the state goes
@@ -289,7 +289,7 @@ namespace Mapping {
 							state = 4;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8273", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8273", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 4:
@@ -299,7 +299,7 @@ namespace Mapping {
 							state = 7;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C205", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq245_join(closure.var2_filter_elements_nodename));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C205", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq245_join(closure.var2_filter_elements_nodename));
 						pos++;
 						return true;
 					case 7:
@@ -309,7 +309,7 @@ namespace Mapping {
 							state = 10;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C234", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq246_join(closure.var3_filter_elements_nodename));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C234", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq246_join(closure.var3_filter_elements_nodename));
 						pos++;
 						return true;
 					// C223 content comes from seq247_join. That join rewrites F7106 into
@@ -321,7 +321,7 @@ namespace Mapping {
 							state = 13;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C223", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq247_join(closure.var4_filter_elements_nodename));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C223", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq247_join(closure.var4_filter_elements_nodename));
 						pos++;
 						return true;
 					case 13:
@@ -331,7 +331,7 @@ namespace Mapping {
 							state = 16;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8339", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8339", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 16:
@@ -341,7 +341,7 @@ namespace Mapping {
 							state = 19;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8364", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8364", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 19:
@@ -351,7 +351,7 @@ namespace Mapping {
 							state = 22;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8410", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8410", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 22:
@@ -361,7 +361,7 @@ namespace Mapping {
 							state = 25;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8126", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8126", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 25:
@@ -371,7 +371,7 @@ namespace Mapping {
 							state = 28;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C235", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq248_join(closure.var9_filter_elements_nodename));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C235", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq248_join(closure.var9_filter_elements_nodename));
 						pos++;
 						return true;
 					case 28:
@@ -383,7 +383,7 @@ namespace Mapping {
 						}
 						// C236 uses a map object rather than a join, and it is given the whole
 						// var10 sequence.
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C236", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq249_map(closure.var10_filter_elements_nodename));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C236", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq249_map(closure.var10_filter_elements_nodename));
 						pos++;
 						return true;
 					case 31:
@@ -393,7 +393,7 @@ namespace Mapping {
 							state = 34;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8255", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8255", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 34:
@@ -403,7 +403,7 @@ namespace Mapping {
 							state = 37;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8179", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8179", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 37:
@@ -413,7 +413,7 @@ namespace Mapping {
 							state = 40;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8211", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8211", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename))));
 						pos++;
 						return true;
 					// This is the last field, so an absent C289 ends the sequence straight away,
@@ -425,7 +425,7 @@ namespace Mapping {
 							state = 0;
 							return false;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C289", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq250_join(closure.var14_filter_elements_nodename));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C289", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq250_join(closure.var14_filter_elements_nodename));
 						pos++;
 						return true;
 					default:
@@ -494,7 +494,7 @@ namespace Mapping {
 					// sequence is non-empty. The first item is therefore available here.
 					case 1:
 						state = 2;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8351", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F8351", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8351", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F8351", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 2:
@@ -504,7 +504,7 @@ namespace Mapping {
 							state = 5;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8078", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F8078", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8078", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F8078", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 5:
@@ -514,7 +514,7 @@ namespace Mapping {
 							state = 0;
 							return false;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8092", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F8092", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8092", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F8092", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					default:
@@ -588,7 +588,7 @@ namespace Mapping {
 						// The value is parsed as a decimal and written back, so the output is the
 						// parsed number's text form, not the input's spelling. Two spellings of
 						// the same number give the same output.
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F7124", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F7124", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F7124", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F7124", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 					case 4:
@@ -598,7 +598,7 @@ namespace Mapping {
 							state = 0;
 							return false;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F7088", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F7088", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F7088", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F7088", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					default:
@@ -672,7 +672,7 @@ namespace Mapping {
 						// Like F7124, this value goes through a decimal round trip rather than
 						// being copied. Input that cannot be parsed as a decimal is not passed
 						// through unchanged here.
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F7106", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F7106", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F7106", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F7106", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 					case 4:
@@ -682,7 +682,7 @@ namespace Mapping {
 							state = 0;
 							return false;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F6411", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F6411", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F6411", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					default:
@@ -753,7 +753,7 @@ namespace Mapping {
 							state = 4;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8158", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F8158", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8158", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F8158", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 4:
@@ -763,7 +763,7 @@ namespace Mapping {
 							state = 0;
 							return false;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8186", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F8186", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F8186", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F8186", (IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					default:

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using stdFunc = Dalnezo.Functions.Core;
-using mfd = Dalnezo.Functions.Core.Mfd;
-using xfd = Dalnezo.Functions.Core.Xfd;
 using Dalnezo.Mapforce;
 namespace Mapping
 {
@@ -37,7 +35,7 @@ namespace Mapping
                 state = 2;
                 // The three filter sequences come from the closure, so they are shared by the
                 // enclosing sequence and are not disposed here.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CNI", "http://www.galtarix.com/2014/edixml"), new seq260_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CNI", "http://www.kofax.com/2014/edixml"), new seq260_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
                 // pos counts emitted elements; it is incremented on every true return and never
                 // reset inside this method.
                 pos++;
@@ -100,7 +98,7 @@ namespace Mapping
                 // node. The argument order here is what seq262_join expects and does not follow
                 // the order in which the caches were built. First returns a single node, so only
                 // the first SGP and C237 under each SG28 are read; any further ones are ignored.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG28", "http://www.galtarix.com/2014/edixml"), new seq262_join(var11_filter_elements_nodename, var10_filter_elements_nodename, var9_filter_elements_nodename, var12_filter_elements_nodename, var7_filter_elements_nodename, (IMFNode)var5_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG28", "http://www.kofax.com/2014/edixml"), new seq262_join(var11_filter_elements_nodename, var10_filter_elements_nodename, var9_filter_elements_nodename, var12_filter_elements_nodename, var7_filter_elements_nodename, (IMFNode)var5_filter_elements_nodename.Current));
                 
                 pos++;
                 return true;
@@ -159,7 +157,7 @@ namespace Mapping
                 var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3055", var14_first));
                 // Fields are passed to seq270_join in the order it needs (F8213, F1131, F3055,
                 // F8212, F8453) and not in the order they were cached above.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG30", "http://www.galtarix.com/2014/edixml"), new seq270_join(var16_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename, (IMFNode)var13_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG30", "http://www.kofax.com/2014/edixml"), new seq270_join(var16_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename, (IMFNode)var13_filter_elements_nodename.Current));
                 
                 pos++;
                 return true;
@@ -183,7 +181,7 @@ namespace Mapping
                 
                 // After this yield, state is already 11, so the following call starts the COM
                 // loop.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTA", "http://www.galtarix.com/2014/edixml"), new seq277_join(closure.var20_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTA", "http://www.kofax.com/2014/edixml"), new seq277_join(closure.var20_filter_elements_nodename));
                 pos++;
                 return true;
               case 11:
@@ -203,7 +201,7 @@ namespace Mapping
                 }
                 // COM is copied through seq279_map directly from the input node, with no cached
                 // subfields.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("COM", "http://www.galtarix.com/2014/edixml"), new seq279_map((IMFNode)var21_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("COM", "http://www.kofax.com/2014/edixml"), new seq279_map((IMFNode)var21_filter_elements_nodename.Current));
                 
                 pos++;
                 return true;
@@ -240,7 +238,7 @@ namespace Mapping
                 // DTM and C507 are wrapped as a single nested chain; Box turns the one C507
                 // element into the one-item content sequence that the outer DTM expects. Only the
                 // first C507 of each input DTM is used.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.galtarix.com/2014/edixml"), new seq281_join(var23_first, var24_filter_elements_nodename, var25_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq281_join(var23_first, var24_filter_elements_nodename, var25_filter_elements_nodename))));
                 
                 pos++;
                 return true;
@@ -271,7 +269,7 @@ namespace Mapping
                 var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6411", var27_first));
                 // Same single-child nesting as DTM: each CNT holds exactly one C270, built from
                 // the first input C270 and its F6411 values.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CNT", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C270", "http://www.galtarix.com/2014/edixml"), new seq282_join(var27_first, var28_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CNT", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C270", "http://www.kofax.com/2014/edixml"), new seq282_join(var27_first, var28_filter_elements_nodename))));
                 
                 pos++;
                 return true;
@@ -313,7 +311,7 @@ namespace Mapping
                 // TSR composites are cached as whole sequences, so every repetition of C536, C233,
                 // C537 and C703 is passed on, not just the first. They are passed in reverse of
                 // the order in which they were cached.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TSR", "http://www.galtarix.com/2014/edixml"), new seq283_join(var33_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TSR", "http://www.kofax.com/2014/edixml"), new seq283_join(var33_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename));
                 
                 pos++;
                 return true;
@@ -344,7 +342,7 @@ namespace Mapping
                 var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F5402", (IMFNode)var34_filter_elements_nodename.Current));
                 // The CUX node itself is passed along with its F5402 and F6341 values, which lets
                 // seq288_join reach children that are not cached here.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUX", "http://www.galtarix.com/2014/edixml"), new seq288_join((IMFNode)var34_filter_elements_nodename.Current, var36_filter_elements_nodename, var35_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUX", "http://www.kofax.com/2014/edixml"), new seq288_join((IMFNode)var34_filter_elements_nodename.Current, var36_filter_elements_nodename, var35_filter_elements_nodename));
                 
                 pos++;
                 return true;
@@ -395,7 +393,7 @@ namespace Mapping
                 var43_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3055", var39_first));
                 // F4405 is taken from the PCD segment itself, while the other fields come from its
                 // first C501 only.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.galtarix.com/2014/edixml"), new seq290_join(var39_first, var42_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var43_filter_elements_nodename, var38_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new seq290_join(var39_first, var42_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var43_filter_elements_nodename, var38_filter_elements_nodename));
                 
                 pos++;
                 return true;
@@ -441,7 +439,7 @@ namespace Mapping
                 var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4405", var45_first));
                 // Every C516 field is read from the first C516 only; a second C516 in the same MOA
                 // is not mapped.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.galtarix.com/2014/edixml"), new seq292_join(var45_first, var46_filter_elements_nodename, var47_filter_elements_nodename, var48_filter_elements_nodename, var49_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), new seq292_join(var45_first, var46_filter_elements_nodename, var47_filter_elements_nodename, var48_filter_elements_nodename, var49_filter_elements_nodename))));
                 
                 pos++;
                 return true;
@@ -487,7 +485,7 @@ namespace Mapping
                 var55_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C108", (IMFNode)var50_filter_elements_nodename.Current));
                 // FTX passes the segment node plus both composites C107 and C108 as whole
                 // sequences, so repeated free-text composites are kept.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.galtarix.com/2014/edixml"), new seq293_join((IMFNode)var50_filter_elements_nodename.Current, var51_filter_elements_nodename, var52_filter_elements_nodename, var55_filter_elements_nodename, var53_filter_elements_nodename, var54_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new seq293_join((IMFNode)var50_filter_elements_nodename.Current, var51_filter_elements_nodename, var52_filter_elements_nodename, var55_filter_elements_nodename, var53_filter_elements_nodename, var54_filter_elements_nodename));
                 
                 pos++;
                 return true;
@@ -518,7 +516,7 @@ namespace Mapping
                 var58_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C703", (IMFNode)var56_filter_elements_nodename.Current));
                 // GDS forwards C703 before C288, which is the reverse of the order in which they
                 // were cached.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GDS", "http://www.galtarix.com/2014/edixml"), new seq296_join(var58_filter_elements_nodename, var57_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GDS", "http://www.kofax.com/2014/edixml"), new seq296_join(var58_filter_elements_nodename, var57_filter_elements_nodename));
                 
                 pos++;
                 return true;
@@ -564,7 +562,7 @@ namespace Mapping
                 var64_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C519", var60_first));
                 // Only the first LOC of each SG32 is mapped; its composites are passed in the
                 // order C517, C519, C553, F5479.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG32", "http://www.galtarix.com/2014/edixml"), new seq299_join(var60_first, var61_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename, var62_filter_elements_nodename, (IMFNode)var59_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG32", "http://www.kofax.com/2014/edixml"), new seq299_join(var60_first, var61_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename, var62_filter_elements_nodename, (IMFNode)var59_filter_elements_nodename.Current));
                 
                 pos++;
                 return true;
@@ -605,7 +603,7 @@ namespace Mapping
                 var69_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C100", var66_first));
                 // For SG33 only the first TOD is read; the SG33 node itself is passed so that
                 // seq305_join can reach other children of the group.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG33", "http://www.galtarix.com/2014/edixml"), new seq305_join(var67_filter_elements_nodename, var68_filter_elements_nodename, var69_filter_elements_nodename, (IMFNode)var65_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG33", "http://www.kofax.com/2014/edixml"), new seq305_join(var67_filter_elements_nodename, var68_filter_elements_nodename, var69_filter_elements_nodename, (IMFNode)var65_filter_elements_nodename.Current));
                 
                 pos++;
                 return true;
@@ -651,7 +649,7 @@ namespace Mapping
                 var75_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1156", var71_first));
                 // RFF is reduced to its first C506, so a second RFF in one SG34 group is not
                 // mapped through these cached fields.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG34", "http://www.galtarix.com/2014/edixml"), new seq312_join(var71_first, var73_filter_elements_nodename, var75_filter_elements_nodename, var74_filter_elements_nodename, var72_filter_elements_nodename, (IMFNode)var70_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG34", "http://www.kofax.com/2014/edixml"), new seq312_join(var71_first, var73_filter_elements_nodename, var75_filter_elements_nodename, var74_filter_elements_nodename, var72_filter_elements_nodename, (IMFNode)var70_filter_elements_nodename.Current));
                 
                 pos++;
                 return true;
@@ -682,7 +680,7 @@ namespace Mapping
                 var78_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8323", var77_first));
                 // Both the cached F8323 values and the GOR node are passed, so the GOR node is
                 // available to seq315_join together with that field.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG35", "http://www.galtarix.com/2014/edixml"), new seq315_join(var78_filter_elements_nodename, var77_first, (IMFNode)var76_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG35", "http://www.kofax.com/2014/edixml"), new seq315_join(var78_filter_elements_nodename, var77_first, (IMFNode)var76_filter_elements_nodename.Current));
                 
                 pos++;
                 return true;
@@ -728,7 +726,7 @@ namespace Mapping
                 var84_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C231", var81_first));
                 // The SG37 group's CUX children are cached as a whole, while the CPI fields come
                 // only from the first CPI.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG37", "http://www.galtarix.com/2014/edixml"), new seq334_join(var82_filter_elements_nodename, var84_filter_elements_nodename, var83_filter_elements_nodename, (IMFNode)var79_filter_elements_nodename.Current, var80_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG37", "http://www.kofax.com/2014/edixml"), new seq334_join(var82_filter_elements_nodename, var84_filter_elements_nodename, var83_filter_elements_nodename, (IMFNode)var79_filter_elements_nodename.Current, var80_filter_elements_nodename));
                 
                 pos++;
                 return true;
@@ -805,7 +803,7 @@ namespace Mapping
                 // SG38 passes eleven arguments. Segment sequences such as FTX, PCD, EQN, PRI, CUX
                 // and LOC keep all their repetitions, while the TCC composites come from the first
                 // TCC only. The order must match seq346_join's constructor exactly.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG38", "http://www.galtarix.com/2014/edixml"), new seq346_join(var94_filter_elements_nodename, var95_filter_elements_nodename, var96_filter_elements_nodename, var93_filter_elements_nodename, var91_filter_elements_nodename, var86_filter_elements_nodename, var90_filter_elements_nodename, var89_filter_elements_nodename, var88_filter_elements_nodename, var87_filter_elements_nodename, (IMFNode)var85_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG38", "http://www.kofax.com/2014/edixml"), new seq346_join(var94_filter_elements_nodename, var95_filter_elements_nodename, var96_filter_elements_nodename, var93_filter_elements_nodename, var91_filter_elements_nodename, var86_filter_elements_nodename, var90_filter_elements_nodename, var89_filter_elements_nodename, var88_filter_elements_nodename, var87_filter_elements_nodename, (IMFNode)var85_filter_elements_nodename.Current));
                 
                 pos++;
                 return true;
@@ -872,7 +870,7 @@ namespace Mapping
                 // ICD is reduced to its first C331 and first C330, and F1131 and F3055 are cached
                 // separately for each of them. Swapping var102/var105 or var104/var106 would
                 // silently attach fields to the wrong composite.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG39", "http://www.galtarix.com/2014/edixml"), new seq368_join(var101_first, var102_filter_elements_nodename, var104_filter_elements_nodename, var103_filter_elements_nodename, var105_filter_elements_nodename, var106_filter_elements_nodename, var100_first, var98_filter_elements_nodename, (IMFNode)var97_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG39", "http://www.kofax.com/2014/edixml"), new seq368_join(var101_first, var102_filter_elements_nodename, var104_filter_elements_nodename, var103_filter_elements_nodename, var105_filter_elements_nodename, var106_filter_elements_nodename, var100_first, var98_filter_elements_nodename, (IMFNode)var97_filter_elements_nodename.Current));
                 
                 pos++;
                 return true;
@@ -943,7 +941,7 @@ namespace Mapping
                 var117_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C003", var108_first));
                 // TDT has many optional composites; each one is cached from the first TDT of the
                 // SG40 group and handed to seq376_join in its own order.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG40", "http://www.galtarix.com/2014/edixml"), new seq376_join(var108_first, var115_filter_elements_nodename, var111_filter_elements_nodename, var114_filter_elements_nodename, var110_filter_elements_nodename, var116_filter_elements_nodename, var109_filter_elements_nodename, var113_filter_elements_nodename, var112_filter_elements_nodename, var117_filter_elements_nodename, (IMFNode)var107_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG40", "http://www.kofax.com/2014/edixml"), new seq376_join(var108_first, var115_filter_elements_nodename, var111_filter_elements_nodename, var114_filter_elements_nodename, var110_filter_elements_nodename, var116_filter_elements_nodename, var109_filter_elements_nodename, var113_filter_elements_nodename, var112_filter_elements_nodename, var117_filter_elements_nodename, (IMFNode)var107_filter_elements_nodename.Current));
                 
                 pos++;
                 return true;
@@ -1010,7 +1008,7 @@ namespace Mapping
                 // NAD fields all come from the first NAD per SG46. The argument order (C082, C058,
                 // C080, C059, F3164, C819, F3251, F3207) differs from the caching order and must
                 // match seq419_join.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG46", "http://www.galtarix.com/2014/edixml"), new seq419_join(var119_first, var121_filter_elements_nodename, var126_filter_elements_nodename, var127_filter_elements_nodename, var120_filter_elements_nodename, var125_filter_elements_nodename, var123_filter_elements_nodename, var124_filter_elements_nodename, var122_filter_elements_nodename, (IMFNode)var118_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG46", "http://www.kofax.com/2014/edixml"), new seq419_join(var119_first, var121_filter_elements_nodename, var126_filter_elements_nodename, var127_filter_elements_nodename, var120_filter_elements_nodename, var125_filter_elements_nodename, var123_filter_elements_nodename, var124_filter_elements_nodename, var122_filter_elements_nodename, (IMFNode)var118_filter_elements_nodename.Current));
                 
                 pos++;
                 return true;
@@ -1060,7 +1058,7 @@ namespace Mapping
                 // Cache the result of a hoistable expression for re-use in other code sections.
                 var134_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1496", var133_first));
                 // SG53 keeps all TMP, TMD, HAN and RNG segments but only F1496 from the first GID.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG53", "http://www.galtarix.com/2014/edixml"), new seq486_join(var134_filter_elements_nodename, var133_first, var131_filter_elements_nodename, var129_filter_elements_nodename, var132_filter_elements_nodename, var130_filter_elements_nodename, (IMFNode)var128_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG53", "http://www.kofax.com/2014/edixml"), new seq486_join(var134_filter_elements_nodename, var133_first, var131_filter_elements_nodename, var129_filter_elements_nodename, var132_filter_elements_nodename, var130_filter_elements_nodename, (IMFNode)var128_filter_elements_nodename.Current));
                 
                 pos++;
                 return true;
@@ -1083,7 +1081,7 @@ namespace Mapping
                   goto case 70;
                 }
                 // Evaluate create-qname(..) on input component(s).
-                var136_create_qname = Dalnezo.Functions.Core.CreateQName("F8053", "http://www.galtarix.com/2014/edixml");
+                var136_create_qname = Dalnezo.Functions.Core.CreateQName("F8053", "http://www.kofax.com/2014/edixml");
 
 
 
@@ -1141,7 +1139,7 @@ namespace Mapping
                 var147_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C224", var141_first));
                 // SG73 passes thirteen arguments mixing EQD fields with whole HAN, TMP, TMD and
                 // EQN sequences. Any change here must keep the seq646_join parameter order.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG73", "http://www.galtarix.com/2014/edixml"), new seq646_join(var136_create_qname, var141_first, var144_filter_elements_nodename, var147_filter_elements_nodename, var142_filter_elements_nodename, var146_filter_elements_nodename, var145_filter_elements_nodename, var143_filter_elements_nodename, var140_filter_elements_nodename, var139_filter_elements_nodename, (IMFNode)var135_filter_elements_nodename.Current, var137_filter_elements_nodename, var138_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG73", "http://www.kofax.com/2014/edixml"), new seq646_join(var136_create_qname, var141_first, var144_filter_elements_nodename, var147_filter_elements_nodename, var142_filter_elements_nodename, var146_filter_elements_nodename, var145_filter_elements_nodename, var143_filter_elements_nodename, var140_filter_elements_nodename, var139_filter_elements_nodename, (IMFNode)var135_filter_elements_nodename.Current, var137_filter_elements_nodename, var138_filter_elements_nodename));
                 
                 pos++;
                 return true;

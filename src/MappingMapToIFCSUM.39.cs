@@ -4,7 +4,6 @@ using System.Linq;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using al = Dalnezo.Mapforce;
-using ai = Dalnezo.Mapforce.Internal;
 using alf = Dalnezo.Functions;
 using alt = Dalnezo.Types;
 

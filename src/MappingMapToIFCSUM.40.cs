@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using Dalnezo.Exceptions;
 using Dalnezo;
 using Dalnezo.Types;
 namespace Mapping

@@ -30,7 +30,7 @@ namespace Mapping
 							state = 2;
 							// There is no Exists check here, so F3227 is always yielded first,
 							// taken from the first F3227 child of var1_first.
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3227", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3227", closure.var1_first)))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3227", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3227", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -44,7 +44,7 @@ namespace Mapping
 							// The composite's content is passed as a seq301_join enumerable, not
 							// walked here, so its children are produced only when this element is
 							// consumed.
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("C517", "http://www.edixml.example/2014/edixml"), new seq301_join(closure.var2_filter_elements_nodename));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("C517", "http://www.kofax.com/2014/edixml"), new seq301_join(closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:
@@ -55,7 +55,7 @@ namespace Mapping
 								goto case 8;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("C519", "http://www.edixml.example/2014/edixml"), new seq302_join(closure.var3_filter_elements_nodename));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("C519", "http://www.kofax.com/2014/edixml"), new seq302_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 8:
@@ -66,7 +66,7 @@ namespace Mapping
 								goto case 11;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("C553", "http://www.edixml.example/2014/edixml"), new seq303_join(closure.var4_filter_elements_nodename));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("C553", "http://www.kofax.com/2014/edixml"), new seq303_join(closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
@@ -79,7 +79,7 @@ namespace Mapping
 								return false;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F5479", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(closure.var5_filter_elements_nodename))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F5479", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -171,7 +171,7 @@ namespace Mapping
 								goto case 4;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3225", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3225", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3225", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3225", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
@@ -182,7 +182,7 @@ namespace Mapping
 								goto case 7;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F1131", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F1131", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F1131", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
@@ -193,7 +193,7 @@ namespace Mapping
 								goto case 10;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3055", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3055", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3055", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 10:
@@ -206,7 +206,7 @@ namespace Mapping
 								return false;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3224", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3224", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3224", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3224", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -287,7 +287,7 @@ namespace Mapping
 								goto case 4;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3223", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3223", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3223", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3223", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
@@ -298,7 +298,7 @@ namespace Mapping
 								goto case 7;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F1131", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F1131", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F1131", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
@@ -309,7 +309,7 @@ namespace Mapping
 								goto case 10;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3055", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3055", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3055", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 10:
@@ -320,7 +320,7 @@ namespace Mapping
 								return false;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3222", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3222", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3222", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3222", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -401,7 +401,7 @@ namespace Mapping
 								goto case 4;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3233", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3233", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3233", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3233", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
@@ -412,7 +412,7 @@ namespace Mapping
 								goto case 7;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F1131", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F1131", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F1131", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
@@ -423,7 +423,7 @@ namespace Mapping
 								goto case 10;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3055", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3055", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3055", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 10:
@@ -434,7 +434,7 @@ namespace Mapping
 								return false;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3232", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3232", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3232", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3232", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -515,7 +515,7 @@ namespace Mapping
 							state = 2;
 							// Unconditional, like F3227 in seq300_join, so F2005 always leads this
 							// content.
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F2005", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F2005", closure.var1_first)))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F2005", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -526,7 +526,7 @@ namespace Mapping
 								goto case 5;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F2380", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(closure.var2_filter_elements_nodename))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 5:
@@ -537,7 +537,7 @@ namespace Mapping
 								return false;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F2379", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(closure.var3_filter_elements_nodename))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -629,7 +629,7 @@ namespace Mapping
 							state = 2;
 							// TOD is emitted even when all three sequences are empty; it then has
 							// no child elements.
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("TOD", "http://www.edixml.example/2014/edixml"), new seq306_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("TOD", "http://www.kofax.com/2014/edixml"), new seq306_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -661,7 +661,7 @@ namespace Mapping
 							// C517, C519, C553, F5479. That differs from the order the caches are
 							// built in above, and swapping two would put one composite's content
 							// under another element name.
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("LOC", "http://www.edixml.example/2014/edixml"), new seq308_join((IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, var7_filter_elements_nodename));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new seq308_join((IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, var7_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:
@@ -758,7 +758,7 @@ namespace Mapping
 								goto case 4;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F4055", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F4055", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:
@@ -769,7 +769,7 @@ namespace Mapping
 								goto case 7;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F4215", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(closure.var2_filter_elements_nodename))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F4215", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 7:
@@ -782,7 +782,7 @@ namespace Mapping
 
 							// C100 content is produced lazily by seq307_join from the same
 							// sequence whose existence was just checked.
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("C100", "http://www.edixml.example/2014/edixml"), new seq307_join(closure.var3_filter_elements_nodename));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("C100", "http://www.kofax.com/2014/edixml"), new seq307_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -864,7 +864,7 @@ namespace Mapping
 								goto case 4;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F4053", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F4053", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F4053", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F4053", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
@@ -875,7 +875,7 @@ namespace Mapping
 								goto case 7;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F1131", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F1131", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F1131", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
@@ -886,7 +886,7 @@ namespace Mapping
 								goto case 10;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3055", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3055", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3055", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 10:
@@ -905,7 +905,7 @@ namespace Mapping
 								goto case 12;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F4052", "http://www.edixml.example/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F4052", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 12:

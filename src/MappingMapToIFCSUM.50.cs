@@ -7,8 +7,6 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Xml;
-using Dalnezo.DB;
-using Dalnezo.SPL;
 using Dalnezo.Mapforce;
 namespace Mapping
 {

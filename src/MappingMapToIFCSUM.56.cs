@@ -5,10 +5,9 @@ namespace Mapping
 	using System.Collections;
 	using Dalnezo;
 	using Dalnezo.Xml;
-	using Dalnezo.Xslt;
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Functions.Core;
+	using Dalnezo.Functions;
 	
 	public partial class MappingMapToIFCSUM : TraceProvider
 	{
@@ -76,22 +75,22 @@ namespace Mapping
 								// C554. Each appears only if its source sequence has at least one
 								// node. The gaps in the state numbers (1, 4, 7, 10) are only
 								// labels and carry no meaning.
-								current = Core.CreateElement(Core.CreateQName("C200", "http://www.galtarix.com/2014/edixml"), new seq404_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C200", "http://www.kofax.com/2014/edixml"), new seq404_join(closure.var1_filter_elements_nodename));
 								pos++; return true;
 							case 4:
 								state = 7;
 								if (!Core.Exists(closure.var2_filter_elements_nodename)) { goto case 7; }
-								current = Core.CreateElement(Core.CreateQName("C203", "http://www.galtarix.com/2014/edixml"), new seq405_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C203", "http://www.kofax.com/2014/edixml"), new seq405_join(closure.var2_filter_elements_nodename));
 								pos++; return true;
 							case 7:
 								state = 10;
 								if (!Core.Exists(closure.var3_filter_elements_nodename)) { goto case 10; }
-								current = Core.CreateElement(Core.CreateQName("C528", "http://www.galtarix.com/2014/edixml"), new seq406_join(closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C528", "http://www.kofax.com/2014/edixml"), new seq406_join(closure.var3_filter_elements_nodename));
 								pos++; return true;
 							case 10:
 								state = 0;
 								if (!Core.Exists(closure.var4_filter_elements_nodename)) { return false; }
-								current = Core.CreateElement(Core.CreateQName("C554", "http://www.galtarix.com/2014/edixml"), new seq407_join(closure.var4_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C554", "http://www.kofax.com/2014/edixml"), new seq407_join(closure.var4_filter_elements_nodename));
 								pos++; return true;
 						}
 					}
@@ -118,7 +117,7 @@ namespace Mapping
 								// TCC is yielded without a presence check, so it is always the
 								// first child even when all four composite sources are empty. It
 								// then has no children.
-								current = Core.CreateElement(Core.CreateQName("TCC", "http://www.galtarix.com/2014/edixml"), new seq403_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("TCC", "http://www.kofax.com/2014/edixml"), new seq403_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 								pos++; return true;
 							case 2:
 								state = 3;
@@ -144,7 +143,7 @@ namespace Mapping
 								// Each source MOA gives exactly one output MOA wrapping one C516.
 								// With three source MOAs this yields three MOA elements, in source
 								// order, after the TCC.
-								current = Core.CreateElement(Core.CreateQName("MOA", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C516", "http://www.galtarix.com/2014/edixml"), new seq408_join(var7_first, var8_filter_elements_nodename, var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), new seq408_join(var7_first, var8_filter_elements_nodename, var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename))));
 								pos++; return true;
 							case 4:
 								state = 0;
@@ -156,7 +155,7 @@ namespace Mapping
 								// PCD is optional. When the percentage source is empty, the
 								// sequence ends right after the last MOA.
 								if (!Core.Exists(closure.var12_filter_elements_nodename)) { return false; }
-								current = Core.CreateElement(Core.CreateQName("PCD", "http://www.galtarix.com/2014/edixml"), new seq409_join(closure.var12_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new seq409_join(closure.var12_filter_elements_nodename));
 								pos++; return true;
 						}
 					}
@@ -209,17 +208,17 @@ namespace Mapping
 								// any that are absent. Only the first node of the source sequence
 								// is read, and only its first child of each name.
 								if (!Core.Exists(Core.FilterElements("F5243", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { goto case 4; }
-								current = Core.CreateElement(Core.CreateQName("F5243", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5243", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F5243", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5243", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 4:
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { goto case 7; }
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 7:
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { return false; }
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 						}
 					}
@@ -267,17 +266,17 @@ namespace Mapping
 								// Copies F7357, F1131 and F3055 into C528 in that order. Absent
 								// fields are skipped, and duplicates beyond the first are ignored.
 								if (!Core.Exists(Core.FilterElements("F7357", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { goto case 4; }
-								current = Core.CreateElement(Core.CreateQName("F7357", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7357", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F7357", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7357", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 4:
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { goto case 7; }
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 7:
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { return false; }
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 						}
 					}
@@ -325,7 +324,7 @@ namespace Mapping
 								// F5243 is written without a presence check, so it is always the
 								// first child of C203. The rest of the fields are written only
 								// when present.
-								current = Core.CreateElement(Core.CreateQName("F5243", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5243", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F5243", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5243", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 2:
 								state = 5;
@@ -334,47 +333,47 @@ namespace Mapping
 								// F3055_2, F5275_2, F1131_3, F3055_3. Element names are copied
 								// unchanged from the source names.
 								if (!Core.Exists(Core.FilterElements("F1131_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { goto case 5; }
-								current = Core.CreateElement(Core.CreateQName("F1131_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 5:
 								state = 8;
 								if (!Core.Exists(Core.FilterElements("F3055_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { goto case 8; }
-								current = Core.CreateElement(Core.CreateQName("F3055_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 8:
 								state = 11;
 								if (!Core.Exists(Core.FilterElements("F5242", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { goto case 11; }
-								current = Core.CreateElement(Core.CreateQName("F5242", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5242", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F5242", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5242", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 11:
 								state = 14;
 								if (!Core.Exists(Core.FilterElements("F5275_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { goto case 14; }
-								current = Core.CreateElement(Core.CreateQName("F5275_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5275_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F5275_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5275_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 14:
 								state = 17;
 								if (!Core.Exists(Core.FilterElements("F1131_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { goto case 17; }
-								current = Core.CreateElement(Core.CreateQName("F1131_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 17:
 								state = 20;
 								if (!Core.Exists(Core.FilterElements("F3055_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { goto case 20; }
-								current = Core.CreateElement(Core.CreateQName("F3055_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 20:
 								state = 23;
 								if (!Core.Exists(Core.FilterElements("F5275_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { goto case 23; }
-								current = Core.CreateElement(Core.CreateQName("F5275_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5275_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F5275_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5275_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 23:
 								state = 26;
 								if (!Core.Exists(Core.FilterElements("F1131_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { goto case 26; }
-								current = Core.CreateElement(Core.CreateQName("F1131_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 26:
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F3055_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { return false; }
-								current = Core.CreateElement(Core.CreateQName("F3055_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 						}
 					}
@@ -423,32 +422,32 @@ namespace Mapping
 								// that order. Each field is optional, and text is copied as a
 								// string with no conversion.
 								if (!Core.Exists(Core.FilterElements("F8023", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { goto case 4; }
-								current = Core.CreateElement(Core.CreateQName("F8023", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F8023", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F8023", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F8023", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 4:
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { goto case 7; }
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 7:
 								state = 10;
 								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { goto case 10; }
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 10:
 								state = 13;
 								if (!Core.Exists(Core.FilterElements("F8022", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { goto case 13; }
-								current = Core.CreateElement(Core.CreateQName("F8022", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F8022", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F8022", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F8022", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 13:
 								state = 16;
 								if (!Core.Exists(Core.FilterElements("F4237", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { goto case 16; }
-								current = Core.CreateElement(Core.CreateQName("F4237", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4237", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F4237", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4237", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 16:
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F7140", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { return false; }
-								current = Core.CreateElement(Core.CreateQName("F7140", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7140", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F7140", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7140", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 						}
 					}

@@ -4,7 +4,6 @@ namespace Mapping {
   using System.Xml.Schema;
   using System.Xml.XPath;
   using System.Xml.Xsl;
-  using Dalnezo.Debugger;
   using Dalnezo.Types;
   using Dalnezo.Xml;
   using Dalnezo;

@@ -2,12 +2,9 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Zip;
-using Dalnezo.Xml.XSLT;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Functions.Core;
 
 namespace Mapping
 {

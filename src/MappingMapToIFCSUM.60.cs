@@ -3,7 +3,6 @@ using System.Xml;
 using System.Linq;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
 
 using DalnezoXml=Dalnezo.Xml;
 

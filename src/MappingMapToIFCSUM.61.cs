@@ -72,7 +72,7 @@ namespace Mapping
 								// CTA is yielded unconditionally, even when both inputs are empty.
 								// Its children come from seq432_join, which emits only the fields
 								// that exist.
-								current = Core.CreateElement( Core.CreateQName( "CTA", "http://www.galtarix.com/2014/edixml"), new seq432_join( closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
+								current = Core.CreateElement( Core.CreateQName( "CTA", "http://www.kofax.com/2014/edixml"), new seq432_join( closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
 								pos++;
 								state = 2;
 								return true;
@@ -91,7 +91,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement( Core.CreateQName( "COM", "http://www.galtarix.com/2014/edixml"), new seq434_map( (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
+								current = Core.CreateElement( Core.CreateQName( "COM", "http://www.kofax.com/2014/edixml"), new seq434_map( (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
 								pos++;
 								state = 3;
 								return true;
@@ -170,7 +170,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement( Core.CreateQName( "F3139", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement( Core.CreateQName( "F3139", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename))));
 								pos++;
 								state = 4;
 								return true;
@@ -182,7 +182,7 @@ namespace Mapping
 								}
 								// seq433_join reads only the first node of var2, and this check
 								// keeps its Core.First calls from running on an empty sequence.
-								current = Core.CreateElement( Core.CreateQName( "C056", "http://www.galtarix.com/2014/edixml"), new seq433_join( closure.var2_filter_elements_nodename));
+								current = Core.CreateElement( Core.CreateQName( "C056", "http://www.kofax.com/2014/edixml"), new seq433_join( closure.var2_filter_elements_nodename));
 								pos++;
 								state = 0;
 								return true;
@@ -248,7 +248,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement( Core.CreateQName( "F3413", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( "F3413", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement( Core.CreateQName( "F3413", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( "F3413", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename))))));
 								pos++;
 								state = 4;
 								return true;
@@ -258,7 +258,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement( Core.CreateQName( "F3412", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( "F3412", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement( Core.CreateQName( "F3412", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( "F3412", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename))))));
 								pos++;
 								state = 0;
 								return true;
@@ -326,7 +326,7 @@ namespace Mapping
 									state = 3;
 									goto case 3;
 								}
-								current = Core.CreateElement( Core.CreateQName( "C076", "http://www.galtarix.com/2014/edixml"), new seq435_seq_( (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+								current = Core.CreateElement( Core.CreateQName( "C076", "http://www.kofax.com/2014/edixml"), new seq435_seq_( (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 								pos++;
 								state = 2;
 								return true;
@@ -394,12 +394,12 @@ namespace Mapping
 								// Unlike the optional fields elsewhere, F3148 and F3155 have no
 								// Core.Exists guard, so each C076 source is expected to carry
 								// both. State 2 follows without a check either.
-								current = Core.CreateElement( Core.CreateQName( "F3148", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( "F3148", closure.var1_current)))));
+								current = Core.CreateElement( Core.CreateQName( "F3148", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( "F3148", closure.var1_current)))));
 								pos++;
 								state = 2;
 								return true;
 							case 2:
-								current = Core.CreateElement( Core.CreateQName( "F3155", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( "F3155", closure.var1_current)))));
+								current = Core.CreateElement( Core.CreateQName( "F3155", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( "F3155", closure.var1_current)))));
 								pos++;
 								state = 0;
 								return true;
@@ -483,7 +483,7 @@ namespace Mapping
 							case 1:
 								// DOC is always the first element yielded, whether or not any of
 								// its inputs hold nodes.
-								current = Core.CreateElement( Core.CreateQName( "DOC", "http://www.galtarix.com/2014/edixml"), new seq437_join( closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+								current = Core.CreateElement( Core.CreateQName( "DOC", "http://www.kofax.com/2014/edixml"), new seq437_join( closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 								pos++;
 								state = 2;
 								return true;
@@ -495,7 +495,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement( Core.CreateQName( "DTM", "http://www.galtarix.com/2014/edixml"), Core.Box( Core.CreateElement( Core.CreateQName( "C507", "http://www.galtarix.com/2014/edixml"), new seq440_join( closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement( Core.CreateQName( "DTM", "http://www.kofax.com/2014/edixml"), Core.Box( Core.CreateElement( Core.CreateQName( "C507", "http://www.kofax.com/2014/edixml"), new seq440_join( closure.var9_filter_elements_nodename))));
 								pos++;
 								state = 0;
 								return true;
@@ -576,7 +576,7 @@ namespace Mapping
 							case 1:
 								// C002 is yielded even when all four of its inputs are empty, in
 								// which case it has no children.
-								current = Core.CreateElement( Core.CreateQName( "C002", "http://www.galtarix.com/2014/edixml"), new seq438_join( closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+								current = Core.CreateElement( Core.CreateQName( "C002", "http://www.kofax.com/2014/edixml"), new seq438_join( closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 								pos++;
 								state = 2;
 								return true;
@@ -586,7 +586,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Core.CreateElement( Core.CreateQName( "C503", "http://www.galtarix.com/2014/edixml"), new seq439_join( closure.var5_filter_elements_nodename));
+								current = Core.CreateElement( Core.CreateQName( "C503", "http://www.kofax.com/2014/edixml"), new seq439_join( closure.var5_filter_elements_nodename));
 								pos++;
 								state = 5;
 								return true;
@@ -596,7 +596,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Core.CreateElement( Core.CreateQName( "F3153", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement( Core.CreateQName( "F3153", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var6_filter_elements_nodename))));
 								pos++;
 								state = 8;
 								return true;
@@ -610,7 +610,7 @@ namespace Mapping
 								// copied as text. The output therefore carries the decimal's
 								// formatting, and a non-numeric source value cannot reach the
 								// output unchanged.
-								current = Core.CreateElement( Core.CreateQName( "F1220", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var7_filter_elements_nodename))))));
+								current = Core.CreateElement( Core.CreateQName( "F1220", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var7_filter_elements_nodename))))));
 								pos++;
 								state = 11;
 								return true;
@@ -621,7 +621,7 @@ namespace Mapping
 									return false;
 								}
 								// This uses the same decimal round trip as F1220.
-								current = Core.CreateElement( Core.CreateQName( "F1218", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var8_filter_elements_nodename))))));
+								current = Core.CreateElement( Core.CreateQName( "F1218", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var8_filter_elements_nodename))))));
 								pos++;
 								state = 0;
 								return true;
@@ -696,7 +696,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement( Core.CreateQName( "F1001", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement( Core.CreateQName( "F1001", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename))));
 								pos++;
 								state = 4;
 								return true;
@@ -706,7 +706,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Core.CreateElement( Core.CreateQName( "F1131", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement( Core.CreateQName( "F1131", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var2_filter_elements_nodename))));
 								pos++;
 								state = 7;
 								return true;
@@ -716,7 +716,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Core.CreateElement( Core.CreateQName( "F3055", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement( Core.CreateQName( "F3055", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var3_filter_elements_nodename))));
 								pos++;
 								state = 10;
 								return true;
@@ -726,7 +726,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement( Core.CreateQName( "F1000", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement( Core.CreateQName( "F1000", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var4_filter_elements_nodename))));
 								pos++;
 								state = 0;
 								return true;
@@ -797,7 +797,7 @@ namespace Mapping
 								// F5025 is read from var1_first without an existence check, so
 								// this element is attempted on every enumeration. The four fields
 								// after it are optional.
-								current = Core.CreateElement( Core.CreateQName( "F5025", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( "F5025", closure.var1_first)))));
+								current = Core.CreateElement( Core.CreateQName( "F5025", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements( "F5025", closure.var1_first)))));
 								pos++;
 								state = 2;
 								return true;
@@ -809,7 +809,7 @@ namespace Mapping
 								}
 								// This uses the same decimal round trip as F1220 and F1218, so the
 								// source text is not copied verbatim.
-								current = Core.CreateElement( Core.CreateQName( "F5004", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement( Core.CreateQName( "F5004", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var2_filter_elements_nodename))))));
 								pos++;
 								state = 5;
 								return true;
@@ -819,7 +819,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Core.CreateElement( Core.CreateQName( "F6345", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement( Core.CreateQName( "F6345", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var3_filter_elements_nodename))));
 								pos++;
 								state = 8;
 								return true;
@@ -829,7 +829,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Core.CreateElement( Core.CreateQName( "F6343", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement( Core.CreateQName( "F6343", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var4_filter_elements_nodename))));
 								pos++;
 								state = 11;
 								return true;
@@ -839,7 +839,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement( Core.CreateQName( "F4405", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement( Core.CreateQName( "F4405", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var5_filter_elements_nodename))));
 								pos++;
 								state = 0;
 								return true;

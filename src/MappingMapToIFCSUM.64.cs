@@ -37,7 +37,7 @@ namespace Mapping
 								// F5125 has no Exists guard, so it is always emitted. If the
 								// source C509 lacks F5125, the value comes from Core.First of an
 								// empty sequence rather than being skipped.
-								current = Core.CreateElement (Core.CreateQName(@"F5125", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5125", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C509", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current = Core.CreateElement (Core.CreateQName(@"F5125", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5125", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C509", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 
@@ -53,7 +53,7 @@ namespace Mapping
 								// DecimalToString. The output therefore carries the canonical
 								// decimal form instead of the raw source text, and a non-numeric
 								// source value fails here rather than being copied.
-								current = Core.CreateElement (Core.CreateQName(@"F5118", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5118", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C509", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement (Core.CreateQName(@"F5118", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5118", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C509", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								return true;
 
@@ -62,7 +62,7 @@ namespace Mapping
 								state = 8;
 								if ( !(Core.Exists (Core.FilterElements(@"F5375", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C509", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) )
 									continue;
-								current = Core.CreateElement (Core.CreateQName(@"F5375", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5375", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C509", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current = Core.CreateElement (Core.CreateQName(@"F5375", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5375", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C509", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 
@@ -71,7 +71,7 @@ namespace Mapping
 								state = 11;
 								if ( !(Core.Exists (Core.FilterElements(@"F5387", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C509", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) )
 									continue;
-								current = Core.CreateElement (Core.CreateQName(@"F5387", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5387", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C509", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current = Core.CreateElement (Core.CreateQName(@"F5387", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5387", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C509", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 
@@ -80,7 +80,7 @@ namespace Mapping
 								state = 14;
 								if ( !(Core.Exists (Core.FilterElements(@"F5284", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C509", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) )
 									continue;
-								current = Core.CreateElement (Core.CreateQName(@"F5284", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5284", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C509", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement (Core.CreateQName(@"F5284", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5284", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C509", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								return true;
 
@@ -92,7 +92,7 @@ namespace Mapping
 								// calls also return false.
 								if ( !(Core.Exists (Core.FilterElements(@"F6411", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C509", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) )
 									return false;
-								current = Core.CreateElement (Core.CreateQName(@"F6411", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6411", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C509", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current = Core.CreateElement (Core.CreateQName(@"F6411", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6411", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C509", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 						}
@@ -177,7 +177,7 @@ namespace Mapping
 								// the same call.
 								if ( !(Core.Exists (Core.FilterElements(@"F6350", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C523", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) )
 									continue;
-								current = Core.CreateElement (Core.CreateQName(@"F6350", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6350", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C523", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement (Core.CreateQName(@"F6350", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6350", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C523", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								return true;
 
@@ -188,7 +188,7 @@ namespace Mapping
 								// with only F6350, or with nothing if both are missing.
 								if ( !(Core.Exists (Core.FilterElements(@"F6353", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C523", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) )
 									return false;
-								current = Core.CreateElement (Core.CreateQName(@"F6353", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6353", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C523", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current = Core.CreateElement (Core.CreateQName(@"F6353", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6353", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C523", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 						}
@@ -263,7 +263,7 @@ namespace Mapping
 								// The C501 child content is built lazily by seq453_join over the
 								// same source nodes. It is evaluated only when the element is
 								// enumerated.
-								current = Core.CreateElement (Core.CreateQName(@"C501", @"http://www.edi-vendor.example/2014/edixml"), new seq453_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement (Core.CreateQName(@"C501", @"http://www.kofax.com/2014/edixml"), new seq453_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -274,7 +274,7 @@ namespace Mapping
 								// the source node, not under C501.
 								if ( !(Core.Exists (Core.FilterElements(@"F4405", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) )
 									return false;
-								current = Core.CreateElement (Core.CreateQName(@"F4405", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F4405", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+								current = Core.CreateElement (Core.CreateQName(@"F4405", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F4405", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 						}
@@ -349,7 +349,7 @@ namespace Mapping
 								// This is a required field with no existence check. Its output
 								// order must stay first, because the state numbers encode the
 								// element sequence.
-								current = Core.CreateElement (Core.CreateQName(@"F5245", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5245", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current = Core.CreateElement (Core.CreateQName(@"F5245", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5245", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 
@@ -360,7 +360,7 @@ namespace Mapping
 									continue;
 								// Decimal normalisation follows the same pattern as the other
 								// decimal fields. The text is parsed and then re-serialised.
-								current = Core.CreateElement (Core.CreateQName(@"F5482", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5482", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement (Core.CreateQName(@"F5482", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5482", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								return true;
 
@@ -369,7 +369,7 @@ namespace Mapping
 								state = 8;
 								if ( !(Core.Exists (Core.FilterElements(@"F5249", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) )
 									continue;
-								current = Core.CreateElement (Core.CreateQName(@"F5249", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5249", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current = Core.CreateElement (Core.CreateQName(@"F5249", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5249", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 
@@ -378,7 +378,7 @@ namespace Mapping
 								state = 11;
 								if ( !(Core.Exists (Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) )
 									continue;
-								current = Core.CreateElement (Core.CreateQName(@"F1131", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current = Core.CreateElement (Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 
@@ -388,7 +388,7 @@ namespace Mapping
 								// The final optional field ends the enumeration when it is absent.
 								if ( !(Core.Exists (Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) )
 									return false;
-								current = Core.CreateElement (Core.CreateQName(@"F3055", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current = Core.CreateElement (Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements(@"C501", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 						}
@@ -475,7 +475,7 @@ namespace Mapping
 								state = 2;
 								// F5025 is always emitted. If var1_first has no F5025 child, the
 								// value comes from an empty selection.
-								current = Core.CreateElement (Core.CreateQName(@"F5025", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5025", closure.var1_first))))));
+								current = Core.CreateElement (Core.CreateQName(@"F5025", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F5025", closure.var1_first))))));
 								pos++;
 								return true;
 
@@ -489,7 +489,7 @@ namespace Mapping
 									continue;
 								// Example: source text "007.50" parses to 7.5 and is written back
 								// in DecimalToString's canonical decimal form.
-								current = Core.CreateElement (Core.CreateQName(@"F5004", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))))));
+								current = Core.CreateElement (Core.CreateQName(@"F5004", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal ( Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))))));
 								pos++;
 								return true;
 
@@ -498,7 +498,7 @@ namespace Mapping
 								state = 8;
 								if ( !(Core.Exists (closure.var3_filter_elements_nodename)) )
 									continue;
-								current = Core.CreateElement (Core.CreateQName(@"F6345", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
+								current = Core.CreateElement (Core.CreateQName(@"F6345", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 								pos++;
 								return true;
 
@@ -507,7 +507,7 @@ namespace Mapping
 								state = 11;
 								if ( !(Core.Exists (closure.var4_filter_elements_nodename)) )
 									continue;
-								current = Core.CreateElement (Core.CreateQName(@"F6343", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
+								current = Core.CreateElement (Core.CreateQName(@"F6343", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
 								pos++;
 								return true;
 
@@ -517,7 +517,7 @@ namespace Mapping
 								// The last optional field, F4405, ends the sequence when absent.
 								if ( !(Core.Exists (closure.var5_filter_elements_nodename)) )
 									return false;
-								current = Core.CreateElement (Core.CreateQName(@"F4405", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
+								current = Core.CreateElement (Core.CreateQName(@"F4405", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 								pos++;
 								return true;
 						}
@@ -591,14 +591,14 @@ namespace Mapping
 							case 1:
 							// F6063 : string
 								state = 2;
-								current = Core.CreateElement (Core.CreateQName(@"F6063", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6063", closure.var1_first))))));
+								current = Core.CreateElement (Core.CreateQName(@"F6063", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6063", closure.var1_first))))));
 								pos++;
 								return true;
 
 							case 2:
 							// F6060 : string
 								state = 3;
-								current = Core.CreateElement (Core.CreateQName(@"F6060", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6060", closure.var1_first))))));
+								current = Core.CreateElement (Core.CreateQName(@"F6060", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F6060", closure.var1_first))))));
 								pos++;
 								return true;
 
@@ -610,7 +610,7 @@ namespace Mapping
 								state = 0;
 								if ( !(Core.Exists (closure.var2_filter_elements_nodename)) )
 									return false;
-								current = Core.CreateElement (Core.CreateQName(@"F6411", @"http://www.edi-vendor.example/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
+								current = Core.CreateElement (Core.CreateQName(@"F6411", @"http://www.kofax.com/2014/edixml"), Core.Box ((Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
 						}
@@ -703,7 +703,7 @@ namespace Mapping
 								state = 2;
 								// RFF wraps a single C506 whose content is produced lazily by
 								// seq457_join from the references passed into this sequence.
-								current = Core.CreateElement (Core.CreateQName(@"RFF", @"http://www.edi-vendor.example/2014/edixml"), Core.Box (Core.CreateElement (Core.CreateQName(@"C506", @"http://www.edi-vendor.example/2014/edixml"), new seq457_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement (Core.CreateQName(@"RFF", @"http://www.kofax.com/2014/edixml"), Core.Box (Core.CreateElement (Core.CreateQName(@"C506", @"http://www.kofax.com/2014/edixml"), new seq457_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -732,7 +732,7 @@ namespace Mapping
 								var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F2379", var8_first));
 								// The nested C507 content is built lazily by seq458_join from the
 								// first C507 and the two cached field sequences.
-								current = Core.CreateElement (Core.CreateQName(@"DTM", @"http://www.edi-vendor.example/2014/edixml"), Core.Box (Core.CreateElement (Core.CreateQName(@"C507", @"http://www.edi-vendor.example/2014/edixml"), new seq458_join(var8_first, var9_filter_elements_nodename, var10_filter_elements_nodename))));
+								current = Core.CreateElement (Core.CreateQName(@"DTM", @"http://www.kofax.com/2014/edixml"), Core.Box (Core.CreateElement (Core.CreateQName(@"C507", @"http://www.kofax.com/2014/edixml"), new seq458_join(var8_first, var9_filter_elements_nodename, var10_filter_elements_nodename))));
 								pos++;
 								return true;
 

@@ -29,7 +29,7 @@ namespace Mapping
 							// This first field is required. It is read with First and is not
 							// checked with Exists, so an absent source element is passed on as
 							// whatever First returns for an empty sequence.
-							current = Core.CreateElement(Core.CreateQName("F1153", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1153", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F1153", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1153", closure.var1_first)))));
 							++pos;
 							return true;
 
@@ -40,7 +40,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								goto case 5;
 
-							current = Core.CreateElement(Core.CreateQName("F1154", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1154", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -49,7 +49,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var3_filter_elements_nodename))
 								goto case 8;
 
-							current = Core.CreateElement(Core.CreateQName("F1156", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1156", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -58,7 +58,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var4_filter_elements_nodename))
 								goto case 11;
 
-							current = Core.CreateElement(Core.CreateQName("F1056", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1056", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -69,7 +69,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var5_filter_elements_nodename))
 								goto case 0;
 
-							current = Core.CreateElement(Core.CreateQName("F1060", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1060", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							++pos;
 							return true;
 						#endregion
@@ -133,7 +133,7 @@ namespace Mapping
 							state = 2;
 							// This is the required leading field of this group, read without an
 							// existence check; the two fields after it are optional.
-							current = Core.CreateElement(Core.CreateQName("F2005", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F2005", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F2005", closure.var1_first)))));
 							++pos;
 							return true;
 
@@ -142,7 +142,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								goto case 5;
 
-							current = Core.CreateElement(Core.CreateQName("F2380", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -151,7 +151,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var3_filter_elements_nodename))
 								goto case 0;
 
-							current = Core.CreateElement(Core.CreateQName("F2379", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							++pos;
 							return true;
 						#endregion
@@ -250,7 +250,7 @@ namespace Mapping
 							// CPI is always emitted first, even when all three of its inputs are
 							// empty; in that case it comes out with no children.
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("CPI", "http://www.edixml.example/2014/edixml"), (IEnumerable)new seq460_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("CPI", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq460_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 							++pos;
 							return true;
 
@@ -280,7 +280,7 @@ namespace Mapping
 							// The C506 content is a seq463_join that is handed over without being
 							// enumerated; its fields are produced only when the consumer walks
 							// this element.
-							current = Core.CreateElement(Core.CreateQName("RFF", "http://www.edixml.example/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506", "http://www.edixml.example/2014/edixml"), (IEnumerable)new seq463_join(var6_first, var10_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq463_join(var6_first, var10_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -300,7 +300,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var11_filter_elements_nodename))
 								goto case 8;
 
-							current = Core.CreateElement(Core.CreateQName("CUX", "http://www.edixml.example/2014/edixml"), (IEnumerable)new seq464_join(closure.var11_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("CUX", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq464_join(closure.var11_filter_elements_nodename));
 							++pos;
 							return true;
 
@@ -326,7 +326,7 @@ namespace Mapping
 							// The current LOC node is passed along with its cached children, so
 							// the nested builder can still reach fields that are not prefetched
 							// here.
-							current = Core.CreateElement(Core.CreateQName("LOC", "http://www.edixml.example/2014/edixml"), (IEnumerable)new seq466_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename, var14_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq466_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename, var14_filter_elements_nodename));
 							++pos;
 							return true;
 
@@ -352,7 +352,7 @@ namespace Mapping
 							var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6343", var18_first));
 							var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4405", var18_first));
 
-							current = Core.CreateElement(Core.CreateQName("MOA", "http://www.edixml.example/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C516", "http://www.edixml.example/2014/edixml"), (IEnumerable)new seq470_join(var18_first, var19_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq470_join(var18_first, var19_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -460,7 +460,7 @@ namespace Mapping
 							// The C229 and C231 bodies are built by their own lazy sequences from
 							// the same filter result, so they are evaluated only when the consumer
 							// enumerates them.
-							current = Core.CreateElement(Core.CreateQName("C229", "http://www.edixml.example/2014/edixml"), (IEnumerable)new seq461_join(closure.var1_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C229", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq461_join(closure.var1_filter_elements_nodename));
 							++pos;
 							return true;
 
@@ -469,7 +469,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								goto case 7;
 
-							current = Core.CreateElement(Core.CreateQName("C231", "http://www.edixml.example/2014/edixml"), (IEnumerable)new seq462_join(closure.var2_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C231", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq462_join(closure.var2_filter_elements_nodename));
 							++pos;
 							return true;
 
@@ -478,7 +478,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var3_filter_elements_nodename))
 								goto case 0;
 
-							current = Core.CreateElement(Core.CreateQName("F4237", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F4237", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							++pos;
 							return true;
 						#endregion
@@ -553,7 +553,7 @@ namespace Mapping
 							// Every step re-reads the first item of the closure sequence rather
 							// than storing it, so that sequence must give the same first node each
 							// time it is enumerated.
-							current = Core.CreateElement(Core.CreateQName("F5237", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F5237", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F5237", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F5237", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 
@@ -564,7 +564,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 5;
 
-							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 
@@ -573,7 +573,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 0;
 
-							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 						#endregion
@@ -645,7 +645,7 @@ namespace Mapping
 							state = 2;
 							// This mirrors seq461_join with a different leading field; the two
 							// optional fields after it are handled the same way.
-							current = Core.CreateElement(Core.CreateQName("F4215", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4215", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F4215", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4215", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 
@@ -654,7 +654,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 5;
 
-							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 
@@ -663,7 +663,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 0;
 
-							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 						#endregion
@@ -740,7 +740,7 @@ namespace Mapping
 							// This is the same field sequence that seq457_join produces: one
 							// required leading field followed by four optional fields, always in
 							// this order.
-							current = Core.CreateElement(Core.CreateQName("F1153", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1153", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F1153", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1153", closure.var1_first)))));
 							++pos;
 							return true;
 
@@ -749,7 +749,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								goto case 5;
 
-							current = Core.CreateElement(Core.CreateQName("F1154", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1154", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -758,7 +758,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var3_filter_elements_nodename))
 								goto case 8;
 
-							current = Core.CreateElement(Core.CreateQName("F1156", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1156", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -767,7 +767,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var4_filter_elements_nodename))
 								goto case 11;
 
-							current = Core.CreateElement(Core.CreateQName("F1056", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1056", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -776,7 +776,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var5_filter_elements_nodename))
 								goto case 0;
 
-							current = Core.CreateElement(Core.CreateQName("F1060", "http://www.edixml.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1060", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							++pos;
 							return true;
 						#endregion

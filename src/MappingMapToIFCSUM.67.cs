@@ -5,9 +5,9 @@ namespace Mapping {
 	using System.Xml.Xsl;
 	using Dalnezo.Types;
 	using Dalnezo.Xml;
-	using Dalnezo.Xslt;
 	using Dalnezo.Mapforce;
 	using Dalnezo;
+	using Functions = Dalnezo.Functions;
 
 	public partial class MappingMapToIFCSUM : Dalnezo.TraceProvider
 	{
@@ -26,7 +26,7 @@ namespace Mapping {
 						// children.
 						case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("TSR", "http://www.galtarix.com/2014/edixml"), new seq472_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("TSR", "http://www.kofax.com/2014/edixml"), new seq472_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 							++pos;
 							return true;
 						case 2:
@@ -42,7 +42,7 @@ namespace Mapping {
 								// RFF always wraps exactly one C506. seq477_join reads C506 from
 								// the first node of var5 only, so any further nodes in var5 are
 								// ignored.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("RFF", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C506", "http://www.galtarix.com/2014/edixml"), new seq477_join(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new seq477_join(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -53,7 +53,7 @@ namespace Mapping {
 								goto case 8;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LOC", "http://www.galtarix.com/2014/edixml"), new seq478_join(closure.var6_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new seq478_join(closure.var6_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -69,7 +69,7 @@ namespace Mapping {
 							else {
 								// TPL always wraps exactly one C222. Its fields come from var7
 								// through seq482_join.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("TPL", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C222", "http://www.galtarix.com/2014/edixml"), new seq482_join(closure.var7_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("TPL", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C222", "http://www.kofax.com/2014/edixml"), new seq482_join(closure.var7_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -104,7 +104,7 @@ namespace Mapping {
 								// (var14) comes before F3453 (var12) and F4447 (var13). They must
 								// stay aligned with the parameter order of seq483_join. The raw
 								// FTX node is passed as well.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("FTX", "http://www.galtarix.com/2014/edixml"), new seq483_join((IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename, var11_filter_elements_nodename, var14_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new seq483_join((IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename, var11_filter_elements_nodename, var14_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -181,7 +181,7 @@ namespace Mapping {
 								goto case 4;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C536", "http://www.galtarix.com/2014/edixml"), new seq473_join(closure.var1_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C536", "http://www.kofax.com/2014/edixml"), new seq473_join(closure.var1_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -192,7 +192,7 @@ namespace Mapping {
 								goto case 7;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C233", "http://www.galtarix.com/2014/edixml"), new seq474_join(closure.var2_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C233", "http://www.kofax.com/2014/edixml"), new seq474_join(closure.var2_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -203,7 +203,7 @@ namespace Mapping {
 								goto case 10;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C537", "http://www.galtarix.com/2014/edixml"), new seq475_join(closure.var3_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C537", "http://www.kofax.com/2014/edixml"), new seq475_join(closure.var3_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -216,7 +216,7 @@ namespace Mapping {
 								return false;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C703", "http://www.galtarix.com/2014/edixml"), new seq476_join(closure.var4_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C703", "http://www.kofax.com/2014/edixml"), new seq476_join(closure.var4_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -262,7 +262,7 @@ namespace Mapping {
 							// F4065 is written unconditionally. If the source node has no F4065
 							// child, the element is still created, from whatever NodeToString
 							// returns for an absent first item.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4065", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F4065", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4065", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F4065", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 						case 2:
@@ -274,7 +274,7 @@ namespace Mapping {
 								goto case 5;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -285,7 +285,7 @@ namespace Mapping {
 								return false;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -331,7 +331,7 @@ namespace Mapping {
 							state = 2;
 							// This is the only mandatory field in C233, and it is written even
 							// when the source lacks it.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7273_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7273_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7273_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7273_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 						case 2:
@@ -341,7 +341,7 @@ namespace Mapping {
 								goto case 5;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -352,7 +352,7 @@ namespace Mapping {
 								goto case 8;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -363,7 +363,7 @@ namespace Mapping {
 								goto case 11;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7273_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7273_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7273_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7273_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -374,7 +374,7 @@ namespace Mapping {
 								goto case 14;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -385,7 +385,7 @@ namespace Mapping {
 								return false;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -428,7 +428,7 @@ namespace Mapping {
 						switch(state) {
 						case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4219", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F4219", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4219", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F4219", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 						case 2:
@@ -438,7 +438,7 @@ namespace Mapping {
 								goto case 5;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -449,7 +449,7 @@ namespace Mapping {
 								return false;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -492,7 +492,7 @@ namespace Mapping {
 						switch(state) {
 						case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7085", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7085", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7085", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7085", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 						case 2:
@@ -502,7 +502,7 @@ namespace Mapping {
 								goto case 5;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -513,7 +513,7 @@ namespace Mapping {
 								return false;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -559,7 +559,7 @@ namespace Mapping {
 							state = 2;
 							// F1153 is always written. Any missing level on the way to it (the
 							// source node, C506, or F1153) still yields an element.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1153", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1153", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1153", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1153", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 						case 2:
@@ -572,7 +572,7 @@ namespace Mapping {
 								goto case 5;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1154", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1154", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1154", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1154", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}
@@ -583,7 +583,7 @@ namespace Mapping {
 								goto case 8;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1156", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1156", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1156", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1156", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}
@@ -594,7 +594,7 @@ namespace Mapping {
 								goto case 11;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1056", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1056", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1056", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1056", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}
@@ -605,7 +605,7 @@ namespace Mapping {
 								return false;
 							}
 							else {
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1060", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1060", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1060", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1060", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}

@@ -7,9 +7,7 @@ using System.Xml.XPath;
 using Dalnezo.Xml;
 // refrences to used MapForce components
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.UDFLibraries;
 using Dalnezo.Functions;
-using Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -39,7 +37,7 @@ namespace Mapping
 							// State is advanced before returning so the next MoveNext call resumes
 							// at the HAN check instead of emitting GID a second time.
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("GID", "http://www.galtarix.com/2014/edixml"), new seq487_join( closure.var1_filter_elements_nodename, closure.var2_first));
+							current = Core.CreateElement(Core.CreateQName("GID", "http://www.kofax.com/2014/edixml"), new seq487_join( closure.var1_filter_elements_nodename, closure.var2_first));
 							pos++;
 							return true;
 						case 2:
@@ -52,7 +50,7 @@ namespace Mapping
 								goto case 5;
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("HAN", "http://www.galtarix.com/2014/edixml"), new seq489_join( closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("HAN", "http://www.kofax.com/2014/edixml"), new seq489_join( closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -65,7 +63,7 @@ namespace Mapping
 								goto case 8;
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("TMP", "http://www.galtarix.com/2014/edixml"), new seq492_join( closure.var4_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("TMP", "http://www.kofax.com/2014/edixml"), new seq492_join( closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -75,7 +73,7 @@ namespace Mapping
 								goto case 11;
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("RNG", "http://www.galtarix.com/2014/edixml"), new seq494_join( closure.var5_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("RNG", "http://www.kofax.com/2014/edixml"), new seq494_join( closure.var5_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -85,7 +83,7 @@ namespace Mapping
 								goto case 14;
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("TMD", "http://www.galtarix.com/2014/edixml"), new seq496_join( closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("TMD", "http://www.kofax.com/2014/edixml"), new seq496_join( closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -119,7 +117,7 @@ namespace Mapping
 								// join can read it more than once without filtering the LOC node
 								// again. The cache fields are reassigned for every LOC child, so a
 								// cache refers only to the LOC being emitted.
-								current = Core.CreateElement(Core.CreateQName("LOC", "http://www.galtarix.com/2014/edixml"), new seq498_join( (IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C517", (IMFNode)var8_filter_elements_nodename.Current)), var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C519", (IMFNode)var8_filter_elements_nodename.Current)), var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C553", (IMFNode)var8_filter_elements_nodename.Current)), var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F5479", (IMFNode)var8_filter_elements_nodename.Current))));
+								current = Core.CreateElement(Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new seq498_join( (IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C517", (IMFNode)var8_filter_elements_nodename.Current)), var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C519", (IMFNode)var8_filter_elements_nodename.Current)), var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C553", (IMFNode)var8_filter_elements_nodename.Current)), var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F5479", (IMFNode)var8_filter_elements_nodename.Current))));
 								pos++;
 								return true;
 							}
@@ -145,7 +143,7 @@ namespace Mapping
 								// more than one C516, the extra ones are dropped. Its F5004,
 								// F6345, F6343 and F4405 fields are all read from that single
 								// node.
-								current = Core.CreateElement(Core.CreateQName("MOA", "http://www.galtarix.com/2014/edixml"), Core.Box( Core.CreateElement(Core.CreateQName("C516", "http://www.galtarix.com/2014/edixml"), new seq502_join( var14_first = (IMFNode)Core.First( Core.FilterElements("C516", (IMFNode)var13_filter_elements_nodename.Current)), var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F5004", var14_first)), var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6345", var14_first)), var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6343", var14_first)), var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4405", var14_first))))));
+								current = Core.CreateElement(Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Core.Box( Core.CreateElement(Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), new seq502_join( var14_first = (IMFNode)Core.First( Core.FilterElements("C516", (IMFNode)var13_filter_elements_nodename.Current)), var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F5004", var14_first)), var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6345", var14_first)), var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6343", var14_first)), var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4405", var14_first))))));
 								pos++;
 								return true;
 							}
@@ -164,7 +162,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("PIA", "http://www.galtarix.com/2014/edixml"), new seq503_join( (IMFNode)var19_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("PIA", "http://www.kofax.com/2014/edixml"), new seq503_join( (IMFNode)var19_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -183,7 +181,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("GIN", "http://www.galtarix.com/2014/edixml"), new seq505_join( (IMFNode)var20_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("GIN", "http://www.kofax.com/2014/edixml"), new seq505_join( (IMFNode)var20_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -206,7 +204,7 @@ namespace Mapping
 								// numbering (var26 holds C108 and comes before var24 and var25);
 								// the argument order here has to match the seq507_join
 								// constructor, not the field names.
-								current = Core.CreateElement(Core.CreateQName("FTX", "http://www.galtarix.com/2014/edixml"), new seq507_join( (IMFNode)var21_filter_elements_nodename.Current, var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4453", (IMFNode)var21_filter_elements_nodename.Current)), var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C107", (IMFNode)var21_filter_elements_nodename.Current)), var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C108", (IMFNode)var21_filter_elements_nodename.Current)), var24_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3453", (IMFNode)var21_filter_elements_nodename.Current)), var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4447", (IMFNode)var21_filter_elements_nodename.Current))));
+								current = Core.CreateElement(Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new seq507_join( (IMFNode)var21_filter_elements_nodename.Current, var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4453", (IMFNode)var21_filter_elements_nodename.Current)), var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C107", (IMFNode)var21_filter_elements_nodename.Current)), var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C108", (IMFNode)var21_filter_elements_nodename.Current)), var24_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3453", (IMFNode)var21_filter_elements_nodename.Current)), var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4447", (IMFNode)var21_filter_elements_nodename.Current))));
 								pos++;
 								return true;
 							}
@@ -228,7 +226,7 @@ namespace Mapping
 								// Each SG54 is built from its first NAD child only, while DTM is
 								// taken from the SG54 group node itself. This reflects that NAD is
 								// the group's leading segment and DTM is its sibling.
-								current = Core.CreateElement(Core.CreateQName("SG54", "http://www.galtarix.com/2014/edixml"), new seq510_join( var29_first = (IMFNode)Core.First( Core.FilterElements("NAD", (IMFNode)var27_filter_elements_nodename.Current)), var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C082", var29_first)), var36_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C058", var29_first)), var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C080", var29_first)), var37_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C059", var29_first)), var35_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3164", var29_first)), var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C819", var29_first)), var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3251", var29_first)), var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3207", var29_first)), var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("DTM", (IMFNode)var27_filter_elements_nodename.Current))));
+								current = Core.CreateElement(Core.CreateQName("SG54", "http://www.kofax.com/2014/edixml"), new seq510_join( var29_first = (IMFNode)Core.First( Core.FilterElements("NAD", (IMFNode)var27_filter_elements_nodename.Current)), var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C082", var29_first)), var36_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C058", var29_first)), var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C080", var29_first)), var37_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C059", var29_first)), var35_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3164", var29_first)), var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C819", var29_first)), var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3251", var29_first)), var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3207", var29_first)), var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("DTM", (IMFNode)var27_filter_elements_nodename.Current))));
 								pos++;
 								return true;
 							}
@@ -247,7 +245,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("GDS", "http://www.galtarix.com/2014/edixml"), new seq518_join( var40_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C703", (IMFNode)var38_filter_elements_nodename.Current)), var39_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C288", (IMFNode)var38_filter_elements_nodename.Current))));
+								current = Core.CreateElement(Core.CreateQName("GDS", "http://www.kofax.com/2014/edixml"), new seq518_join( var40_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C703", (IMFNode)var38_filter_elements_nodename.Current)), var39_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C288", (IMFNode)var38_filter_elements_nodename.Current))));
 								pos++;
 								return true;
 							}
@@ -269,7 +267,7 @@ namespace Mapping
 								// Measures come from the first MEA child of each SG55, and the EQN
 								// sibling is cached from the group node, so the output pairs one
 								// MEA with every EQN in that group.
-								current = Core.CreateElement(Core.CreateQName("SG55", "http://www.galtarix.com/2014/edixml"), new seq521_join( var43_first = (IMFNode)Core.First( Core.FilterElements("MEA", (IMFNode)var41_filter_elements_nodename.Current)), var45_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C502", var43_first)), var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C174", var43_first)), var46_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7383", var43_first)), var42_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("EQN", (IMFNode)var41_filter_elements_nodename.Current))));
+								current = Core.CreateElement(Core.CreateQName("SG55", "http://www.kofax.com/2014/edixml"), new seq521_join( var43_first = (IMFNode)Core.First( Core.FilterElements("MEA", (IMFNode)var41_filter_elements_nodename.Current)), var45_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C502", var43_first)), var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C174", var43_first)), var46_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7383", var43_first)), var42_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("EQN", (IMFNode)var41_filter_elements_nodename.Current))));
 								pos++;
 								return true;
 							}
@@ -290,7 +288,7 @@ namespace Mapping
 							{
 								// Dimensions read two levels of first children, DIM and then its
 								// C211, so a second DIM or C211 in one SG56 is not mapped.
-								current = Core.CreateElement(Core.CreateQName("SG56", "http://www.galtarix.com/2014/edixml"), new seq526_join( var49_first = (IMFNode)Core.First( Core.FilterElements("DIM", (IMFNode)var47_filter_elements_nodename.Current)), var50_first = (IMFNode)Core.First( Core.FilterElements("C211", var49_first)), var52_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6168", var50_first)), var54_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6140", var50_first)), var51_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6008", var50_first)), var53_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6182", var50_first)), var48_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("EQN", (IMFNode)var47_filter_elements_nodename.Current))));
+								current = Core.CreateElement(Core.CreateQName("SG56", "http://www.kofax.com/2014/edixml"), new seq526_join( var49_first = (IMFNode)Core.First( Core.FilterElements("DIM", (IMFNode)var47_filter_elements_nodename.Current)), var50_first = (IMFNode)Core.First( Core.FilterElements("C211", var49_first)), var52_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6168", var50_first)), var54_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6140", var50_first)), var51_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6008", var50_first)), var53_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6182", var50_first)), var48_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("EQN", (IMFNode)var47_filter_elements_nodename.Current))));
 								pos++;
 								return true;
 							}
@@ -312,7 +310,7 @@ namespace Mapping
 								// The reference values come from the C506 of the first RFF. The
 								// raw SG57 node is also passed, so seq530_join can read other
 								// children of the group directly.
-								current = Core.CreateElement(Core.CreateQName("SG57", "http://www.galtarix.com/2014/edixml"), new seq530_join( var56_first = (IMFNode)Core.First( Core.FilterElements("C506", (IMFNode)Core.First( Core.FilterElements("RFF", (IMFNode)var55_filter_elements_nodename.Current)))), var58_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1154", var56_first)), var60_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1156", var56_first)), var59_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1056", var56_first)), var57_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1060", var56_first)), (IMFNode)var55_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("SG57", "http://www.kofax.com/2014/edixml"), new seq530_join( var56_first = (IMFNode)Core.First( Core.FilterElements("C506", (IMFNode)Core.First( Core.FilterElements("RFF", (IMFNode)var55_filter_elements_nodename.Current)))), var58_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1154", var56_first)), var60_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1156", var56_first)), var59_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1056", var56_first)), var57_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1060", var56_first)), (IMFNode)var55_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -335,7 +333,7 @@ namespace Mapping
 								// five of the cached sequences below are read from it. RFF, DTM
 								// and DIM are read from the SG58 node instead.
 								var65_first = (IMFNode)Core.First( Core.FilterElements("PCI", (IMFNode)var61_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("SG58", "http://www.galtarix.com/2014/edixml"), new seq533_join( var66_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4233", var65_first)), var68_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C210", var65_first)), var67_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8169", var65_first)), var69_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C827", var65_first)), var64_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("RFF", (IMFNode)var61_filter_elements_nodename.Current)), var62_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("DTM", (IMFNode)var61_filter_elements_nodename.Current)), (IMFNode)var61_filter_elements_nodename.Current, var63_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("DIM", (IMFNode)var61_filter_elements_nodename.Current))));
+								current = Core.CreateElement(Core.CreateQName("SG58", "http://www.kofax.com/2014/edixml"), new seq533_join( var66_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4233", var65_first)), var68_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C210", var65_first)), var67_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8169", var65_first)), var69_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C827", var65_first)), var64_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("RFF", (IMFNode)var61_filter_elements_nodename.Current)), var62_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("DTM", (IMFNode)var61_filter_elements_nodename.Current)), (IMFNode)var61_filter_elements_nodename.Current, var63_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("DIM", (IMFNode)var61_filter_elements_nodename.Current))));
 								pos++;
 								return true;
 							}
@@ -359,7 +357,7 @@ namespace Mapping
 								// from the DOC node.
 								var71_first = (IMFNode)Core.First( Core.FilterElements("DOC", (IMFNode)var70_filter_elements_nodename.Current));
 								var76_first = (IMFNode)Core.First( Core.FilterElements("C002", var71_first));
-								current = Core.CreateElement(Core.CreateQName("SG59", "http://www.galtarix.com/2014/edixml"), new seq549_join( var77_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1001", var76_first)), var78_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1131", var76_first)), var79_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3055", var76_first)), var80_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1000", var76_first)), var75_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C503", var71_first)), var73_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3153", var71_first)), var74_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1220", var71_first)), var72_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1218", var71_first)), (IMFNode)var70_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("SG59", "http://www.kofax.com/2014/edixml"), new seq549_join( var77_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1001", var76_first)), var78_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1131", var76_first)), var79_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3055", var76_first)), var80_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1000", var76_first)), var75_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C503", var71_first)), var73_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3153", var71_first)), var74_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1220", var71_first)), var72_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1218", var71_first)), (IMFNode)var70_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -382,7 +380,7 @@ namespace Mapping
 								// seq554_join can read further GOR children without another
 								// lookup.
 								var82_first = (IMFNode)Core.First( Core.FilterElements("GOR", (IMFNode)var81_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("SG60", "http://www.galtarix.com/2014/edixml"), new seq554_join( var83_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8323", var82_first)), var82_first, (IMFNode)var81_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("SG60", "http://www.kofax.com/2014/edixml"), new seq554_join( var83_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8323", var82_first)), var82_first, (IMFNode)var81_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -405,7 +403,7 @@ namespace Mapping
 								// C222; when TPL is absent, the cached sequences are built over
 								// whatever Core.First returns for an empty input.
 								var85_first = (IMFNode)Core.First( Core.FilterElements("C222", (IMFNode)Core.First( Core.FilterElements("TPL", (IMFNode)var84_filter_elements_nodename.Current))));
-								current = Core.CreateElement(Core.CreateQName("SG62", "http://www.galtarix.com/2014/edixml"), new seq573_join( var87_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8213", var85_first)), var88_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1131", var85_first)), var89_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3055", var85_first)), var90_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8212", var85_first)), var86_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8453", var85_first)), (IMFNode)var84_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("SG62", "http://www.kofax.com/2014/edixml"), new seq573_join( var87_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8213", var85_first)), var88_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1131", var85_first)), var89_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3055", var85_first)), var90_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8212", var85_first)), var86_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8453", var85_first)), (IMFNode)var84_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -429,7 +427,7 @@ namespace Mapping
 								// comes from the SG64 group.
 								var93_first = (IMFNode)Core.First( Core.FilterElements("SGP", (IMFNode)var91_filter_elements_nodename.Current));
 								var95_first = (IMFNode)Core.First( Core.FilterElements("C237", var93_first));
-								current = Core.CreateElement(Core.CreateQName("SG64", "http://www.galtarix.com/2014/edixml"), new seq580_join( var99_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8260", var95_first)), var97_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1131", var95_first)), var96_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3055", var95_first)), var98_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3207", var95_first)), var94_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7224", var93_first)), var92_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("SEQ", (IMFNode)var91_filter_elements_nodename.Current)), (IMFNode)var91_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("SG64", "http://www.kofax.com/2014/edixml"), new seq580_join( var99_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8260", var95_first)), var97_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1131", var95_first)), var96_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3055", var95_first)), var98_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3207", var95_first)), var94_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7224", var93_first)), var92_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("SEQ", (IMFNode)var91_filter_elements_nodename.Current)), (IMFNode)var91_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -452,7 +450,7 @@ namespace Mapping
 								// and PCD are cached as sibling sequences from the SG66 group
 								// node.
 								var105_first = (IMFNode)Core.First( Core.FilterElements("TCC", (IMFNode)var100_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("SG66", "http://www.galtarix.com/2014/edixml"), new seq590_join( var107_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C200", var105_first)), var108_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C203", var105_first)), var109_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C528", var105_first)), var106_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C554", var105_first)), var104_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("CUX", (IMFNode)var100_filter_elements_nodename.Current)), var103_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("PRI", (IMFNode)var100_filter_elements_nodename.Current)), var102_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("EQN", (IMFNode)var100_filter_elements_nodename.Current)), var101_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("PCD", (IMFNode)var100_filter_elements_nodename.Current)), (IMFNode)var100_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("SG66", "http://www.kofax.com/2014/edixml"), new seq590_join( var107_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C200", var105_first)), var108_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C203", var105_first)), var109_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C528", var105_first)), var106_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C554", var105_first)), var104_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("CUX", (IMFNode)var100_filter_elements_nodename.Current)), var103_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("PRI", (IMFNode)var100_filter_elements_nodename.Current)), var102_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("EQN", (IMFNode)var100_filter_elements_nodename.Current)), var101_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("PCD", (IMFNode)var100_filter_elements_nodename.Current)), (IMFNode)var100_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -477,7 +475,7 @@ namespace Mapping
 								var112_first = (IMFNode)Core.First( Core.FilterElements("ICD", (IMFNode)var110_filter_elements_nodename.Current));
 								var113_first = (IMFNode)Core.First( Core.FilterElements("C331", var112_first));
 								var114_first = (IMFNode)Core.First( Core.FilterElements("C330", var112_first));
-								current = Core.CreateElement(Core.CreateQName("SG67", "http://www.galtarix.com/2014/edixml"), new seq609_join( var114_first, var115_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1131", var114_first)), var117_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3055", var114_first)), var116_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4495", var113_first)), var118_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1131", var113_first)), var119_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3055", var113_first)), var113_first, var111_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("DTM", (IMFNode)var110_filter_elements_nodename.Current)), (IMFNode)var110_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("SG67", "http://www.kofax.com/2014/edixml"), new seq609_join( var114_first, var115_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1131", var114_first)), var117_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3055", var114_first)), var116_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4495", var113_first)), var118_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1131", var113_first)), var119_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3055", var113_first)), var113_first, var111_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("DTM", (IMFNode)var110_filter_elements_nodename.Current)), (IMFNode)var110_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -500,7 +498,7 @@ namespace Mapping
 								// each SG68. Fourteen caches are passed, and their order is fixed
 								// by the seq617_join constructor, not by the field numbers.
 								var121_first = (IMFNode)Core.First( Core.FilterElements("DGS", (IMFNode)var120_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("SG68", "http://www.galtarix.com/2014/edixml"), new seq617_join( var125_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8273", var121_first)), var133_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C205", var121_first)), var131_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C234", var121_first)), var124_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C223", var121_first)), var130_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8339", var121_first)), var128_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8364", var121_first)), var123_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8410", var121_first)), var134_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8126", var121_first)), var129_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C235", var121_first)), var127_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C236", var121_first)), var135_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8255", var121_first)), var122_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8179", var121_first)), var132_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8211", var121_first)), var126_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C289", var121_first)), (IMFNode)var120_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("SG68", "http://www.kofax.com/2014/edixml"), new seq617_join( var125_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8273", var121_first)), var133_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C205", var121_first)), var131_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C234", var121_first)), var124_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C223", var121_first)), var130_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8339", var121_first)), var128_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8364", var121_first)), var123_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8410", var121_first)), var134_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8126", var121_first)), var129_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C235", var121_first)), var127_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C236", var121_first)), var135_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8255", var121_first)), var122_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8179", var121_first)), var132_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8211", var121_first)), var126_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C289", var121_first)), (IMFNode)var120_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}

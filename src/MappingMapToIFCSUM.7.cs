@@ -13,7 +13,7 @@ public partial class MappingMapToIFCSUM : Dalnezo.TraceProvider {
 	/// the whole output vocabulary.
 	/// </summary>
 	private static object CreateEdiElement(string localName, IEnumerable content) {
-		return Core.CreateElement(Core.CreateQName(localName, "http://www.galtarix.com/2014/edixml"), content);
+		return Core.CreateElement(Core.CreateQName(localName, "http://www.kofax.com/2014/edixml"), content);
 	}
 
 	/// <summary>

@@ -3,18 +3,7 @@ using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Core = Dalnezo.Functions.Core;
-using Axsel      = Dalnezo.Functions.axsel;
-using Cache  = Dalnezo.Mapforce.ComponentCache;
 
-using DB  = Dalnezo.Functions.DB;
-using DBGlobals  = Dalnezo.Functions.DB.DBGlobals;
-using Dyn  = Global.exslt.net.Dyn;
-using Evans = Dalnezo.Functions.Evans;
-using Exsl  = Global.common.exslt.Exsl;
-using Exslt = Global.exslt.net.Exslt;
-using Func  = Dalnezo.Functions.func;
-using Regex = Dalnezo.Functions.regexp;
-using XSD   = Dalnezo.Types.SchemaTypes;
 
 namespace Mapping
 {
@@ -42,7 +31,7 @@ namespace Mapping
 						case 1:
 							state = 2;
 							
-							current = Core.CreateElement(Core.CreateQName("F5025", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5025",closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F5025", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5025",closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -53,7 +42,7 @@ namespace Mapping
 							
 							
 							
-							current = Core.CreateElement(Core.CreateQName("F5004", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F5004", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 5:
@@ -64,7 +53,7 @@ namespace Mapping
 							
 							
 							
-							current = Core.CreateElement(Core.CreateQName("F6345", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F6345", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 8:
@@ -75,7 +64,7 @@ namespace Mapping
 							
 							
 							
-							current = Core.CreateElement(Core.CreateQName("F6343", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F6343", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 11:
@@ -86,7 +75,7 @@ namespace Mapping
 							
 							
 							
-							current = Core.CreateElement(Core.CreateQName("F4405", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -147,7 +136,7 @@ namespace Mapping
 						case 1:
 							state = 2;
 							
-							current = Core.CreateElement(Core.CreateQName("F4347", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4347",closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F4347", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4347",closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
@@ -165,7 +154,7 @@ namespace Mapping
 							    var5_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3055", (IMFNode)var2_filter_elements_nodename.Current));
 							    var6_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7140", (IMFNode)var2_filter_elements_nodename.Current));
 							
-								current = Core.CreateElement(Core.CreateQName("C212", "http://www.galtarix.com/2014/edixml"), (seq504_join)new seq504_join(var6_filter_elements_nodename, var3_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C212", "http://www.kofax.com/2014/edixml"), (seq504_join)new seq504_join(var6_filter_elements_nodename, var3_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -241,7 +230,7 @@ namespace Mapping
 							
 							
 							
-							current = Core.CreateElement(Core.CreateQName("F7140", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F7140", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:
@@ -252,7 +241,7 @@ namespace Mapping
 							
 							
 							
-							current = Core.CreateElement(Core.CreateQName("F7143", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F7143", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 7:
@@ -263,7 +252,7 @@ namespace Mapping
 							
 							
 							
-							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 10:
@@ -274,7 +263,7 @@ namespace Mapping
 							
 							
 							
-							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -331,7 +320,7 @@ namespace Mapping
 						case 1:
 							state = 2;
 							
-							current = Core.CreateElement(Core.CreateQName("F7405", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7405",closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F7405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7405",closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
@@ -345,7 +334,7 @@ namespace Mapping
 							else
 							{
 							
-								current = Core.CreateElement(Core.CreateQName("C208", "http://www.galtarix.com/2014/edixml"), (seq506_map)new seq506_map((IMFNode)var2_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("C208", "http://www.kofax.com/2014/edixml"), (seq506_map)new seq506_map((IMFNode)var2_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -419,7 +408,7 @@ namespace Mapping
 							else
 							{
 							
-								current = Core.CreateElement(Core.CreateQName("F7402", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F7402", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -494,7 +483,7 @@ namespace Mapping
 						case 1:
 							state = 2;
 							
-							current = Core.CreateElement(Core.CreateQName("F4451", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4451",closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F4451", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4451",closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
@@ -505,7 +494,7 @@ namespace Mapping
 							
 							
 							
-							current = Core.CreateElement(Core.CreateQName("F4453", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F4453", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 5:
@@ -516,7 +505,7 @@ namespace Mapping
 							
 							
 							
-							current = Core.CreateElement(Core.CreateQName("C107", "http://www.galtarix.com/2014/edixml"), (seq508_join)new seq508_join(closure.var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C107", "http://www.kofax.com/2014/edixml"), (seq508_join)new seq508_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 8:
@@ -527,7 +516,7 @@ namespace Mapping
 							
 							
 							
-							current = Core.CreateElement(Core.CreateQName("C108", "http://www.galtarix.com/2014/edixml"), (seq509_map)new seq509_map(closure.var4_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C108", "http://www.kofax.com/2014/edixml"), (seq509_map)new seq509_map(closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
@@ -538,7 +527,7 @@ namespace Mapping
 							
 							
 							
-							current = Core.CreateElement(Core.CreateQName("F3453", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 14:
@@ -549,7 +538,7 @@ namespace Mapping
 							
 							
 							
-							current = Core.CreateElement(Core.CreateQName("F4447", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F4447", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -609,7 +598,7 @@ namespace Mapping
 							
 							
 							
-							current = Core.CreateElement(Core.CreateQName("F4441", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4441",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F4441", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4441",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
@@ -620,7 +609,7 @@ namespace Mapping
 							
 							
 							
-							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 5:
@@ -631,7 +620,7 @@ namespace Mapping
 							
 							
 							
-							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 					}
@@ -696,7 +685,7 @@ namespace Mapping
 							else
 							{
 							
-								current = Core.CreateElement(Core.CreateQName("F4440", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F4440", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -779,7 +768,7 @@ namespace Mapping
 						case 1:
 							state = 2;
 							
-							current = Core.CreateElement(Core.CreateQName("NAD", "http://www.galtarix.com/2014/edixml"), (seq511_join)new seq511_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("NAD", "http://www.kofax.com/2014/edixml"), (seq511_join)new seq511_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -790,7 +779,7 @@ namespace Mapping
 							
 							
 							
-							current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), Core.Box((IMFNode)Core.CreateElement(Core.CreateQName("C507", "http://www.galtarix.com/2014/edixml"), (seq517_join)new seq517_join(closure.var10_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Core.Box((IMFNode)Core.CreateElement(Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), (seq517_join)new seq517_join(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 					}

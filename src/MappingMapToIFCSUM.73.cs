@@ -1,5 +1,4 @@
 using Dalnezo;
-using DalnezoXML;
 using Dalnezo.Types;
 using IOFile = System.IO.File;
 

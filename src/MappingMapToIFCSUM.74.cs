@@ -8,19 +8,10 @@ using System.Xml.Xsl;
 using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xml.Xsl;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Functions.DB;
-using Dalnezo.Functions.Core;
-using Dalnezo.Functions.Node;
-using Dalnezo.Functions.Math;
 
 using A = Dalnezo.CoreTypes;
-using T = Dalnezo.CoreTypes.Object;
-using U = Dalnezo.CoreTypes.FunctionCall;
-using V = Dalnezo.CoreTypes.Variable;
-using ValueType = Dalnezo.CoreTypes.ValueType;
 using System.Data.OleDb;
 using System.Data.Odbc;
 

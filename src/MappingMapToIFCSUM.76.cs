@@ -6,14 +6,8 @@ using System.Collections.Generic;
 
 using Dalnezo.Types;
 using Dalnezo.Xml;                                               // used for ValidationEventHandler in managed mapping code
-using Dalnezo.Xml.Dom;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Types;
 
-using Dalnezo.Functions.Core;                                    
-using Dalnezo.Functions.Xslt10;
-using Dalnezo.Functions.Xslt20;
-using Dalnezo.Functions.Xslt30;
 
 namespace Mapping
 {

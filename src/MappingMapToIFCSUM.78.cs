@@ -4,11 +4,8 @@ using System.Linq;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Exceptions;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Functions.DateTime;
-using Dalnezo.MDC;
 
 namespace Mapping
 {

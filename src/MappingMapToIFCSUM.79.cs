@@ -42,7 +42,7 @@ namespace Mapping
 								if (!Exists(closure.var1_filter_elements_nodename)) goto case 4;
 								// Only the first matching source node is used; any further
 								// occurrences are ignored.
-								current = CreateElement(CreateQName("F9308", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var1_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F9308", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -52,7 +52,7 @@ namespace Mapping
 								if (!Exists(closure.var2_filter_elements_nodename)) goto case 7;
 								// C215 receives the whole filter result; seq563_join reads its
 								// fields from the first node in it.
-								current = CreateElement(CreateQName("C215", "http://www.galtarix.com/2014/edixml"), new seq563_join(closure.var2_filter_elements_nodename));
+								current = CreateElement(CreateQName("C215", "http://www.kofax.com/2014/edixml"), new seq563_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -60,7 +60,7 @@ namespace Mapping
 							{
 								this.state = 10;
 								if (!Exists(closure.var3_filter_elements_nodename)) goto case 10;
-								current = CreateElement(CreateQName("F4517", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var3_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F4517", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -70,7 +70,7 @@ namespace Mapping
 								if (!Exists(closure.var4_filter_elements_nodename)) goto case 13;
 								// C208 gets one F7402 per source occurrence, so it may hold
 								// several.
-								current = CreateElement(CreateQName("C208", "http://www.galtarix.com/2014/edixml"), new seq564_map(closure.var4_filter_elements_nodename));
+								current = CreateElement(CreateQName("C208", "http://www.kofax.com/2014/edixml"), new seq564_map(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -80,7 +80,7 @@ namespace Mapping
 								// The last optional element ends the sequence. With no source
 								// value the enumerator finishes here, and state is already 0.
 								if (!Exists(closure.var5_filter_elements_nodename)) return false;
-								current = CreateElement(CreateQName("F4525", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var5_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F4525", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -162,7 +162,7 @@ namespace Mapping
 								// Each field is looked up again under the first source node on
 								// every call; nothing is cached between calls.
 								if (!Exists(FilterElements("F9303", (IMFNode)First(closure.var1_filter_elements_nodename)))) goto case 4;
-								current = CreateElement(CreateQName("F9303", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F9303", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F9303", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F9303", (IMFNode)First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -170,7 +170,7 @@ namespace Mapping
 							{
 								this.state = 7;
 								if (!Exists(FilterElements("F1131", (IMFNode)First(closure.var1_filter_elements_nodename)))) goto case 7;
-								current = CreateElement(CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1131", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1131", (IMFNode)First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -178,7 +178,7 @@ namespace Mapping
 							{
 								this.state = 10;
 								if (!Exists(FilterElements("F3055", (IMFNode)First(closure.var1_filter_elements_nodename)))) goto case 10;
-								current = CreateElement(CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F3055", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F3055", (IMFNode)First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -186,7 +186,7 @@ namespace Mapping
 							{
 								this.state = 0;
 								if (!Exists(FilterElements("F9302", (IMFNode)First(closure.var1_filter_elements_nodename)))) return false;
-								current = CreateElement(CreateQName("F9302", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F9302", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F9302", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F9302", (IMFNode)First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -273,7 +273,7 @@ namespace Mapping
 									this.state = 3;
 									goto case 3;
 								}
-								current = CreateElement(CreateQName("F7402", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
+								current = CreateElement(CreateQName("F7402", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -371,7 +371,7 @@ namespace Mapping
 								// F4451 is written without an existence check, so this sequence
 								// always starts with it. The current node is expected to carry an
 								// F4451 child.
-								current = CreateElement(CreateQName("F4451", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F4451", closure.var1_current)))));
+								current = CreateElement(CreateQName("F4451", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F4451", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -379,7 +379,7 @@ namespace Mapping
 							{
 								this.state = 5;
 								if (!Exists(closure.var2_filter_elements_nodename)) goto case 5;
-								current = CreateElement(CreateQName("F4453", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var2_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F4453", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -389,7 +389,7 @@ namespace Mapping
 								if (!Exists(closure.var3_filter_elements_nodename)) goto case 8;
 								// C107 is handed the filter result, not its first node;
 								// seq566_join picks the first node when it is enumerated.
-								current = CreateElement(CreateQName("C107", "http://www.galtarix.com/2014/edixml"), new seq566_join(closure.var3_filter_elements_nodename));
+								current = CreateElement(CreateQName("C107", "http://www.kofax.com/2014/edixml"), new seq566_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -398,7 +398,7 @@ namespace Mapping
 								this.state = 11;
 								if (!Exists(closure.var4_filter_elements_nodename)) goto case 11;
 								// C108 may hold several F4440 elements, one per source occurrence.
-								current = CreateElement(CreateQName("C108", "http://www.galtarix.com/2014/edixml"), new seq567_map(closure.var4_filter_elements_nodename));
+								current = CreateElement(CreateQName("C108", "http://www.kofax.com/2014/edixml"), new seq567_map(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -406,7 +406,7 @@ namespace Mapping
 							{
 								this.state = 14;
 								if (!Exists(closure.var5_filter_elements_nodename)) goto case 14;
-								current = CreateElement(CreateQName("F3453", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var5_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F3453", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -414,7 +414,7 @@ namespace Mapping
 							{
 								this.state = 0;
 								if (!Exists(closure.var6_filter_elements_nodename)) return false;
-								current = CreateElement(CreateQName("F4447", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var6_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F4447", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -486,7 +486,7 @@ namespace Mapping
 								this.state = 2;
 								// F4441 is emitted unconditionally, so a C107 always carries it.
 								// F1131 and F3055 follow only when present.
-								current = CreateElement(CreateQName("F4441", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F4441", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F4441", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F4441", (IMFNode)First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -494,7 +494,7 @@ namespace Mapping
 							{
 								this.state = 5;
 								if (!Exists(FilterElements("F1131", (IMFNode)First(closure.var1_filter_elements_nodename)))) goto case 5;
-								current = CreateElement(CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1131", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1131", (IMFNode)First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -502,7 +502,7 @@ namespace Mapping
 							{
 								this.state = 0;
 								if (!Exists(FilterElements("F3055", (IMFNode)First(closure.var1_filter_elements_nodename)))) return false;
-								current = CreateElement(CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F3055", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F3055", (IMFNode)First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -583,7 +583,7 @@ namespace Mapping
 									this.state = 3;
 									goto case 3;
 								}
-								current = CreateElement(CreateQName("F4440", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
+								current = CreateElement(CreateQName("F4440", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -680,7 +680,7 @@ namespace Mapping
 								this.state = 2;
 								// DOC is always emitted as the first child, even when all eight of
 								// its sources are empty. Only DTM is optional.
-								current = CreateElement(CreateQName("DOC", "http://www.galtarix.com/2014/edixml"), new seq569_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+								current = CreateElement(CreateQName("DOC", "http://www.kofax.com/2014/edixml"), new seq569_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -690,7 +690,7 @@ namespace Mapping
 								if (!Exists(closure.var9_filter_elements_nodename)) return false;
 								// DTM holds exactly one C507 composite, built from the ninth
 								// source.
-								current = CreateElement(CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), Box(CreateElement(CreateQName("C507", "http://www.galtarix.com/2014/edixml"), new seq572_join(closure.var9_filter_elements_nodename))));
+								current = CreateElement(CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Box(CreateElement(CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq572_join(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -776,7 +776,7 @@ namespace Mapping
 								this.state = 2;
 								// C002 is always produced and receives the first four sources. The
 								// remaining four map one-to-one onto C503, F3153, F1220 and F1218.
-								current = CreateElement(CreateQName("C002", "http://www.galtarix.com/2014/edixml"), new seq570_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+								current = CreateElement(CreateQName("C002", "http://www.kofax.com/2014/edixml"), new seq570_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -784,7 +784,7 @@ namespace Mapping
 							{
 								this.state = 5;
 								if (!Exists(closure.var5_filter_elements_nodename)) goto case 5;
-								current = CreateElement(CreateQName("C503", "http://www.galtarix.com/2014/edixml"), new seq571_join(closure.var5_filter_elements_nodename));
+								current = CreateElement(CreateQName("C503", "http://www.kofax.com/2014/edixml"), new seq571_join(closure.var5_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -792,7 +792,7 @@ namespace Mapping
 							{
 								this.state = 8;
 								if (!Exists(closure.var6_filter_elements_nodename)) goto case 8;
-								current = CreateElement(CreateQName("F3153", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var6_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F3153", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -803,7 +803,7 @@ namespace Mapping
 								// The text is parsed as a decimal and written back, so the output
 								// holds the decimal's rendering rather than the source text as it
 								// stood. The source value has to be numeric.
-								current = CreateElement(CreateQName("F1220", "http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var7_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F1220", "http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var7_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -812,7 +812,7 @@ namespace Mapping
 								this.state = 0;
 								if (!Exists(closure.var8_filter_elements_nodename)) return false;
 								// Same decimal round trip as F1220 above.
-								current = CreateElement(CreateQName("F1218", "http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var8_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F1218", "http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var8_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}

@@ -2,8 +2,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
-using Dalnezo.Emit.Runtime;
-using Dalnezo.Emit.Runtime.Functions;
 using Dalnezo;
 
 namespace Mapping

@@ -5,13 +5,9 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
 using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using twoauth_api;
-using output;
-using IF3IFSUMLIB;
 
 namespace Mapping
 {

@@ -6,8 +6,6 @@ using IoTextWriter = System.IO.TextWriter;
 using IoFile = System.IO.File;
 using IoFileMode = System.IO.FileMode;
 using IoFileAccess = System.IO.FileAccess;
-using DalnezoXml;
-using DalnezoExtensions;
 
 namespace Mapping
 {

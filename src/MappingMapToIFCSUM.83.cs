@@ -6,10 +6,8 @@ namespace Mapping {
     using System.Xml.Schema;
     using Dalnezo;
     using Dalnezo.Xml;
-    using Dalnezo.Xml.Dom;
     using Dalnezo.Types;
     using Dalnezo.Mapforce;
-    using xsdt = Dalnezo.Types.SchemaTypes;
     using Functions = Dalnezo.Functions;
     
     
@@ -35,7 +33,7 @@ namespace Mapping {
                                 // Only the first node of the closure sequence is read, and only
                                 // its first F5243 child. Any further matches are ignored. The
                                 // value is copied as text with no conversion.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5243", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5243", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5243", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5243", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
                                 pos = (pos + 1);
                                 return true;
                             case 4:
@@ -43,7 +41,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(Functions.Core.FilterElements("F1131", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))) == false)) {
                                     continue;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F1131", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F1131", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
                                 pos = (pos + 1);
                                 return true;
                             case 7:
@@ -56,7 +54,7 @@ namespace Mapping {
                                     state = 0;
                                     return false;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F3055", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F3055", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -153,7 +151,7 @@ namespace Mapping {
                                 // Each output C504 gets its own seq597_join bound to the current
                                 // source C504. Its fields are therefore read from that node and
                                 // not from the first C504.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("C504", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq597_join(((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_nodename.Current))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("C504", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq597_join(((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_nodename.Current))));
                                 pos = (pos + 1);
                                 return true;
                             case 3:
@@ -171,7 +169,7 @@ namespace Mapping {
                                 // output holds the formatted value of the decimal, not the source
                                 // spelling. Text that does not parse as a decimal fails here
                                 // instead of being copied through.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5402", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5402", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5402", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5402", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))));
                                 pos = (pos + 1);
                                 return true;
                             case 7:
@@ -180,7 +178,7 @@ namespace Mapping {
                                     state = 0;
                                     return false;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6341", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F6341", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6341", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F6341", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -254,7 +252,7 @@ namespace Mapping {
                                 state = 2;
                                 // F6347 is emitted with no presence check, so every output C504
                                 // gets an F6347 element whatever the source holds.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6347", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F6347", closure.var1_current)))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6347", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F6347", closure.var1_current)))))));
                                 pos = (pos + 1);
                                 return true;
                             case 2:
@@ -262,7 +260,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(Functions.Core.FilterElements("F6345", closure.var1_current)) == false)) {
                                     continue;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6345", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F6345", closure.var1_current)))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6345", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F6345", closure.var1_current)))))));
                                 pos = (pos + 1);
                                 return true;
                             case 5:
@@ -270,7 +268,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(Functions.Core.FilterElements("F6343", closure.var1_current)) == false)) {
                                     continue;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6343", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F6343", closure.var1_current)))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6343", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F6343", closure.var1_current)))))));
                                 pos = (pos + 1);
                                 return true;
                             case 8:
@@ -281,7 +279,7 @@ namespace Mapping {
                                 }
                                 // F6348 is numeric, so it goes through the same parse-and-format
                                 // step as the other decimal fields.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6348", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F6348", closure.var1_current)))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6348", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F6348", closure.var1_current)))))))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -352,7 +350,7 @@ namespace Mapping {
                                 // The whole sequence is passed on, not the node. seq599_join
                                 // selects the first node and its first C509 again each time it
                                 // reads a field.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("C509", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq599_join(closure.var1_filter_elements_nodename));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("C509", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq599_join(closure.var1_filter_elements_nodename));
                                 pos = (pos + 1);
                                 return true;
                             case 4:
@@ -363,7 +361,7 @@ namespace Mapping {
                                     state = 0;
                                     return false;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5213", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5213", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5213", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5213", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -431,7 +429,7 @@ namespace Mapping {
                                 state = 2;
                                 // F5125 is emitted without a presence check, so an output C509
                                 // always starts with F5125.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5125", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5125", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C509", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5125", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5125", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C509", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
                                 pos = (pos + 1);
                                 return true;
                             case 2:
@@ -442,7 +440,7 @@ namespace Mapping {
                                 // F5118 and F5284 are numeric fields, so they are parsed and
                                 // reformatted as decimals. The other C509 fields are copied as
                                 // plain text.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5118", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5118", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C509", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5118", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5118", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C509", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))))));
                                 pos = (pos + 1);
                                 return true;
                             case 5:
@@ -450,7 +448,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(Functions.Core.FilterElements("F5375", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C509", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))) == false)) {
                                     continue;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5375", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5375", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C509", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5375", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5375", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C509", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
                                 pos = (pos + 1);
                                 return true;
                             case 8:
@@ -461,7 +459,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(Functions.Core.FilterElements("F5387", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C509", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))) == false)) {
                                     continue;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5387", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5387", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C509", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5387", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5387", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C509", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
                                 pos = (pos + 1);
                                 return true;
                             case 11:
@@ -469,7 +467,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(Functions.Core.FilterElements("F5284", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C509", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))) == false)) {
                                     continue;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5284", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5284", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C509", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5284", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5284", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C509", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))))));
                                 pos = (pos + 1);
                                 return true;
                             case 14:
@@ -478,7 +476,7 @@ namespace Mapping {
                                     state = 0;
                                     return false;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6411", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F6411", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C509", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F6411", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C509", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -548,7 +546,7 @@ namespace Mapping {
                                 }
                                 // F6350 is numeric and is normalised through decimal parse and
                                 // format. F6353 below is copied as text.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6350", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F6350", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C523", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6350", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F6350", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C523", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))))));
                                 pos = (pos + 1);
                                 return true;
                             case 4:
@@ -557,7 +555,7 @@ namespace Mapping {
                                     state = 0;
                                     return false;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6353", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F6353", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C523", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6353", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F6353", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C523", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -625,7 +623,7 @@ namespace Mapping {
                                 // children come from seq602_join, which always writes F5245, so
                                 // the output always carries a C501 holding at least an F5245
                                 // element.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("C501", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq602_join(closure.var1_filter_elements_nodename));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("C501", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq602_join(closure.var1_filter_elements_nodename));
                                 pos = (pos + 1);
                                 return true;
                             // F4405 is the last field, so this state ends the enumerator either
@@ -636,7 +634,7 @@ namespace Mapping {
                                     state = 0;
                                     return false;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4405", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4405", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4405", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
                                 pos = (pos + 1);
                                 return true;
                         }
@@ -703,7 +701,7 @@ namespace Mapping {
                                 state = 2;
                                 // F5245 has no presence check, so it is produced on every
                                 // enumeration, matching the unconditional C501 in seq601_join.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5245", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5245", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C501", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5245", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5245", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C501", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
                                 pos = (pos + 1);
                                 return true;
                             case 2:
@@ -713,7 +711,7 @@ namespace Mapping {
                                 }
                                 // F5482 is the only numeric field in C501, so it is the only one
                                 // here passed through decimal parse and format.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5482", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5482", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C501", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5482", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5482", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C501", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))))));
                                 pos = (pos + 1);
                                 return true;
                             case 5:
@@ -721,7 +719,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(Functions.Core.FilterElements("F5249", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C501", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))) == false)) {
                                     continue;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5249", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5249", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C501", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5249", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F5249", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C501", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
                                 pos = (pos + 1);
                                 return true;
                             case 8:
@@ -729,7 +727,7 @@ namespace Mapping {
                                 if ((Functions.Core.Exists(Functions.Core.FilterElements("F1131", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C501", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))) == false)) {
                                     continue;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F1131", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C501", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F1131", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C501", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
                                 pos = (pos + 1);
                                 return true;
                             case 11:
@@ -738,7 +736,7 @@ namespace Mapping {
                                     state = 0;
                                     return false;
                                 }
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F3055", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C501", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F3055", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("C501", ((Dalnezo.Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))));
                                 pos = (pos + 1);
                                 return true;
                         }

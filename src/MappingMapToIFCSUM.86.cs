@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 using Dalnezo.Xml;
-using Dalnezo.Xml.Xsl;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 

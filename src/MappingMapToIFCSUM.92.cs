@@ -40,7 +40,7 @@ namespace Mapping
 			      goto case 4;
 			    }
 			
-		    this.current = Core.CreateElement(Core.CreateQName("F4079", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4079", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C524", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+		    this.current = Core.CreateElement(Core.CreateQName("F4079", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4079", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C524", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true;
@@ -53,7 +53,7 @@ namespace Mapping
 			      goto case 7;
 			    }
 			
-		    this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C524", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+		    this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C524", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true;
@@ -66,7 +66,7 @@ namespace Mapping
 			      goto case 10;
 			    }
 			
-		    this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C524", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+		    this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C524", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true;
@@ -81,7 +81,7 @@ namespace Mapping
 			      return false;
 			    }
 			
-		    this.current = Core.CreateElement(Core.CreateQName("F4078", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4078", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C524", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+		    this.current = Core.CreateElement(Core.CreateQName("F4078", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4078", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C524", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true; 
@@ -185,7 +185,7 @@ namespace Mapping
 			      goto case 4;
 			    }
 			
-		    this.current = Core.CreateElement(Core.CreateQName("F7419", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7419", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C218", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+		    this.current = Core.CreateElement(Core.CreateQName("F7419", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7419", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C218", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true;
@@ -198,7 +198,7 @@ namespace Mapping
 			      goto case 7;
 			    }
 			
-		    this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C218", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+		    this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C218", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true;
@@ -211,7 +211,7 @@ namespace Mapping
 			      goto case 10;
 			    }
 			
-		    this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C218", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+		    this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C218", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true;
@@ -224,7 +224,7 @@ namespace Mapping
 			      return false;
 			    }
 			
-		    this.current = Core.CreateElement(Core.CreateQName("F7418", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7418", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C218", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+		    this.current = Core.CreateElement(Core.CreateQName("F7418", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7418", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C218", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true; 
@@ -309,7 +309,7 @@ namespace Mapping
 				this.state = 2;
 			    // F6245 has no existence check, so it is always produced and always comes first,
 			    // whatever the source holds.
-			    this.current = Core.CreateElement(Core.CreateQName("F6245", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F6245", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+			    this.current = Core.CreateElement(Core.CreateQName("F6245", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F6245", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true;
@@ -326,7 +326,7 @@ namespace Mapping
 			
 		    // The element's content comes from seq666_join built over the same input sequence,
 		    // which looks up C239 again by itself.
-		    this.current = Core.CreateElement(Core.CreateQName("C239", "http://www.galtarix.com/2014/edixml"), new seq666_join(closure.var1_filter_elements_nodename));
+		    this.current = Core.CreateElement(Core.CreateQName("C239", "http://www.kofax.com/2014/edixml"), new seq666_join(closure.var1_filter_elements_nodename));
 		    ((Enumerator)this).pos += 1;
 
 		    return true; 
@@ -419,7 +419,7 @@ namespace Mapping
 		    // F6246 is the only value in these sequences that goes through ParseDecimal and
 		    // DecimalToString. The output is written from the parsed decimal value, not copied
 		    // from the source text as the other fields are.
-		    this.current = Core.CreateElement(Core.CreateQName("F6246", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F6246", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C239", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+		    this.current = Core.CreateElement(Core.CreateQName("F6246", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F6246", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C239", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true;
@@ -434,7 +434,7 @@ namespace Mapping
 			      return false;
 			    }
 			
-		    this.current = Core.CreateElement(Core.CreateQName("F6411", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F6411", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C239", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+		    this.current = Core.CreateElement(Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F6411", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C239", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true; 
@@ -534,7 +534,7 @@ namespace Mapping
 				this.state = 2;
 			    // F4451 is produced without a presence check, from var1_current directly, so it
 			    // always leads the sequence.
-			    this.current = Core.CreateElement(Core.CreateQName("F4451", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4451", closure.var1_current)))));
+			    this.current = Core.CreateElement(Core.CreateQName("F4451", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4451", closure.var1_current)))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true;
@@ -548,7 +548,7 @@ namespace Mapping
 			    }
 			
 		    // Only the first node of var2 is used, even if the filter matched several.
-		    this.current = Core.CreateElement(Core.CreateQName("F4453", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+		    this.current = Core.CreateElement(Core.CreateQName("F4453", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true;
@@ -563,7 +563,7 @@ namespace Mapping
 			
 		    // C107 gets its content from seq668_join over var3. That class again works only on
 		    // var3's first node.
-		    this.current = Core.CreateElement(Core.CreateQName("C107", "http://www.galtarix.com/2014/edixml"), new seq668_join(closure.var3_filter_elements_nodename));
+		    this.current = Core.CreateElement(Core.CreateQName("C107", "http://www.kofax.com/2014/edixml"), new seq668_join(closure.var3_filter_elements_nodename));
 		    ((Enumerator)this).pos += 1;
 
 		    return true;
@@ -578,7 +578,7 @@ namespace Mapping
 			
 		    // C108 uses seq669_map, which is the one sequence here that can repeat a child
 		    // element, once per F4440 found.
-		    this.current = Core.CreateElement(Core.CreateQName("C108", "http://www.galtarix.com/2014/edixml"), new seq669_map(closure.var4_filter_elements_nodename));
+		    this.current = Core.CreateElement(Core.CreateQName("C108", "http://www.kofax.com/2014/edixml"), new seq669_map(closure.var4_filter_elements_nodename));
 		    ((Enumerator)this).pos += 1;
 
 		    return true;
@@ -591,7 +591,7 @@ namespace Mapping
 			      goto case 14;
 			    }
 			
-		    this.current = Core.CreateElement(Core.CreateQName("F3453", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+		    this.current = Core.CreateElement(Core.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true;
@@ -604,7 +604,7 @@ namespace Mapping
 			      return false;
 			    }
 			
-		    this.current = Core.CreateElement(Core.CreateQName("F4447", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+		    this.current = Core.CreateElement(Core.CreateQName("F4447", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true; 
@@ -689,7 +689,7 @@ namespace Mapping
 				this.state = 2;
 			    // F4441 has no existence check, so C107 always has at least this one child once it
 			    // is created.
-			    this.current = Core.CreateElement(Core.CreateQName("F4441", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4441", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+			    this.current = Core.CreateElement(Core.CreateQName("F4441", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4441", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true;
@@ -702,7 +702,7 @@ namespace Mapping
 			      goto case 5;
 			    }
 			
-		    this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+		    this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true;
@@ -715,7 +715,7 @@ namespace Mapping
 			      return false;
 			    }
 			
-		    this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+		    this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true; 
@@ -825,7 +825,7 @@ namespace Mapping
 			    {
 			      // The value is the text of the matched node itself, not of a child. The element
 			      // name is reused for the output.
-			      this.current = Core.CreateElement(Core.CreateQName("F4440", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_nodename.Current))));
+			      this.current = Core.CreateElement(Core.CreateQName("F4440", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_nodename.Current))));
 			      this.pos += 1;
 
 			      return true;
@@ -937,7 +937,7 @@ namespace Mapping
 				this.state = 2;
 			    // var6 is left out on purpose, because it feeds the sibling F4405 and not anything
 			    // inside C501.
-			    this.current = Core.CreateElement(Core.CreateQName("C501", "http://www.galtarix.com/2014/edixml"), new seq671_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+			    this.current = Core.CreateElement(Core.CreateQName("C501", "http://www.kofax.com/2014/edixml"), new seq671_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 		    ((Enumerator)this).pos += 1;
 
 		    return true;
@@ -951,7 +951,7 @@ namespace Mapping
 			    }
 			
 		    // Only the first node of var6 becomes F4405's value.
-		    this.current = Core.CreateElement(Core.CreateQName("F4405", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+		    this.current = Core.CreateElement(Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 		    ((Enumerator)this).pos += 1;
 
 		    return true; 

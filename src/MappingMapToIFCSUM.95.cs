@@ -2,12 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml.Schema;
-using Dalnezo.Exceptions;
-using EmptyBlankMappingRuntimeTester;
-using System.Web.UI;
-using System.Web.UI.HtmlControls;
-using System.Web.UI.WebControls;
 #pragma warning disable 1591
 
 namespace Mapping

@@ -47,7 +47,7 @@ namespace Mapping
                                         goto case 4;
                                     }
                                 }
-                                current = CreateElement(CreateQName("F8461", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F8461", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+                                current = CreateElement(CreateQName("F8461", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F8461", (IMFNode)First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -60,7 +60,7 @@ namespace Mapping
                                         goto case 7;
                                     }
                                 }
-                                current = CreateElement(CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F1131", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+                                current = CreateElement(CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F1131", (IMFNode)First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -75,7 +75,7 @@ namespace Mapping
                                         return false;
                                     }
                                 }
-                                current = CreateElement(CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F3055", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+                                current = CreateElement(CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F3055", (IMFNode)First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -182,7 +182,7 @@ namespace Mapping
                                 state = 2;
                                 // F4451 has no presence check, so it is emitted on every pass as
                                 // the first child.
-                                current = CreateElement(CreateQName("F4451", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F4451", closure.var1_current)))));
+                                current = CreateElement(CreateQName("F4451", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F4451", closure.var1_current)))));
                                 pos++;
                                 return true;
                             }
@@ -195,7 +195,7 @@ namespace Mapping
                                         goto case 5;
                                     }
                                 }
-                                current = CreateElement(CreateQName("F4453", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(closure.var2_filter_elements_nodename))));
+                                current = CreateElement(CreateQName("F4453", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(closure.var2_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             }
@@ -210,7 +210,7 @@ namespace Mapping
                                 }
                                 // The nested builder receives the whole sequence but reads only
                                 // its first node, so any further matching nodes are ignored.
-                                current = CreateElement(CreateQName("C107", "http://www.galtarix.com/2014/edixml"), new seq708_join (closure.var3_filter_elements_nodename));
+                                current = CreateElement(CreateQName("C107", "http://www.kofax.com/2014/edixml"), new seq708_join (closure.var3_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -225,7 +225,7 @@ namespace Mapping
                                 }
                                 // Unlike C107, C108 repeats its child: seq709_map emits one F4440
                                 // for every match under the first node.
-                                current = CreateElement(CreateQName("C108", "http://www.galtarix.com/2014/edixml"), new seq709_map (closure.var4_filter_elements_nodename));
+                                current = CreateElement(CreateQName("C108", "http://www.kofax.com/2014/edixml"), new seq709_map (closure.var4_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -238,7 +238,7 @@ namespace Mapping
                                         goto case 14;
                                     }
                                 }
-                                current = CreateElement(CreateQName("F3453", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(closure.var5_filter_elements_nodename))));
+                                current = CreateElement(CreateQName("F3453", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(closure.var5_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             }
@@ -251,7 +251,7 @@ namespace Mapping
                                         return false;
                                     }
                                 }
-                                current = CreateElement(CreateQName("F4447", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(closure.var6_filter_elements_nodename))));
+                                current = CreateElement(CreateQName("F4447", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(closure.var6_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             }
@@ -330,7 +330,7 @@ namespace Mapping
                                 state = 2;
                                 // F4441 is emitted without a presence check, so it is always the
                                 // first child of C107.
-                                current = CreateElement(CreateQName("F4441", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F4441", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+                                current = CreateElement(CreateQName("F4441", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F4441", (IMFNode)First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -343,7 +343,7 @@ namespace Mapping
                                         goto case 5;
                                     }
                                 }
-                                current = CreateElement(CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F1131", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+                                current = CreateElement(CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F1131", (IMFNode)First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -356,7 +356,7 @@ namespace Mapping
                                         return false;
                                     }
                                 }
-                                current = CreateElement(CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F3055", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+                                current = CreateElement(CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F3055", (IMFNode)First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -442,7 +442,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    current = CreateElement(CreateQName("F4440", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+                                    current = CreateElement(CreateQName("F4440", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
                                     pos++;
                                     return true;
                                 }
@@ -537,7 +537,7 @@ namespace Mapping
                                 state = 2;
                                 // CTA is emitted even when both of its sources are empty;
                                 // seq711_join then yields nothing, so CTA has no children.
-                                current = CreateElement(CreateQName("CTA", "http://www.galtarix.com/2014/edixml"), new seq711_join (closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
+                                current = CreateElement(CreateQName("CTA", "http://www.kofax.com/2014/edixml"), new seq711_join (closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -557,7 +557,7 @@ namespace Mapping
                                 {
                                     // Each COM node gets its own seq713_map, which reads C076 from
                                     // that node only.
-                                    current = CreateElement(CreateQName("COM", "http://www.galtarix.com/2014/edixml"), new seq713_map ((IMFNode)var4_filter_elements_nodename.Current));
+                                    current = CreateElement(CreateQName("COM", "http://www.kofax.com/2014/edixml"), new seq713_map ((IMFNode)var4_filter_elements_nodename.Current));
                                     pos++;
                                     return true;
                                 }
@@ -652,7 +652,7 @@ namespace Mapping
                                 }
                                 // Only the first node of var1 is copied; further nodes are
                                 // ignored.
-                                current = CreateElement(CreateQName("F3139", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(closure.var1_filter_elements_nodename))));
+                                current = CreateElement(CreateQName("F3139", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(closure.var1_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             }
@@ -666,7 +666,7 @@ namespace Mapping
                                     }
                                 }
                                 // The C056 content comes from the first node of var2 only.
-                                current = CreateElement(CreateQName("C056", "http://www.galtarix.com/2014/edixml"), new seq712_join (closure.var2_filter_elements_nodename));
+                                current = CreateElement(CreateQName("C056", "http://www.kofax.com/2014/edixml"), new seq712_join (closure.var2_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -744,7 +744,7 @@ namespace Mapping
                                         goto case 4;
                                     }
                                 }
-                                current = CreateElement(CreateQName("F3413", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F3413", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+                                current = CreateElement(CreateQName("F3413", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F3413", (IMFNode)First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -757,7 +757,7 @@ namespace Mapping
                                         return false;
                                     }
                                 }
-                                current = CreateElement(CreateQName("F3412", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F3412", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+                                current = CreateElement(CreateQName("F3412", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F3412", (IMFNode)First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -840,7 +840,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    current = CreateElement(CreateQName("C076", "http://www.galtarix.com/2014/edixml"), new seq714_seq_ ((IMFNode)var2_filter_elements_nodename.Current));
+                                    current = CreateElement(CreateQName("C076", "http://www.kofax.com/2014/edixml"), new seq714_seq_ ((IMFNode)var2_filter_elements_nodename.Current));
                                     pos++;
                                     return true;
                                 }
@@ -920,14 +920,14 @@ namespace Mapping
                             case 1:
                             {
                                 state = 2;
-                                current = CreateElement(CreateQName("F3148", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F3148", closure.var1_current)))));
+                                current = CreateElement(CreateQName("F3148", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F3148", closure.var1_current)))));
                                 pos++;
                                 return true;
                             }
                             case 2:
                             {
                                 state = 0;
-                                current = CreateElement(CreateQName("F3155", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F3155", closure.var1_current)))));
+                                current = CreateElement(CreateQName("F3155", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F3155", closure.var1_current)))));
                                 pos++;
                                 return true;
                             }
@@ -1006,7 +1006,7 @@ namespace Mapping
                                 // The F0074 text is parsed as a decimal and written back in
                                 // decimal form, so the output carries the converted number instead
                                 // of the source text as written.
-                                current = CreateElement(CreateQName("F0074", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F0074", closure.var1_first)))))));
+                                current = CreateElement(CreateQName("F0074", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F0074", closure.var1_first)))))));
                                 pos++;
                                 return true;
                             }
@@ -1090,7 +1090,7 @@ namespace Mapping
                                 state = 2;
                                 // This is the same decimal round trip as F0074 in seq715_seq_, so
                                 // the output holds the converted number.
-                                current = CreateElement(CreateQName("F0060", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F0060", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+                                current = CreateElement(CreateQName("F0060", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F0060", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             }
@@ -1098,7 +1098,7 @@ namespace Mapping
                             {
                                 state = 0;
                                 // F0048 is copied unchanged as text, with no decimal conversion.
-                                current = CreateElement(CreateQName("F0048", "http://www.galtarix.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F0048", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+                                current = CreateElement(CreateQName("F0048", "http://www.kofax.com/2014/edixml"), Box(Dalnezo.CoreTypes.NodeToString((IMFNode)First(FilterElements("F0048", (IMFNode)First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }

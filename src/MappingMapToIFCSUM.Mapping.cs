@@ -9,10 +9,6 @@ namespace Mapping
 		{
 			private partial class Enumerator: Dalnezo.Mapforce.IMFEnumerator
 			{
-				private object current;
-				private int pos = 0;
-				private MappingMapToIFCSUM.seq584_join closure;
-				private int state = 0;
 				public bool MoveNext()
 				{
 					while (state != 0)

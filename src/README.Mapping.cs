@@ -5,17 +5,10 @@ using System.Web;
 using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Dalnezo.CoreTypes;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.UserFunctions;
 using Dalnezo;
 using Dalnezo.Functions;
-using Dalnezo.Functions.String;
-using Dalnezo.NativeCode;
-using Dalnezo.Mapforce.FunctionRuntime;
-using Dalnezo.Functions.XL;
-using Dalnezo.Functions.Dates.DateTime;
 
 namespace Mapping
 {
