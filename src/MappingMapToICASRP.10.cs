@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xml.Dom;
 using Dalnezo.Mapforce;
 using Functions = Dalnezo.Functions;
 
@@ -42,7 +41,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F7357", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F7357", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F7357", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F7357", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 									pos++;
 									return true;
 								}
@@ -57,7 +56,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F1131", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F1131", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 									pos++;
 									return true;
 								}
@@ -69,7 +68,7 @@ namespace Mapping
 									goto case 0;
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F3055", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F3055", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 									pos++;
 									return true;
 								}
@@ -154,7 +153,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F5243", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F5243", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F5243", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F5243", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 									pos++;
 									return true;
 								}
@@ -169,7 +168,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F1131", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F1131", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 									pos++;
 									return true;
 								}
@@ -181,7 +180,7 @@ namespace Mapping
 									goto case 0;
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F3055", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F3055", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 									pos++;
 									return true;
 								}
@@ -279,7 +278,7 @@ namespace Mapping
 								// F7495 is emitted unconditionally as the first child; if the
 								// source has no F7495 the value comes from an empty sequence, so
 								// this step relies on the element being present.
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F7495", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F7495", this.closure.var1_current ) ) ) ) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F7495", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F7495", this.closure.var1_current ) ) ) ) );
 								pos++;
 								return true;
 							}
@@ -299,7 +298,7 @@ namespace Mapping
 									// The group is built from the whole filtered sequence, but the
 									// nested join reads only its first element, so extra repeats
 									// of the source group are not copied.
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("C206", "http://www.galtarix.com/2014/edixml"),  new MappingMapToICASRP.seq76_join( closure.var2_filter_elements_nodename ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("C206", "http://www.kofax.com/2014/edixml"),  new MappingMapToICASRP.seq76_join( closure.var2_filter_elements_nodename ) );
 									pos++;
 									return true;
 								}
@@ -314,7 +313,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("C082", "http://www.galtarix.com/2014/edixml"),  new MappingMapToICASRP.seq77_join( closure.var3_filter_elements_nodename ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"),  new MappingMapToICASRP.seq77_join( closure.var3_filter_elements_nodename ) );
 									pos++;
 									return true;
 								}
@@ -329,7 +328,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F4405", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( closure.var4_filter_elements_nodename ) ) ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( closure.var4_filter_elements_nodename ) ) ) );
 									pos++;
 									return true;
 								}
@@ -348,7 +347,7 @@ namespace Mapping
 									// so F1222 carries a normalised number rather than the raw
 									// characters; text that does not parse as a decimal fails here
 									// rather than being copied.
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F1222", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( closure.var5_filter_elements_nodename ) ) ) ) ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F1222", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( closure.var5_filter_elements_nodename ) ) ) ) ) );
 									pos++;
 									return true;
 								}
@@ -382,7 +381,7 @@ namespace Mapping
 								// The nested join receives F7164 first and F1050 second, which
 								// makes F7164 precede F1050 inside each C778 regardless of the
 								// argument names.
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("C778", "http://www.galtarix.com/2014/edixml"),  new MappingMapToICASRP.seq78_join( var8_filter_elements_nodename, var7_filter_elements_nodename ) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("C778", "http://www.kofax.com/2014/edixml"),  new MappingMapToICASRP.seq78_join( var8_filter_elements_nodename, var7_filter_elements_nodename ) );
 								pos++;
 								return true;
 							}
@@ -398,7 +397,7 @@ namespace Mapping
 									goto case 0;
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("C240", "http://www.galtarix.com/2014/edixml"),  new MappingMapToICASRP.seq79_join( closure.var9_filter_elements_nodename ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("C240", "http://www.kofax.com/2014/edixml"),  new MappingMapToICASRP.seq79_join( closure.var9_filter_elements_nodename ) );
 									pos++;
 									return true;
 								}
@@ -475,7 +474,7 @@ namespace Mapping
 								state = 2;
 								// F7402 is written even when absent from the source, so it is
 								// treated as required; F7405 and F4405 follow only when present.
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F7402", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F7402", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F7402", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F7402", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 								pos++;
 								return true;
 							}
@@ -489,7 +488,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F7405", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F7405", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F7405", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F7405", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 									pos++;
 									return true;
 								}
@@ -501,7 +500,7 @@ namespace Mapping
 									goto case 0;
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F4405", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F4405", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F4405", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 									pos++;
 									return true;
 								}
@@ -574,7 +573,7 @@ namespace Mapping
 								state = 2;
 								// F3039 is written unconditionally; F1131 and F3055 follow only
 								// when present in the first source node.
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F3039", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F3039", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F3039", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F3039", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 								pos++;
 								return true;
 							}
@@ -588,7 +587,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F1131", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F1131", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 									pos++;
 									return true;
 								}
@@ -600,7 +599,7 @@ namespace Mapping
 									goto case 0;
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F3055", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F3055", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 									pos++;
 									return true;
 								}
@@ -682,7 +681,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F7164", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F7164", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) );
 									pos++;
 									return true;
 								}
@@ -694,7 +693,7 @@ namespace Mapping
 									goto case 0;
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F1050", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( closure.var2_filter_elements_nodename ) ) ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F1050", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( closure.var2_filter_elements_nodename ) ) ) );
 									pos++;
 									return true;
 								}
@@ -768,7 +767,7 @@ namespace Mapping
 								state = 2;
 								// F7037 is written unconditionally; F1131 and F3055 are optional,
 								// then every F7036 repeat is copied.
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F7037", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F7037", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F7037", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F7037", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 								pos++;
 								return true;
 							}
@@ -782,7 +781,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F1131", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F1131", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 									pos++;
 									return true;
 								}
@@ -796,7 +795,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F3055", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F3055", (IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 									pos++;
 									return true;
 								}
@@ -821,7 +820,7 @@ namespace Mapping
 									state = 10;
 									continue;
 								}
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F7036", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) var2_filter_elements_nodename.Current ) ) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F7036", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) var2_filter_elements_nodename.Current ) ) );
 								pos++;
 								return true;
 							}
@@ -918,7 +917,7 @@ namespace Mapping
 								state = 2;
 								// F9017 is written unconditionally as the first child; C955
 								// follows only when its source sequence is non-empty.
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F9017", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F9017", this.closure.var1_current ) ) ) ) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F9017", "http://www.kofax.com/2014/edixml"), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode) Functions.Core.First( Functions.Core.FilterElements( "F9017", this.closure.var1_current ) ) ) ) );
 								pos++;
 								return true;
 							}
@@ -932,7 +931,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement( Functions.Core.CreateQName("C955", "http://www.galtarix.com/2014/edixml"),  new MappingMapToICASRP.seq81_join( closure.var2_filter_elements_nodename ) );
+									current = Functions.Core.CreateElement( Functions.Core.CreateQName("C955", "http://www.kofax.com/2014/edixml"),  new MappingMapToICASRP.seq81_join( closure.var2_filter_elements_nodename ) );
 									pos++;
 									return true;
 								}
@@ -962,7 +961,7 @@ namespace Mapping
 								var7_filter_elements_nodename = new Functions.Core.SequenceCache( Functions.Core.FilterElements( "F9019", (IMFNode) var3_filter_elements_nodename.Current ) );
 								// The argument order passes F9019, F1131, F3055 and F9018 to the
 								// nested join, which fixes their positions inside each C956.
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("C956", "http://www.galtarix.com/2014/edixml"),  new MappingMapToICASRP.seq82_join( var7_filter_elements_nodename, var6_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename ) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("C956", "http://www.kofax.com/2014/edixml"),  new MappingMapToICASRP.seq82_join( var7_filter_elements_nodename, var6_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename ) );
 								pos++;
 								return true;
 							}

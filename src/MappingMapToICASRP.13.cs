@@ -10,12 +10,8 @@ using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Xslt;
 
 
-using xer = Dalnezo.Xml.Extensions;
-using cnt = Dalnezo.Xml.Core;
-using dd = Dalnezo.TypeDictionary;
 namespace Mapping
 {
 	public partial class MappingMapToICASRP : Dalnezo.TraceProvider

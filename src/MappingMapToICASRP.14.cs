@@ -6,27 +6,9 @@ namespace Mapping
 	using Dalnezo.Mapforce;
 	using Dalnezo.Types;
 	using Dalnezo.Xml;
-	using Dalnezo.IntegratedXml;
-	using Dalnezo.IntegratedProto;
 	using Dalnezo.Functions;
-	using Dalnezo.Functions.Dates;
-	using Dalnezo.Functions.Core;
-	using Dalnezo.Functions.Numbers;
-	using Dalnezo.Functions.Schema;
-	using Dates = Dalnezo.Functions.Dates;
 	using Core = Dalnezo.Functions.Core;
-	using Numbers = Dalnezo.Functions.Numbers;
-	using Schema = Dalnezo.Functions.Schema;
 	using ns0 = global::Mapping;
-	using ns1 = global::KesV2RpTestMessage.TEST.TEST.TLMUS;
-	using ns22 = global::KesV1RpTestMessage.TEST.TEST.TLMUS;
-	using ns2 = global::Mapping_KesV2RpTestMessage_EDIXML;
-	using ns25 = global::Mapping_KesV1RpTestMessage_EDIXML;
-	using ns16 = global::ICASRPMessage.ICASRP.ICASRP.TLMUS;
-	using ns13 = global::Mapping_ICASRPMessage_EDIXML;
-	using ns23 = global::Mapping_EDIXML_KesV2RpTestMessage;
-	using ns9 = global::Mapping_EDIXML_ICASRPMessage;
-	using ns21 = global::Mapping_EDIXML_KesV1RpTestMessage;
 	
 	public partial class MappingMapToICASRP : Dalnezo.TraceProvider
 	{

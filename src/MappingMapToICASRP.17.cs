@@ -4,12 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.XmlSpy;
 using System.Web;
 using Dalnezo;
 using Dalnezo.Functions;
-using Dalnezo.FileSystem;
-using Dalnezo.DB;
 
 namespace Mapping
 {

@@ -9,9 +9,6 @@ using System.Resources;
 using System.Dynamic;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlDiff;
-using Dalnezo.Xml.XmlDiff;
-using PFT;
 
 namespace Mapping
 {

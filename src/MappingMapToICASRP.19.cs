@@ -4,11 +4,7 @@ using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.XmlSpy;
 using Dalnezo.Mapforce;
-using Dalnezo.MapforceFunctions;
-using Dalnezo.Mapforce.MapforceDD;
-using Dalnezo.Functions.DynamicCallFunctions;
 using Dalnezo.Functions;
 
 

@@ -3,12 +3,7 @@ using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo;
 using system = System;
-using str = Dalnezo.Types.SchemaString;
-using xs = Dalnezo.Types.SchemaTypesCore;
-using sqlbool = Dalnezo.Types.SqlBoolean;
-using Dalnezo.Exceptions;
 using Dalnezo.Functions;
-using Dalnezo.List;
 
 namespace Mapping
 {

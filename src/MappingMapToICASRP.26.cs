@@ -4,8 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
-using Dalnezo.Csharp;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 

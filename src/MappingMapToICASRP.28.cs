@@ -3,12 +3,9 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
-using stdmapping;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using Core = Dalnezo.Functions.Core;
-using Core3 = Dalnezo.Functions.Core3;
-using MFO = Dalnezo.Functions.Operators;
 
 namespace Mapping {
 public partial class MappingMapToICASRP : Dalnezo.TraceProvider {

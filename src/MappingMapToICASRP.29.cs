@@ -5,6 +5,7 @@ using System.Linq;
 using System.Xml.Serialization;
 
 using Dalnezo;
+using Functions = Dalnezo.Functions;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
 using Dalnezo.Mapforce;
  
 

@@ -37,7 +37,7 @@ namespace Mapping
 							// C077 is built with no existence check, so it is written even when
 							// the source has no C077 child. Its content sequence may then yield
 							// nothing.
-							current=Core.CreateElement(Core.CreateQName("C077","http://www.galtarix.com/2014/edixml"),(IEnumerable)new seq238_join(closure.var1_filter_elements_nodename));
+							current=Core.CreateElement(Core.CreateQName("C077","http://www.kofax.com/2014/edixml"),(IEnumerable)new seq238_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -49,7 +49,7 @@ namespace Mapping
 							state = 5;
 							continue;
 							}
-							current=Core.CreateElement(Core.CreateQName("C099","http://www.galtarix.com/2014/edixml"),(IEnumerable)new seq239_join(closure.var1_filter_elements_nodename));
+							current=Core.CreateElement(Core.CreateQName("C099","http://www.kofax.com/2014/edixml"),(IEnumerable)new seq239_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:
@@ -59,7 +59,7 @@ namespace Mapping
 							state = 8;
 							continue;
 							}
-							current=Core.CreateElement(Core.CreateQName("F1050","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1050",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current=Core.CreateElement(Core.CreateQName("F1050","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1050",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						// This is the last case, so a missing F9450 ends the sequence by returning
@@ -71,7 +71,7 @@ namespace Mapping
 							state = 0;
 							return false;
 							}
-							current=Core.CreateElement(Core.CreateQName("F9450","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F9450",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current=Core.CreateElement(Core.CreateQName("F9450","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F9450",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 					}
@@ -145,7 +145,7 @@ namespace Mapping
 							state = 4;
 							continue;
 							}
-							current=Core.CreateElement(Core.CreateQName("F1508","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1508",(IMFNode) Core.First(Core.FilterElements("C077",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+							current=Core.CreateElement(Core.CreateQName("F1508","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1508",(IMFNode) Core.First(Core.FilterElements("C077",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 4:
@@ -155,7 +155,7 @@ namespace Mapping
 							state = 0;
 							return false;
 							}
-							current=Core.CreateElement(Core.CreateQName("F7008","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F7008",(IMFNode) Core.First(Core.FilterElements("C077",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+							current=Core.CreateElement(Core.CreateQName("F7008","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F7008",(IMFNode) Core.First(Core.FilterElements("C077",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 					}
@@ -218,7 +218,7 @@ namespace Mapping
 						// and C099 is built only when the source has C099.
 						case 1:
 							state = 2;
-							current=Core.CreateElement(Core.CreateQName("F1516","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1516",(IMFNode) Core.First(Core.FilterElements("C099",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+							current=Core.CreateElement(Core.CreateQName("F1516","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1516",(IMFNode) Core.First(Core.FilterElements("C099",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 2:
@@ -228,7 +228,7 @@ namespace Mapping
 							state = 5;
 							continue;
 							}
-							current=Core.CreateElement(Core.CreateQName("F1056","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1056",(IMFNode) Core.First(Core.FilterElements("C099",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+							current=Core.CreateElement(Core.CreateQName("F1056","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1056",(IMFNode) Core.First(Core.FilterElements("C099",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 5:
@@ -238,7 +238,7 @@ namespace Mapping
 							state = 8;
 							continue;
 							}
-							current=Core.CreateElement(Core.CreateQName("F1503","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1503",(IMFNode) Core.First(Core.FilterElements("C099",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+							current=Core.CreateElement(Core.CreateQName("F1503","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1503",(IMFNode) Core.First(Core.FilterElements("C099",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 8:
@@ -248,7 +248,7 @@ namespace Mapping
 							state = 0;
 							return false;
 							}
-							current=Core.CreateElement(Core.CreateQName("F1502","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1502",(IMFNode) Core.First(Core.FilterElements("C099",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+							current=Core.CreateElement(Core.CreateQName("F1502","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1502",(IMFNode) Core.First(Core.FilterElements("C099",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 					}
@@ -312,7 +312,7 @@ namespace Mapping
 							state = 2;
 							// F1153 is emitted unconditionally, as the first child of this
 							// element.
-							current=Core.CreateElement(Core.CreateQName("F1153","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1153",closure.var1_first)))));
+							current=Core.CreateElement(Core.CreateQName("F1153","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1153",closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -324,7 +324,7 @@ namespace Mapping
 							state = 5;
 							continue;
 							}
-							current=Core.CreateElement(Core.CreateQName("F1154","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
+							current=Core.CreateElement(Core.CreateQName("F1154","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 5:
@@ -334,7 +334,7 @@ namespace Mapping
 							state = 8;
 							continue;
 							}
-							current=Core.CreateElement(Core.CreateQName("F1156","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
+							current=Core.CreateElement(Core.CreateQName("F1156","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 8:
@@ -346,7 +346,7 @@ namespace Mapping
 							}
 							// F1056 and F1060 are also written only when their sequences are
 							// non-empty. When present, they come after F1156, in that order.
-							current=Core.CreateElement(Core.CreateQName("F1056","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
+							current=Core.CreateElement(Core.CreateQName("F1056","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 11:
@@ -356,7 +356,7 @@ namespace Mapping
 							state = 0;
 							return false;
 							}
-							current=Core.CreateElement(Core.CreateQName("F1060","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
+							current=Core.CreateElement(Core.CreateQName("F1060","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -421,7 +421,7 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current=Core.CreateElement(Core.CreateQName("F2005","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F2005",closure.var1_first)))));
+							current=Core.CreateElement(Core.CreateQName("F2005","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F2005",closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -431,7 +431,7 @@ namespace Mapping
 							state = 5;
 							continue;
 							}
-							current=Core.CreateElement(Core.CreateQName("F2380","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
+							current=Core.CreateElement(Core.CreateQName("F2380","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 5:
@@ -441,7 +441,7 @@ namespace Mapping
 							state = 0;
 							return false;
 							}
-							current=Core.CreateElement(Core.CreateQName("F2379","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
+							current=Core.CreateElement(Core.CreateQName("F2379","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -503,7 +503,7 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current=Core.CreateElement(Core.CreateQName("F5025","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F5025",closure.var1_first)))));
+							current=Core.CreateElement(Core.CreateQName("F5025","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F5025",closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -517,7 +517,7 @@ namespace Mapping
 							// holds the library's decimal text, not the raw source text. This is
 							// the only field here that is not copied verbatim, and it requires the
 							// source value to be numeric.
-							current=Core.CreateElement(Core.CreateQName("F5004","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))))));
+							current=Core.CreateElement(Core.CreateQName("F5004","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 5:
@@ -527,7 +527,7 @@ namespace Mapping
 							state = 8;
 							continue;
 							}
-							current=Core.CreateElement(Core.CreateQName("F6345","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
+							current=Core.CreateElement(Core.CreateQName("F6345","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 8:
@@ -537,7 +537,7 @@ namespace Mapping
 							state = 11;
 							continue;
 							}
-							current=Core.CreateElement(Core.CreateQName("F6343","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
+							current=Core.CreateElement(Core.CreateQName("F6343","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 11:
@@ -547,7 +547,7 @@ namespace Mapping
 							state = 0;
 							return false;
 							}
-							current=Core.CreateElement(Core.CreateQName("F4405","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
+							current=Core.CreateElement(Core.CreateQName("F4405","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -612,7 +612,7 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current=Core.CreateElement(Core.CreateQName("F7293","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F7293",closure.var1_current)))));
+							current=Core.CreateElement(Core.CreateQName("F7293","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F7293",closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
@@ -624,7 +624,7 @@ namespace Mapping
 							}
 							// The C811 content is produced lazily by seq244_join from the same
 							// sequence that passed the Exists check.
-							current=Core.CreateElement(Core.CreateQName("C811","http://www.galtarix.com/2014/edixml"),(IEnumerable)new seq244_join(closure.var2_filter_elements_nodename));
+							current=Core.CreateElement(Core.CreateQName("C811","http://www.kofax.com/2014/edixml"),(IEnumerable)new seq244_join(closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:
@@ -636,7 +636,7 @@ namespace Mapping
 							}
 							// The C812 content comes from seq245_join. It is created only when
 							// var3 is non-empty.
-							current=Core.CreateElement(Core.CreateQName("C812","http://www.galtarix.com/2014/edixml"),(IEnumerable)new seq245_join(closure.var3_filter_elements_nodename));
+							current=Core.CreateElement(Core.CreateQName("C812","http://www.kofax.com/2014/edixml"),(IEnumerable)new seq245_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 					}
@@ -706,7 +706,7 @@ namespace Mapping
 							state = 4;
 							continue;
 							}
-							current=Core.CreateElement(Core.CreateQName("F4057","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F4057",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current=Core.CreateElement(Core.CreateQName("F4057","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F4057",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
@@ -716,7 +716,7 @@ namespace Mapping
 							state = 7;
 							continue;
 							}
-							current=Core.CreateElement(Core.CreateQName("F1131","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1131",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current=Core.CreateElement(Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1131",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
@@ -726,7 +726,7 @@ namespace Mapping
 							state = 10;
 							continue;
 							}
-							current=Core.CreateElement(Core.CreateQName("F3055","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F3055",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current=Core.CreateElement(Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F3055",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 10:
@@ -736,7 +736,7 @@ namespace Mapping
 							state = 0;
 							return false;
 							}
-							current=Core.CreateElement(Core.CreateQName("F4056","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F4056",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current=Core.CreateElement(Core.CreateQName("F4056","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F4056",(IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 					}

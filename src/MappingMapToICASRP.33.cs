@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Core = Dalnezo.Functions.Core;
-using Dalnezo.Functions.MapForce;
-using XF = MapForceExtensionFunctions;
 
 namespace Mapping
 {
@@ -35,7 +33,7 @@ namespace Mapping
 								// at the IDE loop. PNA is produced exactly once per party, even
 								// when no IDE or later segments exist.
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("PNA", "http://www.galtarix.com/2014/edixml"), new seq251_join(this.closure.var1_create_qname, this.closure.var2_first, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename, this.closure.var7_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PNA", "http://www.kofax.com/2014/edixml"), new seq251_join(this.closure.var1_create_qname, this.closure.var2_first, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename, this.closure.var7_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -72,7 +70,7 @@ namespace Mapping
 								// order from the one they were built in (C206, C082, F4405, F1222,
 								// C240). The constructor's parameter order decides which one is
 								// which, so keep the two in step.
-								current = Core.CreateElement(Core.CreateQName("IDE", "http://www.galtarix.com/2014/edixml"), new seq255_join((Dalnezo.Mapforce.IMFNode)this.var9_filter_elements_nodename.Current, this.var10_filter_elements_nodename, this.var12_filter_elements_nodename, this.var14_filter_elements_nodename, this.var11_filter_elements_nodename, this.var13_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("IDE", "http://www.kofax.com/2014/edixml"), new seq255_join((Dalnezo.Mapforce.IMFNode)this.var9_filter_elements_nodename.Current, this.var10_filter_elements_nodename, this.var12_filter_elements_nodename, this.var14_filter_elements_nodename, this.var11_filter_elements_nodename, this.var13_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -96,7 +94,7 @@ namespace Mapping
 									goto case 7;
 								}
 								this.var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C955", (Dalnezo.Mapforce.IMFNode)this.var15_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("ATT", "http://www.galtarix.com/2014/edixml"), new seq260_join((Dalnezo.Mapforce.IMFNode)this.var15_filter_elements_nodename.Current, this.var16_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("ATT", "http://www.kofax.com/2014/edixml"), new seq260_join((Dalnezo.Mapforce.IMFNode)this.var15_filter_elements_nodename.Current, this.var16_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -125,7 +123,7 @@ namespace Mapping
 								this.var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F2380", this.var18_first));
 								// The output DTM always wraps exactly one C507 element, built from
 								// the first source C507.
-								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C507", "http://www.galtarix.com/2014/edixml"), new seq263_join(this.var18_first, this.var20_filter_elements_nodename, this.var19_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq263_join(this.var18_first, this.var20_filter_elements_nodename, this.var19_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -148,7 +146,7 @@ namespace Mapping
 								this.var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C502", (Dalnezo.Mapforce.IMFNode)this.var21_filter_elements_nodename.Current));
 								this.var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7383", (Dalnezo.Mapforce.IMFNode)this.var21_filter_elements_nodename.Current));
 								this.var24_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C174", (Dalnezo.Mapforce.IMFNode)this.var21_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq264_join((Dalnezo.Mapforce.IMFNode)this.var21_filter_elements_nodename.Current, this.var22_filter_elements_nodename, this.var24_filter_elements_nodename, this.var23_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq264_join((Dalnezo.Mapforce.IMFNode)this.var21_filter_elements_nodename.Current, this.var22_filter_elements_nodename, this.var24_filter_elements_nodename, this.var23_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -175,7 +173,7 @@ namespace Mapping
 								this.var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1156", this.var26_first));
 								this.var29_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1056", this.var26_first));
 								this.var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1060", this.var26_first));
-								current = Core.CreateElement(Core.CreateQName("RFF", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506", "http://www.galtarix.com/2014/edixml"), new seq267_join(this.var26_first, this.var27_filter_elements_nodename, this.var28_filter_elements_nodename, this.var29_filter_elements_nodename, this.var30_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new seq267_join(this.var26_first, this.var27_filter_elements_nodename, this.var28_filter_elements_nodename, this.var29_filter_elements_nodename, this.var30_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -197,7 +195,7 @@ namespace Mapping
 								}
 								this.var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C811", (Dalnezo.Mapforce.IMFNode)this.var31_filter_elements_nodename.Current));
 								this.var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C812", (Dalnezo.Mapforce.IMFNode)this.var31_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("QRS", "http://www.galtarix.com/2014/edixml"), new seq268_join((Dalnezo.Mapforce.IMFNode)this.var31_filter_elements_nodename.Current, this.var32_filter_elements_nodename, this.var33_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("QRS", "http://www.kofax.com/2014/edixml"), new seq268_join((Dalnezo.Mapforce.IMFNode)this.var31_filter_elements_nodename.Current, this.var32_filter_elements_nodename, this.var33_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -229,7 +227,7 @@ namespace Mapping
 								// and F4405, in that order. This is not the order they were
 								// filtered in, so the parameter positions must match the
 								// constructor.
-								current = Core.CreateElement(Core.CreateQName("PCD", "http://www.galtarix.com/2014/edixml"), new seq271_join(this.var36_first, this.var40_filter_elements_nodename, this.var39_filter_elements_nodename, this.var37_filter_elements_nodename, this.var38_filter_elements_nodename, this.var35_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new seq271_join(this.var36_first, this.var40_filter_elements_nodename, this.var39_filter_elements_nodename, this.var37_filter_elements_nodename, this.var38_filter_elements_nodename, this.var35_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -254,7 +252,7 @@ namespace Mapping
 								this.var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C108", (Dalnezo.Mapforce.IMFNode)this.var41_filter_elements_nodename.Current));
 								this.var45_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4447", (Dalnezo.Mapforce.IMFNode)this.var41_filter_elements_nodename.Current));
 								this.var46_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode)this.var41_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("FTX", "http://www.galtarix.com/2014/edixml"), new seq273_join((Dalnezo.Mapforce.IMFNode)this.var41_filter_elements_nodename.Current, this.var42_filter_elements_nodename, this.var43_filter_elements_nodename, this.var44_filter_elements_nodename, this.var46_filter_elements_nodename, this.var45_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new seq273_join((Dalnezo.Mapforce.IMFNode)this.var41_filter_elements_nodename.Current, this.var42_filter_elements_nodename, this.var43_filter_elements_nodename, this.var44_filter_elements_nodename, this.var46_filter_elements_nodename, this.var45_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -284,7 +282,7 @@ namespace Mapping
 								// The QName made once for the party (var1_create_qname) is passed
 								// on to the SG13 builder, so the same name is reused inside each
 								// group.
-								current = Core.CreateElement(Core.CreateQName("SG13", "http://www.galtarix.com/2014/edixml"), new seq276_join(this.var51_filter_elements_nodename, this.var52_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)this.var47_filter_elements_nodename.Current, this.var48_filter_elements_nodename, this.var49_filter_elements_nodename, this.closure.var1_create_qname));
+								current = Core.CreateElement(Core.CreateQName("SG13", "http://www.kofax.com/2014/edixml"), new seq276_join(this.var51_filter_elements_nodename, this.var52_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)this.var47_filter_elements_nodename.Current, this.var48_filter_elements_nodename, this.var49_filter_elements_nodename, this.closure.var1_create_qname));
 								pos++;
 								return true;
 							}
@@ -407,7 +405,7 @@ namespace Mapping
 								// one resumes there on the next call.
 								this.state = 5;
 								if (!Core.Exists(this.closure.var3_filter_elements_nodename)) goto case 5;
-								this.current = Core.CreateElement(Core.CreateQName("C206", "http://www.galtarix.com/2014/edixml"), new seq252_join(this.closure.var3_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("C206", "http://www.kofax.com/2014/edixml"), new seq252_join(this.closure.var3_filter_elements_nodename));
 								this.pos++;
 								return true;
 							}
@@ -415,7 +413,7 @@ namespace Mapping
 							{
 								this.state = 8;
 								if (!Core.Exists(this.closure.var4_filter_elements_nodename)) goto case 8;
-								this.current = Core.CreateElement(Core.CreateQName("C082", "http://www.galtarix.com/2014/edixml"), new seq253_join(this.closure.var4_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), new seq253_join(this.closure.var4_filter_elements_nodename));
 								this.pos++;
 								return true;
 							}
@@ -426,7 +424,7 @@ namespace Mapping
 								// Only the first node of the sequence is copied, as its string
 								// value. Any further F3403 nodes are ignored. The same applies to
 								// F3397 and F1229 below.
-								this.current = Core.CreateElement(Core.CreateQName("F3403", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var5_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F3403", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var5_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							}
@@ -434,7 +432,7 @@ namespace Mapping
 							{
 								this.state = 14;
 								if (!Core.Exists(this.closure.var6_filter_elements_nodename)) goto case 14;
-								this.current = Core.CreateElement(Core.CreateQName("F3397", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var6_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F3397", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var6_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							}
@@ -461,7 +459,7 @@ namespace Mapping
 								this.var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3398", (Dalnezo.Mapforce.IMFNode)this.var7_filter_elements_nodename.Current));
 								// seq254_join takes the C816 node, then F3398, F3401 and F3295.
 								// That differs from the filtering order above.
-								this.current = Core.CreateElement(Core.CreateQName("C816", "http://www.galtarix.com/2014/edixml"), new seq254_join((Dalnezo.Mapforce.IMFNode)this.var7_filter_elements_nodename.Current, this.var10_filter_elements_nodename, this.var8_filter_elements_nodename, this.var9_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("C816", "http://www.kofax.com/2014/edixml"), new seq254_join((Dalnezo.Mapforce.IMFNode)this.var7_filter_elements_nodename.Current, this.var10_filter_elements_nodename, this.var8_filter_elements_nodename, this.var9_filter_elements_nodename));
 								this.pos++;
 								return true;
 							}
@@ -475,7 +473,7 @@ namespace Mapping
 								// When F1229 is absent, the sequence ends here without one more
 								// element.
 								if (!Core.Exists(this.closure.var11_filter_elements_nodename)) return false;
-								this.current = Core.CreateElement(Core.CreateQName("F1229", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var11_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F1229", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var11_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							}
@@ -534,7 +532,7 @@ namespace Mapping
 								// F7402 is emitted unconditionally, while F7405 and F4405 below
 								// appear only when present. Each child copies the string value of
 								// the first matching element.
-								this.current = Core.CreateElement(Core.CreateQName("F7402", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7402", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F7402", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7402", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							}
@@ -544,7 +542,7 @@ namespace Mapping
 								// The filter runs twice, once for Exists and once for the value,
 								// because the result is not cached here.
 								if (!Core.Exists(Core.FilterElements("F7405", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))) goto case 5;
-								this.current = Core.CreateElement(Core.CreateQName("F7405", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7405", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F7405", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7405", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							}
@@ -554,7 +552,7 @@ namespace Mapping
 								// A missing F4405 ends the sequence.
 								this.state = 0;
 								if (!Core.Exists(Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))) return false;
-								this.current = Core.CreateElement(Core.CreateQName("F4405", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							}
@@ -610,7 +608,7 @@ namespace Mapping
 								this.state = 2;
 								// F3039 is always emitted. F1131 and F3055 follow only if they
 								// exist under the same first C082.
-								this.current = Core.CreateElement(Core.CreateQName("F3039", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3039", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F3039", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3039", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							}
@@ -618,7 +616,7 @@ namespace Mapping
 							{
 								this.state = 5;
 								if (!Core.Exists(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))) goto case 5;
-								this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							}
@@ -628,7 +626,7 @@ namespace Mapping
 								// absent.
 								this.state = 0;
 								if (!Core.Exists(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))) return false;
-								this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							}

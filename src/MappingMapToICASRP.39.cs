@@ -9,10 +9,6 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Schema_Kofax_1_EDIXML_COC_SMP;
-using Schema_Kofax_1_EDIXML_JSON;
-using Schema_Kofax_1_EDIXML_Type;
-using Schema_MapForce_1_KXLTransform;
 using Dalnezo.Functions;
 
 namespace Mapping

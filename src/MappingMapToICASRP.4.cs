@@ -4,11 +4,8 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Linq;
 using Dalnezo.Types;
-using Dalnezo.Core;
 using Dalnezo.Mapforce;
 using Dalnezo.Xml;
-using Dalnezo.Parsers;
-using Dalnezo.Serializers;
 
 namespace Mapping
 {
@@ -40,12 +37,12 @@ namespace Mapping
 							// the following call goes on to BGM. This works because only state 1
 							// leads to state 2.
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"UNH", @"http://www.galtarix.com/2014/edixml"), new seq16_join(closure.var1_create_qname, closure.var2_first, closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"UNH", @"http://www.kofax.com/2014/edixml"), new seq16_join(closure.var1_create_qname, closure.var2_first, closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"BGM", @"http://www.galtarix.com/2014/edixml"), new seq22_join(closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"BGM", @"http://www.kofax.com/2014/edixml"), new seq22_join(closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename));
 							pos++;
 							return true;
 						case 3:
@@ -70,7 +67,7 @@ namespace Mapping
 								// nested join can enumerate it more than once without filtering
 								// the source node again.
 								var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"C955", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"ATT", @"http://www.galtarix.com/2014/edixml"), new seq25_join((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"ATT", @"http://www.kofax.com/2014/edixml"), new seq25_join((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -91,7 +88,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"CUX", @"http://www.galtarix.com/2014/edixml"), new seq28_join(closure.var22_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"CUX", @"http://www.kofax.com/2014/edixml"), new seq28_join(closure.var22_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -120,7 +117,7 @@ namespace Mapping
 								var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F2380", var24_first));
 								// The C507 element is boxed so that it becomes the single child of
 								// DTM, which always gets exactly one composite.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"DTM", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C507", @"http://www.galtarix.com/2014/edixml"), new seq30_join(var24_first, var26_filter_elements_nodename, var25_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"DTM", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C507", @"http://www.kofax.com/2014/edixml"), new seq30_join(var24_first, var26_filter_elements_nodename, var25_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -145,7 +142,7 @@ namespace Mapping
 							{
 								var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"C811", (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
 								var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"C812", (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"QRS", @"http://www.galtarix.com/2014/edixml"), new seq31_join((Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename, var29_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"QRS", @"http://www.kofax.com/2014/edixml"), new seq31_join((Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename, var29_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -170,7 +167,7 @@ namespace Mapping
 								var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"C108", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 								var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F4447", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 								var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F3453", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"FTX", @"http://www.galtarix.com/2014/edixml"), new seq34_join((Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var31_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"FTX", @"http://www.kofax.com/2014/edixml"), new seq34_join((Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var31_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -200,7 +197,7 @@ namespace Mapping
 								var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1229", var37_first));
 								var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F3403", var37_first));
 								var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F3397", var37_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SG1", @"http://www.galtarix.com/2014/edixml"), new seq37_join(var37_first, var39_filter_elements_nodename, var38_filter_elements_nodename, var41_filter_elements_nodename, var42_filter_elements_nodename, var40_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SG1", @"http://www.kofax.com/2014/edixml"), new seq37_join(var37_first, var39_filter_elements_nodename, var38_filter_elements_nodename, var41_filter_elements_nodename, var42_filter_elements_nodename, var40_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -227,7 +224,7 @@ namespace Mapping
 								var46_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F9635", var44_first));
 								var47_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"C004", var44_first));
 								var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1229", var44_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SG3", @"http://www.galtarix.com/2014/edixml"), new seq45_join(var46_filter_elements_nodename, var47_filter_elements_nodename, var45_filter_elements_nodename, var44_first, var48_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SG3", @"http://www.kofax.com/2014/edixml"), new seq45_join(var46_filter_elements_nodename, var47_filter_elements_nodename, var45_filter_elements_nodename, var44_first, var48_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -260,7 +257,7 @@ namespace Mapping
 								var55_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F3055", var52_first));
 								var56_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F3055", var51_first));
 								var57_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1131", var51_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SG10", @"http://www.galtarix.com/2014/edixml"), new seq199_join(var52_first, var53_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, var57_filter_elements_nodename, var56_filter_elements_nodename, var51_first, (Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SG10", @"http://www.kofax.com/2014/edixml"), new seq199_join(var52_first, var53_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, var57_filter_elements_nodename, var56_filter_elements_nodename, var51_first, (Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -294,7 +291,7 @@ namespace Mapping
 								var67_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1131", var65_first));
 								var68_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1001", var65_first));
 								var69_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F3055", var65_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SG11", @"http://www.galtarix.com/2014/edixml"), new seq220_join(var68_filter_elements_nodename, var67_filter_elements_nodename, var69_filter_elements_nodename, var66_filter_elements_nodename, var63_filter_elements_nodename, var64_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current, var59_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SG11", @"http://www.kofax.com/2014/edixml"), new seq220_join(var68_filter_elements_nodename, var67_filter_elements_nodename, var69_filter_elements_nodename, var66_filter_elements_nodename, var63_filter_elements_nodename, var64_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current, var59_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -317,14 +314,14 @@ namespace Mapping
 								// This QName is built again for every SG12 item even though it is
 								// constant. It is passed to seq250_join, apparently for an F3035
 								// element that the join creates itself.
-								var71_create_qname = Dalnezo.Functions.Core.CreateQName(@"F3035", @"http://www.galtarix.com/2014/edixml");
+								var71_create_qname = Dalnezo.Functions.Core.CreateQName(@"F3035", @"http://www.kofax.com/2014/edixml");
 								var72_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PNA", (Dalnezo.Mapforce.IMFNode)var70_filter_elements_nodename.Current));
 								var73_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F3403", var72_first));
 								var74_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"C206", var72_first));
 								var75_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1229", var72_first));
 								var76_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"C082", var72_first));
 								var77_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F3397", var72_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SG12", @"http://www.galtarix.com/2014/edixml"), new seq250_join(var71_create_qname, var72_first, var74_filter_elements_nodename, var76_filter_elements_nodename, var73_filter_elements_nodename, var77_filter_elements_nodename, var75_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var70_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SG12", @"http://www.kofax.com/2014/edixml"), new seq250_join(var71_create_qname, var72_first, var74_filter_elements_nodename, var76_filter_elements_nodename, var73_filter_elements_nodename, var77_filter_elements_nodename, var75_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var70_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -350,7 +347,7 @@ namespace Mapping
 								var80_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"ROD", (Dalnezo.Mapforce.IMFNode)var78_filter_elements_nodename.Current));
 								var81_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"C851", var80_first));
 								var82_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"C852", var80_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SG14", @"http://www.galtarix.com/2014/edixml"), new seq312_join(var81_filter_elements_nodename, var82_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var78_filter_elements_nodename.Current, var79_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SG14", @"http://www.kofax.com/2014/edixml"), new seq312_join(var81_filter_elements_nodename, var82_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var78_filter_elements_nodename.Current, var79_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -373,7 +370,7 @@ namespace Mapping
 								var84_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PRC", (Dalnezo.Mapforce.IMFNode)var83_filter_elements_nodename.Current));
 								var85_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"C242", var84_first));
 								var86_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"C830", var84_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SG23", @"http://www.galtarix.com/2014/edixml"), new seq537_join(var85_filter_elements_nodename, var86_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var83_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SG23", @"http://www.kofax.com/2014/edixml"), new seq537_join(var85_filter_elements_nodename, var86_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var83_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -396,7 +393,7 @@ namespace Mapping
 								var88_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"SEQ", (Dalnezo.Mapforce.IMFNode)var87_filter_elements_nodename.Current));
 								var89_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1229", var88_first));
 								var90_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"C286", var88_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SG24", @"http://www.galtarix.com/2014/edixml"), new seq558_join(var89_filter_elements_nodename, var90_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var87_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SG24", @"http://www.kofax.com/2014/edixml"), new seq558_join(var89_filter_elements_nodename, var90_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var87_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -413,7 +410,7 @@ namespace Mapping
 							// The trailer reuses closure.var1_create_qname, the same QName that is
 							// passed to the UNH join. Header and trailer share it, so both must
 							// change together.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"UNT", @"http://www.galtarix.com/2014/edixml"), new seq592_seq_(closure.var91_first, closure.var1_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"UNT", @"http://www.kofax.com/2014/edixml"), new seq592_seq_(closure.var91_first, closure.var1_create_qname));
 							pos++;
 							return true;
 					}

@@ -5,7 +5,6 @@ using System.Web;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo;
-using Dalnezo.Xslt;
 
 namespace Mapping
 {

@@ -1,12 +1,6 @@
 using Dalnezo.Xml;
 using System.Collections;
-using Dalnezo.Xml.SchemaValidation;
 using Dalnezo.Mapforce;
-using Dalnezo.Exceptions;
-using Dalnezo.Xml.XmlDocument;
-using XmlDocument = Dalnezo.Xml.XmlDocument.XmlDocument;
-using Dalnezo.Xml.XmlDocument.NodeTypes;
-using Dalnezo.Mapforce.XmlLinq; 
 
 
 

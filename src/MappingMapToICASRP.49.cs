@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Data.Db;
 
 namespace Mapping
 {

@@ -6,7 +6,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Web;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
 
 
 namespace Mapping
@@ -660,7 +659,7 @@ namespace Mapping
 				/// Kept across calls so that a repeated group can yield one element per call
 				/// without restarting its scan.
 				/// </summary>
-				private System.Collections.IEnumerator var6_filter_elements_nodename_it;
+				private System.Collections.IEnumerator var6_filter_elements_nodename;
 				private IEnumerable var7_filter_elements_nodename;
 				private IEnumerable var8_filter_elements_nodename;
 				private IEnumerable var9_filter_elements_nodename;

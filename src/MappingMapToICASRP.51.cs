@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Xslt;
 
 
 namespace Mapping

@@ -8,7 +8,6 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.RuntimeVersioning;
 using Dalnezo.Functions;
 
 namespace Mapping

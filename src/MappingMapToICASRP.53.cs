@@ -7,6 +7,7 @@ using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
+using Dalnezo;
 
 public partial class MappingMapToICASRP : Dalnezo.TraceProvider
 {

@@ -4,11 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using System.Web.Configuration;
 using System.Xml.XPath;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.DynamicInvoke;
 using Dalnezo.Functions;
 
 namespace Mapping

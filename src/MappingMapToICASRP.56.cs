@@ -5,7 +5,6 @@ using System.Linq;
 using System;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
 using Dalnezo.Mapforce;
 
 namespace Mapping

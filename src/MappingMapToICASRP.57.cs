@@ -5,8 +5,6 @@ namespace Mapping {
     
     using Dalnezo.Types;
     using Dalnezo.Xml; // reference to base XML library (DalnezoXml.dll)
-    using Dalnezo.Xml.Xsd; // reference to Schema library (DalnezoXsd.dll)
-    using Dalnezo.Xml.Schema; // reference to Schema library (DalnezoXml.dll)
     using Dalnezo.Mapforce;
     
     using core = Dalnezo.Functions.Core;

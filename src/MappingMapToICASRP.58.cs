@@ -5,7 +5,6 @@ using System.Linq;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.TypeInfo;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -7,7 +7,6 @@ using System.Web;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Excel;
 namespace Mapping {
 	#region Dalnezo TraceProvider
 

@@ -6,7 +6,6 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using core = Dalnezo.Functions.Core;
-using maped = Dalnezo.Functions.MapEd;
 
 namespace Mapping
 {

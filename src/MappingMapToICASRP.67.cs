@@ -1011,17 +1011,5 @@ namespace Mapping
 				private System.Collections.IEnumerable var1_filter_elements_nodename;
 			}
 			
-			private partial class seq588_join : System.Collections.IEnumerable
-			{
-				/// <summary>
-				/// `var1_first` is a single node rather than a sequence, unlike the other inputs
-				/// here, which are filtered sequences checked with Exists before use.
-				/// </summary>
-				private Dalnezo.Mapforce.IMFNode var1_first;
-				private System.Collections.IEnumerable var2_filter_elements_nodename;
-				private System.Collections.IEnumerable var3_filter_elements_nodename;
-				private System.Collections.IEnumerable var4_filter_elements_nodename;
-				private System.Collections.IEnumerable var5_filter_elements_nodename;
-			}
 }
 }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
 using DalnezoXML = Dalnezo.Xml;
 using Functions = Dalnezo.Functions;
 using Mapforce = Dalnezo.Mapforce;
@@ -179,7 +178,7 @@ namespace Mapping
 							// F0074 goes through a decimal parse and back to text, so the output
 							// holds the runtime's decimal form of the value, not the source
 							// spelling. F0062 is copied as text.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0074", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0074", closure.var1_first)))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0074", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0074", closure.var1_first)))))));
 							pos++;
 							return true;
 						case 2:
@@ -262,13 +261,13 @@ namespace Mapping
 							state = 2;
 							// Only the first node of the supplied sequence is consulted. Later
 							// nodes do not contribute.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0060", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0060", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0060", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0060", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 2:
 							
 							state = 0;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0048", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0048", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0048", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0048", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -341,13 +340,13 @@ namespace Mapping
 						case 1:
 							
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0036", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0036", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0036", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0036", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 2:
 							
 							state = 0;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0020", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0020", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0020", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0020", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -432,7 +431,7 @@ namespace Mapping
 						case 1:
 							
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1153", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1153", closure.var1_first)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1153", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1153", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -452,7 +451,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1154", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1154", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -466,7 +465,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1156", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1156", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -480,7 +479,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1056", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1056", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -496,7 +495,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1060", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1060", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -583,7 +582,7 @@ namespace Mapping
 						case 1:
 							
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4451", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F4451", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4451", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F4451", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
@@ -596,7 +595,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4453", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4453", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -612,7 +611,7 @@ namespace Mapping
 							{
 								// C107 is built from the first node of its source sequence only.
 								// Any further nodes in that sequence are not read.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C107", @"http://www.galtarix.com/2014/edixml"), new seq590_join(closure.var3_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C107", @"http://www.kofax.com/2014/edixml"), new seq590_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -628,7 +627,7 @@ namespace Mapping
 							{
 								// C108 repeats one F4440 child for each F4440 found under the
 								// first source node.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C108", @"http://www.galtarix.com/2014/edixml"), new seq591_map(closure.var4_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C108", @"http://www.kofax.com/2014/edixml"), new seq591_map(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -642,7 +641,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3453", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3453", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -656,7 +655,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4447", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4447", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -731,7 +730,7 @@ namespace Mapping
 						case 1:
 							
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4441", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F4441", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4441", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F4441", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
@@ -746,7 +745,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -760,7 +759,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -848,7 +847,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4440", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4440", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						}

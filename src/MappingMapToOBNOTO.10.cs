@@ -5,7 +5,7 @@ using Dalnezo.Mapforce;
 
 namespace Mapping
 {
-	public partial class MappingMapToOBNOTO : Dalnezo.TraceProvider
+	public partial class MappingMapToICASRP : Dalnezo.TraceProvider
 	{
 		private partial class seq280_join : System.Collections.IEnumerable
 		{

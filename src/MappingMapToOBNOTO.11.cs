@@ -12,7 +12,7 @@ using Dalnezo.Mapforce;
 
 namespace Mapping
 {
-	public partial class MappingMapToOBNOTO : Dalnezo.TraceProvider
+	public partial class MappingMapToICASRP : Dalnezo.TraceProvider
 	{
 		private partial class seq302_join : System.Collections.IEnumerable
 		{
@@ -167,14 +167,14 @@ private class seq303_join : System.Collections.IEnumerable
 		private object	current;
 		private int		pos;
 		
-		private global::Mapping.MappingMapToOBNOTO.seq303_join closure;
+		private global::Mapping.MappingMapToICASRP.seq303_join closure;
 
 		/// <summary>
 		/// Starting at 1 means the first MoveNext emits F5025.
 		/// </summary>
 		private int state = 1;
 		
-		public Enumerator(global::Mapping.MappingMapToOBNOTO.seq303_join closure)
+		public Enumerator(global::Mapping.MappingMapToICASRP.seq303_join closure)
 		{
 			this.closure = closure;
 		}
@@ -310,11 +310,11 @@ private class seq304_join : System.Collections.IEnumerable
 		private object	current;
 		private int		pos;
 		
-		private global::Mapping.MappingMapToOBNOTO.seq304_join closure;
+		private global::Mapping.MappingMapToICASRP.seq304_join closure;
 
 		private int state = 1;
 		
-		public Enumerator(global::Mapping.MappingMapToOBNOTO.seq304_join closure)
+		public Enumerator(global::Mapping.MappingMapToICASRP.seq304_join closure)
 		{
 			this.closure = closure;
 		}
@@ -360,7 +360,7 @@ private class seq304_join : System.Collections.IEnumerable
 						}
 						// The content of C811 is a nested sequence. Its child fields are produced
 						// when the element's content is enumerated, not at this point.
-						current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C811","http://www.kofax.com/2014/edixml" ), new global::Mapping.MappingMapToOBNOTO.seq305_join(closure.var2_filter_elements_nodename) );
+						current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C811","http://www.kofax.com/2014/edixml" ), new global::Mapping.MappingMapToICASRP.seq305_join(closure.var2_filter_elements_nodename) );
 						pos++;
 						return true;
 					}
@@ -374,7 +374,7 @@ private class seq304_join : System.Collections.IEnumerable
 						}
 						// The content of C812 comes from the same kind of nested sequence, built
 						// from the third source.
-						current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C812","http://www.kofax.com/2014/edixml" ), new global::Mapping.MappingMapToOBNOTO.seq306_join(closure.var3_filter_elements_nodename) );
+						current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("C812","http://www.kofax.com/2014/edixml" ), new global::Mapping.MappingMapToICASRP.seq306_join(closure.var3_filter_elements_nodename) );
 						pos++;
 						return true;
 					}
@@ -412,11 +412,11 @@ private class seq305_join : System.Collections.IEnumerable
 		private object	current;
 		private int		pos;
 		
-		private global::Mapping.MappingMapToOBNOTO.seq305_join closure;
+		private global::Mapping.MappingMapToICASRP.seq305_join closure;
 
 		private int state = 1;
 		
-		public Enumerator(global::Mapping.MappingMapToOBNOTO.seq305_join closure)
+		public Enumerator(global::Mapping.MappingMapToICASRP.seq305_join closure)
 		{
 			this.closure = closure;
 		}
@@ -528,11 +528,11 @@ private class seq306_join : System.Collections.IEnumerable
 		private object	current;
 		private int		pos;
 		
-		private global::Mapping.MappingMapToOBNOTO.seq306_join closure;
+		private global::Mapping.MappingMapToICASRP.seq306_join closure;
 
 		private int state = 1;
 		
-		public Enumerator(global::Mapping.MappingMapToOBNOTO.seq306_join closure)
+		public Enumerator(global::Mapping.MappingMapToICASRP.seq306_join closure)
 		{
 			this.closure = closure;
 		}
@@ -646,11 +646,11 @@ private class seq307_join : System.Collections.IEnumerable
 		private object	current;
 		private int		pos;
 		
-		private global::Mapping.MappingMapToOBNOTO.seq307_join closure;
+		private global::Mapping.MappingMapToICASRP.seq307_join closure;
 
 		private int state = 1;
 		
-		public Enumerator(global::Mapping.MappingMapToOBNOTO.seq307_join closure)
+		public Enumerator(global::Mapping.MappingMapToICASRP.seq307_join closure)
 		{
 			this.closure = closure;
 		}
@@ -753,11 +753,11 @@ private class seq308_join : System.Collections.IEnumerable
 		private object	current;
 		private int		pos;
 		
-		private global::Mapping.MappingMapToOBNOTO.seq308_join closure;
+		private global::Mapping.MappingMapToICASRP.seq308_join closure;
 
 		private int state = 1;
 		
-		public Enumerator(global::Mapping.MappingMapToOBNOTO.seq308_join closure)
+		public Enumerator(global::Mapping.MappingMapToICASRP.seq308_join closure)
 		{
 			this.closure = closure;
 		}
@@ -890,7 +890,7 @@ private partial class seq309_join : System.Collections.IEnumerable
 		private object	current;
 		private int		pos;
 		
-		private global::Mapping.MappingMapToOBNOTO.seq309_join closure;
+		private global::Mapping.MappingMapToICASRP.seq309_join closure;
 
 		/// <summary>
 		/// Enumeration starts at case 1. The state stays nonzero until the last case has been
@@ -898,7 +898,7 @@ private partial class seq309_join : System.Collections.IEnumerable
 		/// </summary>
 		private int state = 1;
 		
-		public Enumerator(global::Mapping.MappingMapToOBNOTO.seq309_join closure)
+		public Enumerator(global::Mapping.MappingMapToICASRP.seq309_join closure)
 		{
 			this.closure = closure;
 		}

@@ -4,7 +4,7 @@ using Dalnezo.Xml;
 
 namespace Mapping
 {
-	public partial class MappingMapToOBNOTO : Dalnezo.TraceProvider
+	public partial class MappingMapToICASRP : Dalnezo.TraceProvider
 	{
 		private partial class seq312_join : System.Collections.IEnumerable
 		{
@@ -480,9 +480,9 @@ namespace Mapping
 			{
 				private object current;
 				private int pos;
-				private MappingMapToOBNOTO.seq313_join closure;
+				private MappingMapToICASRP.seq313_join closure;
 				
-				public Enumerator(MappingMapToOBNOTO.seq313_join closure) {
+				public Enumerator(MappingMapToICASRP.seq313_join closure) {
 					this.closure = closure;
 				}
 				
@@ -568,9 +568,9 @@ namespace Mapping
 			{
 				private object current;
 				private int pos;
-				private MappingMapToOBNOTO.seq314_join closure;
+				private MappingMapToICASRP.seq314_join closure;
 				
-				public Enumerator(MappingMapToOBNOTO.seq314_join closure) {
+				public Enumerator(MappingMapToICASRP.seq314_join closure) {
 					this.closure = closure;
 				}
 				

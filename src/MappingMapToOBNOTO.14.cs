@@ -5,13 +5,11 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Mapping.Functions;
-using CustomFunctions;
 using Dalnezo.Functions;
 
 namespace Mapping
 {
-	public partial class MappingMapToOBNOTO : Dalnezo.TraceProvider
+	public partial class MappingMapToICASRP : Dalnezo.TraceProvider
 	{
 
 		private partial class seq328_join : System.Collections.IEnumerable
@@ -144,19 +142,19 @@ namespace Mapping
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new MappingMapToOBNOTO.seq329_join.Enumerator(this);
+				return new MappingMapToICASRP.seq329_join.Enumerator(this);
 			}
 			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
-				MappingMapToOBNOTO.seq329_join closure;
+				MappingMapToICASRP.seq329_join closure;
 				/// <summary>
 				/// Starts at 1, and 0 means finished. State values only need to be distinct,
 				/// because each case names the next one explicitly.
 				/// </summary>
 				int state = 1;
-				public Enumerator(MappingMapToOBNOTO.seq329_join closure)
+				public Enumerator(MappingMapToICASRP.seq329_join closure)
 				{
 					this.closure = closure;
 				}
@@ -248,15 +246,15 @@ namespace Mapping
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new MappingMapToOBNOTO.seq330_join.Enumerator(this);
+				return new MappingMapToICASRP.seq330_join.Enumerator(this);
 			}
 			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
-				MappingMapToOBNOTO.seq330_join closure;
+				MappingMapToICASRP.seq330_join closure;
 				int state = 1;
-				public Enumerator(MappingMapToOBNOTO.seq330_join closure)
+				public Enumerator(MappingMapToICASRP.seq330_join closure)
 				{
 					this.closure = closure;
 				}
@@ -359,15 +357,15 @@ namespace Mapping
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new MappingMapToOBNOTO.seq331_join.Enumerator(this);
+				return new MappingMapToICASRP.seq331_join.Enumerator(this);
 			}
 			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
-				MappingMapToOBNOTO.seq331_join closure;
+				MappingMapToICASRP.seq331_join closure;
 				int state = 1;
-				public Enumerator(MappingMapToOBNOTO.seq331_join closure)
+				public Enumerator(MappingMapToICASRP.seq331_join closure)
 				{
 					this.closure = closure;
 				}
@@ -457,15 +455,15 @@ namespace Mapping
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new MappingMapToOBNOTO.seq332_join.Enumerator(this);
+				return new MappingMapToICASRP.seq332_join.Enumerator(this);
 			}
 			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
-				MappingMapToOBNOTO.seq332_join closure;
+				MappingMapToICASRP.seq332_join closure;
 				int state = 1;
-				public Enumerator(MappingMapToOBNOTO.seq332_join closure)
+				public Enumerator(MappingMapToICASRP.seq332_join closure)
 				{
 					this.closure = closure;
 				}
@@ -552,15 +550,15 @@ namespace Mapping
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new MappingMapToOBNOTO.seq333_join.Enumerator(this);
+				return new MappingMapToICASRP.seq333_join.Enumerator(this);
 			}
 			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
-				MappingMapToOBNOTO.seq333_join closure;
+				MappingMapToICASRP.seq333_join closure;
 				int state = 1;
-				public Enumerator(MappingMapToOBNOTO.seq333_join closure)
+				public Enumerator(MappingMapToICASRP.seq333_join closure)
 				{
 					this.closure = closure;
 				}
@@ -648,20 +646,20 @@ namespace Mapping
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new MappingMapToOBNOTO.seq334_join.Enumerator(this);
+				return new MappingMapToICASRP.seq334_join.Enumerator(this);
 			}
 			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
-				MappingMapToOBNOTO.seq334_join closure;
+				MappingMapToICASRP.seq334_join closure;
 				System.Collections.IEnumerator var3_filter_elements_nodename;
 				System.Collections.IEnumerable var4_filter_elements_nodename;
 				System.Collections.IEnumerable var5_filter_elements_nodename;
 				System.Collections.IEnumerable var6_filter_elements_nodename;
 				System.Collections.IEnumerable var7_filter_elements_nodename;
 				int state = 1;
-				public Enumerator(MappingMapToOBNOTO.seq334_join closure)
+				public Enumerator(MappingMapToICASRP.seq334_join closure)
 				{
 					this.closure = closure;
 				}

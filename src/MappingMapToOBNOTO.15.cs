@@ -9,7 +9,7 @@ using Dalnezo;
 
 namespace Mapping
 {
- public partial class MappingMapToOBNOTO : Dalnezo.TraceProvider
+ public partial class MappingMapToICASRP : Dalnezo.TraceProvider
 	{
 		private partial class seq373_join : System.Collections.IEnumerable
 		{
@@ -126,13 +126,13 @@ namespace Mapping
 			{
 				private object current;
 				private int pos;
-				private MappingMapToOBNOTO.seq374_join closure;
+				private MappingMapToICASRP.seq374_join closure;
 				/// <summary>
 				/// State 1 is the entry point. 0 means finished, and the other values are the case
 				/// labels of the remaining fields.
 				/// </summary>
 				private int state = 1;
-				public Enumerator(MappingMapToOBNOTO.seq374_join closure)
+				public Enumerator(MappingMapToICASRP.seq374_join closure)
 				{
 					this.closure = closure;
 				}
@@ -242,12 +242,12 @@ namespace Mapping
 			{
 				private object current;
 				private int pos;
-				private MappingMapToOBNOTO.seq375_join closure;
+				private MappingMapToICASRP.seq375_join closure;
 				private System.Collections.IEnumerator var6_filter_elements_nodename;
 				private System.Collections.IEnumerable var7_filter_elements_nodename;
 				private System.Collections.IEnumerable var8_filter_elements_nodename;
 				private int state = 1;
-				public Enumerator(MappingMapToOBNOTO.seq375_join closure)
+				public Enumerator(MappingMapToICASRP.seq375_join closure)
 				{
 					this.closure = closure;
 				}
@@ -384,9 +384,9 @@ namespace Mapping
 			{
 				private object current;
 				private int pos;
-				private MappingMapToOBNOTO.seq376_join closure;
+				private MappingMapToICASRP.seq376_join closure;
 				private int state = 1;
-				public Enumerator(MappingMapToOBNOTO.seq376_join closure)
+				public Enumerator(MappingMapToICASRP.seq376_join closure)
 				{
 					this.closure = closure;
 				}
@@ -467,9 +467,9 @@ namespace Mapping
 			{
 				private object current;
 				private int pos;
-				private MappingMapToOBNOTO.seq377_join closure;
+				private MappingMapToICASRP.seq377_join closure;
 				private int state = 1;
-				public Enumerator(MappingMapToOBNOTO.seq377_join closure)
+				public Enumerator(MappingMapToICASRP.seq377_join closure)
 				{
 					this.closure = closure;
 				}
@@ -556,9 +556,9 @@ namespace Mapping
 			{
 				private object current;
 				private int pos;
-				private MappingMapToOBNOTO.seq378_join closure;
+				private MappingMapToICASRP.seq378_join closure;
 				private int state = 1;
-				public Enumerator(MappingMapToOBNOTO.seq378_join closure)
+				public Enumerator(MappingMapToICASRP.seq378_join closure)
 				{
 					this.closure = closure;
 				}
@@ -636,14 +636,14 @@ namespace Mapping
 			{
 				private object current;
 				private int pos;
-				private MappingMapToOBNOTO.seq379_join closure;
+				private MappingMapToICASRP.seq379_join closure;
 				/// <summary>
 				/// This holds an inner enumerator that lives across MoveNext calls and has to be
 				/// released when enumeration ends early.
 				/// </summary>
 				private System.Collections.IEnumerator var2_filter_elements_nodename;
 				private int state = 1;
-				public Enumerator(MappingMapToOBNOTO.seq379_join closure)
+				public Enumerator(MappingMapToICASRP.seq379_join closure)
 				{
 					this.closure = closure;
 				}

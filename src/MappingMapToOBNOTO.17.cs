@@ -4,7 +4,7 @@ using Mapping;
 
 namespace Mapping
 {
-	public partial class MappingMapToOBNOTO : Dalnezo.TraceProvider
+	public partial class MappingMapToICASRP : Dalnezo.TraceProvider
 	{
 		#region Define user-defined functions
 		private partial class seq470_join : System.Collections.IEnumerable
@@ -33,7 +33,7 @@ namespace Mapping
 							// group. One IMD is emitted on every run, even when none of its four
 							// source values exist, which gives an empty IMD.
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IMD", "http://www.kofax.com/2014/edixml"), new MappingMapToOBNOTO.seq471_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IMD", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq471_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -74,7 +74,7 @@ namespace Mapping
 							// The argument order passed to seq474_join differs from the variable
 							// numbering. It must match that constructor's parameters, not the
 							// order of the filters above.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IDE", "http://www.kofax.com/2014/edixml"), new MappingMapToOBNOTO.seq474_join((Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename, var8_filter_elements_nodename, var10_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IDE", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq474_join((Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename, var8_filter_elements_nodename, var10_filter_elements_nodename));
 							pos++;
 							return true;
 							#endregion
@@ -103,7 +103,7 @@ namespace Mapping
 							var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C955", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
 							#endregion
 							#region step 5
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ATT", "http://www.kofax.com/2014/edixml"), new MappingMapToOBNOTO.seq479_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ATT", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq479_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename));
 							pos++;
 							return true;
 							#endregion
@@ -134,7 +134,7 @@ namespace Mapping
 							#region step 8
 							// Each DTM is written with exactly one C507 wrapper, boxed as its
 							// single child.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new MappingMapToOBNOTO.seq482_join(var15_first, var17_filter_elements_nodename, var16_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq482_join(var15_first, var17_filter_elements_nodename, var16_filter_elements_nodename))));
 							pos++;
 							return true;
 							#endregion
@@ -163,7 +163,7 @@ namespace Mapping
 							var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C174", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
 							#endregion
 							#region step 11
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new MappingMapToOBNOTO.seq483_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename, var21_filter_elements_nodename, var20_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq483_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename, var21_filter_elements_nodename, var20_filter_elements_nodename));
 							pos++;
 							return true;
 							#endregion
@@ -197,7 +197,7 @@ namespace Mapping
 							#region step 14
 							// The PCD content order is set by seq486_join's parameter order: C501
 							// node, F5482, F5249, F1131, F3055, F4405.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new MappingMapToOBNOTO.seq486_join(var24_first, var28_filter_elements_nodename, var27_filter_elements_nodename, var25_filter_elements_nodename, var26_filter_elements_nodename, var23_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq486_join(var24_first, var28_filter_elements_nodename, var27_filter_elements_nodename, var25_filter_elements_nodename, var26_filter_elements_nodename, var23_filter_elements_nodename));
 							pos++;
 							return true;
 							#endregion
@@ -224,7 +224,7 @@ namespace Mapping
 							var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C812", (Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
 							#endregion
 							#region step 17
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QRS", "http://www.kofax.com/2014/edixml"), new MappingMapToOBNOTO.seq488_join((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current, var30_filter_elements_nodename, var31_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QRS", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq488_join((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current, var30_filter_elements_nodename, var31_filter_elements_nodename));
 							pos++;
 							return true;
 							#endregion
@@ -254,7 +254,7 @@ namespace Mapping
 							#region step 20
 							// Each QTY is written with a single C186 wrapper built from that first
 							// composite.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), new MappingMapToOBNOTO.seq491_join(var33_first, var34_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq491_join(var33_first, var34_filter_elements_nodename))));
 							pos++;
 							return true;
 							#endregion
@@ -285,7 +285,7 @@ namespace Mapping
 							var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1060", var36_first));
 							#endregion
 							#region step 23
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new MappingMapToOBNOTO.seq492_join(var36_first, var37_filter_elements_nodename, var38_filter_elements_nodename, var39_filter_elements_nodename, var40_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq492_join(var36_first, var37_filter_elements_nodename, var38_filter_elements_nodename, var39_filter_elements_nodename, var40_filter_elements_nodename))));
 							pos++;
 							return true;
 							#endregion
@@ -316,7 +316,7 @@ namespace Mapping
 							var46_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current));
 							#endregion
 							#region step 26
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new MappingMapToOBNOTO.seq493_join((Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current, var42_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var46_filter_elements_nodename, var45_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq493_join((Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current, var42_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var46_filter_elements_nodename, var45_filter_elements_nodename));
 							pos++;
 							return true;
 							#endregion
@@ -349,7 +349,7 @@ namespace Mapping
 							#region step 29
 							// The TCC parts are passed as C200, C203, C528, C554, then the SG21
 							// node itself, matching seq496_join's constructor.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG21", "http://www.kofax.com/2014/edixml"), new MappingMapToOBNOTO.seq496_join(var50_filter_elements_nodename, var52_filter_elements_nodename, var51_filter_elements_nodename, var49_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG21", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq496_join(var50_filter_elements_nodename, var52_filter_elements_nodename, var51_filter_elements_nodename, var49_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current));
 							pos++;
 							return true;
 							#endregion
@@ -472,7 +472,7 @@ namespace Mapping
 							#region step 3
 							// C272 gets its own child sequence built from the cached source, and
 							// seq472_join reads only its first node.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C272", "http://www.kofax.com/2014/edixml"), new MappingMapToOBNOTO.seq472_join(closure.var2_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C272", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq472_join(closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 							#endregion
@@ -488,7 +488,7 @@ namespace Mapping
 							}
 							#endregion
 							#region step 5
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C273", "http://www.kofax.com/2014/edixml"), new MappingMapToOBNOTO.seq473_join(closure.var3_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C273", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq473_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 							#endregion
@@ -518,12 +518,12 @@ namespace Mapping
 
 				private object current;
 				private int pos;
-				private MappingMapToOBNOTO.seq471_join closure;
+				private MappingMapToICASRP.seq471_join closure;
 				/// <summary>
 				/// Starts at step 1. State 0 is the finished state, not the start.
 				/// </summary>
 				private int state = 1;
-				public Enumerator(MappingMapToOBNOTO.seq471_join closure)
+				public Enumerator(MappingMapToICASRP.seq471_join closure)
 				{
 					this.closure = closure;
 				}
@@ -646,9 +646,9 @@ namespace Mapping
 
 				private object current;
 				private int pos;
-				private MappingMapToOBNOTO.seq472_join closure;
+				private MappingMapToICASRP.seq472_join closure;
 				private int state = 1;
-				public Enumerator(MappingMapToOBNOTO.seq472_join closure)
+				public Enumerator(MappingMapToICASRP.seq472_join closure)
 				{
 					this.closure = closure;
 				}
@@ -807,10 +807,10 @@ namespace Mapping
 
 				private object current;
 				private int pos;
-				private MappingMapToOBNOTO.seq473_join closure;
+				private MappingMapToICASRP.seq473_join closure;
 				private System.Collections.IEnumerator var2_filter_elements_nodename;
 				private int state = 1;
-				public Enumerator(MappingMapToOBNOTO.seq473_join closure)
+				public Enumerator(MappingMapToICASRP.seq473_join closure)
 				{
 					this.closure = closure;
 				}

@@ -8,13 +8,12 @@ using Dalnezo.Types;
 using Dalnezo.Xml;
 
 using Dalnezo.Mapforce;
-using Dalnezo.Exceptions;
 
 using Dalnezo.Functions;
 
 namespace Mapping
 {
-	public partial class MappingMapToOBNOTO : Dalnezo.TraceProvider
+	public partial class MappingMapToICASRP : Dalnezo.TraceProvider
 	{ 
 
 		private partial class seq500_join : IEnumerable
@@ -114,7 +113,7 @@ namespace Mapping
 			{
 				object current;
 				int pos = 0;
-				MappingMapToOBNOTO.seq501_join closure;
+				MappingMapToICASRP.seq501_join closure;
 				/// <summary>
 				/// State 1 is the entry step. State 0 means finished, and the default branch maps
 				/// it to false.
@@ -122,7 +121,7 @@ namespace Mapping
 				int state = 1;
 
 				#region Constructor 
-				public Enumerator(MappingMapToOBNOTO.seq501_join closure)
+				public Enumerator(MappingMapToICASRP.seq501_join closure)
 				{
 					this.closure = closure;
 				}
@@ -224,7 +223,7 @@ namespace Mapping
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new MappingMapToOBNOTO.seq501_join.Enumerator(this);
+				return new MappingMapToICASRP.seq501_join.Enumerator(this);
 			}
 
 		}
@@ -241,14 +240,14 @@ namespace Mapping
 			{
 				object current;
 				int pos = 0;
-				MappingMapToOBNOTO.seq502_join closure;
+				MappingMapToICASRP.seq502_join closure;
 				IEnumerator var6_filter_elements_nodename;
 				IEnumerable var7_filter_elements_nodename;
 				IEnumerable var8_filter_elements_nodename;
 				int state = 1;
 
 				#region Constructor 
-				public Enumerator(MappingMapToOBNOTO.seq502_join closure)
+				public Enumerator(MappingMapToICASRP.seq502_join closure)
 				{
 					this.closure = closure;
 				}
@@ -301,7 +300,7 @@ namespace Mapping
 								state = 5; 
 								goto case 5;
 							}
-							current = Core.CreateElement(Core.CreateQName("C206", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToOBNOTO.seq503_join(closure.var2_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C206", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToICASRP.seq503_join(closure.var2_filter_elements_nodename));
 													pos++;
 													
 							return true;
@@ -316,7 +315,7 @@ namespace Mapping
 							}
 							// C082 follows the same rule as C206: the container appears only if
 							// the source has it, and its contents come from seq504_join.
-							current = Core.CreateElement(Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToOBNOTO.seq504_join(closure.var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToICASRP.seq504_join(closure.var3_filter_elements_nodename));
 													pos++;
 													
 							return true;
@@ -382,7 +381,7 @@ namespace Mapping
 							var8_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7164", (IMFNode)var6_filter_elements_nodename.Current));
 							// Arguments go in as (F7164, F1050), which matches seq505_join's
 							// output order of F7164 first and then F1050.
-							current = Core.CreateElement(Core.CreateQName("C778", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToOBNOTO.seq505_join(var8_filter_elements_nodename, var7_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C778", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToICASRP.seq505_join(var8_filter_elements_nodename, var7_filter_elements_nodename));
 													pos++;
 													
 							return true;
@@ -403,7 +402,7 @@ namespace Mapping
 								
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("C240", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToOBNOTO.seq506_join(closure.var9_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C240", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToICASRP.seq506_join(closure.var9_filter_elements_nodename));
 													pos++;
 													
 							return true;
@@ -448,7 +447,7 @@ namespace Mapping
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new MappingMapToOBNOTO.seq502_join.Enumerator(this);
+				return new MappingMapToICASRP.seq502_join.Enumerator(this);
 			}
 
 		}
@@ -464,11 +463,11 @@ namespace Mapping
 			{
 				object current;
 				int pos = 0;
-				MappingMapToOBNOTO.seq503_join closure;
+				MappingMapToICASRP.seq503_join closure;
 				int state = 1;
 
 				#region Constructor 
-				public Enumerator(MappingMapToOBNOTO.seq503_join closure)
+				public Enumerator(MappingMapToICASRP.seq503_join closure)
 				{
 					this.closure = closure;
 				}
@@ -557,7 +556,7 @@ namespace Mapping
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new MappingMapToOBNOTO.seq503_join.Enumerator(this);
+				return new MappingMapToICASRP.seq503_join.Enumerator(this);
 			}
 
 		}
@@ -573,11 +572,11 @@ namespace Mapping
 			{
 				object current;
 				int pos = 0;
-				MappingMapToOBNOTO.seq504_join closure;
+				MappingMapToICASRP.seq504_join closure;
 				int state = 1;
 
 				#region Constructor 
-				public Enumerator(MappingMapToOBNOTO.seq504_join closure)
+				public Enumerator(MappingMapToICASRP.seq504_join closure)
 				{
 					this.closure = closure;
 				}
@@ -664,7 +663,7 @@ namespace Mapping
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new MappingMapToOBNOTO.seq504_join.Enumerator(this);
+				return new MappingMapToICASRP.seq504_join.Enumerator(this);
 			}
 
 		}
@@ -680,11 +679,11 @@ namespace Mapping
 			{
 				object current;
 				int pos = 0;
-				MappingMapToOBNOTO.seq505_join closure;
+				MappingMapToICASRP.seq505_join closure;
 				int state = 1;
 
 				#region Constructor 
-				public Enumerator(MappingMapToOBNOTO.seq505_join closure)
+				public Enumerator(MappingMapToICASRP.seq505_join closure)
 				{
 					this.closure = closure;
 				}
@@ -766,7 +765,7 @@ namespace Mapping
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new MappingMapToOBNOTO.seq505_join.Enumerator(this);
+				return new MappingMapToICASRP.seq505_join.Enumerator(this);
 			}
 
 		}
@@ -782,12 +781,12 @@ namespace Mapping
 			{
 				object current;
 				int pos = 0;
-				MappingMapToOBNOTO.seq506_join closure;
+				MappingMapToICASRP.seq506_join closure;
 				IEnumerator var2_filter_elements_nodename;
 				int state = 1;
 
 				#region Constructor 
-				public Enumerator(MappingMapToOBNOTO.seq506_join closure)
+				public Enumerator(MappingMapToICASRP.seq506_join closure)
 				{
 					this.closure = closure;
 				}
@@ -914,7 +913,7 @@ namespace Mapping
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new MappingMapToOBNOTO.seq506_join.Enumerator(this);
+				return new MappingMapToICASRP.seq506_join.Enumerator(this);
 			}
 
 		}
@@ -929,7 +928,7 @@ namespace Mapping
 			{
 				object current;
 				int pos = 0;
-				MappingMapToOBNOTO.seq507_join closure;
+				MappingMapToICASRP.seq507_join closure;
 				IEnumerator var3_filter_elements_nodename;
 				IEnumerable var4_filter_elements_nodename;
 				IEnumerable var5_filter_elements_nodename;
@@ -938,7 +937,7 @@ namespace Mapping
 				int state = 1;
 
 				#region Constructor 
-				public Enumerator(MappingMapToOBNOTO.seq507_join closure)
+				public Enumerator(MappingMapToICASRP.seq507_join closure)
 				{
 					this.closure = closure;
 				}
@@ -988,7 +987,7 @@ namespace Mapping
 							{
 								// C955's children come from seq508_join and are created only when
 								// the source sequence is non-empty.
-								current = Core.CreateElement(Core.CreateQName("C955", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToOBNOTO.seq508_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C955", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToICASRP.seq508_join(closure.var2_filter_elements_nodename));
 								pos++;
 								
 								return true;
@@ -1020,7 +1019,7 @@ namespace Mapping
 							// The argument order (F9019, F1131, F3055, F9018) must match
 							// seq509_join's constructor parameters, or the fields will land in the
 							// wrong slots.
-							current = Core.CreateElement(Core.CreateQName("C956", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToOBNOTO.seq509_join(var7_filter_elements_nodename, var6_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C956", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToICASRP.seq509_join(var7_filter_elements_nodename, var6_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename));
 													pos++;
 													
 							return true;
@@ -1061,7 +1060,7 @@ namespace Mapping
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new MappingMapToOBNOTO.seq507_join.Enumerator(this);
+				return new MappingMapToICASRP.seq507_join.Enumerator(this);
 			}
 
 		}
@@ -1077,11 +1076,11 @@ namespace Mapping
 				/// </summary>
 				object current;
 				int pos = 0;
-				MappingMapToOBNOTO.seq508_join closure;
+				MappingMapToICASRP.seq508_join closure;
 				int state = 1;
 
 				#region Constructor 
-				public Enumerator(MappingMapToOBNOTO.seq508_join closure)
+				public Enumerator(MappingMapToICASRP.seq508_join closure)
 				{
 					this.closure = closure;
 				}
@@ -1109,7 +1108,7 @@ namespace Mapping
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new MappingMapToOBNOTO.seq508_join.Enumerator(this);
+				return new MappingMapToICASRP.seq508_join.Enumerator(this);
 			}
 
 		}

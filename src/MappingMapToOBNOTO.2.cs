@@ -8,7 +8,7 @@ using Dalnezo.Mapforce;
 
 namespace Mapping
 {
-    public partial class MappingMapToOBNOTO : Dalnezo.TraceProvider
+    public partial class MappingMapToICASRP : Dalnezo.TraceProvider
     {
 		private partial class seq23_join : System.Collections.IEnumerable
 		{
@@ -37,7 +37,7 @@ namespace Mapping
 						if (!Core.Exists(Core.FilterElements("F1001", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 4;
 						// Every element these classes create uses this same namespace URI, so a
 						// change to it has to be made in all of them.
-						current = Core.CreateElement(Core.CreateQName("F1001", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1001", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F1001", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1001", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						// pos counts yielded elements, so Position is 1 after the first element
 						// and 0 before any.
 						pos++;
@@ -45,19 +45,19 @@ namespace Mapping
 					case 4:
 						state = 7;
 						if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 7;
-						current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 7:
 						state = 10;
 						if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 10;
-						current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 10:
 						state = 0;
 						if (!Core.Exists(Core.FilterElements("F1000", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
-						current = Core.CreateElement(Core.CreateQName("F1000", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1000", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F1000", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1000", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 				}
@@ -127,19 +127,19 @@ namespace Mapping
 					case 1:
 						state = 4;
 						if (!Core.Exists(Core.FilterElements("F1004", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 4;
-						current = Core.CreateElement(Core.CreateQName("F1004", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1004", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F1004", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1004", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 4:
 						state = 7;
 						if (!Core.Exists(Core.FilterElements("F1056", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 7;
-						current = Core.CreateElement(Core.CreateQName("F1056", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1056", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F1056", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1056", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 7:
 						state = 0;
 						if (!Core.Exists(Core.FilterElements("F1060", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
-						current = Core.CreateElement(Core.CreateQName("F1060", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1060", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F1060", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1060", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 				}
@@ -208,7 +208,7 @@ namespace Mapping
 						state = 2;
 						// There is no presence check here, so F9017 is always the first child
 						// yielded, unlike the optional parts that follow.
-						current = Core.CreateElement(Core.CreateQName("F9017", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9017", closure.var1_current)))));
+						current = Core.CreateElement(Core.CreateQName("F9017", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9017", closure.var1_current)))));
 						pos++;
 						return true;
 					case 2:
@@ -216,7 +216,7 @@ namespace Mapping
 						// C955 is built only when the sequence is non-empty. Its children come
 						// from seq26, which reads the first node of that sequence.
 						if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-						current = Core.CreateElement(Core.CreateQName("C955", "http://www.galtarix.com/2014/edixml"), new seq26_join(closure.var2_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("C955", "http://www.kofax.com/2014/edixml"), new seq26_join(closure.var2_filter_elements_nodename));
 						pos++;
 						return true;
 					case 5:
@@ -239,7 +239,7 @@ namespace Mapping
 						// The arguments are passed in a different order from the filters above.
 						// seq27 emits its first argument first, so the child order is F9019,
 						// F1131, F3055, F9018, and reordering these arguments reorders the output.
-						current = Core.CreateElement(Core.CreateQName("C956", "http://www.galtarix.com/2014/edixml"), new seq27_join(var7_filter_elements_nodename, var6_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("C956", "http://www.kofax.com/2014/edixml"), new seq27_join(var7_filter_elements_nodename, var6_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename));
 						pos++;
 						return true;
 					// This is reached only once the C956 enumerator is exhausted. It is released
@@ -314,25 +314,25 @@ namespace Mapping
 					case 1:
 						state = 4;
 						if (!Core.Exists(Core.FilterElements("F9021", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 4;
-						current = Core.CreateElement(Core.CreateQName("F9021", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9021", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F9021", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9021", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 4:
 						state = 7;
 						if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 7;
-						current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 7:
 						state = 10;
 						if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 10;
-						current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 10:
 						state = 0;
 						if (!Core.Exists(Core.FilterElements("F9020", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
-						current = Core.CreateElement(Core.CreateQName("F9020", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9020", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F9020", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9020", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 				}
@@ -399,25 +399,25 @@ namespace Mapping
 					case 1:
 						state = 4;
 						if (!Core.Exists(closure.var1_filter_elements_nodename)) goto case 4;
-						current = Core.CreateElement(Core.CreateQName("F9019", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F9019", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 4:
 						state = 7;
 						if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 7;
-						current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 7:
 						state = 10;
 						if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 10;
-						current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 10:
 						state = 0;
 						if (!Core.Exists(closure.var4_filter_elements_nodename)) return false;
-						current = Core.CreateElement(Core.CreateQName("F9018", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F9018", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 						pos++;
 						return true;
 				}
@@ -485,7 +485,7 @@ namespace Mapping
 					case 2:
 						state = 2;
 						if (!var2_filter_elements_nodename.MoveNext()) goto case 3;
-						current = Core.CreateElement(Core.CreateQName("C504", "http://www.galtarix.com/2014/edixml"), new seq29_join((IMFNode)var2_filter_elements_nodename.Current));
+						current = Core.CreateElement(Core.CreateQName("C504", "http://www.kofax.com/2014/edixml"), new seq29_join((IMFNode)var2_filter_elements_nodename.Current));
 						pos++;
 						return true;
 					case 3:
@@ -498,13 +498,13 @@ namespace Mapping
 						// The text is parsed as a decimal and written back out, so the output
 						// carries the reformatted number rather than the source text. F6348 in
 						// seq29 is handled the same way.
-						current = Core.CreateElement(Core.CreateQName("F5402", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5402", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("F5402", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5402", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 					case 7:
 						state = 0;
 						if (!Core.Exists(Core.FilterElements("F6341", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
-						current = Core.CreateElement(Core.CreateQName("F6341", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6341", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F6341", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6341", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 				}
@@ -572,25 +572,25 @@ namespace Mapping
 						state = 2;
 						// F6347 is always produced first. F6345 and F6343 are copied as text when
 						// present, and F6348 is reformatted as a decimal.
-						current = Core.CreateElement(Core.CreateQName("F6347", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6347", closure.var1_current)))));
+						current = Core.CreateElement(Core.CreateQName("F6347", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6347", closure.var1_current)))));
 						pos++;
 						return true;
 					case 2:
 						state = 5;
 						if (!Core.Exists(Core.FilterElements("F6345", closure.var1_current))) goto case 5;
-						current = Core.CreateElement(Core.CreateQName("F6345", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6345", closure.var1_current)))));
+						current = Core.CreateElement(Core.CreateQName("F6345", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6345", closure.var1_current)))));
 						pos++;
 						return true;
 					case 5:
 						state = 8;
 						if (!Core.Exists(Core.FilterElements("F6343", closure.var1_current))) goto case 8;
-						current = Core.CreateElement(Core.CreateQName("F6343", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6343", closure.var1_current)))));
+						current = Core.CreateElement(Core.CreateQName("F6343", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6343", closure.var1_current)))));
 						pos++;
 						return true;
 					case 8:
 						state = 0;
 						if (!Core.Exists(Core.FilterElements("F6348", closure.var1_current))) return false;
-						current = Core.CreateElement(Core.CreateQName("F6348", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6348", closure.var1_current)))))));
+						current = Core.CreateElement(Core.CreateQName("F6348", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6348", closure.var1_current)))))));
 						pos++;
 						return true;
 				}
@@ -655,19 +655,19 @@ namespace Mapping
 						state = 2;
 						// F2005 is read from var1_first without a presence check, so it is always
 						// yielded. F2380 and F2379 follow only when their sequences are non-empty.
-						current = Core.CreateElement(Core.CreateQName("F2005", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F2005", closure.var1_first)))));
+						current = Core.CreateElement(Core.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F2005", closure.var1_first)))));
 						pos++;
 						return true;
 					case 2:
 						state = 5;
 						if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-						current = Core.CreateElement(Core.CreateQName("F2380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 5:
 						state = 0;
 						if (!Core.Exists(closure.var3_filter_elements_nodename)) return false;
-						current = Core.CreateElement(Core.CreateQName("F2379", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 						pos++;
 						return true;
 				}

@@ -1,14 +1,13 @@
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Exceptions;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using System.Xml.Serialization;
 using System.Collections;
 using System.Collections.Generic;
 namespace Mapping {
-public partial class MappingMapToOBNOTO : TraceProvider {
+public partial class MappingMapToICASRP : TraceProvider {
 	private partial class seq533_join : IEnumerable
 	{
 		partial class Enumerator : IMFEnumerator

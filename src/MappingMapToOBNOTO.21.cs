@@ -8,12 +8,9 @@ namespace Mapping {
   using Dalnezo.Xml;
   using Dalnezo.Types;
   using Dalnezo.Mapforce;
-  using SearchAndReplaceFunctions;
-  using UniversalConvertToolFunctions;
-  using Core;
 
   /// Maps some input to some output.
-  public partial class MappingMapToOBNOTO : Dalnezo.TraceProvider
+  public partial class MappingMapToICASRP : Dalnezo.TraceProvider
   {
 	/// Enumerator for the for-each-like construct for F1153.
 	private partial class seq554_join : System.Collections.IEnumerable
@@ -125,7 +122,7 @@ namespace Mapping {
 			private int pos;
 			private int state = 1;
 
-			public Enumerator(MappingMapToOBNOTO.seq555_join closure)
+			public Enumerator(MappingMapToICASRP.seq555_join closure)
 			{
 				this.closure = closure;
 			}
@@ -200,7 +197,7 @@ namespace Mapping {
 			{
 			}
 
-			private MappingMapToOBNOTO.seq555_join closure;
+			private MappingMapToICASRP.seq555_join closure;
 		}
 	}
 
@@ -225,7 +222,7 @@ namespace Mapping {
 			private int pos;
 			private int state = 1;
 
-			public Enumerator(MappingMapToOBNOTO.seq556_join closure)
+			public Enumerator(MappingMapToICASRP.seq556_join closure)
 			{
 				this.closure = closure;
 			}
@@ -277,7 +274,7 @@ namespace Mapping {
 			{
 			}
 
-			private MappingMapToOBNOTO.seq556_join closure;
+			private MappingMapToICASRP.seq556_join closure;
 		}
 	}
 
@@ -302,7 +299,7 @@ namespace Mapping {
 			private int pos;
 			private int state = 1;
 
-			public Enumerator(MappingMapToOBNOTO.seq557_map closure)
+			public Enumerator(MappingMapToICASRP.seq557_map closure)
 			{
 				this.closure = closure;
 			}
@@ -372,7 +369,7 @@ namespace Mapping {
 				var2_filter_elements_nodename = null;
 			}
 
-			private MappingMapToOBNOTO.seq557_map closure;
+			private MappingMapToICASRP.seq557_map closure;
 			private System.Collections.IEnumerator var2_filter_elements_nodename;
 		}
 	}
@@ -402,7 +399,7 @@ namespace Mapping {
 			private int pos;
 			private int state = 1;
 
-			public Enumerator(MappingMapToOBNOTO.seq558_join closure)
+			public Enumerator(MappingMapToICASRP.seq558_join closure)
 			{
 				this.closure = closure;
 			}
@@ -608,7 +605,7 @@ namespace Mapping {
 				var22_filter_elements_nodename = null;
 			}
 
-			private MappingMapToOBNOTO.seq558_join closure;
+			private MappingMapToICASRP.seq558_join closure;
 			private System.Collections.IEnumerator var4_filter_elements_nodename;
 			private System.Collections.IEnumerable var5_filter_elements_nodename;
 			private System.Collections.IEnumerable var6_filter_elements_nodename;
@@ -660,7 +657,7 @@ namespace Mapping {
 			private int pos;
 			private int state = 1;
 
-			public Enumerator(MappingMapToOBNOTO.seq559_join closure)
+			public Enumerator(MappingMapToICASRP.seq559_join closure)
 			{
 				this.closure = closure;
 			}
@@ -709,7 +706,7 @@ namespace Mapping {
 			{
 			}
 
-			private MappingMapToOBNOTO.seq559_join closure;
+			private MappingMapToICASRP.seq559_join closure;
 		}
 	}
 
@@ -733,7 +730,7 @@ namespace Mapping {
 			private int pos;
 			private int state = 1;
 
-			public Enumerator(MappingMapToOBNOTO.seq560_join closure)
+			public Enumerator(MappingMapToICASRP.seq560_join closure)
 			{
 				this.closure = closure;
 			}
@@ -751,7 +748,7 @@ namespace Mapping {
 				get { return current; }
 			}
 
-			private MappingMapToOBNOTO.seq560_join closure;
+			private MappingMapToICASRP.seq560_join closure;
 		}
 	}
   }

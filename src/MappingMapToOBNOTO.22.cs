@@ -3,17 +3,15 @@ namespace Mapping
   using System.Xml;
   using Dalnezo.Xml;
   using Dalnezo.Types;
-  using Dalnezo.Json;
   
   using Dalnezo.Mapforce;
-  using altovaext = Dalnezo.Xml.ExtensionMethods;
   using Core = Dalnezo.Functions.Core;
   using CoreTypes = Dalnezo.CoreTypes;
   
   using System.Collections.Generic;
   using global::System.Xml.Serialization;
  
-  public partial class MappingMapToOBNOTO : Dalnezo.TraceProvider
+  public partial class MappingMapToICASRP : Dalnezo.TraceProvider
   {
     private partial class seq567_join : System.Collections.IEnumerable
     {

@@ -3,10 +3,11 @@ using System;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
-	public partial class MappingMapToOBNOTO: Dalnezo.TraceProvider
+	public partial class MappingMapToICASRP: Dalnezo.TraceProvider
 	{
 		/// <summary>
 		/// Yields the optional C823 and C824 groups, in that order, each only when its source

@@ -1,17 +1,15 @@
 using Dalnezo.Xml;
-using SchemasIbmComIbmWmb1;
 using Dalnezo.Types;
 using Dalnezo;
 using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Functions.Mfx;
 
 namespace Mapping
 {
 	#region Mapping
 	
-	public partial class MappingMapToOBNOTO : Dalnezo.TraceProvider
+	public partial class MappingMapToICASRP : Dalnezo.TraceProvider
 	{
 		partial class seq63_join : System.Collections.IEnumerable
 		{

@@ -5,7 +5,7 @@ using Dalnezo.Types;
 
 namespace Mapping
 {
-	public partial class MappingMapToOBNOTO : Dalnezo.TraceProvider
+	public partial class MappingMapToICASRP : Dalnezo.TraceProvider
 	{
 		private partial class seq69_join : System.Collections.IEnumerable
 		{

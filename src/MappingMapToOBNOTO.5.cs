@@ -5,9 +5,8 @@ using System.Linq;
 using System.Web;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
+using Functions = Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Dalnezo.Exceptions;
 
 
 namespace Mapping
@@ -15,7 +14,7 @@ namespace Mapping
 	/// <summary>
 	/// Main class for Mapping
 	/// </summary>
-	public partial class MappingMapToOBNOTO : Dalnezo.TraceProvider
+	public partial class MappingMapToICASRP : Dalnezo.TraceProvider
 	{
 
 		#region seq81(join) implementation

@@ -3,12 +3,11 @@ using System.Collections.Generic;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using Dalnezo.Streaming;
 
 
 
 namespace Mapping {
-	public partial class MappingMapToOBNOTO : Dalnezo.TraceProvider {
+	public partial class MappingMapToICASRP : Dalnezo.TraceProvider {
 		private partial class seq114_join : System.Collections.IEnumerable {
 			/// <summary>
 			/// Builds the children of one output segment from var1_current. The filtered sequences

@@ -7,7 +7,7 @@ using Dalnezo.Functions;
 
 namespace Mapping
 {
-	public partial class MappingMapToOBNOTO : TraceProvider
+	public partial class MappingMapToICASRP : TraceProvider
 	{
 		private partial class seq162_join : System.Collections.IEnumerable
 		{

@@ -2,7 +2,7 @@ using System.Collections;
 
 namespace Mapping
 {
-	public partial class MappingMapToOBNOTO : Dalnezo.TraceProvider
+	public partial class MappingMapToICASRP : Dalnezo.TraceProvider
 	{
 		private partial class seq178_join : IEnumerable
 		{

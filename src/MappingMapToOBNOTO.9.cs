@@ -2,14 +2,10 @@ using Dalnezo.Types;
 using System.Collections;
 using Dalnezo.Mapforce;
 using CoreFunctions = Dalnezo.Functions.Core;
-using MeParserDll = Dalnezo.Functions.MeParserDll;
-using DalnezoExtensionsFunctionLibrary = Dalnezo.Functions.DalnezoExtensionsFunctionLibrary;
-using MapForceFunctionLibrary = Dalnezo.Functions.MapForceFunctionLibrary;
-using XYOverlapDll = Dalnezo.Functions.XYOverlapDll;
 
 namespace Mapping
 {
-    public partial class MappingMapToOBNOTO : Dalnezo.TraceProvider
+    public partial class MappingMapToICASRP : Dalnezo.TraceProvider
     {
         private partial class seq223_join : System.Collections.IEnumerable
         {

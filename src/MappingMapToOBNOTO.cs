@@ -11,7 +11,7 @@ namespace Mapping
 	
 	
 	//The class encapsulating the mapping
-	public partial class MappingMapToOBNOTO: Dalnezo.TraceProvider
+	public partial class MappingMapToICASRP: Dalnezo.TraceProvider
 	{
 		#region Child isolated sequences and parameters
 
@@ -48,7 +48,7 @@ namespace Mapping
 								// The S009 content is a seq17_join, whose enumerator yields the
 								// S009 children. var4_create_qname is passed down so that F0051
 								// there gets the same name object.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S009", "http://www.kofax.com/2014/edixml"),new MappingMapToOBNOTO.seq17_join((IMFNode)closure.var3_first, (Dalnezo.Types.QName)closure.var4_create_qname, (IEnumerable)closure.var5_filter_elements_nodename, (IEnumerable)closure.var6_filter_elements_nodename, (IEnumerable)closure.var7_filter_elements_nodename)); 
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S009", "http://www.kofax.com/2014/edixml"),new MappingMapToICASRP.seq17_join((IMFNode)closure.var3_first, (Dalnezo.Types.QName)closure.var4_create_qname, (IEnumerable)closure.var5_filter_elements_nodename, (IEnumerable)closure.var6_filter_elements_nodename, (IEnumerable)closure.var7_filter_elements_nodename)); 
 								pos++;
 								return true;
 							case 3:
@@ -74,7 +74,7 @@ namespace Mapping
 									state = 9;
 									// S010 receives the whole var9 sequence, but seq18_join reads
 									// only its first node.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S010", "http://www.kofax.com/2014/edixml"),new MappingMapToOBNOTO.seq18_join((IEnumerable)closure.var9_filter_elements_nodename)); 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S010", "http://www.kofax.com/2014/edixml"),new MappingMapToICASRP.seq18_join((IEnumerable)closure.var9_filter_elements_nodename)); 
 									pos++;
 									return true;
 								}
@@ -88,7 +88,7 @@ namespace Mapping
 									// S016, S017 and S018 follow one pattern. The wrapper element
 									// appears only when its source sequence is non-empty, and the
 									// child sequence reads that sequence's first node.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S016", "http://www.kofax.com/2014/edixml"),new MappingMapToOBNOTO.seq19_join((IEnumerable)closure.var10_filter_elements_nodename, (Dalnezo.Types.QName)closure.var4_create_qname)); 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S016", "http://www.kofax.com/2014/edixml"),new MappingMapToICASRP.seq19_join((IEnumerable)closure.var10_filter_elements_nodename, (Dalnezo.Types.QName)closure.var4_create_qname)); 
 									pos++;
 									return true;
 								}
@@ -99,7 +99,7 @@ namespace Mapping
 								else
 								{
 									state = 15;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S017", "http://www.kofax.com/2014/edixml"),new MappingMapToOBNOTO.seq20_join((IEnumerable)closure.var11_filter_elements_nodename, (Dalnezo.Types.QName)closure.var4_create_qname)); 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S017", "http://www.kofax.com/2014/edixml"),new MappingMapToICASRP.seq20_join((IEnumerable)closure.var11_filter_elements_nodename, (Dalnezo.Types.QName)closure.var4_create_qname)); 
 									pos++;
 									return true;
 								}
@@ -112,7 +112,7 @@ namespace Mapping
 								else
 								{
 									state = 0;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S018", "http://www.kofax.com/2014/edixml"),new MappingMapToOBNOTO.seq21_join((IEnumerable)closure.var12_filter_elements_nodename, (Dalnezo.Types.QName)closure.var4_create_qname)); 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S018", "http://www.kofax.com/2014/edixml"),new MappingMapToICASRP.seq21_join((IEnumerable)closure.var12_filter_elements_nodename, (Dalnezo.Types.QName)closure.var4_create_qname)); 
 									pos++;
 									return true;
 								}
@@ -161,7 +161,7 @@ namespace Mapping
 
 			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 			{
-				public Enumerator(MappingMapToOBNOTO.seq17_join closure)
+				public Enumerator(MappingMapToICASRP.seq17_join closure)
 				{
 					this.closure = closure;
 				}
@@ -194,7 +194,7 @@ namespace Mapping
 				/// Position is 1.
 				/// </summary>
 				int pos;
-				MappingMapToOBNOTO.seq17_join closure;
+				MappingMapToICASRP.seq17_join closure;
 				/// <summary>
 				/// The state starts at 1, because 0 is the finished state.
 				/// </summary>
@@ -293,7 +293,7 @@ namespace Mapping
 
 			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 			{
-				public Enumerator(MappingMapToOBNOTO.seq18_join closure)
+				public Enumerator(MappingMapToICASRP.seq18_join closure)
 				{
 					this.closure = closure;
 				}
@@ -322,7 +322,7 @@ namespace Mapping
 
 				object current;
 				int pos;
-				MappingMapToOBNOTO.seq18_join closure;
+				MappingMapToICASRP.seq18_join closure;
 				int state = 1;
 				public bool MoveNext()
 				{
@@ -382,7 +382,7 @@ namespace Mapping
 
 			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 			{
-				public Enumerator(MappingMapToOBNOTO.seq19_join closure)
+				public Enumerator(MappingMapToICASRP.seq19_join closure)
 				{
 					this.closure = closure;
 				}
@@ -411,7 +411,7 @@ namespace Mapping
 
 				object current;
 				int pos;
-				MappingMapToOBNOTO.seq19_join closure;
+				MappingMapToICASRP.seq19_join closure;
 				int state = 1;
 				public bool MoveNext()
 				{
@@ -489,7 +489,7 @@ namespace Mapping
 
 			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 			{
-				public Enumerator(MappingMapToOBNOTO.seq20_join closure)
+				public Enumerator(MappingMapToICASRP.seq20_join closure)
 				{
 					this.closure = closure;
 				}
@@ -518,7 +518,7 @@ namespace Mapping
 
 				object current;
 				int pos;
-				MappingMapToOBNOTO.seq20_join closure;
+				MappingMapToICASRP.seq20_join closure;
 				int state = 1;
 				public bool MoveNext()
 				{
@@ -594,7 +594,7 @@ namespace Mapping
 
 			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 			{
-				public Enumerator(MappingMapToOBNOTO.seq21_join closure)
+				public Enumerator(MappingMapToICASRP.seq21_join closure)
 				{
 					this.closure = closure;
 				}
@@ -623,7 +623,7 @@ namespace Mapping
 
 				object current;
 				int pos;
-				MappingMapToOBNOTO.seq21_join closure;
+				MappingMapToICASRP.seq21_join closure;
 				int state = 1;
 				public bool MoveNext()
 				{
@@ -707,7 +707,7 @@ namespace Mapping
 
 			class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 			{
-				public Enumerator(MappingMapToOBNOTO.seq22_join closure)
+				public Enumerator(MappingMapToICASRP.seq22_join closure)
 				{
 					this.closure = closure;
 				}
@@ -736,11 +736,11 @@ namespace Mapping
 
 				object current;
 				int pos;
-				MappingMapToOBNOTO.seq22_join closure;
+				MappingMapToICASRP.seq22_join closure;
 				int state = 1;
 				public bool MoveNext()
 				{
-					while (this.state < 17)
+					while (this.state != 0)
 					{
 						switch (state)
 						{
@@ -752,7 +752,7 @@ namespace Mapping
 									state = 4;
 									// The C002 content is a seq23_join, which receives the whole
 									// var1 sequence.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C002", "http://www.kofax.com/2014/edixml"),new MappingMapToOBNOTO.seq23_join((IEnumerable)closure.var1_filter_elements_nodename)); 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C002", "http://www.kofax.com/2014/edixml"),new MappingMapToICASRP.seq23_join((IEnumerable)closure.var1_filter_elements_nodename)); 
 									pos++;
 									return true;
 								}
@@ -764,7 +764,7 @@ namespace Mapping
 								{
 									state = 7;
 									// C106 is built the same way from var2 through seq24_join.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C106", "http://www.kofax.com/2014/edixml"),new MappingMapToOBNOTO.seq24_join((IEnumerable)closure.var2_filter_elements_nodename)); 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C106", "http://www.kofax.com/2014/edixml"),new MappingMapToICASRP.seq24_join((IEnumerable)closure.var2_filter_elements_nodename)); 
 									pos++;
 									return true;
 								}
@@ -843,7 +843,7 @@ namespace Mapping
 
 			partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 			{
-				public Enumerator(MappingMapToOBNOTO.seq23_join closure)
+				public Enumerator(MappingMapToICASRP.seq23_join closure)
 				{
 					this.closure = closure;
 				}
@@ -872,7 +872,7 @@ namespace Mapping
 
 				object current;
 				int pos;
-				MappingMapToOBNOTO.seq23_join closure;
+				MappingMapToICASRP.seq23_join closure;
 				/// <summary>
 				/// The state starts at 1. In the sibling enumerators, 0 marks a finished sequence.
 				/// </summary>
