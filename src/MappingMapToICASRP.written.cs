@@ -1521,10 +1521,61 @@ namespace Mapping
 			}
 		}
 
-		private partial class seq459_join : System.Collections.IEnumerable
+		private class seq459_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : IMFEnumerator, IEnumerator, IDisposable
+			/// <summary>
+			/// The C240 source sequence comes from the caller and is checked as non-empty before
+			/// this group is created.
+			/// </summary>
+			private System.Collections.IEnumerable var1_filter_elements_nodename;
+			public seq459_join(System.Collections.IEnumerable var1_filter_elements_nodename)
 			{
+				this.var1_filter_elements_nodename = var1_filter_elements_nodename;
+			}
+
+			public IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			{
+				private object current;
+				private int pos;
+				private MappingMapToICASRP.seq459_join closure;
+				/// <summary>
+				/// This holds an inner enumerator that lives across MoveNext calls and has to be
+				/// released when enumeration ends early.
+				/// </summary>
+				private System.Collections.IEnumerator var2_filter_elements_nodename;
+				private int state = 1;
+				public Enumerator(MappingMapToICASRP.seq459_join closure)
+				{
+					this.closure = closure;
+				}
+
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+
+				public int Position
+				{
+					get
+					{
+						return pos;
+					}
+				}
+
+				public object Current
+				{
+					get
+					{
+						return current;
+					}
+				}
+
 				/// <summary>
 				/// Yields one output element per call, with the state value naming the field that
 				/// comes next. The numbers skip (1, 2, 5, 8, 9, 10), but only their order matters.
@@ -1614,63 +1665,6 @@ namespace Mapping
 					var2_filter_elements_nodename = null;
 				}
 
-			}
-		}
-
-		private partial class seq459_join : System.Collections.IEnumerable
-		{
-			/// <summary>
-			/// The C240 source sequence comes from the caller and is checked as non-empty before
-			/// this group is created.
-			/// </summary>
-			private System.Collections.IEnumerable var1_filter_elements_nodename;
-			public seq459_join(System.Collections.IEnumerable var1_filter_elements_nodename)
-			{
-				this.var1_filter_elements_nodename = var1_filter_elements_nodename;
-			}
-
-			public IEnumerator GetEnumerator()
-			{
-				return new Enumerator(this);
-			}
-
-			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
-			{
-				private object current;
-				private int pos;
-				private MappingMapToICASRP.seq459_join closure;
-				/// <summary>
-				/// This holds an inner enumerator that lives across MoveNext calls and has to be
-				/// released when enumeration ends early.
-				/// </summary>
-				private System.Collections.IEnumerator var2_filter_elements_nodename;
-				private int state = 1;
-				public Enumerator(MappingMapToICASRP.seq459_join closure)
-				{
-					this.closure = closure;
-				}
-
-				public void Reset()
-				{
-					state = 0;
-					pos = 0;
-				}
-
-				public int Position
-				{
-					get
-					{
-						return pos;
-					}
-				}
-
-				public object Current
-				{
-					get
-					{
-						return current;
-					}
-				}
 			}
 		}
 
