@@ -101,6 +101,9 @@ namespace Mapping.Tests
 				Grp("LoopN1", 0, int.MaxValue,
 					SegIf("N1", 1, 1, "F98", "", El("F98", 1, 1, "ST", "BT"), El("F93", 0, 1)),
 					Seg("N3", 0, 1, ElMerged("F166", 1, 1, 2))),
+				// A loop bounded by LS/LE inside a loop that starts with the same segment.
+				Grp("LoopLX_1", 0, int.MaxValue, Seg("LX", 1, 1, El("F554", 1, 1)), Seg("LS", 0, 1, El("F447", 1, 1)),
+					Grp("LoopLX", 0, int.MaxValue, Seg("LX", 1, 1, El("F554", 1, 1))), Seg("LE", 0, 1, El("F447", 1, 1))),
 				Seg("SE", 1, 1, El("F96", 1, 1), El("F329", 1, 1)));
 			// The same type with a header condition on ST03: chosen first when ST03 matches.
 			Particle variant = Grp("Message_TST-A", 1, 1,
@@ -326,6 +329,18 @@ namespace Mapping.Tests
 
 			Assert.Equal(new[] { "ST", "BEG", "REF_1", "DTM", "DTM", "LoopN1", "LoopN1", "SE" }, Names(message));
 			Assert.Equal(new[] { "N1" }, Names(message.Children[6]));
+		}
+
+		[Fact]
+		public void LoopAfterLsIsEnteredOnlyAfterThatLs()
+		{
+			TestDocument document = ParseX12(X12("ST*TST*0001~BEG*00*SA~LX*1~LX*2~LS*A~LX*1~LE*A~SE*8*0001~"));
+
+			ITextNode message = MessageNode(document);
+			Assert.Equal(new[] { "ST", "BEG", "LoopLX_1", "LoopLX_1", "SE" }, Names(message));
+			Assert.Equal(new[] { "LX" }, Names(message.Children[2]));
+			Assert.Equal(new[] { "LX", "LS", "LoopLX", "LE" }, Names(message.Children[3]));
+			Assert.Empty(document.Errors);
 		}
 
 		[Fact]

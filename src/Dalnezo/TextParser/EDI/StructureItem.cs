@@ -238,10 +238,14 @@ namespace Dalnezo.TextParser.EDI
 		{
 			Scanner scanner = context.Scanner;
 			context.GroupChildren = mChildren;
+			int unreadLS = -2;
 			for (int i = 0; i < mChildren.Length; i++)
 			{
 				Particle particle = mChildren[i];
 				if (particle == null || particle.MaxOccurs <= 0)
+					continue;
+				// A loop bounded by LS/LE begins with its LS: it is entered only after that LS.
+				if (particle.Item is Group && i == unreadLS + 1)
 					continue;
 				context.ChildIndex = i;
 
@@ -271,6 +275,8 @@ namespace Dalnezo.TextParser.EDI
 					SkipSegment(context);
 				}
 
+				if (count == 0 && particle.Item is Segment && particle.Item.mName == "LS")
+					unreadLS = i;
 				if (count < particle.MinOccurs)
 				{
 					ErrorPosition position = new ErrorPosition(scanner.CurrentState);
