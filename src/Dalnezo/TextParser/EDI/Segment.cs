@@ -45,6 +45,7 @@ namespace Dalnezo.TextParser.EDI
 						{
 							context.HandleError(ParserError.SegmentUnrecognized, new ErrorPosition(stateBefore), 
 								ErrorMessages.GetUnrecognizedSegmentMessage(segTag), segTag);
+							scanner.CurrentState = stateBefore;
 							return false;
 						}
 
@@ -54,6 +55,7 @@ namespace Dalnezo.TextParser.EDI
 						{
 							context.HandleError(ParserError.SegmentUnexpected, new ErrorPosition(stateBefore), 
 								ErrorMessages.GetUnexpectedSegmentIDMessage(segTag), segTag);
+							scanner.CurrentState = stateBefore;
 							return false;
 						}
 					}
