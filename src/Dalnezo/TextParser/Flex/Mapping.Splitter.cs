@@ -83,7 +83,14 @@ namespace Dalnezo.TextParser.Flex
 				return retval;
 			}
 
+			int rangeEnd = range.end;
 			Range result = base.Split(range);
+
+			// No delimiter found: the remainder, partial last line included, is the last block.
+			if (result.end == rangeEnd)
+			{
+				return result;
+			}
 			
 			string content = range.GetContent();
 
