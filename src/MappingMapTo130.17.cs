@@ -457,7 +457,7 @@ namespace Mapping
 									var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F363", (Dalnezo.Mapforce.IMFNode)(var4_filter_elements_nodename.Current)));
 									current = Dalnezo.Functions.Core.CreateElement(
 									Dalnezo.Functions.Core.CreateQName(@"NTE", @"http://www.galtarix.com/2014/edixml"),
-									new seq87_join(var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(var4_filter_elements_nodename.Current)));
+									new seq80_join(var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(var4_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
