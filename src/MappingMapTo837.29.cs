@@ -232,7 +232,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(closure.var10_create_qname, new seq121_join(closure.var11_create_qname, closure.var9_filter_elements_nodename, closure.var12_create_qname, closure.var13_create_qname)); pos++;
 									return true;
 								}
-							 break;
+							 continue;
 							case 5:
 								state = 6;
 								var15_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("N2", closure.var14_current).GetEnumerator();
@@ -248,7 +248,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq122_map((IMFNode) var15_filter_elements_nodename.Current)); pos++;
 									return true;
 								}
-							 break;
+							 continue;
 							case 7:
 								state = 9;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_nodename); var15_filter_elements_nodename = null;
@@ -266,7 +266,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq123_map((IMFNode) var16_filter_elements_nodename.Current)); pos++;
 									return true;
 								}
-							 break;
+							 continue;
 							case 10:
 								state = 14;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_nodename); var16_filter_elements_nodename = null;
@@ -279,7 +279,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq124_join(closure.var17_filter_elements_nodename)); pos++;
 									return true;
 								}
-							 break;
+							 continue;
 							case 14:
 								state = 15;
 								var18_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("PER", closure.var14_current).GetEnumerator();

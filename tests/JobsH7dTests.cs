@@ -19,7 +19,11 @@ namespace Mapping.Tests
 			Assert.Equal("245.5", Jobs.Values(Jobs.Child(claim, "CLM"), "F782").Single());
 			Assert.Equal(new[] { "C1", "C2" }, Jobs.Values(Jobs.Child(claim, "CR2"), "F1367"));
 			Assert.Equal(new[] { "125", "120.5" }, Jobs.Children(claim, "Loop2400").Select(l => Jobs.Values(Jobs.Child(l, "SV1"), "F782_1").Single()));
-			Assert.Equal("PATEL", Jobs.Values(Jobs.Child(Jobs.Children(claim, "Loop2400")[1], "Loop2420"), "F1035").Single());
+			XElement provider = Jobs.Child(Jobs.Children(claim, "Loop2400")[1], "Loop2420");
+			Assert.Equal("PATEL", Jobs.Values(provider, "F1035").Single());
+			// A Loop2420 with no PRV still gets the N3, N4 and PER that follow its NM1.
+			Assert.Equal(new[] { "NM1", "N3", "N4", "PER" }, provider.Elements().Select(e => e.Name.LocalName));
+			Assert.Equal("3125550177", Jobs.Values(Jobs.Child(provider, "PER"), "F364_1").Single());
 			XElement otherPayer = Jobs.Child(claim, "Loop2500");
 			Assert.Equal("S", Jobs.Values(Jobs.Child(otherPayer, "SBR"), "F1138").Single());
 			Assert.Equal("YPR778899", Jobs.Values(Jobs.Child(otherPayer, "Loop2510"), "F67").Single());
