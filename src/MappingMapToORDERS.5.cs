@@ -106,7 +106,7 @@ namespace Mapping
 				private MappingMapToORDERS.seq260_join closure;
 				private int state = 1;
 				
-				public override void Reset()
+				public void Reset()
 				{
 					// Reset sets state to 0, which ends enumeration instead of restarting it; a
 					// new enumerator from GetEnumerator is needed to iterate again.
