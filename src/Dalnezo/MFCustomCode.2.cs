@@ -66,17 +66,17 @@ namespace Dalnezo
                         foundNumber = true;
                      } 
 
-                     // The point is appended before the check, so an added zero always follows the
-                     // point directly.
+                     // The point is appended before the check, so an added zero is inserted directly
+                     // before the point.
                      if (currentChar == '.') 
                      {
                         // if we find a dot without significant number we 
                         // force a zero at the to be added
-                        if(!foundNumber) 
+                        if(!foundNumber && (newValueFormated.Length < 2 || newValueFormated[newValueFormated.Length - 2] != '0')) 
                         {
-                           // For example, "0,5" becomes "0.05" and ".5" becomes ".05". "12.5"
+                           // For example, ".5" becomes "0.5" and "0,5" becomes "0.5". "12.5"
                            // stays "12.5".
-                           newValueFormated.Append('0');
+                           newValueFormated.Insert(newValueFormated.Length - 1, '0');
                         }
                         // The flag is reset, so any later point is judged only on the digits since
                         // the previous one.
