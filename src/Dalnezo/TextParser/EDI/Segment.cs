@@ -203,7 +203,6 @@ namespace Dalnezo.TextParser.EDI
 			string nodeName = "";
 			if (node != null) 
 			{
-				string segTag = node.Value;
 				nodeName = node.Name;
 			}
 
