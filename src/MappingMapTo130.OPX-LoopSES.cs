@@ -216,7 +216,7 @@ namespace Mapping
 							case 1:
 							{
 								state = (int) 2;
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "SES", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable) new seq67_join ( closure.var1_current ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "SES", "http://www.galtarix.com/2014/edixml" ), new seq67_join ( closure.var1_current ) );
 
 
 
@@ -251,7 +251,7 @@ namespace Mapping
 
 									// A note element is created for every NTE in the source. F3 is
 									// always written inside it, and F363 only when present.
-									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "NTE", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable) new seq68_join ( var3_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current ) );
+									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "NTE", "http://www.galtarix.com/2014/edixml" ), new seq68_join ( var3_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current ) );
 
 
 
@@ -278,7 +278,7 @@ namespace Mapping
 									state = (int) 8;
 								} else {
 
-									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "N1", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable) new seq69_join ( closure.var1_current ) );
+									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "N1", "http://www.galtarix.com/2014/edixml" ), new seq69_join ( closure.var1_current ) );
 
 
 
@@ -300,7 +300,7 @@ namespace Mapping
 
 									// N3 content comes from seq70_map instead of a join, unlike
 									// the neighbouring segments.
-									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "N3", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable) new seq70_map ( closure.var1_current ) );
+									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "N3", "http://www.galtarix.com/2014/edixml" ), new seq70_map ( closure.var1_current ) );
 
 
 
@@ -320,7 +320,7 @@ namespace Mapping
 									state = (int) 14;
 								} else {
 
-									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "N4", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable) new seq71_join ( closure.var1_current ) );
+									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "N4", "http://www.galtarix.com/2014/edixml" ), new seq71_join ( closure.var1_current ) );
 
 
 
@@ -377,7 +377,7 @@ namespace Mapping
 									// order must match the seq72_join constructor, not the order
 									// in which the variables were filled above. A swap would
 									// silently put values under the wrong field names.
-									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "LoopSUM", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable) new seq72_join ( var9_filter_elements_nodename, var18_filter_elements_nodename, var22_filter_elements_nodename, var13_filter_elements_nodename, var17_filter_elements_nodename, var12_filter_elements_nodename, var16_filter_elements_nodename, var11_filter_elements_nodename, var15_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, var21_filter_elements_nodename, var7_filter_elements_nodename, var14_filter_elements_nodename, var20_filter_elements_nodename, var6_filter_elements_nodename, var19_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var4_filter_elements_nodename.Current ) );
+									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "LoopSUM", "http://www.galtarix.com/2014/edixml" ), new seq72_join ( var9_filter_elements_nodename, var18_filter_elements_nodename, var22_filter_elements_nodename, var13_filter_elements_nodename, var17_filter_elements_nodename, var12_filter_elements_nodename, var16_filter_elements_nodename, var11_filter_elements_nodename, var15_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, var21_filter_elements_nodename, var7_filter_elements_nodename, var14_filter_elements_nodename, var20_filter_elements_nodename, var6_filter_elements_nodename, var19_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var4_filter_elements_nodename.Current ) );
 
 
 
@@ -411,7 +411,7 @@ namespace Mapping
 
 									// Each LoopCRS passes along the shared qualified name from the
 									// constructor as well as its own node.
-									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "LoopCRS", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable) new seq75_join ( (Dalnezo.Mapforce.IMFNode) var23_filter_elements_nodename.Current,closure.var24_create_qname ) );
+									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "LoopCRS", "http://www.galtarix.com/2014/edixml" ), new seq75_join ( (Dalnezo.Mapforce.IMFNode) var23_filter_elements_nodename.Current,closure.var24_create_qname ) );
 
 
 
@@ -444,7 +444,7 @@ namespace Mapping
 
 									// Each LoopDEG in the source produces one LoopDEG in the
 									// output, with its content built by seq83_join.
-									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "LoopDEG", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable) new seq83_join ( (Dalnezo.Mapforce.IMFNode) var25_filter_elements_nodename.Current ) );
+									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "LoopDEG", "http://www.galtarix.com/2014/edixml" ), new seq83_join ( (Dalnezo.Mapforce.IMFNode) var25_filter_elements_nodename.Current ) );
 
 
 

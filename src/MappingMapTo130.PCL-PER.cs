@@ -200,7 +200,7 @@ namespace Mapping
 							// var6, in the order that seq17_join yields them.
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N1", @"http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq17_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N1", @"http://www.galtarix.com/2014/edixml"), new seq17_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							// Exists is tested on the whole sequence. The child builders then read
@@ -208,26 +208,26 @@ namespace Mapping
 							case 2:
 								state = 5;
 								if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)) { state = 5; goto case 5; }
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N2", @"http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq18_map(closure.var7_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N2", @"http://www.galtarix.com/2014/edixml"), new seq18_map(closure.var7_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
 								if (!Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename)) { state = 8; goto case 8; }
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N3", @"http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq19_map(closure.var8_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N3", @"http://www.galtarix.com/2014/edixml"), new seq19_map(closure.var8_filter_elements_nodename));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
 								if (!Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename)) { state = 11; goto case 11; }
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N4", @"http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq20_join(closure.var9_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N4", @"http://www.galtarix.com/2014/edixml"), new seq20_join(closure.var9_filter_elements_nodename));
 								pos++;
 								return true;
 							// PER is the final element, and state 0 ends the sequence afterwards.
 							case 11:
 								state = 0;
 								if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)) { state = 0;  return false; }
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PER", @"http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq21_join(closure.var10_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PER", @"http://www.galtarix.com/2014/edixml"), new seq21_join(closure.var10_filter_elements_nodename));
 								pos++;
 								return true;
 							case 3:

@@ -508,7 +508,7 @@ namespace Mapping
 							// N1 is emitted unconditionally, even when the source has no N1. Its
 							// content comes from the whole party node, not from a filtered N1
 							// child.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo135.seq25_join(closure.var1_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo135.seq25_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -527,7 +527,7 @@ namespace Mapping
 								state = 4;
 								goto case 4;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo135.seq26_map((IMFNode)var2_filter_elements_nodename.Current));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo135.seq26_map((IMFNode)var2_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 4:
@@ -543,7 +543,7 @@ namespace Mapping
 							}
 							// N4 is single and optional. Its children come from the party node, so
 							// seq27_join does its own filtering.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo135.seq27_join(closure.var1_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo135.seq27_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 8:
@@ -559,7 +559,7 @@ namespace Mapping
 								state = 10;
 								goto case 10;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo135.seq28_join((IMFNode)var3_filter_elements_nodename.Current));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new MappingMapTo135.seq28_join((IMFNode)var3_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 10:
@@ -577,7 +577,7 @@ namespace Mapping
 								state = 13;
 								goto case 13;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo135.seq29_join((IMFNode)var4_filter_elements_nodename.Current));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new MappingMapTo135.seq29_join((IMFNode)var4_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 13:

@@ -169,7 +169,7 @@ namespace Mapping
 								state = 2;
 								// N1 is always emitted, even without a source N1; its content is
 								// built lazily by seq58_join when the element is written.
-								current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq58_join(closure.n1Node, closure.n1F93Elements, closure.n1F66Elements, closure.n1F67Elements, closure.n1F706Elements, closure.n1F98_2Elements));
+								current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq58_join(closure.n1Node, closure.n1F93Elements, closure.n1F66Elements, closure.n1F67Elements, closure.n1F706Elements, closure.n1F98_2Elements));
 								pos++;
 								return true;
 							case 2:
@@ -184,7 +184,7 @@ namespace Mapping
 									state = 4;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq59_map((IMFNode)n2Enumerator.Current));
+								current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq59_map((IMFNode)n2Enumerator.Current));
 								pos++;
 								return true;
 							case 4:
@@ -202,7 +202,7 @@ namespace Mapping
 									state = 7;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq60_map((IMFNode)n3Enumerator.Current));
+								current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq60_map((IMFNode)n3Enumerator.Current));
 								pos++;
 								return true;
 							case 7:
@@ -212,7 +212,7 @@ namespace Mapping
 								// Only one N4 element is written even when the source holds
 								// several, since seq61_join reads only the first N4.
 								if (!Core.Exists(closure.n4Elements)) break;
-								current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq61_join(closure.n4Elements));
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq61_join(closure.n4Elements));
 								pos++;
 								return true;
 							case 11:
@@ -237,7 +237,7 @@ namespace Mapping
 								// The arguments are passed in the order F364_1, F365_2, F364_2 to
 								// match the constructor's parameter order, which differs from the
 								// order the fields were cached in above.
-								current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq62_join((IMFNode)perEnumerator.Current, perF93Elements, perF365_1Elements, perF364_1Elements, perF365_2Elements, perF364_2Elements));
+								current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq62_join((IMFNode)perEnumerator.Current, perF93Elements, perF365_1Elements, perF364_1Elements, perF365_2Elements, perF364_2Elements));
 								pos++;
 								return true;
 							case 13:

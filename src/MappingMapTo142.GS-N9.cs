@@ -179,14 +179,14 @@ namespace Mapping {
 							// The ST element's content is produced lazily by seq7_seq_ from
 							// closure.var1_first. The same qualified name,
 							// closure.var2_create_qname, is also used for the second child of SE.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable) new MappingMapTo142.seq7_seq_(closure.var1_first, closure.var2_create_qname));
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new MappingMapTo142.seq7_seq_(closure.var1_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
 							// The BGN optional-field sequences are passed through unchanged.
 							// Whether each one is present is decided inside seq8_join.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("BGN", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable) new MappingMapTo142.seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("BGN", "http://www.galtarix.com/2014/edixml"), new MappingMapTo142.seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
 							pos++;
 							return true;
 						case 3:
@@ -212,7 +212,7 @@ namespace Mapping {
 								var17_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F337", (global::Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current));
 								// closure.var5_create_qname is shared with BGN and LoopLX, so a
 								// change to that name affects all three places.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable) new MappingMapTo142.seq9_join((global::Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, closure.var5_create_qname, var17_filter_elements_nodename, var15_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new MappingMapTo142.seq9_join((global::Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, closure.var5_create_qname, var17_filter_elements_nodename, var15_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -245,7 +245,7 @@ namespace Mapping {
 								// seq10_join receives both the N1 node and the whole loop node, so
 								// N1 fields and N4 entries can be written into the same LoopN1
 								// output.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable) new MappingMapTo142.seq10_join(var20_first, var24_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename, var25_filter_elements_nodename, (global::Dalnezo.Mapforce.IMFNode) var18_filter_elements_nodename.Current, var19_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo142.seq10_join(var20_first, var24_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename, var25_filter_elements_nodename, (global::Dalnezo.Mapforce.IMFNode) var18_filter_elements_nodename.Current, var19_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -278,7 +278,7 @@ namespace Mapping {
 								// The LoopAMT entries of this LoopLX are cached and passed down
 								// together with the N9 fields. BGN's closure.var4_create_qname is
 								// reused for an element inside the loop.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LoopLX", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable) new MappingMapTo142.seq17_join((global::Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current, var27_create_qname, var29_create_qname, var30_first, var35_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, closure.var5_create_qname, var33_filter_elements_nodename, var31_filter_elements_nodename, closure.var4_create_qname, var28_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LoopLX", "http://www.galtarix.com/2014/edixml"), new MappingMapTo142.seq17_join((global::Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current, var27_create_qname, var29_create_qname, var30_first, var35_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, closure.var5_create_qname, var33_filter_elements_nodename, var31_filter_elements_nodename, closure.var4_create_qname, var28_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -292,7 +292,7 @@ namespace Mapping {
 							// LoopTDS is optional. With no matching input, the break falls through
 							// to SE in the same call, and no empty LoopTDS element is produced.
 							if (global::Dalnezo.Functions.Core.Exists(closure.var36_filter_elements_nodename)) {
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LoopTDS", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable) new MappingMapTo142.seq79_join(closure.var36_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LoopTDS", "http://www.galtarix.com/2014/edixml"), new MappingMapTo142.seq79_join(closure.var36_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -301,7 +301,7 @@ namespace Mapping {
 							state = 0;
 							// SE is always the final child. It reuses closure.var2_create_qname
 							// for its second field, as ST does.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable) new MappingMapTo142.seq83_seq_(closure.var37_first, closure.var2_create_qname));
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new MappingMapTo142.seq83_seq_(closure.var37_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						}

@@ -93,7 +93,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("CUR", @"http://www.galtarix.com/2014/edixml"), ((IEnumerable)new seq89_join(closure.var1_filter_elements_nodename)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("CUR", @"http://www.galtarix.com/2014/edixml"), (new seq89_join(closure.var1_filter_elements_nodename)));
 								pos++;
 								return true;
 						}

@@ -127,7 +127,7 @@ namespace Mapping
 							// _start_
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq35_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1", "http://www.galtarix.com/2014/edixml"), new seq35_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -138,7 +138,7 @@ namespace Mapping
 								// _if_
 								if (!Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename))
 									continue;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq36_map(closure.var9_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq36_map(closure.var9_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5:
@@ -156,7 +156,7 @@ namespace Mapping
 									state = 7;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq37_map((IMFNode)var11_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq37_map((IMFNode)var11_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 7:
@@ -168,7 +168,7 @@ namespace Mapping
 								// _if_
 								if (!Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_nodename))
 									continue;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq38_join(closure.var12_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq38_join(closure.var12_filter_elements_nodename));
 								pos++;
 								return true;
 							case 11:
@@ -194,7 +194,7 @@ namespace Mapping
 								// The cached sequences are passed in a different order from the
 								// one they were built in: F364_1 comes before F365_2. The order of
 								// the seq39_join parameters determines which field ends up where.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq39_join((IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq39_join((IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename));
 								pos++;
 								return true;
 							case 13:
@@ -219,7 +219,7 @@ namespace Mapping
 								// The ACT caches are also passed out of build order, starting with
 								// F93 and ending with F107. The argument order must match the
 								// seq40_join constructor.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ACT", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq40_join((IMFNode)var19_filter_elements_nodename.Current, var23_filter_elements_nodename, var20_filter_elements_nodename, var22_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename, var21_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ACT", "http://www.galtarix.com/2014/edixml"), new seq40_join((IMFNode)var19_filter_elements_nodename.Current, var23_filter_elements_nodename, var20_filter_elements_nodename, var22_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename, var21_filter_elements_nodename));
 								pos++;
 								return true;
 							case 16:
@@ -234,7 +234,7 @@ namespace Mapping
 									state = 19;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq41_seq_((IMFNode)var27_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq41_seq_((IMFNode)var27_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 19:
@@ -246,7 +246,7 @@ namespace Mapping
 								// _if_
 								if (!Dalnezo.Functions.Core.Exists(closure.var28_filter_elements_nodename))
 									continue;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DMG", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq42_join(closure.var28_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DMG", "http://www.galtarix.com/2014/edixml"), new seq42_join(closure.var28_filter_elements_nodename));
 								pos++;
 								return true;
 							case 23:
@@ -263,7 +263,7 @@ namespace Mapping
 								var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (IMFNode)var29_filter_elements_nodename.Current));
 								// F127 is passed before F352 to match the parameter order of
 								// seq43_join.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq43_join((IMFNode)var29_filter_elements_nodename.Current, var31_filter_elements_nodename, var30_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq43_join((IMFNode)var29_filter_elements_nodename.Current, var31_filter_elements_nodename, var30_filter_elements_nodename));
 								pos++;
 								return true;
 							case 25:

@@ -46,7 +46,7 @@ namespace Mapping {
                           // HL is always emitted first and exactly once, whatever the input holds.
                           // Its children come lazily from seq22_join, so they are built only when
                           // the output writer enumerates them.
-                          current = Core.CreateElement(Core.CreateQName("HL","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq22_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+                          current = Core.CreateElement(Core.CreateQName("HL","http://www.galtarix.com/2014/edixml"), new seq22_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
                           pos++;
                           return true;
                         }
@@ -86,7 +86,7 @@ namespace Mapping {
                           // fields were collected above. F93 goes in as var2 and F66 as var3, for
                           // example. Swapping two arguments would silently swap output fields
                           // rather than fail.
-                          current = Core.CreateElement(Core.CreateQName("ACT","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq23_join((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, var9_filter_elements_nodename, var6_filter_elements_nodename, var8_filter_elements_nodename, var11_filter_elements_nodename, var10_filter_elements_nodename, var12_filter_elements_nodename, var7_filter_elements_nodename));
+                          current = Core.CreateElement(Core.CreateQName("ACT","http://www.galtarix.com/2014/edixml"), new seq23_join((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, var9_filter_elements_nodename, var6_filter_elements_nodename, var8_filter_elements_nodename, var11_filter_elements_nodename, var10_filter_elements_nodename, var12_filter_elements_nodename, var7_filter_elements_nodename));
                           pos++;
                           return true;
                         }
@@ -109,7 +109,7 @@ namespace Mapping {
                             state = 7;
                             break;
                           }
-                          current = Core.CreateElement(Core.CreateQName("DTP","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq24_seq_((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
+                          current = Core.CreateElement(Core.CreateQName("DTP","http://www.galtarix.com/2014/edixml"), new seq24_seq_((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
                           pos++;
                           return true;
                         }
@@ -128,7 +128,7 @@ namespace Mapping {
                           }
                           // The CUR sequence comes from the enclosing closure, not from
                           // var4_current, so it is fixed for the whole section.
-                          current = Core.CreateElement(Core.CreateQName("CUR","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq25_join(closure.var14_filter_elements_nodename));
+                          current = Core.CreateElement(Core.CreateQName("CUR","http://www.galtarix.com/2014/edixml"), new seq25_join(closure.var14_filter_elements_nodename));
                           pos++;
                           return true;
                         }
@@ -146,7 +146,7 @@ namespace Mapping {
                             state = 13;
                             break;
                           }
-                          current = Core.CreateElement(Core.CreateQName("AMT","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq26_seq_((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+                          current = Core.CreateElement(Core.CreateQName("AMT","http://www.galtarix.com/2014/edixml"), new seq26_seq_((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
                           pos++;
                           return true;
                         }
@@ -173,7 +173,7 @@ namespace Mapping {
                           var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1470", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
                           var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1073", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
                           var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
-                          current = Core.CreateElement(Core.CreateQName("FC","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq27_join((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var20_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename));
+                          current = Core.CreateElement(Core.CreateQName("FC","http://www.galtarix.com/2014/edixml"), new seq27_join((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var20_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename));
                           pos++;
                           return true;
                         }
@@ -197,7 +197,7 @@ namespace Mapping {
                           var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current));
                           // F127 is passed before F352. The child sequence's parameter order
                           // decides which value lands in which output field.
-                          current = Core.CreateElement(Core.CreateQName("REF","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq28_join((Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, var23_filter_elements_nodename, var22_filter_elements_nodename));
+                          current = Core.CreateElement(Core.CreateQName("REF","http://www.galtarix.com/2014/edixml"), new seq28_join((Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, var23_filter_elements_nodename, var22_filter_elements_nodename));
                           pos++;
                           return true;
                         }
@@ -212,7 +212,7 @@ namespace Mapping {
                           if (!Core.Exists(closure.var24_filter_elements_nodename)) {
                             break;
                           }
-                          current = Core.CreateElement(Core.CreateQName("DMG","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq29_join(closure.var24_filter_elements_nodename));
+                          current = Core.CreateElement(Core.CreateQName("DMG","http://www.galtarix.com/2014/edixml"), new seq29_join(closure.var24_filter_elements_nodename));
                           pos++;
                           return true;
                         }
@@ -234,7 +234,7 @@ namespace Mapping {
                           // Each QTY node produces one QTY element. Only the F355 field is
                           // prepared here; the node itself is passed so the child can read its
                           // other fields directly.
-                          current = Core.CreateElement(Core.CreateQName("QTY","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq30_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename));
+                          current = Core.CreateElement(Core.CreateQName("QTY","http://www.galtarix.com/2014/edixml"), new seq30_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename));
                           pos++;
                           return true;
                         }
@@ -249,7 +249,7 @@ namespace Mapping {
                           if (!Core.Exists(closure.var27_filter_elements_nodename)) {
                             break;
                           }
-                          current = Core.CreateElement(Core.CreateQName("CRI","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq31_join(closure.var27_filter_elements_nodename));
+                          current = Core.CreateElement(Core.CreateQName("CRI","http://www.galtarix.com/2014/edixml"), new seq31_join(closure.var27_filter_elements_nodename));
                           pos++;
                           return true;
                         }
@@ -262,7 +262,7 @@ namespace Mapping {
                           if (!Core.Exists(closure.var28_filter_elements_nodename)) {
                             break;
                           }
-                          current = Core.CreateElement(Core.CreateQName("EMT","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq32_join(closure.var28_filter_elements_nodename));
+                          current = Core.CreateElement(Core.CreateQName("EMT","http://www.galtarix.com/2014/edixml"), new seq32_join(closure.var28_filter_elements_nodename));
                           pos++;
                           return true;
                         }
@@ -280,7 +280,7 @@ namespace Mapping {
                             state = 34;
                             break;
                           }
-                          current = Core.CreateElement(Core.CreateQName("CRC","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq33_join((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+                          current = Core.CreateElement(Core.CreateQName("CRC","http://www.galtarix.com/2014/edixml"), new seq33_join((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
                           pos++;
                           return true;
                         }
@@ -323,7 +323,7 @@ namespace Mapping {
                           // Twelve arguments, order significant: the NM1 node and its fields, then
                           // N2, the container, N4 and DMG. This follows the seq34_join
                           // constructor, not the collection order above.
-                          current = Core.CreateElement(Core.CreateQName("LoopNM1","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq34_join(var34_first, var36_filter_elements_nodename, var38_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, var33_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var32_filter_elements_nodename, var31_filter_elements_nodename));
+                          current = Core.CreateElement(Core.CreateQName("LoopNM1","http://www.galtarix.com/2014/edixml"), new seq34_join(var34_first, var36_filter_elements_nodename, var38_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, var33_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var32_filter_elements_nodename, var31_filter_elements_nodename));
                           pos++;
                           return true;
                         }
@@ -357,7 +357,7 @@ namespace Mapping {
                           var50_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1154", var43_first));
                           // The container node is passed last so the child sequence can reach
                           // segments beside ESI within the same loop.
-                          current = Core.CreateElement(Core.CreateQName("LoopESI","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq44_join(var43_first, var46_filter_elements_nodename, var47_filter_elements_nodename, var49_filter_elements_nodename, var45_filter_elements_nodename, var48_filter_elements_nodename, var50_filter_elements_nodename, var44_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current));
+                          current = Core.CreateElement(Core.CreateQName("LoopESI","http://www.galtarix.com/2014/edixml"), new seq44_join(var43_first, var46_filter_elements_nodename, var47_filter_elements_nodename, var49_filter_elements_nodename, var45_filter_elements_nodename, var48_filter_elements_nodename, var50_filter_elements_nodename, var44_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current));
                           pos++;
                           return true;
                         }
@@ -392,7 +392,7 @@ namespace Mapping {
                           var58_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1250", var53_first));
                           var59_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1081", var53_first));
                           var60_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F954", var53_first));
-                          current = Core.CreateElement(Core.CreateQName("LoopLN","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq56_join(var52_create_qname, var53_first, var58_filter_elements_nodename, var54_filter_elements_nodename, var55_filter_elements_nodename, var57_filter_elements_nodename, var60_filter_elements_nodename, var56_filter_elements_nodename, var59_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current));
+                          current = Core.CreateElement(Core.CreateQName("LoopLN","http://www.galtarix.com/2014/edixml"), new seq56_join(var52_create_qname, var53_first, var58_filter_elements_nodename, var54_filter_elements_nodename, var55_filter_elements_nodename, var57_filter_elements_nodename, var60_filter_elements_nodename, var56_filter_elements_nodename, var59_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current));
                           pos++;
                           return true;
                         }
@@ -433,7 +433,7 @@ namespace Mapping {
                           // collected: F1073_1, F310, F1073_2, F1073_3, F1461, and so on, with the
                           // container node last. A mismatch here moves values between output
                           // fields without any error.
-                          current = Core.CreateElement(Core.CreateQName("LoopINJ","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq62_join(var65_filter_elements_nodename, var68_filter_elements_nodename, var71_filter_elements_nodename, var73_filter_elements_nodename, var64_filter_elements_nodename, var67_filter_elements_nodename, var70_filter_elements_nodename, var72_filter_elements_nodename, var63_filter_elements_nodename, var66_filter_elements_nodename, var69_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var61_filter_elements_nodename.Current));
+                          current = Core.CreateElement(Core.CreateQName("LoopINJ","http://www.galtarix.com/2014/edixml"), new seq62_join(var65_filter_elements_nodename, var68_filter_elements_nodename, var71_filter_elements_nodename, var73_filter_elements_nodename, var64_filter_elements_nodename, var67_filter_elements_nodename, var70_filter_elements_nodename, var72_filter_elements_nodename, var63_filter_elements_nodename, var66_filter_elements_nodename, var69_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var61_filter_elements_nodename.Current));
                           pos++;
                           return true;
                         }
@@ -463,7 +463,7 @@ namespace Mapping {
                           var77_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1129", var76_first));
                           var78_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F594", var76_first));
                           var79_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F782", var76_first));
-                          current = Core.CreateElement(Core.CreateQName("LoopAD1","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq78_join(var76_first, var79_filter_elements_nodename, var77_filter_elements_nodename, var78_filter_elements_nodename, var75_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var74_filter_elements_nodename.Current));
+                          current = Core.CreateElement(Core.CreateQName("LoopAD1","http://www.galtarix.com/2014/edixml"), new seq78_join(var76_first, var79_filter_elements_nodename, var77_filter_elements_nodename, var78_filter_elements_nodename, var75_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var74_filter_elements_nodename.Current));
                           pos++;
                           return true;
                         }

@@ -23,7 +23,7 @@ namespace Mapping
 								// LM is always yielded first, before any LQ, and its children are
 								// built lazily by seq61_join from the line's first node and the
 								// nodes passed in as var2.
-								current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("LM", "http://www.kofax.com/2014/edixml")), (System.Collections.IEnumerable) new MappingMapTo180.seq61_join(closure.var1_first, closure.var2_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("LM", "http://www.kofax.com/2014/edixml")), new MappingMapTo180.seq61_join(closure.var1_first, closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -49,7 +49,7 @@ namespace Mapping
 									// The constructor takes F1270 before F1271, so F1270 is
 									// written first inside LQ even though F1271 is filtered first
 									// above.
-									current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml")), (System.Collections.IEnumerable) new MappingMapTo180.seq62_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml")), new MappingMapTo180.seq62_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
 									pos++;
 									return true;
 								}

@@ -259,7 +259,7 @@ switch (state)
 case 1:
 	state = 2;
 	// N1 is written unconditionally, even when all of its optional fields are empty.
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq19_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq19_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 	pos++;
 	return true;
 case 2:
@@ -275,7 +275,7 @@ case 3:
 	}
 	else
 	{
-		current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq20_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
+		current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq20_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 		pos++;
 		return true;
 	}
@@ -295,7 +295,7 @@ case 6:
 	}
 	else
 	{
-		current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq21_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
+		current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq21_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
 		pos++;
 		return true;
 	}
@@ -308,7 +308,7 @@ case 7:
 	// loop.
 	if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq22_join(closure.var10_filter_elements_nodename));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq22_join(closure.var10_filter_elements_nodename));
 	pos++;
 	return true;
 case 11:
@@ -330,7 +330,7 @@ case 12:
 		var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 		var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 		var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-		current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq23_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename));
+		current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq23_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename));
 		pos++;
 		return true;
 	}

@@ -352,7 +352,7 @@ namespace Mapping
 									break;
 								// C001 is a composite element. Its children come from seq33_join
 								// over the same source, which is only tested for non-empty here.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo196.seq33_join(closure.var4_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"), new MappingMapTo196.seq33_join(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							case 13:

@@ -1235,7 +1235,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq18_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq18_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -1245,7 +1245,7 @@ namespace Mapping
 								state = 5;
 								goto case 5;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq19_map(closure.var7_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq19_map(closure.var7_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:
@@ -1259,7 +1259,7 @@ namespace Mapping
 								state = 7;
 								goto case 7;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq20_map((Dalnezo.Mapforce.IMFNode) var10_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq20_map((Dalnezo.Mapforce.IMFNode) var10_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 7:
@@ -1274,7 +1274,7 @@ namespace Mapping
 								state = 11;
 								goto case 11;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq21_join(closure.var9_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq21_join(closure.var9_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
@@ -1293,7 +1293,7 @@ namespace Mapping
 							var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current));
 							var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current));
 							var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq22_join((Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq22_join((Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename));
 							pos++;
 							return true;
 						case 13:
@@ -1945,7 +1945,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N7", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq24_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N7", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq24_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -1960,7 +1960,7 @@ namespace Mapping
 								goto case 4;
 							}
 							var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98", (Dalnezo.Mapforce.IMFNode) var25_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("M7", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq25_join((Dalnezo.Mapforce.IMFNode) var25_filter_elements_nodename.Current, var26_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("M7", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq25_join((Dalnezo.Mapforce.IMFNode) var25_filter_elements_nodename.Current, var26_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:
@@ -2524,7 +2524,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S5", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq27_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S5", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq27_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -2543,7 +2543,7 @@ namespace Mapping
 							var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current));
 							var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current));
 							var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq28_join((Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var14_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq28_join((Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var14_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:
@@ -2568,7 +2568,7 @@ namespace Mapping
 							var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F432", (Dalnezo.Mapforce.IMFNode) var18_filter_elements_nodename.Current));
 							var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F624", (Dalnezo.Mapforce.IMFNode) var18_filter_elements_nodename.Current));
 							var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode) var18_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq29_join(var22_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var19_filter_elements_nodename, var23_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq29_join(var22_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var19_filter_elements_nodename, var23_filter_elements_nodename));
 							pos++;
 							return true;
 						case 7:
@@ -2592,7 +2592,7 @@ namespace Mapping
 							var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F153", (Dalnezo.Mapforce.IMFNode) var25_filter_elements_nodename.Current));
 							var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F257", (Dalnezo.Mapforce.IMFNode) var25_filter_elements_nodename.Current));
 							var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F152", (Dalnezo.Mapforce.IMFNode) var25_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq30_join(var30_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq30_join(var30_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename));
 							pos++;
 							return true;
 						case 10:
@@ -2619,7 +2619,7 @@ namespace Mapping
 							var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var34_first));
 							var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var34_first));
 							var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", var34_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0310", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq31_join(var34_first, var37_filter_elements_nodename, var38_filter_elements_nodename, var39_filter_elements_nodename, var36_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var31_filter_elements_nodename.Current, var33_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0310", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq31_join(var34_first, var37_filter_elements_nodename, var38_filter_elements_nodename, var39_filter_elements_nodename, var36_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var31_filter_elements_nodename.Current, var33_filter_elements_nodename));
 							pos++;
 							return true;
 						case 13:
@@ -2661,7 +2661,7 @@ namespace Mapping
 							var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F189", var41_first));
 							var62_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F24", var41_first));
 							var63_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F140_2", var41_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0320", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq37_join(var42_filter_elements_nodename, var41_first, var43_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename, var46_filter_elements_nodename, var47_filter_elements_nodename, var48_filter_elements_nodename, var49_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, var52_filter_elements_nodename, var53_filter_elements_nodename, var54_filter_elements_nodename, var55_filter_elements_nodename, var56_filter_elements_nodename, var57_filter_elements_nodename, var58_filter_elements_nodename, var59_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, var63_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var40_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0320", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq37_join(var42_filter_elements_nodename, var41_first, var43_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename, var46_filter_elements_nodename, var47_filter_elements_nodename, var48_filter_elements_nodename, var49_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, var52_filter_elements_nodename, var53_filter_elements_nodename, var54_filter_elements_nodename, var55_filter_elements_nodename, var56_filter_elements_nodename, var57_filter_elements_nodename, var58_filter_elements_nodename, var59_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, var63_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var40_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 16:
@@ -3313,7 +3313,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq32_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq32_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -3323,7 +3323,7 @@ namespace Mapping
 								state = 5;
 								goto case 5;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq33_map(closure.var7_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq33_map(closure.var7_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:
@@ -3337,7 +3337,7 @@ namespace Mapping
 								state = 7;
 								goto case 7;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq34_map((Dalnezo.Mapforce.IMFNode) var10_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq34_map((Dalnezo.Mapforce.IMFNode) var10_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 7:
@@ -3352,7 +3352,7 @@ namespace Mapping
 								state = 11;
 								goto case 11;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq35_join(closure.var9_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq35_join(closure.var9_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
@@ -3371,7 +3371,7 @@ namespace Mapping
 							var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current));
 							var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current));
 							var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq36_join((Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq36_join((Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename));
 							pos++;
 							return true;
 						case 13:

@@ -59,7 +59,7 @@ namespace Mapping
                                     // With that order, F127, F369, F373, F337 and F623 land in
                                     // that join's var2 to var6 fields. Reordering them would put
                                     // values into the wrong child fields.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq41_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename, var4_filter_elements_nodename, var7_filter_elements_nodename, var5_filter_elements_nodename, var6_filter_elements_nodename)); pos++; return true;
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq41_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename, var4_filter_elements_nodename, var7_filter_elements_nodename, var5_filter_elements_nodename, var6_filter_elements_nodename)); pos++; return true;
                                 }
                                 break;
 
@@ -91,7 +91,7 @@ namespace Mapping
                                     // seq42_join gets only the cached field sequences, not the L5
                                     // node itself. The argument order must match that join's
                                     // parameter list.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L5", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq42_join(var14_filter_elements_nodename,var13_filter_elements_nodename,var10_filter_elements_nodename,var16_filter_elements_nodename,var18_filter_elements_nodename,var12_filter_elements_nodename,var9_filter_elements_nodename,var15_filter_elements_nodename,var17_filter_elements_nodename,var11_filter_elements_nodename)); pos++; return true;
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L5", "http://www.galtarix.com/2014/edixml"), new seq42_join(var14_filter_elements_nodename,var13_filter_elements_nodename,var10_filter_elements_nodename,var16_filter_elements_nodename,var18_filter_elements_nodename,var12_filter_elements_nodename,var9_filter_elements_nodename,var15_filter_elements_nodename,var17_filter_elements_nodename,var11_filter_elements_nodename)); pos++; return true;
                                 }
                                 break;
 
@@ -116,7 +116,7 @@ namespace Mapping
                                     var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F64", (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
                                     // The H1 node is passed along with its seven cached fields.
                                     // The argument order must match seq43_join's parameter list.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq43_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var22_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename)); pos++; return true;
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H1", "http://www.galtarix.com/2014/edixml"), new seq43_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var22_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename)); pos++; return true;
                                 }
                                 break;
 
@@ -135,7 +135,7 @@ namespace Mapping
                                     var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F274", (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
                                     // H2 has a single field, F274, which is passed together with
                                     // the source node.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H2", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq44_join((Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename)); pos++; return true;
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H2", "http://www.galtarix.com/2014/edixml"), new seq44_join((Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename)); pos++; return true;
                                 }
                                 break;
 
@@ -166,7 +166,7 @@ namespace Mapping
                                     // The twelve L0 fields are passed without the node. Their
                                     // order follows seq45_join's parameters, not the selection
                                     // order above.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L0", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq45_join(var38_filter_elements_nodename,var35_filter_elements_nodename,var32_filter_elements_nodename,var34_filter_elements_nodename,var41_filter_elements_nodename,var31_filter_elements_nodename,var37_filter_elements_nodename,var40_filter_elements_nodename,var33_filter_elements_nodename,var36_filter_elements_nodename,var39_filter_elements_nodename,var30_filter_elements_nodename)); pos++; return true;
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L0", "http://www.galtarix.com/2014/edixml"), new seq45_join(var38_filter_elements_nodename,var35_filter_elements_nodename,var32_filter_elements_nodename,var34_filter_elements_nodename,var41_filter_elements_nodename,var31_filter_elements_nodename,var37_filter_elements_nodename,var40_filter_elements_nodename,var33_filter_elements_nodename,var36_filter_elements_nodename,var39_filter_elements_nodename,var30_filter_elements_nodename)); pos++; return true;
                                 }
                                 break;
 
@@ -206,7 +206,7 @@ namespace Mapping
                                     // order. Swapping two arguments of the same type still
                                     // compiles, but it silently moves values into the wrong
                                     // positions.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq46_join(var54_filter_elements_nodename,var51_filter_elements_nodename,var49_filter_elements_nodename,var60_filter_elements_nodename,var45_filter_elements_nodename,var59_filter_elements_nodename,var44_filter_elements_nodename,var48_filter_elements_nodename,var58_filter_elements_nodename,var53_filter_elements_nodename,var43_filter_elements_nodename,var47_filter_elements_nodename,var57_filter_elements_nodename,var52_filter_elements_nodename,var46_filter_elements_nodename,var56_filter_elements_nodename,var55_filter_elements_nodename,var50_filter_elements_nodename)); pos++; return true;
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L1", "http://www.galtarix.com/2014/edixml"), new seq46_join(var54_filter_elements_nodename,var51_filter_elements_nodename,var49_filter_elements_nodename,var60_filter_elements_nodename,var45_filter_elements_nodename,var59_filter_elements_nodename,var44_filter_elements_nodename,var48_filter_elements_nodename,var58_filter_elements_nodename,var53_filter_elements_nodename,var43_filter_elements_nodename,var47_filter_elements_nodename,var57_filter_elements_nodename,var52_filter_elements_nodename,var46_filter_elements_nodename,var56_filter_elements_nodename,var55_filter_elements_nodename,var50_filter_elements_nodename)); pos++; return true;
                                 }
                                 break;
 
@@ -223,7 +223,7 @@ namespace Mapping
                                 }
                                 else {
                                     var62_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)var61_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq47_join((Dalnezo.Mapforce.IMFNode)var61_filter_elements_nodename.Current, var62_filter_elements_nodename)); pos++; return true;
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L4", "http://www.galtarix.com/2014/edixml"), new seq47_join((Dalnezo.Mapforce.IMFNode)var61_filter_elements_nodename.Current, var62_filter_elements_nodename)); pos++; return true;
                                 }
                                 break;
 
@@ -258,7 +258,7 @@ namespace Mapping
                                     // The sixteen L7 fields are passed in seq48_join's parameter
                                     // order. F213 appears here first, as it does in the L5, L0 and
                                     // L1 joins.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L7", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq48_join(var72_filter_elements_nodename,var68_filter_elements_nodename,var66_filter_elements_nodename,var79_filter_elements_nodename,var71_filter_elements_nodename,var74_filter_elements_nodename,var78_filter_elements_nodename,var70_filter_elements_nodename,var73_filter_elements_nodename,var67_filter_elements_nodename,var65_filter_elements_nodename,var77_filter_elements_nodename,var69_filter_elements_nodename,var64_filter_elements_nodename,var76_filter_elements_nodename,var75_filter_elements_nodename)); pos++; return true;
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L7", "http://www.galtarix.com/2014/edixml"), new seq48_join(var72_filter_elements_nodename,var68_filter_elements_nodename,var66_filter_elements_nodename,var79_filter_elements_nodename,var71_filter_elements_nodename,var74_filter_elements_nodename,var78_filter_elements_nodename,var70_filter_elements_nodename,var73_filter_elements_nodename,var67_filter_elements_nodename,var65_filter_elements_nodename,var77_filter_elements_nodename,var69_filter_elements_nodename,var64_filter_elements_nodename,var76_filter_elements_nodename,var75_filter_elements_nodename)); pos++; return true;
                                 }
                                 break;
 
@@ -276,7 +276,7 @@ namespace Mapping
                                 else {
                                     // K1 segments are handed whole to seq49_map, with no field
                                     // sequences picked out beforehand.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("K1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq49_map((Dalnezo.Mapforce.IMFNode)var80_filter_elements_nodename.Current)); pos++; return true;
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("K1", "http://www.galtarix.com/2014/edixml"), new seq49_map((Dalnezo.Mapforce.IMFNode)var80_filter_elements_nodename.Current)); pos++; return true;
                                 }
                                 break;
 

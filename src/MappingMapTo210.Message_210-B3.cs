@@ -23,14 +23,14 @@ public partial class MappingMapTo210 : Dalnezo.TraceProvider
 					case 1:
 						// ST is always written first, with no check that its source exists.
 						state = 2;
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq7_seq_(closure.var1_first, closure.var2_create_qname));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq7_seq_(closure.var1_first, closure.var2_create_qname));
 						pos++;
 						return true;
 					case 2:
 						state = 3;
 						// B3 is also always written. Its contents are built lazily from the
 						// closure sequences when the caller enumerates the returned element.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("B3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq8_join(closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_first, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_create_qname, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("B3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq8_join(closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_first, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_create_qname, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename));
 						pos++;
 						return true;
 					case 3:
@@ -44,7 +44,7 @@ public partial class MappingMapTo210 : Dalnezo.TraceProvider
 							state = 6;
 							goto case 6;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C2", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq9_join(closure.var15_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq9_join(closure.var15_filter_elements_nodename));
 						pos++;
 						return true;
 					case 6:
@@ -55,7 +55,7 @@ public partial class MappingMapTo210 : Dalnezo.TraceProvider
 							state = 9;
 							goto case 9;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq10_join(closure.var16_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq10_join(closure.var16_filter_elements_nodename));
 						pos++;
 						return true;
 					case 9:
@@ -65,7 +65,7 @@ public partial class MappingMapTo210 : Dalnezo.TraceProvider
 							state = 12;
 							goto case 12;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq11_join(closure.var17_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq11_join(closure.var17_filter_elements_nodename));
 						pos++;
 						return true;
 					case 12:
@@ -94,7 +94,7 @@ public partial class MappingMapTo210 : Dalnezo.TraceProvider
 						// The argument order does not follow the variable numbering, for example
 						// var24 comes before var22. It must match the seq12_join constructor
 						// parameters.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq12_join((Dalnezo.Mapforce.IMFNode) var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq12_join((Dalnezo.Mapforce.IMFNode) var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename));
 						pos++;
 						return true;
 					case 14:
@@ -121,7 +121,7 @@ public partial class MappingMapTo210 : Dalnezo.TraceProvider
 						var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode) var25_filter_elements_nodename.Current));
 						// The arguments are passed in the order the seq13_join constructor
 						// expects, not in numeric order.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq13_join(var29_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var31_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq13_join(var29_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var31_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename));
 						pos++;
 						return true;
 					case 17:
@@ -145,7 +145,7 @@ public partial class MappingMapTo210 : Dalnezo.TraceProvider
 						var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F610", (Dalnezo.Mapforce.IMFNode) var32_filter_elements_nodename.Current));
 						var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode) var32_filter_elements_nodename.Current));
 						var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F154", (Dalnezo.Mapforce.IMFNode) var32_filter_elements_nodename.Current));
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("R3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq14_join(closure.var11_create_qname, (Dalnezo.Mapforce.IMFNode) var32_filter_elements_nodename.Current, var33_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename, var35_filter_elements_nodename, closure.var4_create_qname, var38_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("R3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq14_join(closure.var11_create_qname, (Dalnezo.Mapforce.IMFNode) var32_filter_elements_nodename.Current, var33_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename, var35_filter_elements_nodename, closure.var4_create_qname, var38_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename));
 						pos++;
 						return true;
 					case 20:
@@ -166,7 +166,7 @@ public partial class MappingMapTo210 : Dalnezo.TraceProvider
 						var43_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F153", (Dalnezo.Mapforce.IMFNode) var40_filter_elements_nodename.Current));
 						var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F257", (Dalnezo.Mapforce.IMFNode) var40_filter_elements_nodename.Current));
 						var45_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F152", (Dalnezo.Mapforce.IMFNode) var40_filter_elements_nodename.Current));
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq15_join(var45_filter_elements_nodename, var43_filter_elements_nodename, var41_filter_elements_nodename, var42_filter_elements_nodename, var44_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq15_join(var45_filter_elements_nodename, var43_filter_elements_nodename, var41_filter_elements_nodename, var42_filter_elements_nodename, var44_filter_elements_nodename));
 						pos++;
 						return true;
 					case 23:
@@ -182,7 +182,7 @@ public partial class MappingMapTo210 : Dalnezo.TraceProvider
 							state = 26;
 							goto case 26;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("K1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq16_map((Dalnezo.Mapforce.IMFNode) var46_filter_elements_nodename.Current));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("K1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq16_map((Dalnezo.Mapforce.IMFNode) var46_filter_elements_nodename.Current));
 						pos++;
 						return true;
 					case 26:
@@ -209,7 +209,7 @@ public partial class MappingMapTo210 : Dalnezo.TraceProvider
 						var53_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var50_first));
 						var54_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var50_first));
 						var55_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", var50_first));
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0100", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq17_join(var50_first, var53_filter_elements_nodename, var54_filter_elements_nodename, var55_filter_elements_nodename, var52_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var47_filter_elements_nodename.Current, var49_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0100", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq17_join(var50_first, var53_filter_elements_nodename, var54_filter_elements_nodename, var55_filter_elements_nodename, var52_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var47_filter_elements_nodename.Current, var49_filter_elements_nodename));
 						pos++;
 						return true;
 					case 29:
@@ -251,7 +251,7 @@ public partial class MappingMapTo210 : Dalnezo.TraceProvider
 						var79_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F232", var57_first));
 						// The 24 arguments are matched to seq23_join by position. Reordering any
 						// of them silently swaps fields in the output.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0200", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq23_join(var64_filter_elements_nodename, var57_first, var65_filter_elements_nodename, var73_filter_elements_nodename, var63_filter_elements_nodename, var79_filter_elements_nodename, var62_filter_elements_nodename, var78_filter_elements_nodename, var61_filter_elements_nodename, var70_filter_elements_nodename, var77_filter_elements_nodename, var72_filter_elements_nodename, var60_filter_elements_nodename, var69_filter_elements_nodename, var76_filter_elements_nodename, var59_filter_elements_nodename, var68_filter_elements_nodename, var75_filter_elements_nodename, var58_filter_elements_nodename, var67_filter_elements_nodename, var71_filter_elements_nodename, var66_filter_elements_nodename, var74_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var56_filter_elements_nodename.Current));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0200", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq23_join(var64_filter_elements_nodename, var57_first, var65_filter_elements_nodename, var73_filter_elements_nodename, var63_filter_elements_nodename, var79_filter_elements_nodename, var62_filter_elements_nodename, var78_filter_elements_nodename, var61_filter_elements_nodename, var70_filter_elements_nodename, var77_filter_elements_nodename, var72_filter_elements_nodename, var60_filter_elements_nodename, var69_filter_elements_nodename, var76_filter_elements_nodename, var59_filter_elements_nodename, var68_filter_elements_nodename, var75_filter_elements_nodename, var58_filter_elements_nodename, var67_filter_elements_nodename, var71_filter_elements_nodename, var66_filter_elements_nodename, var74_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var56_filter_elements_nodename.Current));
 						pos++;
 						return true;
 					case 32:
@@ -278,7 +278,7 @@ public partial class MappingMapTo210 : Dalnezo.TraceProvider
 						var88_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F154", var81_first));
 						var89_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F183", var81_first));
 						var90_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F188", var81_first));
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0300", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq26_join(var81_first, var82_filter_elements_nodename, var90_filter_elements_nodename, var86_filter_elements_nodename, var84_filter_elements_nodename, var89_filter_elements_nodename, var87_filter_elements_nodename, var83_filter_elements_nodename, var88_filter_elements_nodename, var85_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var80_filter_elements_nodename.Current));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0300", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq26_join(var81_first, var82_filter_elements_nodename, var90_filter_elements_nodename, var86_filter_elements_nodename, var84_filter_elements_nodename, var89_filter_elements_nodename, var87_filter_elements_nodename, var83_filter_elements_nodename, var88_filter_elements_nodename, var85_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var80_filter_elements_nodename.Current));
 						pos++;
 						return true;
 					case 35:
@@ -295,7 +295,7 @@ public partial class MappingMapTo210 : Dalnezo.TraceProvider
 							state = 38;
 							goto case 38;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0400", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq40_join((Dalnezo.Mapforce.IMFNode) var91_filter_elements_nodename.Current));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0400", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq40_join((Dalnezo.Mapforce.IMFNode) var91_filter_elements_nodename.Current));
 						pos++;
 						return true;
 					case 38:
@@ -305,14 +305,14 @@ public partial class MappingMapTo210 : Dalnezo.TraceProvider
 						var91_filter_elements_nodename = null;
 						// L3 is always written, even when every one of its source sequences is
 						// empty.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq50_join(closure.var92_filter_elements_nodename, closure.var93_filter_elements_nodename, closure.var94_filter_elements_nodename, closure.var95_filter_elements_nodename, closure.var96_filter_elements_nodename, closure.var97_filter_elements_nodename, closure.var98_filter_elements_nodename, closure.var99_filter_elements_nodename, closure.var100_filter_elements_nodename, closure.var101_filter_elements_nodename, closure.var102_filter_elements_nodename, closure.var103_filter_elements_nodename, closure.var104_filter_elements_nodename, closure.var105_filter_elements_nodename, closure.var106_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq50_join(closure.var92_filter_elements_nodename, closure.var93_filter_elements_nodename, closure.var94_filter_elements_nodename, closure.var95_filter_elements_nodename, closure.var96_filter_elements_nodename, closure.var97_filter_elements_nodename, closure.var98_filter_elements_nodename, closure.var99_filter_elements_nodename, closure.var100_filter_elements_nodename, closure.var101_filter_elements_nodename, closure.var102_filter_elements_nodename, closure.var103_filter_elements_nodename, closure.var104_filter_elements_nodename, closure.var105_filter_elements_nodename, closure.var106_filter_elements_nodename));
 						pos++;
 						return true;
 					case 40:
 						// SE is the final element. Setting the state to 0 ends enumeration, so the
 						// next call returns false.
 						state = 0;
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo210.seq51_seq_(closure.var107_first, closure.var2_create_qname));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new MappingMapTo210.seq51_seq_(closure.var107_first, closure.var2_create_qname));
 						pos++;
 						return true;
 					}

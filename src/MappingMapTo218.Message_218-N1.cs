@@ -437,7 +437,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 							this.state = 2;
 							// N1 is always emitted first, and its children come lazily from
 							// seq12_join over the fields the caller has already filtered.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq12_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo218.seq12_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename));
 							this.pos++;
 							return true;
 						case 2:
@@ -449,7 +449,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 								goto case 5;
 							// N2 is emitted only when the caller's filtered N2 sequence is
 							// non-empty. seq13_map builds the children from that whole sequence.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq13_map(this.closure.var7_filter_elements_nodename));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo218.seq13_map(this.closure.var7_filter_elements_nodename));
 							this.pos++;
 							return true;
 						case 5:
@@ -466,7 +466,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 							this.state = 6;
 							if (!this.var9_filter_elements_nodename.MoveNext())
 								goto case 7;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq14_map((Dalnezo.Mapforce.IMFNode)this.var9_filter_elements_nodename.Current));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo218.seq14_map((Dalnezo.Mapforce.IMFNode)this.var9_filter_elements_nodename.Current));
 							this.pos++;
 							return true;
 						case 7:
@@ -479,7 +479,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 								goto case 11;
 							// N4 is emitted at most once, whenever the caller's N4 sequence has
 							// any element.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq15_join(this.closure.var10_filter_elements_nodename));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo218.seq15_join(this.closure.var10_filter_elements_nodename));
 							this.pos++;
 							return true;
 						case 11:
@@ -499,7 +499,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 							this.var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F443", (Dalnezo.Mapforce.IMFNode)this.var11_filter_elements_nodename.Current));
 							// The output G61 is built lazily from the current source G61, so the
 							// child sequence has to be read before this enumerator moves on.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G61", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq16_join((Dalnezo.Mapforce.IMFNode)this.var11_filter_elements_nodename.Current, this.var12_filter_elements_nodename, this.var13_filter_elements_nodename, this.var14_filter_elements_nodename));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G61", "http://www.galtarix.com/2014/edixml"), new MappingMapTo218.seq16_join((Dalnezo.Mapforce.IMFNode)this.var11_filter_elements_nodename.Current, this.var12_filter_elements_nodename, this.var13_filter_elements_nodename, this.var14_filter_elements_nodename));
 							this.pos++;
 							return true;
 						case 13:
@@ -524,7 +524,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 							// N9 follows the G61 pattern: one output segment for each source N9,
 							// with its optional fields cached on this enumerator while that
 							// segment is produced.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq17_join((Dalnezo.Mapforce.IMFNode)this.var15_filter_elements_nodename.Current, this.var17_filter_elements_nodename, this.var18_filter_elements_nodename, this.var19_filter_elements_nodename, this.var16_filter_elements_nodename, this.var20_filter_elements_nodename));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new MappingMapTo218.seq17_join((Dalnezo.Mapforce.IMFNode)this.var15_filter_elements_nodename.Current, this.var17_filter_elements_nodename, this.var18_filter_elements_nodename, this.var19_filter_elements_nodename, this.var16_filter_elements_nodename, this.var20_filter_elements_nodename));
 							this.pos++;
 							return true;
 						case 16:

@@ -134,7 +134,7 @@ namespace Mapping
 						{
 							case 2:
 							state = 0;
-							current = Core.CreateElement(Core.CreateQName("Envelope", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq1_join(closure.var1_instance_251));
+							current = Core.CreateElement(Core.CreateQName("Envelope", "http://www.kofax.com/2014/edixml"), new seq1_join(closure.var1_instance_251));
 							pos++;
 							return true;
 						}
@@ -222,7 +222,7 @@ namespace Mapping
 							// filtering twice.
 							var3_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("IEA", (IMFNode) var2_filter_elements_nodename.Current));
 							var4_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("ISA", (IMFNode) var2_filter_elements_nodename.Current));
-							current = Core.CreateElement(Core.CreateQName("Interchange", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq2_join(var4_filter_elements_nodename, (IMFNode) var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("Interchange", "http://www.kofax.com/2014/edixml"), new seq2_join(var4_filter_elements_nodename, (IMFNode) var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
 							pos++;
 							return true;
 							case 4:
@@ -307,7 +307,7 @@ namespace Mapping
 								state = 4;
 								break ;
 							} else{
-								current = Core.CreateElement(Core.CreateQName("ISA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq3_seq_(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("ISA", "http://www.kofax.com/2014/edixml"), new seq3_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -322,7 +322,7 @@ namespace Mapping
 							}
 							var4_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("GE", (IMFNode) var3_filter_elements_nodename.Current));
 							var5_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("GS", (IMFNode) var3_filter_elements_nodename.Current));
-							current = Core.CreateElement(Core.CreateQName("Group", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq4_join(var5_filter_elements_nodename, (IMFNode) var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("Group", "http://www.kofax.com/2014/edixml"), new seq4_join(var5_filter_elements_nodename, (IMFNode) var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
 							pos++;
 							return true;
 							// The group enumerator is disposed before the trailer is emitted, so
@@ -336,7 +336,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							} else{
-								current = Core.CreateElement(Core.CreateQName("IEA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq61_seq_(closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("IEA", "http://www.kofax.com/2014/edixml"), new seq61_seq_(closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -603,7 +603,7 @@ namespace Mapping
 								state = 4;
 								break ;
 							} else{
-								current = Core.CreateElement(Core.CreateQName("GS", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq5_seq_(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("GS", "http://www.kofax.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -658,7 +658,7 @@ namespace Mapping
 							// The argument order must match the seq6_join constructor exactly;
 							// many arguments share a type, so a swap still compiles but maps the
 							// wrong field.
-							current = Core.CreateElement(Core.CreateQName("Message_251", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq6_join(var13_first, var7_create_qname, var6_create_qname, var11_first, var9_create_qname, var18_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var15_filter_elements_nodename, var20_filter_elements_nodename, var4_create_qname, var8_create_qname, var14_first, var5_create_qname, var10_create_qname, var26_filter_elements_nodename, var24_filter_elements_nodename, var17_filter_elements_nodename, var28_filter_elements_nodename, var27_filter_elements_nodename, var23_filter_elements_nodename, var29_filter_elements_nodename, var19_filter_elements_nodename, var30_filter_elements_nodename, var16_filter_elements_nodename, var21_filter_elements_nodename, (IMFNode) var3_filter_elements_nodename.Current, var12_first));
+							current = Core.CreateElement(Core.CreateQName("Message_251", "http://www.kofax.com/2014/edixml"), new seq6_join(var13_first, var7_create_qname, var6_create_qname, var11_first, var9_create_qname, var18_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var15_filter_elements_nodename, var20_filter_elements_nodename, var4_create_qname, var8_create_qname, var14_first, var5_create_qname, var10_create_qname, var26_filter_elements_nodename, var24_filter_elements_nodename, var17_filter_elements_nodename, var28_filter_elements_nodename, var27_filter_elements_nodename, var23_filter_elements_nodename, var29_filter_elements_nodename, var19_filter_elements_nodename, var30_filter_elements_nodename, var16_filter_elements_nodename, var21_filter_elements_nodename, (IMFNode) var3_filter_elements_nodename.Current, var12_first));
 							pos++;
 							return true;
 							// As with the interchange trailer, the message enumerator is disposed
@@ -671,7 +671,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							} else{
-								current = Core.CreateElement(Core.CreateQName("GE", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq60_seq_(closure.var31_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("GE", "http://www.kofax.com/2014/edixml"), new seq60_seq_(closure.var31_filter_elements_nodename));
 								pos++;
 								return true;
 							}

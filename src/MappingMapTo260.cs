@@ -145,7 +145,7 @@ namespace Mapping
 								// State is set to 0 before returning, so exactly one Envelope root
 								// element is produced per enumeration.
 								state = 0;
-								current = Core.CreateElement(Core.CreateQName("Envelope", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq1_join(closure.var1_instance_260));
+								current = Core.CreateElement(Core.CreateQName("Envelope", "http://www.galtarix.com/2014/edixml"), new seq1_join(closure.var1_instance_260));
 								pos++;
 								return true;
 						}
@@ -241,7 +241,7 @@ namespace Mapping
 								// the content.
 								var3_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("IEA", interchange));
 								var4_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("ISA", interchange));
-								current = Core.CreateElement(Core.CreateQName("Interchange", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq2_join(var4_filter_elements_nodename, interchange, var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("Interchange", "http://www.galtarix.com/2014/edixml"), new seq2_join(var4_filter_elements_nodename, interchange, var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
@@ -332,7 +332,7 @@ namespace Mapping
 								// the mapping does not fail.
 								if (Core.Exists(closure.var1_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("ISA", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq3_seq_(closure.var1_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("ISA", "http://www.galtarix.com/2014/edixml"), new seq3_seq_(closure.var1_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -354,7 +354,7 @@ namespace Mapping
 								// read for an existence test and again for the content.
 								var4_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("GE", group));
 								var5_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("GS", group));
-								current = Core.CreateElement(Core.CreateQName("Group", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq4_join(var5_filter_elements_nodename, group, var4_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("Group", "http://www.galtarix.com/2014/edixml"), new seq4_join(var5_filter_elements_nodename, group, var4_filter_elements_nodename));
 								pos++;
 								return true;
 							case 6:
@@ -370,7 +370,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("IEA", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq42_seq_(closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("IEA", "http://www.galtarix.com/2014/edixml"), new seq42_seq_(closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -621,7 +621,7 @@ namespace Mapping
 								state = 4;
 								if (Core.Exists(closure.var1_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq5_seq_(closure.var1_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -656,7 +656,7 @@ namespace Mapping
 								// The argument order must match seq6_join's constructor
 								// parameters; most of them share the IEnumerable type, so a swap
 								// still compiles.
-								current = Core.CreateElement(Core.CreateQName("Message_260", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq6_join(var7_first, var5_create_qname, var6_first, var4_create_qname, var13_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename, var9_filter_elements_nodename, var10_filter_elements_nodename, message, var8_first));
+								current = Core.CreateElement(Core.CreateQName("Message_260", "http://www.galtarix.com/2014/edixml"), new seq6_join(var7_first, var5_create_qname, var6_first, var4_create_qname, var13_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename, var9_filter_elements_nodename, var10_filter_elements_nodename, message, var8_first));
 								pos++;
 								return true;
 							case 6:
@@ -669,7 +669,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq41_seq_(closure.var14_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), new seq41_seq_(closure.var14_filter_elements_nodename));
 								pos++;
 								return true;
 						}

@@ -31,7 +31,7 @@ namespace Mapping
 								// Entry state: the LID element is always emitted first, before any
 								// check on input, so every output of this sequence starts with LID
 								// even when the fields it reads are missing.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LID", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq21_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LID", "http://www.galtarix.com/2014/edixml"), new seq21_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -55,7 +55,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq22_seq_((IMFNode)var11_filter_elements_nodename.Current, closure.var1_create_qname, closure.var3_create_qname));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq22_seq_((IMFNode)var11_filter_elements_nodename.Current, closure.var1_create_qname, closure.var3_create_qname));
 									++pos;
 									return true;
 								}
@@ -77,7 +77,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("BCI", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq23_join(closure.var12_filter_elements_nodename, closure.var1_create_qname, closure.var3_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("BCI", "http://www.galtarix.com/2014/edixml"), new seq23_join(closure.var12_filter_elements_nodename, closure.var1_create_qname, closure.var3_create_qname));
 								++pos;
 								return true;
 							}
@@ -122,7 +122,7 @@ namespace Mapping
 									// and does not follow the numbering of the locals, so
 									// reordering here would silently attach values to the wrong
 									// target fields.
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("SI", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq24_join((IMFNode)var13_filter_elements_nodename.Current, var27_filter_elements_nodename, var22_filter_elements_nodename, var26_filter_elements_nodename, var31_filter_elements_nodename, var17_filter_elements_nodename, var21_filter_elements_nodename, var25_filter_elements_nodename, var30_filter_elements_nodename, var16_filter_elements_nodename, var20_filter_elements_nodename, var24_filter_elements_nodename, var29_filter_elements_nodename, var15_filter_elements_nodename, var19_filter_elements_nodename, var23_filter_elements_nodename, var28_filter_elements_nodename, var14_filter_elements_nodename, var18_filter_elements_nodename));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("SI", "http://www.galtarix.com/2014/edixml"), new seq24_join((IMFNode)var13_filter_elements_nodename.Current, var27_filter_elements_nodename, var22_filter_elements_nodename, var26_filter_elements_nodename, var31_filter_elements_nodename, var17_filter_elements_nodename, var21_filter_elements_nodename, var25_filter_elements_nodename, var30_filter_elements_nodename, var16_filter_elements_nodename, var20_filter_elements_nodename, var24_filter_elements_nodename, var29_filter_elements_nodename, var15_filter_elements_nodename, var19_filter_elements_nodename, var23_filter_elements_nodename, var28_filter_elements_nodename, var14_filter_elements_nodename, var18_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -140,7 +140,7 @@ namespace Mapping
 									state = 14;
 									goto case 14;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2100", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq25_join(closure.var32_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2100", "http://www.galtarix.com/2014/edixml"), new seq25_join(closure.var32_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -169,7 +169,7 @@ namespace Mapping
 									var37_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F337", var34_first));
 									var38_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F127", var34_first));
 									var39_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F369", var34_first));
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2200", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq29_join(var34_first, var38_filter_elements_nodename, var39_filter_elements_nodename, var36_filter_elements_nodename, closure.var40_create_qname, var37_filter_elements_nodename, var35_filter_elements_nodename, (IMFNode)var33_filter_elements_nodename.Current));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2200", "http://www.galtarix.com/2014/edixml"), new seq29_join(var34_first, var38_filter_elements_nodename, var39_filter_elements_nodename, var36_filter_elements_nodename, closure.var40_create_qname, var37_filter_elements_nodename, var35_filter_elements_nodename, (IMFNode)var33_filter_elements_nodename.Current));
 									++pos;
 									return true;
 								}
@@ -210,7 +210,7 @@ namespace Mapping
 									var51_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F756", var46_first));
 									var52_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("C002", var46_first));
 									var53_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F98", var46_first));
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2300", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq32_join(var46_first, var51_filter_elements_nodename, var49_filter_elements_nodename, var53_filter_elements_nodename, var50_filter_elements_nodename, var48_filter_elements_nodename, var47_filter_elements_nodename, var52_filter_elements_nodename, var43_filter_elements_nodename, closure.var1_create_qname, closure.var3_create_qname, (IMFNode)var41_filter_elements_nodename.Current, closure.var40_create_qname, var45_filter_elements_nodename, var44_filter_elements_nodename, var42_filter_elements_nodename));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2300", "http://www.galtarix.com/2014/edixml"), new seq32_join(var46_first, var51_filter_elements_nodename, var49_filter_elements_nodename, var53_filter_elements_nodename, var50_filter_elements_nodename, var48_filter_elements_nodename, var47_filter_elements_nodename, var52_filter_elements_nodename, var43_filter_elements_nodename, closure.var1_create_qname, closure.var3_create_qname, (IMFNode)var41_filter_elements_nodename.Current, closure.var40_create_qname, var45_filter_elements_nodename, var44_filter_elements_nodename, var42_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -262,7 +262,7 @@ namespace Mapping
 									var64_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F1036", var59_first));
 									var65_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F67", var59_first));
 									var66_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F1037", var59_first));
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2400", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq40_join(var56_create_qname, var59_first, var62_filter_elements_nodename, var64_filter_elements_nodename, var66_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var63_filter_elements_nodename, var65_filter_elements_nodename, (IMFNode)var55_filter_elements_nodename.Current, var57_filter_elements_nodename, closure.var40_create_qname, var58_filter_elements_nodename));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2400", "http://www.galtarix.com/2014/edixml"), new seq40_join(var56_create_qname, var59_first, var62_filter_elements_nodename, var64_filter_elements_nodename, var66_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var63_filter_elements_nodename, var65_filter_elements_nodename, (IMFNode)var55_filter_elements_nodename.Current, var57_filter_elements_nodename, closure.var40_create_qname, var58_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -307,7 +307,7 @@ namespace Mapping
 									var71_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("VRC", (IMFNode)var68_filter_elements_nodename.Current));
 									var72_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("DVI", (IMFNode)var68_filter_elements_nodename.Current));
 									var73_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("VEH", (IMFNode)var68_filter_elements_nodename.Current));
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2500", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq51_join(var69_create_qname, (IMFNode)var68_filter_elements_nodename.Current, var73_filter_elements_nodename, closure.var40_create_qname, var72_filter_elements_nodename, var71_filter_elements_nodename, closure.var1_create_qname, closure.var3_create_qname, var70_filter_elements_nodename, closure.var74_create_qname));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2500", "http://www.galtarix.com/2014/edixml"), new seq51_join(var69_create_qname, (IMFNode)var68_filter_elements_nodename.Current, var73_filter_elements_nodename, closure.var40_create_qname, var72_filter_elements_nodename, var71_filter_elements_nodename, closure.var1_create_qname, closure.var3_create_qname, var70_filter_elements_nodename, closure.var74_create_qname));
 									++pos;
 									return true;
 								}

@@ -222,7 +222,7 @@ namespace Mapping {
 							state = 2;
 							// The N9 is emitted unconditionally. Whether each of its fields
 							// appears is decided inside seq30_join.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), ((IEnumerable)new seq30_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename)));
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), (new seq30_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename)));
 							pos++;
 							return true;
 						case 2:
@@ -237,7 +237,7 @@ namespace Mapping {
 							// F934 is filtered for this MSG only, so every MSG gets its own
 							// optional F934 rather than the first one in the document.
 							var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F934", ((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current)));
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), ((IEnumerable)new seq31_join(((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current), var10_filter_elements_nodename)));
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), (new seq31_join(((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current), var10_filter_elements_nodename)));
 							pos++;
 							return true;
 						case 4:
@@ -534,7 +534,7 @@ namespace Mapping {
 							state = 2;
 							// PWK is emitted unconditionally. Its optional fields are decided
 							// inside seq33_join from var2 through var8.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), ((IEnumerable)new seq33_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename)));
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), (new seq33_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename)));
 							pos++;
 							return true;
 						case 2:
@@ -542,7 +542,7 @@ namespace Mapping {
 							if (!global::Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename)) break;
 							// DTP takes two qnames, which seq35_seq_ uses for the elements it
 							// produces. It is skipped entirely when var9 is empty.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), ((IEnumerable)new seq35_seq_(closure.var9_filter_elements_nodename, closure.var10_create_qname, closure.var11_create_qname)));
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), (new seq35_seq_(closure.var9_filter_elements_nodename, closure.var10_create_qname, closure.var11_create_qname)));
 							pos++;
 							return true;
 						case 5:
@@ -565,7 +565,7 @@ namespace Mapping {
 							// F369, F373 as the date source with var19 as its name, F337 as the
 							// time source, and F623. This is the same order that seq30_join uses
 							// for F127, F369, date, qname, time and F623.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), ((IEnumerable)new seq36_join(((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current), var17_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, closure.var19_create_qname, var18_filter_elements_nodename, var15_filter_elements_nodename)));
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), (new seq36_join(((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current), var17_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, closure.var19_create_qname, var18_filter_elements_nodename, var15_filter_elements_nodename)));
 							pos++;
 							return true;
 						case 7:
@@ -576,20 +576,20 @@ namespace Mapping {
 							if (!global::Dalnezo.Functions.Core.Exists(closure.var20_filter_elements_nodename)) break;
 							// N4 uses seq37_join, which is the same field list as seq28_join. An
 							// N4 element is written only when var20 is non-empty.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), ((IEnumerable)new seq37_join(closure.var20_filter_elements_nodename)));
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (new seq37_join(closure.var20_filter_elements_nodename)));
 							pos++;
 							return true;
 						case 11:
 							state = 14;
 							if (!global::Dalnezo.Functions.Core.Exists(closure.var21_filter_elements_nodename)) break;
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("NM1", "http://www.galtarix.com/2014/edixml"), ((IEnumerable)new seq38_join(closure.var21_filter_elements_nodename)));
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("NM1", "http://www.galtarix.com/2014/edixml"), (new seq38_join(closure.var21_filter_elements_nodename)));
 							pos++;
 							return true;
 						case 14:
 							state = 0;
 							// PER is the last segment, so its absence ends the sequence directly.
 							if (!global::Dalnezo.Functions.Core.Exists(closure.var22_filter_elements_nodename)) return false;
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), ((IEnumerable)new seq39_join(closure.var22_filter_elements_nodename)));
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), (new seq39_join(closure.var22_filter_elements_nodename)));
 							pos++;
 							return true;
 					}

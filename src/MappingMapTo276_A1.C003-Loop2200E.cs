@@ -405,7 +405,7 @@ namespace Mapping
                                 state = 2;
                                 // Everything nested under this element (F628, F734 and F735) is
                                 // read from var3_first.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapTo276_A1.seq39_seq_(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapTo276_A1.seq39_seq_(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname));
                                 pos++;
                                 return true;
                             case 2:
@@ -413,14 +413,14 @@ namespace Mapping
                                 // var6_create_qname and var8_create_qname are used here for DMG
                                 // and are also handed to every Loop2200E below, so a change to
                                 // either name affects both places.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DMG", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo276_A1.seq40_join(closure.var6_create_qname, closure.var7_first, closure.var8_create_qname, closure.var9_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DMG", "http://www.kofax.com/2014/edixml"), new MappingMapTo276_A1.seq40_join(closure.var6_create_qname, closure.var7_first, closure.var8_create_qname, closure.var9_filter_elements_nodename));
                                 pos++;
                                 return true;
                             case 3:
                                 state = 4;
                                 // Loop2100E always holds exactly one child element, named by
                                 // var10_create_qname, and its contents come from seq41_join.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100E", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var10_create_qname, (System.Collections.IEnumerable)new MappingMapTo276_A1.seq41_join(closure.var11_create_qname, closure.var12_first, closure.var13_create_qname, closure.var14_create_qname, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100E", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var10_create_qname, new MappingMapTo276_A1.seq41_join(closure.var11_create_qname, closure.var12_first, closure.var13_create_qname, closure.var14_create_qname, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             case 4:
@@ -458,7 +458,7 @@ namespace Mapping
                                 // and REF_4 come first, then REF_5, REF_6 and REF_7, then AMT and
                                 // DTP. Swapping two of them would place one reference value under
                                 // another's element name.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2200E", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo276_A1.seq42_join(var29_first, closure.var30_create_qname, var26_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var28_filter_elements_nodename, var20_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, closure.var6_create_qname, closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2200E", "http://www.kofax.com/2014/edixml"), new MappingMapTo276_A1.seq42_join(var29_first, closure.var30_create_qname, var26_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var28_filter_elements_nodename, var20_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, closure.var6_create_qname, closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
                             // Releases the Loop2200E enumerator once the walk is finished. The

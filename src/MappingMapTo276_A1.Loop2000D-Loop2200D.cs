@@ -40,7 +40,7 @@ namespace Mapping
 								// The first child is always emitted. It is built lazily from the
 								// captured names and the first node, so no source data is read
 								// until a consumer walks the children.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq19_seq_(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq19_seq_(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname));
 								pos++;
 								return true;
 							case 2:
@@ -54,14 +54,14 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DMG", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq20_join(closure.var7_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DMG", "http://www.kofax.com/2014/edixml"), new seq20_join(closure.var7_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
 								// Loop2100D is always emitted, with exactly one boxed child
 								// element built from the captured name data.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100D", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var8_create_qname, (IEnumerable)new seq21_join(closure.var9_create_qname, closure.var10_first, closure.var11_create_qname, closure.var12_create_qname, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_create_qname, closure.var17_create_qname))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100D", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var8_create_qname, new seq21_join(closure.var9_create_qname, closure.var10_first, closure.var11_create_qname, closure.var12_create_qname, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_create_qname, closure.var17_create_qname))));
 								pos++;
 								return true;
 							case 6:
@@ -96,7 +96,7 @@ namespace Mapping
 									var29_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("TRN", (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
 									// The current source node is passed along as well, so the join
 									// can later walk its nested Loop2210D children.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2200D", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq22_join(var29_first, closure.var30_create_qname, var27_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename, var20_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2200D", "http://www.kofax.com/2014/edixml"), new seq22_join(var29_first, closure.var30_create_qname, var27_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename, var20_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -133,7 +133,7 @@ namespace Mapping
 									var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F1037", var37_first) );
 									var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F1036", var37_first) );
 									var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F1039", var37_first) );
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000E", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq38_join(closure.var1_create_qname, closure.var2_create_qname, var35_first, closure.var4_create_qname, closure.var5_create_qname, var32_create_qname, var34_first, var33_create_qname, var36_filter_elements_nodename, closure.var8_create_qname, closure.var9_create_qname, var37_first, closure.var11_create_qname, closure.var12_create_qname, var39_filter_elements_nodename, var38_filter_elements_nodename, var40_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current, closure.var30_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000E", "http://www.kofax.com/2014/edixml"), new seq38_join(closure.var1_create_qname, closure.var2_create_qname, var35_first, closure.var4_create_qname, closure.var5_create_qname, var32_create_qname, var34_first, var33_create_qname, var36_filter_elements_nodename, closure.var8_create_qname, closure.var9_create_qname, var37_first, closure.var11_create_qname, closure.var12_create_qname, var39_filter_elements_nodename, var38_filter_elements_nodename, var40_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current, closure.var30_create_qname));
 									pos++;
 									return true;
 								}
@@ -591,7 +591,7 @@ namespace Mapping
 								state = 2;
 								// TRN is always emitted, even though the source TRN lookup may
 								// have found nothing.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq23_seq_(closure.var1_first, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN", "http://www.kofax.com/2014/edixml"), new seq23_seq_(closure.var1_first, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 2:
@@ -605,7 +605,7 @@ namespace Mapping
 								}
 								// The same qualifier name is handed to every REF builder, so all
 								// REF variants share one instance.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq24_seq_(closure.var3_filter_elements_nodename, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1", "http://www.kofax.com/2014/edixml"), new seq24_seq_(closure.var3_filter_elements_nodename, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 5:
@@ -614,7 +614,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq25_seq_(closure.var4_filter_elements_nodename, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), new seq25_seq_(closure.var4_filter_elements_nodename, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 8:
@@ -623,7 +623,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq26_seq_(closure.var5_filter_elements_nodename, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3", "http://www.kofax.com/2014/edixml"), new seq26_seq_(closure.var5_filter_elements_nodename, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 11:
@@ -632,7 +632,7 @@ namespace Mapping
 									state = 14;
 									goto case 14;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_4", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq27_seq_(closure.var6_filter_elements_nodename, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_4", "http://www.kofax.com/2014/edixml"), new seq27_seq_(closure.var6_filter_elements_nodename, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 14:
@@ -641,7 +641,7 @@ namespace Mapping
 									state = 17;
 									goto case 17;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_5", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq28_seq_(closure.var7_filter_elements_nodename, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_5", "http://www.kofax.com/2014/edixml"), new seq28_seq_(closure.var7_filter_elements_nodename, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 17:
@@ -650,7 +650,7 @@ namespace Mapping
 									state = 20;
 									goto case 20;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_6", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq29_seq_(closure.var8_filter_elements_nodename, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_6", "http://www.kofax.com/2014/edixml"), new seq29_seq_(closure.var8_filter_elements_nodename, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 20:
@@ -659,7 +659,7 @@ namespace Mapping
 									state = 23;
 									goto case 23;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_7", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq30_seq_(closure.var9_filter_elements_nodename, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_7", "http://www.kofax.com/2014/edixml"), new seq30_seq_(closure.var9_filter_elements_nodename, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 23:
@@ -668,7 +668,7 @@ namespace Mapping
 									state = 26;
 									goto case 26;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq31_seq_(closure.var10_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq31_seq_(closure.var10_filter_elements_nodename));
 								pos++;
 								return true;
 							case 26:
@@ -680,7 +680,7 @@ namespace Mapping
 									// DTP is the last optional element before the service lines.
 									// Whether it is present or not, case 29 starts the Loop2210D
 									// iteration next.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq32_seq_(closure.var11_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq32_seq_(closure.var11_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -713,7 +713,7 @@ namespace Mapping
 									var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F1339_2", var19_first) );
 									// The caching order here differs from the constructor argument
 									// order. Parts _1 and _2 are passed before _3 and _4.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2210D", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq33_join(var19_first, var14_create_qname, var22_filter_elements_nodename, var23_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var16_first, var18_filter_elements_nodename, var15_filter_elements_nodename, closure.var2_create_qname, var17_first));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2210D", "http://www.kofax.com/2014/edixml"), new seq33_join(var19_first, var14_create_qname, var22_filter_elements_nodename, var23_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var16_first, var18_filter_elements_nodename, var15_filter_elements_nodename, closure.var2_create_qname, var17_first));
 									pos++;
 									return true;
 								}

@@ -332,7 +332,7 @@ namespace Mapping
 								state = 2;
 								// The nested sequence is handed over unevaluated. Its fields are
 								// read only when the created element enumerates it.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq16_seq_(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq16_seq_(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname));
 								pos++;
 								return true;
 
@@ -368,7 +368,7 @@ namespace Mapping
 								// the F1035 sequence, goes in the first optional slot, ahead of
 								// F1036, F1037 and F1039, and that slot order becomes the output
 								// element order.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100C", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var14_create_qname, (System.Collections.IEnumerable)new seq17_join(closure.var15_create_qname, var9_first, closure.var16_create_qname, var13_filter_elements_nodename, closure.var17_create_qname, var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, closure.var18_create_qname, closure.var19_create_qname))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100C", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var14_create_qname, new seq17_join(closure.var15_create_qname, var9_first, closure.var16_create_qname, var13_filter_elements_nodename, closure.var17_create_qname, var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, closure.var18_create_qname, closure.var19_create_qname))));
 								pos++;
 								return true;
 
@@ -403,7 +403,7 @@ namespace Mapping
 								// var22_first, the HL node, goes in the seq18_join slot that seq15
 								// uses for its own header node var3_first. So each Loop2000D gets
 								// a header built the same way, from its own HL.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000D", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq18_join(closure.var1_create_qname, closure.var2_create_qname, var22_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, var21_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname, var23_first, closure.var16_create_qname, closure.var17_create_qname, var24_filter_elements_nodename, var25_filter_elements_nodename, var26_filter_elements_nodename, closure.var18_create_qname, closure.var19_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, closure.var27_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000D", "http://www.kofax.com/2014/edixml"), new seq18_join(closure.var1_create_qname, closure.var2_create_qname, var22_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, var21_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname, var23_first, closure.var16_create_qname, closure.var17_create_qname, var24_filter_elements_nodename, var25_filter_elements_nodename, var26_filter_elements_nodename, closure.var18_create_qname, closure.var19_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, closure.var27_create_qname));
 								pos++;
 								return true;
 

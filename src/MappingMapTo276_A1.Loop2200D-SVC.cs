@@ -1021,7 +1021,7 @@ int state = 1;
                                 // SVC is always the first child. Its content comes from seq34_join
                                 // using var1 to var8. var9 to var11 stay in this closure for REF
                                 // and DTP.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("SVC", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq34_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first, closure.var8_filter_elements_nodename));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("SVC", "http://www.kofax.com/2014/edixml"), new seq34_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first, closure.var8_filter_elements_nodename));
                                 pos++;
                                 return true;
 
@@ -1044,7 +1044,7 @@ int state = 1;
 
                                 // REF's children come from seq36_seq_, built on the same sequence
                                 // just tested for existence and on var10_create_qname.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq36_seq_(closure.var9_filter_elements_nodename, closure.var10_create_qname));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq36_seq_(closure.var9_filter_elements_nodename, closure.var10_create_qname));
                                 pos++;
                                 return true;
 
@@ -1052,7 +1052,7 @@ int state = 1;
                             // on var11_first.
                             case 5:
                                 state = 0;
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq37_seq_(closure.var11_first));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq37_seq_(closure.var11_first));
                                 pos++;
                                 return true;
 
@@ -1152,7 +1152,7 @@ int state = 1;
                                 // C003 is first. seq35_join gets var1 to var6 together with the
                                 // shared qualified name. var7 and var8 stay here for F782, the
                                 // optional element and F380.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("C003", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq35_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("C003", "http://www.kofax.com/2014/edixml"), new seq35_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
                                 pos++;
                                 return true;
 

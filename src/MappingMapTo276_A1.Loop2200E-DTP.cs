@@ -99,7 +99,7 @@ namespace Mapping
 								// TRN is the only entry produced without an Exists check, so it is
 								// always the first item of the sequence. Its children are read
 								// from var1_first, and no null guard is made here.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq43_seq_(closure.var1_first, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN", "http://www.kofax.com/2014/edixml"), new seq43_seq_(closure.var1_first, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 2:
@@ -118,7 +118,7 @@ namespace Mapping
 								// no call to MoveNext.
 								if (Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq44_seq_(closure.var3_filter_elements_nodename, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1", "http://www.kofax.com/2014/edixml"), new seq44_seq_(closure.var3_filter_elements_nodename, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -127,7 +127,7 @@ namespace Mapping
 								state = 8;
 								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq45_seq_(closure.var4_filter_elements_nodename, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), new seq45_seq_(closure.var4_filter_elements_nodename, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -136,7 +136,7 @@ namespace Mapping
 								state = 11;
 								if (Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq46_seq_(closure.var5_filter_elements_nodename, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3", "http://www.kofax.com/2014/edixml"), new seq46_seq_(closure.var5_filter_elements_nodename, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -145,7 +145,7 @@ namespace Mapping
 								state = 14;
 								if (Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_4", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq47_seq_(closure.var6_filter_elements_nodename, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_4", "http://www.kofax.com/2014/edixml"), new seq47_seq_(closure.var6_filter_elements_nodename, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -154,7 +154,7 @@ namespace Mapping
 								state = 17;
 								if (Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_5", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq48_seq_(closure.var7_filter_elements_nodename, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_5", "http://www.kofax.com/2014/edixml"), new seq48_seq_(closure.var7_filter_elements_nodename, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -163,7 +163,7 @@ namespace Mapping
 								state = 20;
 								if (Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_6", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq49_seq_(closure.var8_filter_elements_nodename, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_6", "http://www.kofax.com/2014/edixml"), new seq49_seq_(closure.var8_filter_elements_nodename, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -172,7 +172,7 @@ namespace Mapping
 								state = 23;
 								if (Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_7", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq50_seq_(closure.var9_filter_elements_nodename, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_7", "http://www.kofax.com/2014/edixml"), new seq50_seq_(closure.var9_filter_elements_nodename, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -181,7 +181,7 @@ namespace Mapping
 								state = 26;
 								if (Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq51_seq_(closure.var10_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq51_seq_(closure.var10_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -190,7 +190,7 @@ namespace Mapping
 								state = 29;
 								if (Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq52_seq_(closure.var11_filter_elements_nodename, closure.var12_create_qname, closure.var13_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq52_seq_(closure.var11_filter_elements_nodename, closure.var12_create_qname, closure.var13_create_qname));
 									pos++;
 									return true;
 								}
@@ -236,7 +236,7 @@ namespace Mapping
 								// closure.var2_create_qname, var12 and var13 are passed through
 								// unchanged, so every loop entry uses the same element names as
 								// the top-level TRN, REF and DTP entries.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2210E", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq53_join(var21_first, var16_create_qname, var24_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var18_first, var20_filter_elements_nodename, var17_filter_elements_nodename, closure.var2_create_qname, var19_first, closure.var12_create_qname, closure.var13_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2210E", "http://www.kofax.com/2014/edixml"), new seq53_join(var21_first, var16_create_qname, var24_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var18_first, var20_filter_elements_nodename, var17_filter_elements_nodename, closure.var2_create_qname, var19_first, closure.var12_create_qname, closure.var13_create_qname));
 								pos++;
 								return true;
 							// This is the normal end of the sequence. The enumerator is disposed,

@@ -35,7 +35,7 @@ namespace Mapping
 						default: continue;
 						case 1: //T8 -> value-map
 							state = 2;
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq61_seq_(closure.var1_first, closure.var2_create_qname)));
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN","http://www.kofax.com/2014/edixml"),new MappingMapTo277_A1.seq61_seq_(closure.var1_first, closure.var2_create_qname)));
 
 							pos++;
 							return true;
@@ -77,7 +77,7 @@ namespace Mapping
 								// The child values are passed into seq62_join, which reads them
 								// lazily. The element's content is produced only when that
 								// sequence is enumerated.
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("STC","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq62_join(var5_create_qname, var14_first, var10_create_qname, var16_filter_elements_nodename, closure.var17_create_qname, var15_filter_elements_nodename, (IMFNode)var4_filter_elements_nodename.Current, var6_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename, var8_filter_elements_nodename, var13_filter_elements_nodename, var7_filter_elements_nodename)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("STC","http://www.kofax.com/2014/edixml"),new MappingMapTo277_A1.seq62_join(var5_create_qname, var14_first, var10_create_qname, var16_filter_elements_nodename, closure.var17_create_qname, var15_filter_elements_nodename, (IMFNode)var4_filter_elements_nodename.Current, var6_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename, var8_filter_elements_nodename, var13_filter_elements_nodename, var7_filter_elements_nodename)));
 								pos++;	return true;
 							}
 							goto case 4;
@@ -94,7 +94,7 @@ namespace Mapping
 								state = 8;
 							else
 							{
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq66_seq_(closure.var18_filter_elements_nodename, closure.var2_create_qname)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1","http://www.kofax.com/2014/edixml"),new MappingMapTo277_A1.seq66_seq_(closure.var18_filter_elements_nodename, closure.var2_create_qname)));
 								pos++;	return true;
 							}
 							goto case 8;
@@ -105,7 +105,7 @@ namespace Mapping
 								state = 11;
 							else
 							{
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq67_seq_(closure.var19_filter_elements_nodename, closure.var2_create_qname)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2","http://www.kofax.com/2014/edixml"),new MappingMapTo277_A1.seq67_seq_(closure.var19_filter_elements_nodename, closure.var2_create_qname)));
 								pos++;	return true;
 							}
 							goto case 11;
@@ -116,7 +116,7 @@ namespace Mapping
 								state = 14;
 							else
 							{
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq68_seq_(closure.var20_filter_elements_nodename, closure.var2_create_qname)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3","http://www.kofax.com/2014/edixml"),new MappingMapTo277_A1.seq68_seq_(closure.var20_filter_elements_nodename, closure.var2_create_qname)));
 								pos++;	return true;
 							}
 							goto case 14;
@@ -127,7 +127,7 @@ namespace Mapping
 								state = 17;
 							else
 							{
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_4","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq69_seq_(closure.var21_filter_elements_nodename, closure.var2_create_qname)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_4","http://www.kofax.com/2014/edixml"),new MappingMapTo277_A1.seq69_seq_(closure.var21_filter_elements_nodename, closure.var2_create_qname)));
 								pos++;	return true;
 							}
 							goto case 17;
@@ -138,7 +138,7 @@ namespace Mapping
 								state = 20;
 							else
 							{
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_5","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq70_seq_(closure.var22_filter_elements_nodename, closure.var2_create_qname)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_5","http://www.kofax.com/2014/edixml"),new MappingMapTo277_A1.seq70_seq_(closure.var22_filter_elements_nodename, closure.var2_create_qname)));
 								pos++;	return true;
 							}
 							goto case 20;
@@ -149,7 +149,7 @@ namespace Mapping
 								state = 23;
 							else
 							{
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_6","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq71_seq_(closure.var23_filter_elements_nodename, closure.var2_create_qname)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_6","http://www.kofax.com/2014/edixml"),new MappingMapTo277_A1.seq71_seq_(closure.var23_filter_elements_nodename, closure.var2_create_qname)));
 								pos++;	return true;
 							}
 							goto case 23;
@@ -160,7 +160,7 @@ namespace Mapping
 								state = 26;
 							else
 							{
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq72_seq_(closure.var24_filter_elements_nodename)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP","http://www.kofax.com/2014/edixml"),new MappingMapTo277_A1.seq72_seq_(closure.var24_filter_elements_nodename)));
 								pos++;	return true;
 							}
 							goto case 26;
@@ -192,7 +192,7 @@ namespace Mapping
 								var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1339_4",var31_first));
 								var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1339_3",var31_first));
 								var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1339_1",var31_first));
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2220E","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq73_join(var31_first, var26_create_qname, var35_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename, var33_filter_elements_nodename, var28_first, var30_filter_elements_nodename, (IMFNode)var25_filter_elements_nodename.Current, closure.var17_create_qname, closure.var36_create_qname, var27_filter_elements_nodename, closure.var2_create_qname, var29_first)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2220E","http://www.kofax.com/2014/edixml"),new MappingMapTo277_A1.seq73_join(var31_first, var26_create_qname, var35_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename, var33_filter_elements_nodename, var28_first, var30_filter_elements_nodename, (IMFNode)var25_filter_elements_nodename.Current, closure.var17_create_qname, closure.var36_create_qname, var27_filter_elements_nodename, closure.var2_create_qname, var29_first)));
 								pos++;	return true;
 							}
 							goto case 28;
@@ -401,7 +401,7 @@ namespace Mapping
 						{
 						case 1: //T6 -> element
 							state = 2;
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_1","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq63_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename)));
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_1","http://www.kofax.com/2014/edixml"),new MappingMapTo277_A1.seq63_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename)));
 							pos++;
 							return true;
 
@@ -467,7 +467,7 @@ namespace Mapping
 							// C043_2 and C043_3 are built from the first node of the sequence
 							// only. The three qnames are shared, so their child names match those
 							// in C043_1.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_2","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq64_join(closure.var1_create_qname, closure.var13_filter_elements_nodename, closure.var3_create_qname, closure.var5_create_qname)));
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_2","http://www.kofax.com/2014/edixml"),new MappingMapTo277_A1.seq64_join(closure.var1_create_qname, closure.var13_filter_elements_nodename, closure.var3_create_qname, closure.var5_create_qname)));
 							pos++;
 							return true;
 
@@ -476,7 +476,7 @@ namespace Mapping
 							// This is the last optional child. When it is absent, the enumerator
 							// ends in this same call.
 							if (!Dalnezo.Functions.Core.Exists(closure.var14_filter_elements_nodename)) { state = 0; return false; }
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_3","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq65_join(closure.var1_create_qname, closure.var14_filter_elements_nodename, closure.var3_create_qname, closure.var5_create_qname)));
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_3","http://www.kofax.com/2014/edixml"),new MappingMapTo277_A1.seq65_join(closure.var1_create_qname, closure.var14_filter_elements_nodename, closure.var3_create_qname, closure.var5_create_qname)));
 							pos++;
 							return true;
 

@@ -517,7 +517,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq30_seq_(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname));
+								current = Core.CreateElement(closure.var1_create_qname, new seq30_seq_(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname));
 								pos++;
 								return true;
 							case 2:
@@ -525,7 +525,7 @@ namespace Mapping
 								// Loop2100C is always emitted and always holds a single var7
 								// element. That element is created whatever seq31_join yields for
 								// its children.
-								current = Core.CreateElement(Core.CreateQName("Loop2100C", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(closure.var7_create_qname, (IEnumerable)new seq31_join(closure.var8_create_qname, closure.var9_first, closure.var10_create_qname, closure.var11_create_qname, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_create_qname, closure.var16_create_qname))));
+								current = Core.CreateElement(Core.CreateQName("Loop2100C", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(closure.var7_create_qname, new seq31_join(closure.var8_create_qname, closure.var9_first, closure.var10_create_qname, closure.var11_create_qname, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_create_qname, closure.var16_create_qname))));
 								pos++;
 								return true;
 							case 3:
@@ -537,7 +537,7 @@ namespace Mapping
 									state = 6;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("Loop2200C", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq32_join(closure.var18_create_qname, closure.var19_create_qname, closure.var17_filter_elements_nodename, closure.var20_create_qname, closure.var8_create_qname));
+									current = Core.CreateElement(Core.CreateQName("Loop2200C", "http://www.kofax.com/2014/edixml"), new seq32_join(closure.var18_create_qname, closure.var19_create_qname, closure.var17_filter_elements_nodename, closure.var20_create_qname, closure.var8_create_qname));
 									pos++;
 									return true;
 								}
@@ -569,7 +569,7 @@ namespace Mapping
 									var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1036", var24_first));
 									var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1037", var24_first));
 									var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1039", var24_first));
-									current = Core.CreateElement(Core.CreateQName("Loop2000D", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq43_join(closure.var1_create_qname, closure.var2_create_qname, var23_first, closure.var4_create_qname, closure.var5_create_qname, closure.var7_create_qname, closure.var8_create_qname, var24_first, closure.var10_create_qname, closure.var11_create_qname, var25_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, closure.var15_create_qname, closure.var16_create_qname, (IMFNode)var22_filter_elements_nodename.Current, closure.var18_create_qname, closure.var19_create_qname, closure.var20_create_qname, closure.var28_create_qname, closure.var29_create_qname, closure.var30_create_qname, closure.var31_create_qname));
+									current = Core.CreateElement(Core.CreateQName("Loop2000D", "http://www.kofax.com/2014/edixml"), new seq43_join(closure.var1_create_qname, closure.var2_create_qname, var23_first, closure.var4_create_qname, closure.var5_create_qname, closure.var7_create_qname, closure.var8_create_qname, var24_first, closure.var10_create_qname, closure.var11_create_qname, var25_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, closure.var15_create_qname, closure.var16_create_qname, (IMFNode)var22_filter_elements_nodename.Current, closure.var18_create_qname, closure.var19_create_qname, closure.var20_create_qname, closure.var28_create_qname, closure.var29_create_qname, closure.var30_create_qname, closure.var31_create_qname));
 									pos++;
 									return true;
 								}

@@ -294,7 +294,7 @@ namespace Mapping
 							state = 2;
 							// The first child's contents come from fields F628, F734 and F735 of
 							// var3_first, in that order.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapTo277_B3.seq44_seq_(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapTo277_B3.seq44_seq_(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname));
 							pos++;
 							return true;
 						case 2:
@@ -302,7 +302,7 @@ namespace Mapping
 							// Loop2100D wraps exactly one element named by var6_create_qname. Its
 							// children come from seq45 and follow that sequence's fixed order,
 							// with optional entries in between.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100D", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var6_create_qname, (System.Collections.IEnumerable)new MappingMapTo277_B3.seq45_join(closure.var7_create_qname, closure.var8_first, closure.var9_create_qname, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100D", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var6_create_qname, new MappingMapTo277_B3.seq45_join(closure.var7_create_qname, closure.var8_first, closure.var9_create_qname, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname))));
 							pos++;
 							return true;
 						case 3:
@@ -339,7 +339,7 @@ namespace Mapping
 							// REF_3, which is not the order in which they were built above (REF_1,
 							// REF_3, REF_2). The current Loop2200D node itself is passed as
 							// var5_current for the nested lookups.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2200D", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo277_B3.seq46_join(closure.var24_create_qname, closure.var25_create_qname, var23_first, closure.var26_create_qname, (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, closure.var7_create_qname, closure.var27_create_qname, var19_filter_elements_nodename, var21_filter_elements_nodename, var20_filter_elements_nodename, var18_create_qname, closure.var28_create_qname, var22_first, closure.var29_create_qname, closure.var30_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2200D", "http://www.kofax.com/2014/edixml"), new MappingMapTo277_B3.seq46_join(closure.var24_create_qname, closure.var25_create_qname, var23_first, closure.var26_create_qname, (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, closure.var7_create_qname, closure.var27_create_qname, var19_filter_elements_nodename, var21_filter_elements_nodename, var20_filter_elements_nodename, var18_create_qname, closure.var28_create_qname, var22_first, closure.var29_create_qname, closure.var30_create_qname));
 							pos++;
 							return true;
 						case 5:

@@ -431,7 +431,7 @@ namespace Mapping
 								
 								// The first element is always produced; its children come from
 								// seq203_join over the NM1 segment of the same node.
-								current = Functions.Core.CreateElement(closure.@var1_create_qname, ((IEnumerable)new seq203_join(closure.@var2_create_qname, closure.@var3_current, closure.@var4_create_qname, closure.@var5_create_qname, closure.@var6_create_qname)));
+								current = Functions.Core.CreateElement(closure.@var1_create_qname, (new seq203_join(closure.@var2_create_qname, closure.@var3_current, closure.@var4_create_qname, closure.@var5_create_qname, closure.@var6_create_qname)));
 								pos++;
 								return true;
 								
@@ -454,7 +454,7 @@ namespace Mapping
 								
 								// Current is only valid until the next MoveNext, so the REF node
 								// is handed to seq204_join here.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", @"http://www.edixml-vendor.example/2014/edixml"), ((IEnumerable)new seq204_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, closure.@var8_create_qname)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", @"http://www.edixml-vendor.example/2014/edixml"), (new seq204_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, closure.@var8_create_qname)));
 								pos++;
 								return true;
 								
@@ -469,7 +469,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("N3", closure.@var3_current)))) goto case 8;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", @"http://www.edixml-vendor.example/2014/edixml"), ((IEnumerable)new seq205_map(closure.@var3_current)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", @"http://www.edixml-vendor.example/2014/edixml"), (new seq205_map(closure.@var3_current)));
 								pos++;
 								return true;
 								
@@ -479,7 +479,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("N4", closure.@var3_current)))) goto case 11;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", @"http://www.edixml-vendor.example/2014/edixml"), ((IEnumerable)new seq206_join(closure.@var3_current)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", @"http://www.edixml-vendor.example/2014/edixml"), (new seq206_join(closure.@var3_current)));
 								pos++;
 								return true;
 								
@@ -489,7 +489,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("PER", closure.@var3_current)))) goto case 14;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", @"http://www.edixml-vendor.example/2014/edixml"), ((IEnumerable)new seq207_join(closure.@var3_current)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", @"http://www.edixml-vendor.example/2014/edixml"), (new seq207_join(closure.@var3_current)));
 								pos++;
 								return true;
 								
@@ -501,7 +501,7 @@ namespace Mapping
 								
 								// PRV reuses the QName that is also passed to seq204_join for REF,
 								// so the caller decides that output name once for both.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PRV", @"http://www.edixml-vendor.example/2014/edixml"), ((IEnumerable)new seq208_seq_(closure.@var3_current, closure.@var8_create_qname)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PRV", @"http://www.edixml-vendor.example/2014/edixml"), (new seq208_seq_(closure.@var3_current, closure.@var8_create_qname)));
 								pos++;
 								return true;
 								

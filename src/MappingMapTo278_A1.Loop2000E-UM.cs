@@ -47,7 +47,7 @@ namespace Mapping
 								if(this.var7_filter_elements_nodename.MoveNext())
 								{
 									state = 3;
-									current = Core.CreateElement(Core.CreateQName("TRN", "http://www.edixml-vendor.example/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo278_A1.seq32_join((Dalnezo.Mapforce.IMFNode)this.var7_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("TRN", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq32_join((Dalnezo.Mapforce.IMFNode)this.var7_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}

@@ -468,7 +468,7 @@ namespace Mapping
 								state = 2;
 								// Always emitted, even when the source holds none of the fields
 								// seq179_join reads.
-								current = Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new seq179_join(closure.var26_create_qname_2343, closure.var3_current, closure.var30_create_qname_2355, closure.var31_create_qname_2358, closure.var32_create_qname_2361));
+								current = Functions.Core.CreateElement(closure.var1_create_qname, new seq179_join(closure.var26_create_qname_2343, closure.var3_current, closure.var30_create_qname_2355, closure.var31_create_qname_2358, closure.var32_create_qname_2361));
 								pos++;
 								return true;
 							// Opens the REF enumeration and breaks without returning, so the while
@@ -488,7 +488,7 @@ namespace Mapping
 								}
 								// The REF sequence receives the caller's QName var44_create_qname.
 								// PRV receives the same QName further on.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq180_join((IMFNode) var33_filter_elements_nodename.Current, closure.var44_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq180_join((IMFNode) var33_filter_elements_nodename.Current, closure.var44_create_qname));
 								pos++;
 								return true;
 							// The REF enumerator is disposed and set to null before moving on, so
@@ -505,7 +505,7 @@ namespace Mapping
 								// N3 is yielded at most once, because only the node's existence is
 								// tested. seq181_map then picks the fields from the current node
 								// itself.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq181_map(closure.var3_current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq181_map(closure.var3_current));
 								pos++;
 								return true;
 							case 8:
@@ -515,7 +515,7 @@ namespace Mapping
 									state = 11;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq182_join(closure.var3_current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq182_join(closure.var3_current));
 								pos++;
 								return true;
 							case 11:
@@ -525,7 +525,7 @@ namespace Mapping
 									state = 14;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq183_join(closure.var3_current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq183_join(closure.var3_current));
 								pos++;
 								return true;
 							// Same pattern as REF: open the enumerator, loop in state 15 yielding
@@ -541,7 +541,7 @@ namespace Mapping
 									state = 16;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("AAA", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq184_seq_((IMFNode) var38_filter_elements_nodename.Current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("AAA", "http://www.galtarix.com/2014/edixml"), new seq184_seq_((IMFNode) var38_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							// PRV is the last element in the group, so state 0 is set before its
@@ -555,7 +555,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PRV", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq185_seq_(closure.var3_current, closure.var44_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PRV", "http://www.galtarix.com/2014/edixml"), new seq185_seq_(closure.var3_current, closure.var44_create_qname));
 								pos++;
 								return true;
 						}

@@ -35,7 +35,7 @@ namespace Mapping
 							// The name element is always emitted, even when the source has no NM1.
 							// Its children are built lazily by seq26_join from the same source
 							// node set.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapTo278_A3.seq26_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapTo278_A3.seq26_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname));
 							pos++;
 							return true;
 						case 2:
@@ -56,7 +56,7 @@ namespace Mapping
 							}
 							// Each source REF becomes one output REF. With two REF elements in the
 							// source this case returns true twice before falling through.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo278_A3.seq27_seq_((IMFNode)var7_filter_elements_nodename.Current, closure.var8_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new MappingMapTo278_A3.seq27_seq_((IMFNode)var7_filter_elements_nodename.Current, closure.var8_create_qname));
 							pos++;
 							return true;
 						case 4:
@@ -74,7 +74,7 @@ namespace Mapping
 							}
 							// Only existence is tested here. seq28_map looks up the first N3 again
 							// itself, so a second N3 in the source is never read.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo278_A3.seq28_map(closure.var3_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo278_A3.seq28_map(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 8:
@@ -86,7 +86,7 @@ namespace Mapping
 								state = 11;
 								goto case 11;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo278_A3.seq29_join(closure.var3_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo278_A3.seq29_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
@@ -102,7 +102,7 @@ namespace Mapping
 								state = 13;
 								goto case 13;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AAA", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo278_A3.seq30_seq_((IMFNode)var9_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AAA", "http://www.galtarix.com/2014/edixml"), new MappingMapTo278_A3.seq30_seq_((IMFNode)var9_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 13:
@@ -118,7 +118,7 @@ namespace Mapping
 								state = 17;
 								goto case 17;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DMG", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo278_A3.seq31_join(closure.var3_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DMG", "http://www.galtarix.com/2014/edixml"), new MappingMapTo278_A3.seq31_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 17:
@@ -130,7 +130,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INS", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo278_A3.seq32_seq_(closure.var3_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INS", "http://www.galtarix.com/2014/edixml"), new MappingMapTo278_A3.seq32_seq_(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						}

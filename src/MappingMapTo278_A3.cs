@@ -162,7 +162,7 @@ namespace Mapping
 					{
 						case 2:
 							state = 0;
-							current = /*pipeline-var*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Envelope", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq1_join(closure.var1_instance_278_A3));
+							current = /*pipeline-var*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Envelope", "http://www.galtarix.com/2014/edixml"), new seq1_join(closure.var1_instance_278_A3));
 							pos++;
 							return true;
 					}
@@ -261,7 +261,7 @@ namespace Mapping
 							// seq2_join's parameters (var1 is the header list, var6 the trailer
 							// list). Swapping them would build the ISA element from the trailer
 							// and the IEA element from the header.
-							current = /*pipeline-var*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Interchange", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq2_join(var4_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
+							current = /*pipeline-var*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Interchange", "http://www.galtarix.com/2014/edixml"), new seq2_join(var4_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
 							pos++;
 							return true;
 						// The Interchange enumerator is released once exhausted. Dispose does the
@@ -353,7 +353,7 @@ namespace Mapping
 								break;
 							}
 
-							current = /*pipeline-var*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ISA", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq3_seq_(closure.var1_filter_elements_nodename));
+							current = /*pipeline-var*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ISA", "http://www.galtarix.com/2014/edixml"), new seq3_seq_(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:
@@ -374,7 +374,7 @@ namespace Mapping
 
 							// The GS cache goes first and the GE cache last, to match seq4_join's
 							// parameters.
-							current = /*pipeline-var*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Group", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq4_join(var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
+							current = /*pipeline-var*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Group", "http://www.galtarix.com/2014/edixml"), new seq4_join(var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
 							pos++;
 							return true;
 						// The Group enumerator is released before the trailer is built. If there
@@ -389,7 +389,7 @@ namespace Mapping
 								return false;
 							}
 
-							current = /*pipeline-var*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IEA", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq237_seq_(closure.var6_filter_elements_nodename));
+							current = /*pipeline-var*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IEA", "http://www.galtarix.com/2014/edixml"), new seq237_seq_(closure.var6_filter_elements_nodename));
 							pos++;
 							return true;
 					}
@@ -666,7 +666,7 @@ namespace Mapping
 								break;
 							}
 
-							current = /*pipeline-var*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq5_seq_(closure.var1_filter_elements_nodename));
+							current = /*pipeline-var*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:
@@ -743,7 +743,7 @@ namespace Mapping
 							// seq6_seq_ constructor. Several share a type (IMFNode, QName,
 							// IEnumerable), so a swapped pair would still compile but would feed
 							// the wrong node or name.
-							current = /*pipeline-var*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_278-A3", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq6_seq_(var18_first, var4_create_qname, var16_first, var12_create_qname, var11_create_qname, var9_create_qname, var14_create_qname, var21_first, var8_create_qname, var10_create_qname, var17_first, var7_create_qname, var15_create_qname, var24_first, var6_create_qname, var25_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var13_create_qname, var5_create_qname, var23_filter_elements_nodename, var22_first, var20_filter_elements_nodename, var19_first));
+							current = /*pipeline-var*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_278-A3", "http://www.galtarix.com/2014/edixml"), new seq6_seq_(var18_first, var4_create_qname, var16_first, var12_create_qname, var11_create_qname, var9_create_qname, var14_create_qname, var21_first, var8_create_qname, var10_create_qname, var17_first, var7_create_qname, var15_create_qname, var24_first, var6_create_qname, var25_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var13_create_qname, var5_create_qname, var23_filter_elements_nodename, var22_first, var20_filter_elements_nodename, var19_first));
 							pos++;
 							return true;
 						// The message enumerator is released before the trailer is built. If there
@@ -758,7 +758,7 @@ namespace Mapping
 								return false;
 							}
 
-							current = /*pipeline-var*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq236_seq_(closure.var29_filter_elements_nodename));
+							current = /*pipeline-var*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), new seq236_seq_(closure.var29_filter_elements_nodename));
 							pos++;
 							return true;
 					}

@@ -44,7 +44,7 @@ namespace Mapping
 										/* prefix: GS */ "GS",
 										/* namespace: http://www.kofax.com/2014/edixml */ "http://www.kofax.com/2014/edixml")
 									,
-										(System.Collections.IEnumerable) new MappingMapTo310.seq5_seq_(
+										new MappingMapTo310.seq5_seq_(
 											closure.var1_filter_elements_nodename
 										)
 									);
@@ -177,7 +177,7 @@ namespace Mapping
 										/* prefix: Message_310 */ "Message_310",
 										/* namespace: http://www.kofax.com/2014/edixml */ "http://www.kofax.com/2014/edixml")
 									,
-										(System.Collections.IEnumerable) new MappingMapTo310.seq6_join(
+										new MappingMapTo310.seq6_join(
 											var14_first,
 											var7_create_qname,
 											var21_filter_elements_nodename,
@@ -245,7 +245,7 @@ namespace Mapping
 										/* prefix: GE */ "GE",
 										/* namespace: http://www.kofax.com/2014/edixml */ "http://www.kofax.com/2014/edixml")
 									,
-										(System.Collections.IEnumerable) new MappingMapTo310.seq79_seq_(
+										new MappingMapTo310.seq79_seq_(
 											closure.var42_filter_elements_nodename
 										)
 									);

@@ -784,7 +784,7 @@ namespace Mapping
                                     // C8 is emitted unconditionally. When all three of its inputs
                                     // are empty it comes out as an empty element, because its
                                     // children come only from those inputs.
-                                    current = Dalnezo.Functions.Core.@CreateElement(Dalnezo.Functions.Core.@CreateQName(@"C8", @"http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)new seq34_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename)));
+                                    current = Dalnezo.Functions.Core.@CreateElement(Dalnezo.Functions.Core.@CreateQName(@"C8", @"http://www.kofax.com/2014/edixml"), (new seq34_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename)));
                                     pos++;
                                     return true;
 
@@ -807,7 +807,7 @@ namespace Mapping
                                     {
                                         // The child content is a lazy sequence that is evaluated
                                         // only when the created element is enumerated.
-                                        current = Dalnezo.Functions.Core.@CreateElement(Dalnezo.Functions.Core.@CreateQName(@"C8C", @"http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)new seq35_map((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current)));
+                                        current = Dalnezo.Functions.Core.@CreateElement(Dalnezo.Functions.Core.@CreateQName(@"C8C", @"http://www.kofax.com/2014/edixml"), (new seq35_map((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current)));
                                         pos++;
                                         return true;
                                     }

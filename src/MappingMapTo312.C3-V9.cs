@@ -331,7 +331,7 @@ namespace Mapping {
 							state = 2;
 							// seq46_join reads its inputs only when it is enumerated, not when H1
 							// is created here.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo312.seq46_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo312.seq46_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -356,7 +356,7 @@ namespace Mapping {
 							// through First. Reassigning this field on the next step does not
 							// change what an earlier H2 element received.
 							var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F274", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H2", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo312.seq47_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo312.seq47_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:

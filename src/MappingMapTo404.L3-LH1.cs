@@ -270,7 +270,7 @@ namespace Mapping
 								state = 2;
 								// LH1 is always emitted exactly once, even when the fields it
 								// draws on are all empty.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo404.seq71_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq71_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -302,7 +302,7 @@ namespace Mapping
 								// The arguments follow the order of seq72_join's constructor, not
 								// the order in which they are cached above. Reordering either side
 								// without the other would put values into the wrong fields.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH2", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo404.seq72_join(var18_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename, var19_filter_elements_nodename, var14_filter_elements_nodename, var13_filter_elements_nodename, var17_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq72_join(var18_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename, var19_filter_elements_nodename, var14_filter_elements_nodename, var13_filter_elements_nodename, var17_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
@@ -328,7 +328,7 @@ namespace Mapping
 								var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F224", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
 								// F224, F984 and F985 are passed in the reverse of the order in
 								// which they are cached. This matches seq73_join's constructor.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo404.seq73_join(var23_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq73_join(var23_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename));
 								pos++;
 								return true;
 							case 7:
@@ -348,7 +348,7 @@ namespace Mapping
 								var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1023", (Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current));
 								// The LFH source node itself is passed along with its cached F1023
 								// list, so seq74_join works on the node as well as on the list.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LFH", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo404.seq74_join((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LFH", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq74_join((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename));
 								pos++;
 								return true;
 							case 10:
@@ -369,7 +369,7 @@ namespace Mapping
 								var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F806", (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
 								// F806 comes before F807 here, following seq75_join's constructor
 								// rather than the caching order.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LEP", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo404.seq75_join(var28_filter_elements_nodename, var27_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LEP", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq75_join(var28_filter_elements_nodename, var27_filter_elements_nodename));
 								pos++;
 								return true;
 							case 13:
@@ -384,7 +384,7 @@ namespace Mapping
 									goto case 17;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo404.seq76_join(closure.var29_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq76_join(closure.var29_filter_elements_nodename));
 								pos++;
 								return true;
 							case 17:
@@ -406,7 +406,7 @@ namespace Mapping
 								var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F215", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 								// F215, F218 and F222 are passed in the reverse of their caching
 								// order, following seq77_join's constructor.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LHT", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo404.seq77_join(var33_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LHT", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq77_join(var33_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename));
 								pos++;
 								return true;
 							case 19:
@@ -425,7 +425,7 @@ namespace Mapping
 
 								// LHR hands over only its source node, and no child lists are
 								// cached for it.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LHR", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo404.seq78_seq_((Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LHR", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq78_seq_((Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 22:
@@ -449,7 +449,7 @@ namespace Mapping
 								var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
 								// The argument order follows seq79_join's constructor. F364_1
 								// comes before F365_2 here, although it is cached after it.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo404.seq79_join((Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, var36_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, var38_filter_elements_nodename, var40_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq79_join((Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, var36_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, var38_filter_elements_nodename, var40_filter_elements_nodename));
 								pos++;
 								return true;
 							case 25:

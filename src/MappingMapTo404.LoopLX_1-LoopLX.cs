@@ -68,7 +68,7 @@ namespace Mapping
 								var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F22_2", (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
 								var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F103", (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
 								// element <L5>
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L5", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable)new MappingMapTo404.seq57_join(var12_filter_elements_nodename, var7_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename, var14_filter_elements_nodename, var6_filter_elements_nodename, var8_filter_elements_nodename, var10_filter_elements_nodename, var13_filter_elements_nodename, var5_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L5", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo404.seq57_join(var12_filter_elements_nodename, var7_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename, var14_filter_elements_nodename, var6_filter_elements_nodename, var8_filter_elements_nodename, var10_filter_elements_nodename, var13_filter_elements_nodename, var5_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
@@ -106,7 +106,7 @@ namespace Mapping
 									continue;
 								}
 								// element <LoopLX>
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLX", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable)new MappingMapTo404.seq58_join(closure.var1_create_qname, closure.var2_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLX", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo404.seq58_join(closure.var1_create_qname, closure.var2_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 10:
@@ -155,7 +155,7 @@ namespace Mapping
 								var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F59", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
 								var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F172", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
 								// element <L7>
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L7", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable)new MappingMapTo404.seq61_join(var29_filter_elements_nodename, var25_filter_elements_nodename, var21_filter_elements_nodename, var34_filter_elements_nodename, var28_filter_elements_nodename, var24_filter_elements_nodename, var33_filter_elements_nodename, var27_filter_elements_nodename, var23_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, var32_filter_elements_nodename, var26_filter_elements_nodename, var19_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L7", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo404.seq61_join(var29_filter_elements_nodename, var25_filter_elements_nodename, var21_filter_elements_nodename, var34_filter_elements_nodename, var28_filter_elements_nodename, var24_filter_elements_nodename, var33_filter_elements_nodename, var27_filter_elements_nodename, var23_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, var32_filter_elements_nodename, var26_filter_elements_nodename, var19_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename));
 								pos++;
 								return true;
 							case 16:
@@ -191,7 +191,7 @@ namespace Mapping
 								var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
 								var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F48", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
 								// element <X1>
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("X1", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable)new MappingMapTo404.seq62_join(var44_filter_elements_nodename, var43_filter_elements_nodename, var40_filter_elements_nodename, var47_filter_elements_nodename, var46_filter_elements_nodename, var50_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var38_filter_elements_nodename, var36_filter_elements_nodename, var45_filter_elements_nodename, var41_filter_elements_nodename, var49_filter_elements_nodename, var37_filter_elements_nodename, var48_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("X1", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo404.seq62_join(var44_filter_elements_nodename, var43_filter_elements_nodename, var40_filter_elements_nodename, var47_filter_elements_nodename, var46_filter_elements_nodename, var50_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var38_filter_elements_nodename, var36_filter_elements_nodename, var45_filter_elements_nodename, var41_filter_elements_nodename, var49_filter_elements_nodename, var37_filter_elements_nodename, var48_filter_elements_nodename));
 								pos++;
 								return true;
 							case 19:

@@ -33,7 +33,7 @@ namespace Mapping
 								// output of this sequence begins with an N7 element, even when its
 								// fields are all absent.
 								state = 2;
-								current = CreateElement(CreateQName("N7", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq15_join(closure.var1_filter_elements_nodename, closure.var2_create_qname, closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename));
+								current = CreateElement(CreateQName("N7", "http://www.galtarix.com/2014/edixml"), new seq15_join(closure.var1_filter_elements_nodename, closure.var2_create_qname, closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -46,7 +46,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("EM", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq16_join(closure.var25_filter_elements_nodename));
+								current = CreateElement(CreateQName("EM", "http://www.galtarix.com/2014/edixml"), new seq16_join(closure.var25_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5:
@@ -86,7 +86,7 @@ namespace Mapping
 								var38_filter_elements_nodename = new SequenceCache(FilterElements("F838", var28_first));
 								// The LoopVC node itself is passed alongside its VC fields, so
 								// seq17_join can reach children of the loop as well as of the VC.
-								current = CreateElement(CreateQName("LoopVC", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq17_join(var28_first, var33_filter_elements_nodename, var36_filter_elements_nodename, var38_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var34_filter_elements_nodename, (IMFNode) var27_filter_elements_nodename.Current));
+								current = CreateElement(CreateQName("LoopVC", "http://www.galtarix.com/2014/edixml"), new seq17_join(var28_first, var33_filter_elements_nodename, var36_filter_elements_nodename, var38_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var34_filter_elements_nodename, (IMFNode) var27_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 7:
@@ -102,7 +102,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("IC", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq24_join(closure.var39_filter_elements_nodename, closure.var2_create_qname));
+								current = CreateElement(CreateQName("IC", "http://www.galtarix.com/2014/edixml"), new seq24_join(closure.var39_filter_elements_nodename, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 11:
@@ -113,7 +113,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("IM", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq25_join(closure.var40_filter_elements_nodename));
+								current = CreateElement(CreateQName("IM", "http://www.galtarix.com/2014/edixml"), new seq25_join(closure.var40_filter_elements_nodename));
 								pos++;
 								return true;
 							case 14:
@@ -124,7 +124,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("M12", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq26_join(closure.var41_filter_elements_nodename));
+								current = CreateElement(CreateQName("M12", "http://www.galtarix.com/2014/edixml"), new seq26_join(closure.var41_filter_elements_nodename));
 								pos++;
 								return true;
 							case 17:
@@ -135,7 +135,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("G4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq27_join(closure.var42_filter_elements_nodename));
+								current = CreateElement(CreateQName("G4", "http://www.galtarix.com/2014/edixml"), new seq27_join(closure.var42_filter_elements_nodename));
 								pos++;
 								return true;
 							case 20:
@@ -155,7 +155,7 @@ namespace Mapping
 								// F98 is the only field looked up here. The rest of each M7 is
 								// read by seq28_join from the node itself.
 								var44_filter_elements_nodename = new SequenceCache(FilterElements("F98", (IMFNode)var43_filter_elements_nodename.Current));
-								current = CreateElement(CreateQName("M7", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq28_join((IMFNode) var43_filter_elements_nodename.Current, var44_filter_elements_nodename));
+								current = CreateElement(CreateQName("M7", "http://www.galtarix.com/2014/edixml"), new seq28_join((IMFNode) var43_filter_elements_nodename.Current, var44_filter_elements_nodename));
 								pos++;
 								return true;
 							case 22:
@@ -168,7 +168,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("N5", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq29_join(closure.var45_filter_elements_nodename));
+								current = CreateElement(CreateQName("N5", "http://www.galtarix.com/2014/edixml"), new seq29_join(closure.var45_filter_elements_nodename));
 								pos++;
 								return true;
 							case 26:
@@ -179,7 +179,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("H5", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq30_join(closure.var46_filter_elements_nodename));
+								current = CreateElement(CreateQName("H5", "http://www.galtarix.com/2014/edixml"), new seq30_join(closure.var46_filter_elements_nodename));
 								pos++;
 								return true;
 							case 29:
@@ -190,7 +190,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("E1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq31_join(closure.var47_filter_elements_nodename));
+								current = CreateElement(CreateQName("E1", "http://www.galtarix.com/2014/edixml"), new seq31_join(closure.var47_filter_elements_nodename));
 								pos++;
 								return true;
 							case 32:
@@ -201,7 +201,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("E4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq32_join(closure.var48_filter_elements_nodename));
+								current = CreateElement(CreateQName("E4", "http://www.galtarix.com/2014/edixml"), new seq32_join(closure.var48_filter_elements_nodename));
 								pos++;
 								return true;
 							case 35:
@@ -220,7 +220,7 @@ namespace Mapping
 								
 								var50_filter_elements_nodename = new SequenceCache(FilterElements("F154", (IMFNode)var49_filter_elements_nodename.Current));
 								var51_filter_elements_nodename = new SequenceCache(FilterElements("F19", (IMFNode)var49_filter_elements_nodename.Current));
-								current = CreateElement(CreateQName("E5", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq33_join((IMFNode) var49_filter_elements_nodename.Current, var51_filter_elements_nodename, var50_filter_elements_nodename));
+								current = CreateElement(CreateQName("E5", "http://www.galtarix.com/2014/edixml"), new seq33_join((IMFNode) var49_filter_elements_nodename.Current, var51_filter_elements_nodename, var50_filter_elements_nodename));
 								pos++;
 								return true;
 							case 37:

@@ -200,7 +200,7 @@ namespace Mapping
 						state = 0;
 						// The Envelope content is passed as a lazy sequence, so nothing below it
 						// is evaluated until the writer enumerates it.
-						current = Dalnezo.Functions.Core.CreateElement(EdiName("Envelope"), (IEnumerable)new seq1_join(closure.instance419));
+						current = Dalnezo.Functions.Core.CreateElement(EdiName("Envelope"), new seq1_join(closure.instance419));
 						pos++;
 						return true;
 					}
@@ -290,7 +290,7 @@ namespace Mapping
 									// more than once.
 									ieaNodes = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("IEA", interchange));
 									isaNodes = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("ISA", interchange));
-									current = Dalnezo.Functions.Core.CreateElement(EdiName("Interchange"), (IEnumerable)new seq2_join(isaNodes, interchange, ieaNodes));
+									current = Dalnezo.Functions.Core.CreateElement(EdiName("Interchange"), new seq2_join(isaNodes, interchange, ieaNodes));
 									pos++;
 									return true;
 								}
@@ -379,7 +379,7 @@ namespace Mapping
 								// case the enumerator goes on to the groups.
 								if (Dalnezo.Functions.Core.Exists(closure.isaNodes))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(EdiName("ISA"), (IEnumerable)new seq3_seq_(closure.isaNodes));
+									current = Dalnezo.Functions.Core.CreateElement(EdiName("ISA"), new seq3_seq_(closure.isaNodes));
 									pos++;
 									return true;
 								}
@@ -396,7 +396,7 @@ namespace Mapping
 									// tested with Exists and read again with FirstNode.
 									geNodes = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("GE", group));
 									gsNodes = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("GS", group));
-									current = Dalnezo.Functions.Core.CreateElement(EdiName("Group"), (IEnumerable)new seq4_join(gsNodes, group, geNodes));
+									current = Dalnezo.Functions.Core.CreateElement(EdiName("Group"), new seq4_join(gsNodes, group, geNodes));
 									pos++;
 									return true;
 								}
@@ -410,7 +410,7 @@ namespace Mapping
 								// and only if the input interchange had one.
 								if (!Dalnezo.Functions.Core.Exists(closure.ieaNodes))
 									return false;
-								current = Dalnezo.Functions.Core.CreateElement(EdiName("IEA"), (IEnumerable)new seq14_seq_(closure.ieaNodes));
+								current = Dalnezo.Functions.Core.CreateElement(EdiName("IEA"), new seq14_seq_(closure.ieaNodes));
 								pos++;
 								return true;
 						}
@@ -624,7 +624,7 @@ namespace Mapping
 								// enumerator continues with the messages.
 								if (Dalnezo.Functions.Core.Exists(closure.gsNodes))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(EdiName("GS"), (IEnumerable)new seq5_seq_(closure.gsNodes));
+									current = Dalnezo.Functions.Core.CreateElement(EdiName("GS"), new seq5_seq_(closure.gsNodes));
 									pos++;
 									return true;
 								}
@@ -645,7 +645,7 @@ namespace Mapping
 									// seq6_join always emits both wrappers.
 									seNode = FirstNode(Dalnezo.Functions.Core.FilterElements("SE", message));
 									stNode = FirstNode(Dalnezo.Functions.Core.FilterElements("ST", message));
-									current = Dalnezo.Functions.Core.CreateElement(EdiName("Message_419"), (IEnumerable)new seq6_join(stNode, f329Name, message, seNode));
+									current = Dalnezo.Functions.Core.CreateElement(EdiName("Message_419"), new seq6_join(stNode, f329Name, message, seNode));
 									pos++;
 									return true;
 								}
@@ -659,7 +659,7 @@ namespace Mapping
 								// when the input group had one.
 								if (!Dalnezo.Functions.Core.Exists(closure.geNodes))
 									return false;
-								current = Dalnezo.Functions.Core.CreateElement(EdiName("GE"), (IEnumerable)new seq13_seq_(closure.geNodes));
+								current = Dalnezo.Functions.Core.CreateElement(EdiName("GE"), new seq13_seq_(closure.geNodes));
 								pos++;
 								return true;
 						}
@@ -839,7 +839,7 @@ namespace Mapping
 								state = 2;
 								// ST is yielded first and unconditionally; the equipment loops
 								// follow, then SE.
-								current = Dalnezo.Functions.Core.CreateElement(EdiName("ST"), (IEnumerable)new seq7_seq_(closure.stNode, closure.f329Name));
+								current = Dalnezo.Functions.Core.CreateElement(EdiName("ST"), new seq7_seq_(closure.stNode, closure.f329Name));
 								pos++;
 								return true;
 							case 2:
@@ -863,7 +863,7 @@ namespace Mapping
 									f22Nodes = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F22", e6Node));
 									f296Nodes = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F296", e6Node));
 									f154Nodes = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F154", e6Node));
-									current = Dalnezo.Functions.Core.CreateElement(EdiName("LoopE6"), (IEnumerable)new seq8_join(e6Node, f19Name, f154Nodes, f296Nodes, f22Nodes, f301Nodes, w3Nodes, w5Nodes));
+									current = Dalnezo.Functions.Core.CreateElement(EdiName("LoopE6"), new seq8_join(e6Node, f19Name, f154Nodes, f296Nodes, f22Nodes, f301Nodes, w3Nodes, w5Nodes));
 									pos++;
 									return true;
 								}
@@ -875,7 +875,7 @@ namespace Mapping
 								loopEnum = null;
 								// SE is emitted after the last loop even when the message has no
 								// loops, so ST and SE always appear as a pair.
-								current = Dalnezo.Functions.Core.CreateElement(EdiName("SE"), (IEnumerable)new seq12_seq_(closure.seNode, closure.f329Name));
+								current = Dalnezo.Functions.Core.CreateElement(EdiName("SE"), new seq12_seq_(closure.seNode, closure.f329Name));
 								pos++;
 								return true;
 						}
@@ -1031,7 +1031,7 @@ namespace Mapping
 								state = 2;
 								// E6 is always written first. W3 and W5 are each added only if the
 								// loop contains that segment, in that order.
-								current = Dalnezo.Functions.Core.CreateElement(EdiName("E6"), (IEnumerable)new seq9_join(closure.e6Node, closure.f19Name, closure.f154Nodes, closure.f296Nodes, closure.f22Nodes, closure.f301Nodes));
+								current = Dalnezo.Functions.Core.CreateElement(EdiName("E6"), new seq9_join(closure.e6Node, closure.f19Name, closure.f154Nodes, closure.f296Nodes, closure.f22Nodes, closure.f301Nodes));
 								pos++;
 								return true;
 							case 2:
@@ -1040,7 +1040,7 @@ namespace Mapping
 								state = 5;
 								if (Dalnezo.Functions.Core.Exists(closure.w3Nodes))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(EdiName("W3"), (IEnumerable)new seq10_join(closure.w3Nodes, closure.f19Name));
+									current = Dalnezo.Functions.Core.CreateElement(EdiName("W3"), new seq10_join(closure.w3Nodes, closure.f19Name));
 									pos++;
 									return true;
 								}
@@ -1049,7 +1049,7 @@ namespace Mapping
 								state = 0;
 								if (!Dalnezo.Functions.Core.Exists(closure.w5Nodes))
 									return false;
-								current = Dalnezo.Functions.Core.CreateElement(EdiName("W5"), (IEnumerable)new seq11_join(closure.w5Nodes));
+								current = Dalnezo.Functions.Core.CreateElement(EdiName("W5"), new seq11_join(closure.w5Nodes));
 								pos++;
 								return true;
 						}

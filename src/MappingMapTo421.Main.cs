@@ -87,7 +87,7 @@ namespace Mapping
                 {
                   // The Envelope element carries the output namespace. Its content sequence is not
                   // run here; it is evaluated when the element is written.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Envelope", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq1_join(closure.var1_instance_421));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Envelope", "http://www.kofax.com/2014/edixml"), new seq1_join(closure.var1_instance_421));
                 }
                 // pos is incremented only on a successful yield, so Position always matches the
                 // number of items returned.
@@ -197,7 +197,7 @@ namespace Mapping
                   var4_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("ISA", (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
                   // The ISA, the Interchange node and the IEA are passed in this order.
                   // seq2_join's constructor expects ISA first and IEA last.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Interchange", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq2_join(var4_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Interchange", "http://www.kofax.com/2014/edixml"), new seq2_join(var4_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
                   pos++;
                   return true;
                 }
@@ -302,7 +302,7 @@ namespace Mapping
                     break;
                   }
                   // Only the first ISA node is used, because seq3_seq_ reads through First.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ISA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq3_seq_(closure.var1_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ISA", "http://www.kofax.com/2014/edixml"), new seq3_seq_(closure.var1_filter_elements_nodename));
                 }
                 pos++;
                 return true;
@@ -325,7 +325,7 @@ namespace Mapping
                   var4_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("GE", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
                   var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("GS", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
                   // The argument order is GS, Group node, GE, matching the seq4_join constructor.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Group", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq4_join(var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Group", "http://www.kofax.com/2014/edixml"), new seq4_join(var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
                   pos++;
                   return true;
                 }
@@ -348,7 +348,7 @@ namespace Mapping
                     return false;
                   }
                   // Only the first IEA node is mapped. Its fields come from seq23_seq_.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IEA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq23_seq_(closure.var6_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IEA", "http://www.kofax.com/2014/edixml"), new seq23_seq_(closure.var6_filter_elements_nodename));
                 }
                 pos++;
                 return true;
@@ -637,7 +637,7 @@ namespace Mapping
                     state = 4;
                     break;
                   }
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq5_seq_(closure.var1_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", "http://www.kofax.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
                 }
                 pos++;
                 return true;
@@ -669,7 +669,7 @@ namespace Mapping
                   var9_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("ST", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
                   // Seven values are passed in a fixed order: ST, F329 name, IS1, F206 name, F207
                   // name, Message node, SE. The seq6_join constructor depends on this order.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_421", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq6_join(var9_first, var4_create_qname, var7_first, var5_create_qname, var6_create_qname, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var8_first));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_421", "http://www.kofax.com/2014/edixml"), new seq6_join(var9_first, var4_create_qname, var7_first, var5_create_qname, var6_create_qname, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var8_first));
                   pos++;
                   return true;
                 }
@@ -690,7 +690,7 @@ namespace Mapping
                     return false;
                   }
                   // Only the first GE is mapped. Its two count fields come from seq22_seq_.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq22_seq_(closure.var10_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", "http://www.kofax.com/2014/edixml"), new seq22_seq_(closure.var10_filter_elements_nodename));
                 }
                 pos++;
                 return true;
@@ -923,7 +923,7 @@ namespace Mapping
                 {
                   // The shared F329 name is passed on so that the ST and SE control numbers use
                   // one name object.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
                 }
                 pos++;
                 return true;
@@ -933,7 +933,7 @@ namespace Mapping
                 {
                   // Both the F206 and the F207 names are passed along for the IS1 fields that use
                   // them.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IS1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq8_seq_(closure.var3_first, closure.var4_create_qname, closure.var5_create_qname));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IS1", "http://www.kofax.com/2014/edixml"), new seq8_seq_(closure.var3_first, closure.var4_create_qname, closure.var5_create_qname));
                 }
                 pos++;
                 return true;
@@ -959,7 +959,7 @@ namespace Mapping
                   var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
                   // The arguments are passed in the order seq9_join expects: node, F127, F369,
                   // F373, F337, F623. This is not the order in which the caches were filled.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq9_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename, var9_filter_elements_nodename, var12_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq9_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename, var9_filter_elements_nodename, var12_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename));
                   pos++;
                   return true;
                 }
@@ -1011,7 +1011,7 @@ namespace Mapping
                   var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337_2", var21_first));
                   // The argument order matches the seq10_join constructor. Any change on either
                   // side must be made in both places.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopIS2", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq10_join(var21_first, var18_create_qname, var19_create_qname, var16_create_qname, var22_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename, var15_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current, var17_filter_elements_nodename, var20_filter_elements_nodename, var14_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopIS2", "http://www.kofax.com/2014/edixml"), new seq10_join(var21_first, var18_create_qname, var19_create_qname, var16_create_qname, var22_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename, var15_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current, var17_filter_elements_nodename, var20_filter_elements_nodename, var14_filter_elements_nodename));
                   pos++;
                   return true;
                 }
@@ -1027,7 +1027,7 @@ namespace Mapping
                 {
                   // SE has no existence check, so every Message ends with an SE element. It reuses
                   // the F329 name that ST also uses.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq21_seq_(closure.var30_first, closure.var2_create_qname));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq21_seq_(closure.var30_first, closure.var2_create_qname));
                 }
                 pos++;
                 return true;
@@ -1466,7 +1466,7 @@ namespace Mapping
                 {
                   // Twelve values are passed in the order seq11_join expects: the IS2 node, three
                   // shared names, then the eight optional-field caches.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IS2", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq11_join(closure.var1_first, closure.var2_create_qname, closure.var3_create_qname, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IS2", "http://www.kofax.com/2014/edixml"), new seq11_join(closure.var1_first, closure.var2_create_qname, closure.var3_create_qname, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
                 }
                 pos++;
                 return true;
@@ -1481,7 +1481,7 @@ namespace Mapping
                   }
                   // The F373_1, F206 and F207 names are shared, so the N8 output uses the same
                   // name objects as IS1 and IS2.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N8", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq12_join(closure.var13_filter_elements_nodename, closure.var3_create_qname, closure.var14_create_qname, closure.var15_create_qname));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N8", "http://www.kofax.com/2014/edixml"), new seq12_join(closure.var13_filter_elements_nodename, closure.var3_create_qname, closure.var14_create_qname, closure.var15_create_qname));
                 }
                 pos++;
                 return true;
@@ -1504,7 +1504,7 @@ namespace Mapping
                   var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
                   // The F623 name is passed down, so the last field of a loop-level N9 uses the
                   // shared name and not a new one.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq13_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, var19_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, closure.var4_create_qname));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq13_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, var19_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, closure.var4_create_qname));
                   pos++;
                   return true;
                 }
@@ -1526,7 +1526,7 @@ namespace Mapping
                   }
                   // F9 and D9 are both mapped with the shared F154 name, so their F154 output uses
                   // one name.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F9", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq14_join(closure.var23_filter_elements_nodename, closure.var2_create_qname));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F9", "http://www.kofax.com/2014/edixml"), new seq14_join(closure.var23_filter_elements_nodename, closure.var2_create_qname));
                 }
                 pos++;
                 return true;
@@ -1539,7 +1539,7 @@ namespace Mapping
                     state = 14;
                     break;
                   }
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("D9", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq15_join(closure.var24_filter_elements_nodename, closure.var2_create_qname));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("D9", "http://www.kofax.com/2014/edixml"), new seq15_join(closure.var24_filter_elements_nodename, closure.var2_create_qname));
                 }
                 pos++;
                 return true;
@@ -1564,7 +1564,7 @@ namespace Mapping
                   var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
                   // The arguments are passed in seq16_join order: node, F93, F66, F67, F706,
                   // F98_2.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq16_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var27_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var26_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq16_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var27_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var26_filter_elements_nodename));
                   pos++;
                   return true;
                 }
@@ -1589,7 +1589,7 @@ namespace Mapping
                   var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current));
                   var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current));
                   // F310 is cached second but passed last, because seq17_join writes it last.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S9", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq17_join((Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current, var32_filter_elements_nodename, closure.var2_create_qname, var34_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S9", "http://www.kofax.com/2014/edixml"), new seq17_join((Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current, var32_filter_elements_nodename, closure.var2_create_qname, var34_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename));
                   pos++;
                   return true;
                 }
@@ -1620,7 +1620,7 @@ namespace Mapping
                   var45_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F177", (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
                   // The argument order matches seq18_join: node, F19, F154, F154 name, F177, F91,
                   // F76, F373, F369, F56, F742.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("R2", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq18_join((Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current, var37_filter_elements_nodename, var39_filter_elements_nodename, closure.var2_create_qname, var45_filter_elements_nodename, var42_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename, var38_filter_elements_nodename, var43_filter_elements_nodename, var41_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("R2", "http://www.kofax.com/2014/edixml"), new seq18_join((Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current, var37_filter_elements_nodename, var39_filter_elements_nodename, closure.var2_create_qname, var45_filter_elements_nodename, var42_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename, var38_filter_elements_nodename, var43_filter_elements_nodename, var41_filter_elements_nodename));
                   pos++;
                   return true;
                 }
@@ -1640,7 +1640,7 @@ namespace Mapping
                     break;
                   }
                   // Only the first L5 of the loop is mapped.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L5", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq19_join(closure.var46_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L5", "http://www.kofax.com/2014/edixml"), new seq19_join(closure.var46_filter_elements_nodename));
                 }
                 pos++;
                 return true;
@@ -1663,7 +1663,7 @@ namespace Mapping
                   var52_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F242", (Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current));
                   // The caches are passed in the order seq20_join writes them: F152, F153, F241,
                   // F242, F257.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H3", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq20_join(var51_filter_elements_nodename, var49_filter_elements_nodename, var48_filter_elements_nodename, var52_filter_elements_nodename, var50_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H3", "http://www.kofax.com/2014/edixml"), new seq20_join(var51_filter_elements_nodename, var49_filter_elements_nodename, var48_filter_elements_nodename, var52_filter_elements_nodename, var50_filter_elements_nodename));
                   pos++;
                   return true;
                 }

@@ -360,7 +360,7 @@ namespace Mapping
 							state = 2;
 							// The LM content is passed as a lazy seq12_join, so its children are
 							// built only when the element's content is enumerated.
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("LM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq12_join(closure.var1_first, closure.var2_filter_elements_nodename));
+							this.current = fn::Core.CreateElement(fn::Core.CreateQName("LM", "http://www.kofax.com/2014/edixml"), new seq12_join(closure.var1_first, closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -390,7 +390,7 @@ namespace Mapping
 	                            var6_filter_elements_nodename = new dalnezo.Functions.Core.SequenceCache(fn::Core.FilterElements("F1270", (mf::IMFNode) var4_filter_elements_nodename.Current));
 	                            // The F1270 sequence is passed first, so F1270 is written before
 	                            // F1271 even though F1271 is filtered first above.
-	                            this.current = fn::Core.CreateElement(fn::Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq13_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
+	                            this.current = fn::Core.CreateElement(fn::Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), new seq13_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
 	                            pos++;
 	                            return true;
 							}
@@ -679,7 +679,7 @@ namespace Mapping
 							state = 2;
 							// The N1 content is a lazy seq15_join built from the sequences
 							// captured by the caller.
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq15_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+							this.current = fn::Core.CreateElement(fn::Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq15_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -698,7 +698,7 @@ namespace Mapping
 							}
 	                        else
 	                        {
-	                            this.current = fn::Core.CreateElement(fn::Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq16_map((mf::IMFNode) var8_filter_elements_nodename.Current));
+	                            this.current = fn::Core.CreateElement(fn::Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq16_map((mf::IMFNode) var8_filter_elements_nodename.Current));
 	                            pos++;
 	                            return true;
 							}
@@ -724,7 +724,7 @@ namespace Mapping
 							}
 	                        else
 	                        {
-	                            this.current = fn::Core.CreateElement(fn::Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq17_map((mf::IMFNode) var9_filter_elements_nodename.Current));
+	                            this.current = fn::Core.CreateElement(fn::Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq17_map((mf::IMFNode) var9_filter_elements_nodename.Current));
 	                            pos++;
 	                            return true;
 							}
@@ -741,7 +741,7 @@ namespace Mapping
 	                            state = 11;
 	                            continue;
 	                        }
-	                        this.current = fn::Core.CreateElement(fn::Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq18_join(closure.var10_filter_elements_nodename));
+	                        this.current = fn::Core.CreateElement(fn::Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq18_join(closure.var10_filter_elements_nodename));
 	                        pos++;
 	                        return true;
 						}
@@ -769,7 +769,7 @@ namespace Mapping
 	                            // The arguments are passed in the order F365, F364, F443. This
 	                            // differs from the order of the filters above, so keep it when
 	                            // editing.
-	                            this.current = fn::Core.CreateElement(fn::Core.CreateQName("G61", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq19_join((mf::IMFNode) var11_filter_elements_nodename.Current, var14_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename));
+	                            this.current = fn::Core.CreateElement(fn::Core.CreateQName("G61", "http://www.kofax.com/2014/edixml"), new seq19_join((mf::IMFNode) var11_filter_elements_nodename.Current, var14_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename));
 	                            pos++;
 	                            return true;
 							}

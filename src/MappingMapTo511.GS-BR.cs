@@ -182,11 +182,11 @@ namespace Mapping
 								// The ST and BR elements are yielded unconditionally, so they
 								// appear once each even when the source fields they read are
 								// absent.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq7_seq_(closure.var1_first, closure.var2_create_qname)); 
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname)); 
 								pos++; return true;
 							case 2: 
 								state = 3; 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BR", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename)); 
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BR", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename)); 
 								pos++; return true;
 							case 3: 
 								state = 4; 
@@ -215,7 +215,7 @@ namespace Mapping
 									var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F432", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 									var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 									var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq9_join(var18_filter_elements_nodename, var17_filter_elements_nodename, closure.var4_create_qname, var16_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var15_filter_elements_nodename)); 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.kofax.com/2014/edixml"), new seq9_join(var18_filter_elements_nodename, var17_filter_elements_nodename, closure.var4_create_qname, var16_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var15_filter_elements_nodename)); 
 									pos++; return true;
 								} 
 								break;
@@ -240,7 +240,7 @@ namespace Mapping
 									// Passes the NTE node itself along with its cached F363
 									// children, so the child builder can read other fields
 									// directly from the node.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq10_join(var22_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current)); 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new seq10_join(var22_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current)); 
 									pos++; return true;
 								} 
 								break;
@@ -262,7 +262,7 @@ namespace Mapping
 									// several LM children, the later ones are ignored.
 									var24_first = (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LM", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
 									var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", var24_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq11_join(var24_first, var25_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)); 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.kofax.com/2014/edixml"), new seq11_join(var24_first, var25_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)); 
 									pos++; return true;
 								} 
 								break;
@@ -290,7 +290,7 @@ namespace Mapping
 									var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var28_first));
 									var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var28_first));
 									var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", var28_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq14_join(var28_first, var31_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current, var27_filter_elements_nodename)); 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq14_join(var28_first, var31_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current, var27_filter_elements_nodename)); 
 									pos++; return true;
 								} 
 								break;
@@ -319,7 +319,7 @@ namespace Mapping
 									var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", var36_first));
 									var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F432", var36_first));
 									var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", var36_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLX", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq20_join((Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current, var35_create_qname, var41_filter_elements_nodename, var42_filter_elements_nodename, closure.var4_create_qname, var38_filter_elements_nodename, var40_filter_elements_nodename, var39_filter_elements_nodename, var37_filter_elements_nodename)); 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLX", "http://www.kofax.com/2014/edixml"), new seq20_join((Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current, var35_create_qname, var41_filter_elements_nodename, var42_filter_elements_nodename, closure.var4_create_qname, var38_filter_elements_nodename, var40_filter_elements_nodename, var39_filter_elements_nodename, var37_filter_elements_nodename)); 
 									pos++; return true;
 								} 
 								break;
@@ -330,7 +330,7 @@ namespace Mapping
 								state = 0; 
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter_elements_nodename); 
 								var34_filter_elements_nodename = null; 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq59_seq_(closure.var43_first, closure.var2_create_qname)); 
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq59_seq_(closure.var43_first, closure.var2_create_qname)); 
 								pos++; return true;
 						}
 					}

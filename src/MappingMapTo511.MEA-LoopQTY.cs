@@ -129,7 +129,7 @@ namespace Mapping {
 								// C001 is written only when its source sequence has a node. That
 								// is what lets seq34_join take First of that sequence without a
 								// check of its own.
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "C001", "http://www.kofax.com/2014/edixml" ), (IEnumerable) new Mapping.MappingMapTo511.seq34_join( closure.var4_filter_elements_nodename ) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "C001", "http://www.kofax.com/2014/edixml" ), new Mapping.MappingMapTo511.seq34_join( closure.var4_filter_elements_nodename ) );
 								pos++;
 								return true;
 							}
@@ -610,7 +610,7 @@ namespace Mapping {
 								// LM is always emitted first, even when
 								// var2_filter_elements_nodename is empty; seq37_join decides which
 								// children LM gets.
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "LM", "http://www.kofax.com/2014/edixml" ), (IEnumerable) new Mapping.MappingMapTo511.seq37_join( closure.var1_first ,  closure.var2_filter_elements_nodename ) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "LM", "http://www.kofax.com/2014/edixml" ), new Mapping.MappingMapTo511.seq37_join( closure.var1_first ,  closure.var2_filter_elements_nodename ) );
 								pos++;
 								return true;
 							}
@@ -641,7 +641,7 @@ namespace Mapping {
 								// The F1270 sequence is passed first because seq38_join writes its
 								// first argument as F1270 and its second as F1271. Swapping the
 								// two arguments would put each value under the other element name.
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "LQ", "http://www.kofax.com/2014/edixml" ), (IEnumerable) new Mapping.MappingMapTo511.seq38_join( var6_filter_elements_nodename ,  var5_filter_elements_nodename ) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "LQ", "http://www.kofax.com/2014/edixml" ), new Mapping.MappingMapTo511.seq38_join( var6_filter_elements_nodename ,  var5_filter_elements_nodename ) );
 								pos++;
 								return true;
 							}

@@ -174,7 +174,7 @@ namespace Mapping
             switch(state) {
               case 1:
                 state = 2;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"),(IEnumerable) new seq7_seq_(closure.var1_first, closure.var2_create_qname)); 
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"),new seq7_seq_(closure.var1_first, closure.var2_create_qname)); 
                 pos++;
                 return true;
               case 2:

@@ -310,7 +310,7 @@ namespace Mapping
 								state = 2;
 								// QTY is always emitted, even when the segment its content comes
 								// from is missing.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq20_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq20_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -341,7 +341,7 @@ namespace Mapping
 									// The argument order here is the constructor order of
 									// seq21_join, not the order of the F-field filters above. F337
 									// (var8) goes in sixth position, after the shared QName.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq21_join((Dalnezo.Mapforce.IMFNode)(var5_filter_elements_nodename.Current), var6_filter_elements_nodename, var7_filter_elements_nodename, var9_filter_elements_nodename, closure.var11_create_qname, var8_filter_elements_nodename, var10_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq21_join((Dalnezo.Mapforce.IMFNode)(var5_filter_elements_nodename.Current), var6_filter_elements_nodename, var7_filter_elements_nodename, var9_filter_elements_nodename, closure.var11_create_qname, var8_filter_elements_nodename, var10_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -358,7 +358,7 @@ namespace Mapping
 									state = 8;
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AT", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq22_join(closure.var12_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AT", "http://www.galtarix.com/2014/edixml"), new seq22_join(closure.var12_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -382,7 +382,7 @@ namespace Mapping
 									// The seq23_join arguments are passed in a different order
 									// from the filters above. Match them against its constructor
 									// rather than against these lines.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq23_join(var16_filter_elements_nodename, var17_filter_elements_nodename, closure.var11_create_qname, var15_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var14_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.galtarix.com/2014/edixml"), new seq23_join(var16_filter_elements_nodename, var17_filter_elements_nodename, closure.var11_create_qname, var15_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var14_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -415,7 +415,7 @@ namespace Mapping
 									var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1270_2", (Dalnezo.Mapforce.IMFNode)(var20_filter_elements_nodename.Current)));
 									// var2_create_qname, the same QName used for the QTY quantity,
 									// is reused for every DD.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DD", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq24_join(var26_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename, var30_filter_elements_nodename, var22_filter_elements_nodename, closure.var2_create_qname, var27_filter_elements_nodename, var29_filter_elements_nodename, var21_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DD", "http://www.galtarix.com/2014/edixml"), new seq24_join(var26_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename, var30_filter_elements_nodename, var22_filter_elements_nodename, closure.var2_create_qname, var27_filter_elements_nodename, var29_filter_elements_nodename, var21_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -430,7 +430,7 @@ namespace Mapping
 									state = 17;
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GF", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq25_join(closure.var31_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GF", "http://www.galtarix.com/2014/edixml"), new seq25_join(closure.var31_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -450,7 +450,7 @@ namespace Mapping
 									// F822 filter and to seq26_join.
 									var33_first = (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("LM", (Dalnezo.Mapforce.IMFNode)(var32_filter_elements_nodename.Current)))));
 									var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", var33_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq26_join(var33_first, var34_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(var32_filter_elements_nodename.Current)));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.galtarix.com/2014/edixml"), new seq26_join(var33_first, var34_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(var32_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -476,7 +476,7 @@ namespace Mapping
 									var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var37_first));
 									var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var37_first));
 									var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", var37_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq29_join(var37_first, var40_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var38_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(var35_filter_elements_nodename.Current), var36_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq29_join(var37_first, var40_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var38_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(var35_filter_elements_nodename.Current), var36_filter_elements_nodename));
 									pos++;
 									return true;
 								}

@@ -474,7 +474,7 @@ namespace Mapping
 								state = 2;
 								// The LM children come from seq12_join and are built only when
 								// that sequence is enumerated.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LM", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq12_join(closure.var1_first, closure.var2_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LM", "http://www.galtarix.com/2014/edixml"), new seq12_join(closure.var1_first, closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -501,7 +501,7 @@ namespace Mapping
 								// The F1270 sequence is passed first and F1271 second. This
 								// matches seq13_join's parameter order, so F1270 comes before
 								// F1271 in the output.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq13_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ", "http://www.galtarix.com/2014/edixml"), new seq13_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
@@ -789,7 +789,7 @@ namespace Mapping
 								state = 2;
 								// The five sequences for N1 are passed through unchanged to
 								// seq15_join, which does the reading.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq15_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq15_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -805,7 +805,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq16_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq16_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 4:
@@ -823,7 +823,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq17_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq17_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 7:
@@ -837,7 +837,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq18_join(closure.var10_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq18_join(closure.var10_filter_elements_nodename));
 								pos++;
 								return true;
 							case 11:
@@ -858,7 +858,7 @@ namespace Mapping
 								var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F443", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 								// The F365 sequence is passed before the F364 sequence. This order
 								// has to match seq19_join's constructor.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G61", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq19_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G61", "http://www.galtarix.com/2014/edixml"), new seq19_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename));
 								pos++;
 								return true;
 							case 13:

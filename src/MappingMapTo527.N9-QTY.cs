@@ -274,7 +274,7 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LM","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq57_join(closure.var1_first,closure.var2_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LM","http://www.galtarix.com/2014/edixml"), new seq57_join(closure.var1_first,closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -299,7 +299,7 @@ namespace Mapping
 							// two caches were built in. seq58_join writes its first argument
 							// first, so F1270 always comes before F1271. Swapping the arguments
 							// swaps the output order.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq58_join(var6_filter_elements_nodename,var5_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ","http://www.galtarix.com/2014/edixml"), new seq58_join(var6_filter_elements_nodename,var5_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:
@@ -522,7 +522,7 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq60_join(closure.var1_first,closure.var2_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY","http://www.galtarix.com/2014/edixml"), new seq60_join(closure.var1_first,closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -532,7 +532,7 @@ namespace Mapping
 								state = 5;
 								goto case 5;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq61_join(closure.var3_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1","http://www.galtarix.com/2014/edixml"), new seq61_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:
@@ -551,7 +551,7 @@ namespace Mapping
 							// needs for its own children.
 							var6_first = (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LM", (Dalnezo.Mapforce.IMFNode) var5_filter_elements_nodename.Current));
 							var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", var6_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq62_join(var6_first,var7_filter_elements_nodename,(Dalnezo.Mapforce.IMFNode) var5_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM","http://www.galtarix.com/2014/edixml"), new seq62_join(var6_first,var7_filter_elements_nodename,(Dalnezo.Mapforce.IMFNode) var5_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 7:

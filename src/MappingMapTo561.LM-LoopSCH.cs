@@ -248,7 +248,7 @@ namespace Mapping
 								// All six arguments have the same static type as seq38_join's
 								// parameters, so a swapped order would still compile. It would put
 								// source values under the wrong element names.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N1",@"http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq38_join(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N1",@"http://www.galtarix.com/2014/edixml"), new seq38_join(
 								closure.var1_first
 								, closure.var2_filter_elements_nodename
 								, closure.var3_filter_elements_nodename
@@ -272,7 +272,7 @@ namespace Mapping
 								// An empty or exhausted N2 source moves on to case 4, which
 								// releases the enumerator. Zero N2 children give zero N2 elements.
 								if (!var8_filter_elements_nodename.MoveNext()) { state = 4; continue; }
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N2",@"http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq39_map(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N2",@"http://www.galtarix.com/2014/edixml"), new seq39_map(
 								(Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 								pos++;
 								return true;
@@ -290,7 +290,7 @@ namespace Mapping
 							case 6:
 							{
 								if (!var9_filter_elements_nodename.MoveNext()) { state = 7; continue; }
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N3",@"http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq40_map(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N3",@"http://www.galtarix.com/2014/edixml"), new seq40_map(
 								(Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
 								pos++;
 								return true;
@@ -303,7 +303,7 @@ namespace Mapping
 								// with no N4 element.
 								state = 11;
 								if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)) continue;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N4",@"http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq41_join(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N4",@"http://www.galtarix.com/2014/edixml"), new seq41_join(
 								closure.var10_filter_elements_nodename));
 								pos++;
 								return true;
@@ -312,7 +312,7 @@ namespace Mapping
 							{
 								state = 0;
 								if (!Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename)) return false;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"G61",@"http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq42_join(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"G61",@"http://www.galtarix.com/2014/edixml"), new seq42_join(
 								closure.var11_filter_elements_nodename));
 								pos++;
 								return true;

@@ -149,7 +149,7 @@ namespace Mapping
 						{
 							case 2:
 								state = 0;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Envelope", "http://www.galtarix.com/2014/edixml"), (IEnumerable) new seq1_join(closure.var1_instance_561));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Envelope", "http://www.galtarix.com/2014/edixml"), new seq1_join(closure.var1_instance_561));
 								pos++;
 								return true;
 						}
@@ -242,7 +242,7 @@ namespace Mapping
 									// one evaluation, not a repeated filter.
 									var3_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("IEA", (IMFNode)var2_filter_elements_nodename.Current));
 									var4_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("ISA", (IMFNode)var2_filter_elements_nodename.Current));
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Interchange", "http://www.galtarix.com/2014/edixml"), (IEnumerable) new seq2_join(var4_filter_elements_nodename, (IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Interchange", "http://www.galtarix.com/2014/edixml"), new seq2_join(var4_filter_elements_nodename, (IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -333,7 +333,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("ISA", "http://www.galtarix.com/2014/edixml"), (IEnumerable) new seq3_seq_(closure.var1_filter_elements_nodename));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("ISA", "http://www.galtarix.com/2014/edixml"), new seq3_seq_(closure.var1_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -352,7 +352,7 @@ namespace Mapping
 								{
 									var4_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("GE", (IMFNode)var3_filter_elements_nodename.Current));
 									var5_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("GS", (IMFNode)var3_filter_elements_nodename.Current));
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Group", "http://www.galtarix.com/2014/edixml"), (IEnumerable) new seq4_join(var5_filter_elements_nodename, (IMFNode)var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Group", "http://www.galtarix.com/2014/edixml"), new seq4_join(var5_filter_elements_nodename, (IMFNode)var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -368,7 +368,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("IEA", "http://www.galtarix.com/2014/edixml"), (IEnumerable) new seq53_seq_(closure.var6_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("IEA", "http://www.galtarix.com/2014/edixml"), new seq53_seq_(closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -609,7 +609,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), (IEnumerable) new seq5_seq_(closure.var1_filter_elements_nodename));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -647,7 +647,7 @@ namespace Mapping
 									var13_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F306", var9_first));
 									var14_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F337", var9_first));
 									var15_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F127_2", var9_first));
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Message_561", "http://www.galtarix.com/2014/edixml"), (IEnumerable) new seq6_join(var8_first, var5_create_qname, var9_first, var4_create_qname, var14_filter_elements_nodename, var12_filter_elements_nodename, var15_filter_elements_nodename, var11_filter_elements_nodename, var13_filter_elements_nodename, var6_filter_elements_nodename, (IMFNode)var3_filter_elements_nodename.Current, var7_filter_elements_nodename, var10_first));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Message_561", "http://www.galtarix.com/2014/edixml"), new seq6_join(var8_first, var5_create_qname, var9_first, var4_create_qname, var14_filter_elements_nodename, var12_filter_elements_nodename, var15_filter_elements_nodename, var11_filter_elements_nodename, var13_filter_elements_nodename, var6_filter_elements_nodename, (IMFNode)var3_filter_elements_nodename.Current, var7_filter_elements_nodename, var10_first));
 									pos++;
 									return true;
 								}
@@ -663,7 +663,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), (IEnumerable) new seq52_seq_(closure.var16_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), new seq52_seq_(closure.var16_filter_elements_nodename));
 								pos++;
 								return true;
 						}

@@ -243,7 +243,7 @@ namespace Mapping {
                                 // The ST header gets its own sequence with the ST source node and
                                 // the QName shared by the SE trailer. The same element name is
                                 // therefore used for the control-number field in both places.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.edixml.example/2014/edixml"), (IEnumerable) new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.edixml.example/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
                                 pos++;
                                 return true;
                             
@@ -251,7 +251,7 @@ namespace Mapping {
                                 state = 3;
                                 // BGN receives the five optional-field sequences in the order that
                                 // seq8_join tests them: F337, F623, F127_2, F640, F306.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BGN", "http://www.edixml.example/2014/edixml"), (IEnumerable) new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BGN", "http://www.edixml.example/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
                                 pos++;
                                 return true;
                             
@@ -281,7 +281,7 @@ namespace Mapping {
                                 // The AMT node is captured now, because Current moves on at the
                                 // next MoveNext. The child sequence is built lazily and reads only
                                 // this captured node.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.edixml.example/2014/edixml"), (IEnumerable) new seq9_seq_((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.edixml.example/2014/edixml"), new seq9_seq_((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
                             
@@ -330,7 +330,7 @@ namespace Mapping {
                                 // order the caches were built in. Swapping arguments of the same
                                 // IEnumerable type would still compile but would attach fields to
                                 // the wrong output elements.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.edixml.example/2014/edixml"), (IEnumerable) new seq10_join(var15_first, var19_filter_elements_nodename, var18_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var14_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.edixml.example/2014/edixml"), new seq10_join(var15_first, var19_filter_elements_nodename, var18_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var14_filter_elements_nodename));
                                 pos++;
                                 return true;
                             
@@ -384,7 +384,7 @@ namespace Mapping {
                                 // cache has the same type, so a misordered call still compiles and
                                 // maps fields to the wrong elements. closure.var4_create_qname is
                                 // the same QName object that BGN uses for its date element.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopCS", "http://www.edixml.example/2014/edixml"), (IEnumerable) new seq16_join(var29_filter_elements_nodename, var37_filter_elements_nodename, var33_filter_elements_nodename, var41_filter_elements_nodename, var28_filter_elements_nodename, var36_filter_elements_nodename, var32_filter_elements_nodename, var40_filter_elements_nodename, var27_filter_elements_nodename, var31_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename, var39_filter_elements_nodename, var25_filter_elements_nodename, var35_filter_elements_nodename, var38_filter_elements_nodename, var24_filter_elements_nodename, var34_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, closure.var4_create_qname, var22_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopCS", "http://www.edixml.example/2014/edixml"), new seq16_join(var29_filter_elements_nodename, var37_filter_elements_nodename, var33_filter_elements_nodename, var41_filter_elements_nodename, var28_filter_elements_nodename, var36_filter_elements_nodename, var32_filter_elements_nodename, var40_filter_elements_nodename, var27_filter_elements_nodename, var31_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename, var39_filter_elements_nodename, var25_filter_elements_nodename, var35_filter_elements_nodename, var38_filter_elements_nodename, var24_filter_elements_nodename, var34_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, closure.var4_create_qname, var22_filter_elements_nodename));
                                 pos++;
                                 return true;
                             
@@ -408,7 +408,7 @@ namespace Mapping {
                                 }
                                 {
                                 }
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.edixml.example/2014/edixml"), (IEnumerable) new seq39_join(closure.var42_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.edixml.example/2014/edixml"), new seq39_join(closure.var42_filter_elements_nodename));
                                 pos++;
                                 return true;
                             
@@ -417,7 +417,7 @@ namespace Mapping {
                                 // SE is always the last element and is always written, even with
                                 // no AMT, LoopN1, LoopCS or CTT children. State 0 ends the
                                 // sequence after it.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.edixml.example/2014/edixml"), (IEnumerable) new seq40_seq_(closure.var43_first, closure.var2_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.edixml.example/2014/edixml"), new seq40_seq_(closure.var43_first, closure.var2_create_qname));
                                 pos++;
                                 return true;
                             

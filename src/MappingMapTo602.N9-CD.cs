@@ -394,7 +394,7 @@ namespace Mapping
 				state = 2;
 				// PR is always emitted exactly once, before any NTE or CD. Its children are
 				// produced lazily by seq22_join from the same inputs.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PR", "http://www.kofax.com/2014/edixml") , (System.Collections.IEnumerable)new Mapping.MappingMapTo602.seq22_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_create_qname, closure.var8_filter_elements_nodename, closure.var9_create_qname, closure.var10_filter_elements_nodename));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PR", "http://www.kofax.com/2014/edixml") , new Mapping.MappingMapTo602.seq22_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_create_qname, closure.var8_filter_elements_nodename, closure.var9_create_qname, closure.var10_filter_elements_nodename));
 				++pos;
 				return true;
 
@@ -416,7 +416,7 @@ namespace Mapping
 				state = 3;
 				// The source NTE node is also passed so that seq23_join can read F3 from it
 				// directly.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml") , (System.Collections.IEnumerable)new Mapping.MappingMapTo602.seq23_join((System.Collections.IEnumerable)var13_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml") , new Mapping.MappingMapTo602.seq23_join((System.Collections.IEnumerable)var13_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
 				++pos;
 				return true;
 
@@ -448,7 +448,7 @@ namespace Mapping
 				// seq24_join takes these in a different order from the one they were built in:
 				// F498, F554, F259, F140, then F697, F690 and F260, paired with the passed-in
 				// QNames. Swapping any argument places a value under the wrong element.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CD", "http://www.kofax.com/2014/edixml") , (System.Collections.IEnumerable)new Mapping.MappingMapTo602.seq24_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, (System.Collections.IEnumerable)var17_filter_elements_nodename, (System.Collections.IEnumerable)var19_filter_elements_nodename, (System.Collections.IEnumerable)var20_filter_elements_nodename, (System.Collections.IEnumerable)var21_filter_elements_nodename, closure.var5_create_qname, (System.Collections.IEnumerable)var16_filter_elements_nodename, closure.var7_create_qname, (System.Collections.IEnumerable)var18_filter_elements_nodename, closure.var9_create_qname, (System.Collections.IEnumerable)var15_filter_elements_nodename));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CD", "http://www.kofax.com/2014/edixml") , new Mapping.MappingMapTo602.seq24_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, (System.Collections.IEnumerable)var17_filter_elements_nodename, (System.Collections.IEnumerable)var19_filter_elements_nodename, (System.Collections.IEnumerable)var20_filter_elements_nodename, (System.Collections.IEnumerable)var21_filter_elements_nodename, closure.var5_create_qname, (System.Collections.IEnumerable)var16_filter_elements_nodename, closure.var7_create_qname, (System.Collections.IEnumerable)var18_filter_elements_nodename, closure.var9_create_qname, (System.Collections.IEnumerable)var15_filter_elements_nodename));
 				++pos;
 				return true;
 

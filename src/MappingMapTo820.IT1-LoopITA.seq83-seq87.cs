@@ -378,7 +378,7 @@ namespace Mapping
 							// The REF content is handed over as a seq85_join rather than built
 							// here. Its fields are produced only when the created element's
 							// content is enumerated.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq85_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq85_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -391,7 +391,7 @@ namespace Mapping
 							}
 							// seq86_join receives the whole var4 sequence but reads only its first
 							// node.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq86_join(closure.var4_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq86_join(closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 						default:

@@ -505,7 +505,7 @@ namespace Mapping
 								state = 2;
 								// The same QName from the closure is passed both to ADX's content
 								// and to every LoopIT1, so changing it affects both places.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("ADX","http://www.kofax.com/2014/edixml"),(IEnumerable)new seq76_join(this.closure.var1_create_qname, this.closure.var2_first, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("ADX","http://www.kofax.com/2014/edixml"),new seq76_join(this.closure.var1_create_qname, this.closure.var2_first, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -529,7 +529,7 @@ namespace Mapping
 								// handed to the child join, which both tests and reads the
 								// sequence.
 								var7_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F363", (IMFNode)var6_filter_elements_nodename.Current));
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("NTE","http://www.kofax.com/2014/edixml"),(IEnumerable)new seq77_join(var7_filter_elements_nodename, (IMFNode)var6_filter_elements_nodename.Current));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("NTE","http://www.kofax.com/2014/edixml"),new seq77_join(var7_filter_elements_nodename, (IMFNode)var6_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							
@@ -557,7 +557,7 @@ namespace Mapping
 								var11_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F364_2", (IMFNode)var8_filter_elements_nodename.Current));
 								var12_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F365_2", (IMFNode)var8_filter_elements_nodename.Current));
 								var13_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F364_1", (IMFNode)var8_filter_elements_nodename.Current));
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("PER","http://www.kofax.com/2014/edixml"),(IEnumerable)new seq78_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var10_filter_elements_nodename, var13_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("PER","http://www.kofax.com/2014/edixml"),new seq78_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var10_filter_elements_nodename, var13_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -582,7 +582,7 @@ namespace Mapping
 								var15_first = (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("REF", (IMFNode)var14_filter_elements_nodename.Current));
 								var16_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F127", var15_first));
 								var17_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F352", var15_first));
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("LoopREF","http://www.kofax.com/2014/edixml"),(IEnumerable)new seq79_join(var15_first, var16_filter_elements_nodename, var17_filter_elements_nodename, (IMFNode)var14_filter_elements_nodename.Current));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("LoopREF","http://www.kofax.com/2014/edixml"),new seq79_join(var15_first, var16_filter_elements_nodename, var17_filter_elements_nodename, (IMFNode)var14_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							
@@ -635,7 +635,7 @@ namespace Mapping
 								// The arguments follow seq82_join's parameter order, not the
 								// numbering of the variables. Swapping two of them would put one
 								// field's value under another field's name without any error.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("LoopIT1","http://www.kofax.com/2014/edixml"),(IEnumerable)new seq82_join(var26_filter_elements_nodename, var21_first, var20_create_qname, var19_create_qname, var35_filter_elements_nodename, var25_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var29_filter_elements_nodename, var24_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename, var28_filter_elements_nodename, var23_filter_elements_nodename, var31_filter_elements_nodename, var36_filter_elements_nodename, var27_filter_elements_nodename, var22_filter_elements_nodename, var30_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var42_filter_elements_nodename, var34_filter_elements_nodename, var39_filter_elements_nodename, var43_filter_elements_nodename, (IMFNode)var18_filter_elements_nodename.Current, this.closure.var1_create_qname));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("LoopIT1","http://www.kofax.com/2014/edixml"),new seq82_join(var26_filter_elements_nodename, var21_first, var20_create_qname, var19_create_qname, var35_filter_elements_nodename, var25_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var29_filter_elements_nodename, var24_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename, var28_filter_elements_nodename, var23_filter_elements_nodename, var31_filter_elements_nodename, var36_filter_elements_nodename, var27_filter_elements_nodename, var22_filter_elements_nodename, var30_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var42_filter_elements_nodename, var34_filter_elements_nodename, var39_filter_elements_nodename, var43_filter_elements_nodename, (IMFNode)var18_filter_elements_nodename.Current, this.closure.var1_create_qname));
 								pos++;
 								return true;
 							

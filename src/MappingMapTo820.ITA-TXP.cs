@@ -502,7 +502,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								// empty condition
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXP", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo820.seq99_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXP", "http://www.kofax.com/2014/edixml"), new MappingMapTo820.seq99_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -537,7 +537,7 @@ namespace Mapping
 								// the shared QName, F954, F955, F956, F441, F662, F828, F325, then
 								// var1_create_qname. This differs from the variable numbering used
 								// above.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXI", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo820.seq100_join((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename, closure.var18_create_qname, var14_filter_elements_nodename, var16_filter_elements_nodename, var11_filter_elements_nodename, var13_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename, closure.var1_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXI", "http://www.kofax.com/2014/edixml"), new MappingMapTo820.seq100_join((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename, closure.var18_create_qname, var14_filter_elements_nodename, var16_filter_elements_nodename, var11_filter_elements_nodename, var13_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename, closure.var1_create_qname));
 								pos++;
 								return true;
 							// The TXI enumerator is released once it is exhausted. It is nulled so

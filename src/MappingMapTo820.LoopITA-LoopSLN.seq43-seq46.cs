@@ -23,7 +23,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 							// from seq44_join, built from filter results the enclosing mapping
 							// already prepared, so this step does no filtering of its own.
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("ITA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq44_join(
+								Dalnezo.Functions.Core.CreateQName("ITA", "http://www.kofax.com/2014/edixml"), new seq44_join(
 									closure.var1_first,
 									closure.var2_filter_elements_nodename,
 									closure.var3_filter_elements_nodename,
@@ -87,7 +87,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 							// F325. Swapping two arguments would put a value under the wrong
 							// element name.
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("TXI", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq45_join(
+								Dalnezo.Functions.Core.CreateQName("TXI", "http://www.kofax.com/2014/edixml"), new seq45_join(
 									(Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current,
 									var19_filter_elements_nodename,
 									closure.var27_create_qname,

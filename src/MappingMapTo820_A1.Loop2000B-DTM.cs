@@ -20,7 +20,7 @@ namespace Mapping
 						// Set the next state before yielding so the following call goes on to the
 						// Loop2100B elements instead of emitting ENT again.
 						state = 2;
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ENT", "http://www.kofax.com/2014/edixml"),(System.Collections.IEnumerable)new seq43_seq_(closure.var1_first, closure.var2_create_qname, closure.var3_create_qname, closure.var4_create_qname));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ENT", "http://www.kofax.com/2014/edixml"),new seq43_seq_(closure.var1_first, closure.var2_create_qname, closure.var3_create_qname, closure.var4_create_qname));
 						pos++;
 						return true;
 					
@@ -54,7 +54,7 @@ namespace Mapping
 						// F1036, F1037, F1038, F1039, then F66 paired with the qname ENT uses for
 						// F66, then F67 paired with the qname ENT uses for F67. Reordering them
 						// changes the output field order.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100B", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1", "http://www.kofax.com/2014/edixml"),(System.Collections.IEnumerable)new seq44_join(closure.var2_create_qname, var7_first, var9_filter_elements_nodename, var11_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var8_filter_elements_nodename, var10_filter_elements_nodename, closure.var3_create_qname, var12_filter_elements_nodename, closure.var4_create_qname))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100B", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1", "http://www.kofax.com/2014/edixml"),new seq44_join(closure.var2_create_qname, var7_first, var9_filter_elements_nodename, var11_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var8_filter_elements_nodename, var10_filter_elements_nodename, closure.var3_create_qname, var12_filter_elements_nodename, closure.var4_create_qname))));
 						pos++;
 						return true;
 					
@@ -73,7 +73,7 @@ namespace Mapping
 						if(!var15_filter_elements_nodename.MoveNext()){state = 7;goto case 7;}
 						// Only the first ADX of each Loop2200B is mapped.
 						var16_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("ADX", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2200B", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ADX", "http://www.kofax.com/2014/edixml"),(System.Collections.IEnumerable)new seq45_seq_(closure.var17_create_qname, var16_first))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2200B", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ADX", "http://www.kofax.com/2014/edixml"),new seq45_seq_(closure.var17_create_qname, var16_first))));
 						pos++;
 						return true;
 					
@@ -97,7 +97,7 @@ namespace Mapping
 						// F782_2 is optional in RMR, so it is cached for the Exists test followed
 						// by the First read in seq47_join.
 						var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F782_2", var22_first));
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2300B", "http://www.kofax.com/2014/edixml"),(System.Collections.IEnumerable)new seq46_join(var19_create_qname, var22_first, var20_create_qname, var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var21_filter_elements_nodename, closure.var24_create_qname, closure.var17_create_qname));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2300B", "http://www.kofax.com/2014/edixml"),new seq46_join(var19_create_qname, var22_first, var20_create_qname, var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var21_filter_elements_nodename, closure.var24_create_qname, closure.var17_create_qname));
 						pos++;
 						return true;
 					
@@ -398,7 +398,7 @@ namespace Mapping
 						state = 2;
 						// RMR is built from the first RMR only, and it is emitted before any REF.
 						// The output order of the loop depends on this state coming first.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RMR", "http://www.kofax.com/2014/edixml"),(System.Collections.IEnumerable)new seq47_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RMR", "http://www.kofax.com/2014/edixml"),new seq47_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename));
 						pos++;
 						return true;
 						
@@ -411,7 +411,7 @@ namespace Mapping
 						if(!var6_filter_elements_nodename.MoveNext()){state = 4;goto case 4;}
 						// Each REF gets its own seq48_seq_, which writes F128 and F127 using the
 						// same qnames as RMR.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"),(System.Collections.IEnumerable)new seq48_seq_(closure.var1_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current, closure.var3_create_qname));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"),new seq48_seq_(closure.var1_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current, closure.var3_create_qname));
 						pos++;
 						return true;
 					
@@ -426,7 +426,7 @@ namespace Mapping
 						if(!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)){state = 8;goto case 8;}
 						// A single DTM element is emitted from all cached DTM nodes. How they are
 						// combined is left to seq49_join.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq49_join(closure.var7_filter_elements_nodename, closure.var8_create_qname));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq49_join(closure.var7_filter_elements_nodename, closure.var8_create_qname));
 						pos++;
 						return true;
 						
@@ -440,7 +440,7 @@ namespace Mapping
 						// Only the first ADX in each Loop2320B is mapped, in the same way as
 						// Loop2200B.
 						var10_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("ADX", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2320B", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ADX", "http://www.kofax.com/2014/edixml"),(System.Collections.IEnumerable)new seq50_seq_(closure.var11_create_qname, var10_first))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2320B", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ADX", "http://www.kofax.com/2014/edixml"),new seq50_seq_(closure.var11_create_qname, var10_first))));
 						pos++;
 						return true;
 					

@@ -253,7 +253,7 @@ private class seq33_join : System.Collections.IEnumerable {
             state = 2;
             // N1 is always emitted first. Its contents come from seq34_join using the first node
             // and the pre-filtered field sequences.
-            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq34_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq34_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
             pos++;
             return true;
           case 2: 
@@ -267,7 +267,7 @@ private class seq33_join : System.Collections.IEnumerable {
             // The state stays at 3 while nodes remain, so each call yields one N2. When the nodes
             // run out, the loop moves to the cleanup state.
             if (!var8_filter_elements_nodename.MoveNext()) { state = 4; break; }
-            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq35_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
+            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq35_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
             pos++;
             return true;
           case 4: 
@@ -281,7 +281,7 @@ private class seq33_join : System.Collections.IEnumerable {
           case 6: 
             state = 6;
             if (!var9_filter_elements_nodename.MoveNext()) { state = 7; break; }
-            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq36_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
+            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq36_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
             pos++;
             return true;
           case 7: 
@@ -291,7 +291,7 @@ private class seq33_join : System.Collections.IEnumerable {
             // N4 is produced at most once, for the whole var10 sequence. If it is empty, the loop
             // goes straight to the REF loop.
             if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)) { state = 11; break; }
-            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq37_join(closure.var10_filter_elements_nodename));
+            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq37_join(closure.var10_filter_elements_nodename));
             pos++;
             return true;
           case 11: 
@@ -306,7 +306,7 @@ private class seq33_join : System.Collections.IEnumerable {
             // seq38_join then works on sequences tied to this REF node.
             var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
             var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq38_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename));
+            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq38_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename));
             pos++;
             return true;
           case 13: 
@@ -329,7 +329,7 @@ private class seq33_join : System.Collections.IEnumerable {
             // The argument order here, not the order the caches were built in, decides which field
             // seq39_join receives: F364_1 (var19) goes before F365_2 (var18) and F364_2 (var17).
             // Changing the order swaps contact values between output elements.
-            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq39_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename));
+            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq39_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename));
             pos++;
             return true;
           case 16: 

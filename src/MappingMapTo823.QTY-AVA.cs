@@ -373,7 +373,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BAT", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq22_join(closure.var1_filter_elements_nodename, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename)); pos++; return true;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BAT", "http://www.galtarix.com/2014/edixml"), new seq22_join(closure.var1_filter_elements_nodename, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename)); pos++; return true;
 							case 2:
 								state = 3;
 								// The enumerator is opened only when this step is first reached,
@@ -388,7 +388,7 @@ namespace Mapping
 								if (!var7_filter_elements_nodename.MoveNext()) { state = 4; goto case 4; }
 								// Each AVA child is wrapped with the current source node captured
 								// at this point, before the shared enumerator advances.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AVA", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq23_seq_(closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current)); pos++; return true;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AVA", "http://www.galtarix.com/2014/edixml"), new seq23_seq_(closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current)); pos++; return true;
 							case 4:
 								state = 8;
 								// The AVA enumerator is released before the next optional step, so
@@ -397,11 +397,11 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename)) {state = 8; goto case 8; } 
 								// This wrapper is created only when var9 has content, because
 								// seq24_seq_ reads from that sequence.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var10_create_qname, (System.Collections.IEnumerable)new seq24_seq_(closure.var11_create_qname, closure.var9_filter_elements_nodename, closure.var8_create_qname)); pos++; return true;
+								current = Dalnezo.Functions.Core.CreateElement(closure.var10_create_qname, new seq24_seq_(closure.var11_create_qname, closure.var9_filter_elements_nodename, closure.var8_create_qname)); pos++; return true;
 							case 8:
 								state = 11;
 								if (!Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_nodename)) {state = 11; goto case 11; } 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq25_join(closure.var12_filter_elements_nodename)); pos++; return true;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq25_join(closure.var12_filter_elements_nodename)); pos++; return true;
 							case 11:
 								state = 12;
 								var13_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("DTM", closure.var6_current).GetEnumerator();
@@ -422,7 +422,7 @@ namespace Mapping
 								// Arguments go by position into seq26_join, and their order does
 								// not match the numbering of the local variables. Keep this
 								// mapping when editing either side.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq26_join((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current, var17_filter_elements_nodename, closure.var2_create_qname, var18_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename, var19_filter_elements_nodename, var15_filter_elements_nodename)); pos++; return true;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq26_join((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current, var17_filter_elements_nodename, closure.var2_create_qname, var18_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename, var19_filter_elements_nodename, var15_filter_elements_nodename)); pos++; return true;
 							case 13:
 								state = 15;
 								MFEnumerator.Dispose(var13_filter_elements_nodename); var13_filter_elements_nodename = null;
@@ -451,7 +451,7 @@ namespace Mapping
 								var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F727", var23_first));
 								var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F507_2", var23_first));
 								var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F508_1", var23_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopBPS", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq27_join(var23_first, closure.var8_create_qname, var30_filter_elements_nodename, var27_filter_elements_nodename, var33_filter_elements_nodename, var25_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename, var32_filter_elements_nodename, var24_filter_elements_nodename, var28_filter_elements_nodename, var31_filter_elements_nodename, var21_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, closure.var2_create_qname, var22_filter_elements_nodename)); pos++; return true;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopBPS", "http://www.galtarix.com/2014/edixml"), new seq27_join(var23_first, closure.var8_create_qname, var30_filter_elements_nodename, var27_filter_elements_nodename, var33_filter_elements_nodename, var25_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename, var32_filter_elements_nodename, var24_filter_elements_nodename, var28_filter_elements_nodename, var31_filter_elements_nodename, var21_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, closure.var2_create_qname, var22_filter_elements_nodename)); pos++; return true;
 							case 16:
 								state = 0;
 								// The last loop's enumerator is disposed before the sequence

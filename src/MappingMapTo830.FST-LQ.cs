@@ -578,7 +578,7 @@ private class seq90_join : IEnumerable
 								state = 2;
 								// LM content comes from seq91_join: F559 always, and F822 only
 								// when present.
-								current = Core.CreateElement(Core.CreateQName("LM", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq91_join(closure.var1_first,closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("LM", "http://www.galtarix.com/2014/edixml"), new seq91_join(closure.var1_first,closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -606,7 +606,7 @@ private class seq90_join : IEnumerable
 									// The caches are passed in swapped order: seq92_join takes
 									// F1270 first and F1271 second, so F1270 is written before
 									// F1271 even though F1271 is read first.
-									current = Core.CreateElement(Core.CreateQName("LQ", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq92_join(var6_filter_elements_nodename,var5_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("LQ", "http://www.galtarix.com/2014/edixml"), new seq92_join(var6_filter_elements_nodename,var5_filter_elements_nodename));
 									pos++;
 									return true;
 								}

@@ -402,7 +402,7 @@ namespace Mapping
 						// C001 is a composite element. Its content is built lazily by seq38_join
 						// from the same source nodes that passed the existence check, not from a
 						// single text value.
-						current = Core.CreateElement(Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq38_join(closure.var4_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"), new seq38_join(closure.var4_filter_elements_nodename));
 						pos++;
 						return true;
 						case 13:

@@ -66,7 +66,7 @@ namespace Mapping
 								// The header element comes first and is produced without reading
 								// any child nodes. Its content is the lazy seq32_map sequence,
 								// which is only read when the element's children are enumerated.
-								current = Core.CreateElement(Core.CreateQName("NX1", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new MappingMapTo833.seq32_map(closure.var1_current));
+								current = Core.CreateElement(Core.CreateQName("NX1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo833.seq32_map(closure.var1_current));
 								// Position counts the items yielded so far, so after the first
 								// yield it is 1.
 								pos++;
@@ -87,7 +87,7 @@ namespace Mapping
 									// Each source NX2 node produces one target NX2, in source
 									// order. With zero source NX2 nodes, the output is the header
 									// alone.
-									current = Core.CreateElement(Core.CreateQName("NX2", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new MappingMapTo833.seq33_seq_((IMFNode)var2_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("NX2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo833.seq33_seq_((IMFNode)var2_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}

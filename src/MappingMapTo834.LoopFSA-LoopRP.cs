@@ -56,7 +56,7 @@ namespace Mapping
 								// The first item is the FSA element itself, carrying the plan and
 								// coverage fields. The AMT and DTP elements that follow are
 								// yielded as siblings of FSA, not as its children.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FSA", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq89_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FSA", "http://www.galtarix.com/2014/edixml"), new seq89_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -72,7 +72,7 @@ namespace Mapping
 									state = 4;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq90_seq_((Dalnezo.Mapforce.IMFNode)amtEnumerator.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq90_seq_((Dalnezo.Mapforce.IMFNode)amtEnumerator.Current));
 								pos++;
 								return true;
 							case 4:
@@ -95,7 +95,7 @@ namespace Mapping
 									state = 7;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq91_seq_((Dalnezo.Mapforce.IMFNode)dtpEnumerator.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq91_seq_((Dalnezo.Mapforce.IMFNode)dtpEnumerator.Current));
 								pos++;
 								return true;
 							case 7:

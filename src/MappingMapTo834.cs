@@ -144,7 +144,7 @@ namespace Mapping
 								// The attribute has to be yielded before any child element so the
 								// writer can attach it to Envelope. Moving this state after the
 								// Interchange loop would put an attribute after element content.
-								current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("xsi:schemaLocation", "http://www.w3.org/2001/XMLSchema-instance"), Dalnezo.Functions.Core.Box((string)"http://www.galtarix.com/2014/edixml D:/EDI/SCHEMAS1/X12.3040/834/834.xsd"));
+								current = Dalnezo.Functions.Core.CreateAttribute(Dalnezo.Functions.Core.CreateQName("xsi:schemaLocation", "http://www.w3.org/2001/XMLSchema-instance"), Dalnezo.Functions.Core.Box("http://www.galtarix.com/2014/edixml D:/EDI/SCHEMAS1/X12.3040/834/834.xsd"));
 								pos++;
 								return true;
 							case 2:

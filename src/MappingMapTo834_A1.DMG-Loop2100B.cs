@@ -61,7 +61,7 @@ namespace Mapping {
 								// Each C056 element gets its children from a seq30_join over that
 								// one matched node. The children are built lazily when the element
 								// content is enumerated.
-								current = Core.CreateElement(Core.CreateQName("C056", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq30_join((IMFNode)var2_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("C056", "http://www.galtarix.com/2014/edixml"), new seq30_join((IMFNode)var2_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 9:
@@ -613,7 +613,7 @@ namespace Mapping {
 								// The remaining names and the source sequence are passed unchanged
 								// into seq37_join. The order of arguments must match that
 								// constructor, since several of them share the QName type.
-								current = Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq37_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname));
+								current = Core.CreateElement(closure.var1_create_qname, new seq37_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname));
 								pos++;
 								return true;
 							case 2:
@@ -624,7 +624,7 @@ namespace Mapping {
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("DMG", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq38_join(closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("DMG", "http://www.galtarix.com/2014/edixml"), new seq38_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 						}

@@ -35,13 +35,13 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INS", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new Mapping.MappingMapTo834_A1.seq18_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INS", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo834_A1.seq18_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
 								pos++;
 								return true;
 						
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var13_create_qname, (System.Collections.IEnumerable)new Mapping.MappingMapTo834_A1.seq20_seq_(closure.var14_create_qname, closure.var15_first, closure.var16_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(closure.var13_create_qname, new Mapping.MappingMapTo834_A1.seq20_seq_(closure.var14_create_qname, closure.var15_first, closure.var16_create_qname));
 								pos++;
 								return true;
 						
@@ -56,7 +56,7 @@ namespace Mapping
 									state = 6;
 									break; // next loop iteration
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new Mapping.MappingMapTo834_A1.seq21_seq_(closure.var14_create_qname, closure.var17_filter_elements_nodename, closure.var16_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo834_A1.seq21_seq_(closure.var14_create_qname, closure.var17_filter_elements_nodename, closure.var16_create_qname));
 								pos++;
 								return true;
 						
@@ -78,7 +78,7 @@ namespace Mapping
 									state = 8;
 									break; // next loop iteration
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new Mapping.MappingMapTo834_A1.seq22_seq_(closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, closure.var16_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo834_A1.seq22_seq_(closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, closure.var16_create_qname));
 								pos++;
 								return true;
 						
@@ -100,7 +100,7 @@ namespace Mapping
 									state = 11;
 									break; // next loop iteration
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new Mapping.MappingMapTo834_A1.seq23_seq_((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo834_A1.seq23_seq_((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
 								pos++;
 								return true;
 						
@@ -111,7 +111,7 @@ namespace Mapping
 								// Loop2100A has no existence check, so it is always emitted, even
 								// when its source parts are absent. Its inputs all come from the
 								// closure, so they were prepared once per member.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100A", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new Mapping.MappingMapTo834_A1.seq24_join(closure.var21_create_qname, closure.var22_create_qname, closure.var23_first, closure.var24_create_qname, closure.var25_create_qname, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename, closure.var31_create_qname, closure.var32_filter_elements_nodename, closure.var33_create_qname, closure.var34_filter_elements_nodename, closure.var35_filter_elements_nodename, closure.var36_create_qname, closure.var37_create_qname, closure.var38_first, closure.var39_filter_elements_nodename, closure.var40_filter_elements_nodename, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename, closure.var44_filter_elements_nodename, closure.var45_filter_elements_nodename, closure.var46_first, closure.var47_filter_elements_nodename, closure.var48_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100A", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo834_A1.seq24_join(closure.var21_create_qname, closure.var22_create_qname, closure.var23_first, closure.var24_create_qname, closure.var25_create_qname, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename, closure.var31_create_qname, closure.var32_filter_elements_nodename, closure.var33_create_qname, closure.var34_filter_elements_nodename, closure.var35_filter_elements_nodename, closure.var36_create_qname, closure.var37_create_qname, closure.var38_first, closure.var39_filter_elements_nodename, closure.var40_filter_elements_nodename, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename, closure.var44_filter_elements_nodename, closure.var45_filter_elements_nodename, closure.var46_first, closure.var47_filter_elements_nodename, closure.var48_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -122,7 +122,7 @@ namespace Mapping
 									state = 16;
 									break; // next loop iteration
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100B", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new Mapping.MappingMapTo834_A1.seq36_join(closure.var21_create_qname, closure.var22_create_qname, closure.var49_filter_elements_nodename, closure.var24_create_qname, closure.var25_create_qname, closure.var31_create_qname, closure.var33_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100B", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo834_A1.seq36_join(closure.var21_create_qname, closure.var22_create_qname, closure.var49_filter_elements_nodename, closure.var24_create_qname, closure.var25_create_qname, closure.var31_create_qname, closure.var33_create_qname));
 								pos++;
 								return true;
 
@@ -133,7 +133,7 @@ namespace Mapping
 									state = 19;
 									break; // next loop iteration
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100C", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new Mapping.MappingMapTo834_A1.seq40_seq_(closure.var21_create_qname, closure.var22_create_qname, closure.var50_filter_elements_nodename, closure.var24_create_qname, closure.var36_create_qname, closure.var37_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100C", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo834_A1.seq40_seq_(closure.var21_create_qname, closure.var22_create_qname, closure.var50_filter_elements_nodename, closure.var24_create_qname, closure.var36_create_qname, closure.var37_create_qname));
 								pos++;
 								return true;
 						
@@ -173,7 +173,7 @@ namespace Mapping
 								var66_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1038", var54_first));
 								// The same closure qualified names are shared by every 2100D
 								// element; only the node-derived sequences differ per iteration.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100D", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new Mapping.MappingMapTo834_A1.seq44_join(closure.var21_create_qname, closure.var22_create_qname, var54_first, closure.var24_create_qname, var61_filter_elements_nodename, closure.var25_create_qname, var63_filter_elements_nodename, var65_filter_elements_nodename, var66_filter_elements_nodename, var59_filter_elements_nodename, var62_filter_elements_nodename, closure.var31_create_qname, var64_filter_elements_nodename, closure.var33_create_qname, var52_filter_elements_nodename, var53_filter_elements_nodename, closure.var36_create_qname, closure.var37_create_qname, var55_first, var58_filter_elements_nodename, var60_filter_elements_nodename, var56_filter_elements_nodename, var57_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100D", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo834_A1.seq44_join(closure.var21_create_qname, closure.var22_create_qname, var54_first, closure.var24_create_qname, var61_filter_elements_nodename, closure.var25_create_qname, var63_filter_elements_nodename, var65_filter_elements_nodename, var66_filter_elements_nodename, var59_filter_elements_nodename, var62_filter_elements_nodename, closure.var31_create_qname, var64_filter_elements_nodename, closure.var33_create_qname, var52_filter_elements_nodename, var53_filter_elements_nodename, closure.var36_create_qname, closure.var37_create_qname, var55_first, var58_filter_elements_nodename, var60_filter_elements_nodename, var56_filter_elements_nodename, var57_filter_elements_nodename));
 								pos++;
 								return true;
 						
@@ -202,7 +202,7 @@ namespace Mapping
 								var73_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1715", var71_first));
 								var74_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F156", var71_first));
 								var75_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F116", var71_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100E", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new Mapping.MappingMapTo834_A1.seq49_join(closure.var21_create_qname, closure.var22_create_qname, var70_first, closure.var24_create_qname, closure.var25_create_qname, var68_filter_elements_nodename, var69_filter_elements_nodename, closure.var36_create_qname, closure.var37_create_qname, var71_first, var74_filter_elements_nodename, var75_filter_elements_nodename, var72_filter_elements_nodename, var73_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100E", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo834_A1.seq49_join(closure.var21_create_qname, closure.var22_create_qname, var70_first, closure.var24_create_qname, closure.var25_create_qname, var68_filter_elements_nodename, var69_filter_elements_nodename, closure.var36_create_qname, closure.var37_create_qname, var71_first, var74_filter_elements_nodename, var75_filter_elements_nodename, var72_filter_elements_nodename, var73_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -218,7 +218,7 @@ namespace Mapping
 									state = 28;
 									break; // next loop iteration
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100F", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new Mapping.MappingMapTo834_A1.seq54_join(closure.var21_create_qname, closure.var22_create_qname, closure.var76_filter_elements_nodename, closure.var24_create_qname, closure.var25_create_qname, closure.var31_create_qname, closure.var33_create_qname, closure.var36_create_qname, closure.var37_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100F", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo834_A1.seq54_join(closure.var21_create_qname, closure.var22_create_qname, closure.var76_filter_elements_nodename, closure.var24_create_qname, closure.var25_create_qname, closure.var31_create_qname, closure.var33_create_qname, closure.var36_create_qname, closure.var37_create_qname));
 								pos++;
 								return true;
 						
@@ -250,7 +250,7 @@ namespace Mapping
 								var89_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var80_first));
 								var90_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1036", var80_first));
 								var91_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1038", var80_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100G", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new Mapping.MappingMapTo834_A1.seq59_join(closure.var21_create_qname, closure.var22_create_qname, var80_first, closure.var24_create_qname, closure.var25_create_qname, var90_filter_elements_nodename, var88_filter_elements_nodename, var91_filter_elements_nodename, var85_filter_elements_nodename, var89_filter_elements_nodename, closure.var31_create_qname, var87_filter_elements_nodename, closure.var33_create_qname, var78_filter_elements_nodename, var79_filter_elements_nodename, closure.var36_create_qname, closure.var37_create_qname, var81_first, var84_filter_elements_nodename, var86_filter_elements_nodename, var82_filter_elements_nodename, var83_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100G", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo834_A1.seq59_join(closure.var21_create_qname, closure.var22_create_qname, var80_first, closure.var24_create_qname, closure.var25_create_qname, var90_filter_elements_nodename, var88_filter_elements_nodename, var91_filter_elements_nodename, var85_filter_elements_nodename, var89_filter_elements_nodename, closure.var31_create_qname, var87_filter_elements_nodename, closure.var33_create_qname, var78_filter_elements_nodename, var79_filter_elements_nodename, closure.var36_create_qname, closure.var37_create_qname, var81_first, var84_filter_elements_nodename, var86_filter_elements_nodename, var82_filter_elements_nodename, var83_filter_elements_nodename));
 								pos++;
 								return true;
 						
@@ -263,7 +263,7 @@ namespace Mapping
 									state = 34;
 									break; // next loop iteration
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100H", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new Mapping.MappingMapTo834_A1.seq64_join(closure.var21_create_qname, closure.var22_create_qname, closure.var92_filter_elements_nodename, closure.var24_create_qname, closure.var25_create_qname, closure.var36_create_qname, closure.var37_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100H", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo834_A1.seq64_join(closure.var21_create_qname, closure.var22_create_qname, closure.var92_filter_elements_nodename, closure.var24_create_qname, closure.var25_create_qname, closure.var36_create_qname, closure.var37_create_qname));
 								pos++;
 								return true;
 						
@@ -285,7 +285,7 @@ namespace Mapping
 								var94_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DSB", (Dalnezo.Mapforce.IMFNode)var93_filter_elements_nodename.Current));
 								var95_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F235", var94_first));
 								var96_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1137", var94_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2200", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new Mapping.MappingMapTo834_A1.seq68_join(var94_first, var95_filter_elements_nodename, var96_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var93_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2200", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo834_A1.seq68_join(var94_first, var95_filter_elements_nodename, var96_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var93_filter_elements_nodename.Current));
 								pos++;
 								return true;
 						
@@ -314,7 +314,7 @@ namespace Mapping
 								// Loop2300 reuses many closure names, including the INS and REF
 								// names from the start of the member. A change to those names
 								// therefore affects both levels.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2300", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new Mapping.MappingMapTo834_A1.seq71_join(closure.var2_create_qname, var99_first, var102_filter_elements_nodename, var100_filter_elements_nodename, var101_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var97_filter_elements_nodename.Current, closure.var13_create_qname, closure.var14_create_qname, closure.var16_create_qname, var98_filter_elements_nodename, closure.var103_create_qname, closure.var21_create_qname, closure.var22_create_qname, closure.var24_create_qname, closure.var25_create_qname, closure.var31_create_qname, closure.var33_create_qname, closure.var36_create_qname, closure.var37_create_qname, closure.var104_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2300", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo834_A1.seq71_join(closure.var2_create_qname, var99_first, var102_filter_elements_nodename, var100_filter_elements_nodename, var101_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var97_filter_elements_nodename.Current, closure.var13_create_qname, closure.var14_create_qname, closure.var16_create_qname, var98_filter_elements_nodename, closure.var103_create_qname, closure.var21_create_qname, closure.var22_create_qname, closure.var24_create_qname, closure.var25_create_qname, closure.var31_create_qname, closure.var33_create_qname, closure.var36_create_qname, closure.var37_create_qname, closure.var104_create_qname));
 								pos++;
 								return true;
 						
@@ -349,7 +349,7 @@ namespace Mapping
 								// The nested Loop2750 sequence is cached per Loop2710 because the
 								// child join may walk it more than once.
 								var107_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("Loop2750", (Dalnezo.Mapforce.IMFNode)var106_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2710", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new Mapping.MappingMapTo834_A1.seq93_join((Dalnezo.Mapforce.IMFNode)var106_filter_elements_nodename.Current, var107_filter_elements_nodename, closure.var108_create_qname, closure.var22_create_qname, closure.var14_create_qname, closure.var16_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2710", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo834_A1.seq93_join((Dalnezo.Mapforce.IMFNode)var106_filter_elements_nodename.Current, var107_filter_elements_nodename, closure.var108_create_qname, closure.var22_create_qname, closure.var14_create_qname, closure.var16_create_qname));
 								pos++;
 								return true;
 						

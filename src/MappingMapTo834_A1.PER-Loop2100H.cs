@@ -598,7 +598,7 @@ namespace Mapping
 							state = 2;
 							// The child sequence is passed as an IEnumerable, so its fields come
 							// from seq65_join's enumerator, not from this one.
-							current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname , (IEnumerable)new seq65_join( closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname ) );
+							current = Dalnezo.Functions.Core.CreateElement( closure.var1_create_qname , new seq65_join( closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname ) );
 							pos++;
 							return true;
 						}
@@ -613,7 +613,7 @@ namespace Mapping
 								goto case 5;
 							}
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "N3" , "http://www.galtarix.com/2014/edixml" ) , (IEnumerable)new seq66_map( closure.var3_filter_elements_nodename ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "N3" , "http://www.galtarix.com/2014/edixml" ) , new seq66_map( closure.var3_filter_elements_nodename ) );
 							pos++;
 							return true;
 						}
@@ -622,7 +622,7 @@ namespace Mapping
 							// The third element is written without any Exists check, so this
 							// sequence always yields two or three elements.
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement( closure.var6_create_qname , (IEnumerable)new seq67_join( closure.var7_create_qname, closure.var3_filter_elements_nodename ) );
+							current = Dalnezo.Functions.Core.CreateElement( closure.var6_create_qname , new seq67_join( closure.var7_create_qname, closure.var3_filter_elements_nodename ) );
 							pos++;
 							return true;
 						}

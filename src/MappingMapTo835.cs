@@ -276,7 +276,7 @@ namespace Mapping
 								// The ST element gets its two children from seq7_seq_. The second
 								// child is named by var2_create_qname, the same name later used
 								// inside SE.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 								pos++;
 								return true;
 							}
@@ -286,7 +286,7 @@ namespace Mapping
 								// BPR receives the nineteen prepared field sequences unchanged,
 								// and they are passed in the same order the constructor received
 								// them.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BPR", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BPR", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -394,7 +394,7 @@ namespace Mapping
 							// One NTE element is produced for each source NTE. The cached F363
 							// sequence is passed along, so its filter runs once even though it is
 							// read more than once.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq9_join(var24_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var23_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new seq9_join(var24_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var23_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						}
@@ -417,7 +417,7 @@ namespace Mapping
 						{
 							// After this yield, state 9 sends the next call to L2, so TRN is never
 							// emitted twice.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq10_join(closure.var25_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN", "http://www.galtarix.com/2014/edixml"), new seq10_join(closure.var25_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -433,7 +433,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq11_join(closure.var26_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new seq11_join(closure.var26_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -460,7 +460,7 @@ namespace Mapping
 							// The cached F127 and F352 sequences are passed in the opposite order
 							// from how they were created. The seq12_join parameter order decides
 							// which is which.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq12_join((Dalnezo.Mapforce.IMFNode) var27_filter_elements_nodename.Current, var29_filter_elements_nodename, var28_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq12_join((Dalnezo.Mapforce.IMFNode) var27_filter_elements_nodename.Current, var29_filter_elements_nodename, var28_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -493,7 +493,7 @@ namespace Mapping
 							var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode) var30_filter_elements_nodename.Current));
 							// The six DTM field sequences are cached one time per DTM source
 							// element, so each filter runs once per element.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq13_join((Dalnezo.Mapforce.IMFNode) var30_filter_elements_nodename.Current, var31_filter_elements_nodename, var36_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq13_join((Dalnezo.Mapforce.IMFNode) var30_filter_elements_nodename.Current, var31_filter_elements_nodename, var36_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -530,7 +530,7 @@ namespace Mapping
 							var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98_2", var39_first));
 							// Each LoopN1 element is built from the first N1, its five field
 							// sequences, the loop node and the N4 sequence.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq14_join(var39_first, var40_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename, var41_filter_elements_nodename, var44_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var37_filter_elements_nodename.Current, var38_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq14_join(var39_first, var40_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename, var41_filter_elements_nodename, var44_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var37_filter_elements_nodename.Current, var38_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -555,7 +555,7 @@ namespace Mapping
 							var47_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("TS2", (Dalnezo.Mapforce.IMFNode) var45_filter_elements_nodename.Current));
 							// LoopLX reuses var4_create_qname, the same name given to BPR. A
 							// change to that name affects both elements.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLX", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq21_join((Dalnezo.Mapforce.IMFNode) var45_filter_elements_nodename.Current, var46_filter_elements_nodename, var47_filter_elements_nodename, closure.var4_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLX", "http://www.galtarix.com/2014/edixml"), new seq21_join((Dalnezo.Mapforce.IMFNode) var45_filter_elements_nodename.Current, var46_filter_elements_nodename, var47_filter_elements_nodename, closure.var4_create_qname));
 							pos++;
 							return true;
 						}
@@ -596,7 +596,7 @@ namespace Mapping
 							var58_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F782_3", (Dalnezo.Mapforce.IMFNode) var48_filter_elements_nodename.Current));
 							// The ten PLB field sequences are passed in the order that seq44_join
 							// expects, which differs from the order they were created above.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PLB", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq44_join((Dalnezo.Mapforce.IMFNode) var48_filter_elements_nodename.Current, var54_filter_elements_nodename, var56_filter_elements_nodename, var53_filter_elements_nodename, var58_filter_elements_nodename, var55_filter_elements_nodename, var50_filter_elements_nodename, var57_filter_elements_nodename, var51_filter_elements_nodename, var49_filter_elements_nodename, var52_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PLB", "http://www.galtarix.com/2014/edixml"), new seq44_join((Dalnezo.Mapforce.IMFNode) var48_filter_elements_nodename.Current, var54_filter_elements_nodename, var56_filter_elements_nodename, var53_filter_elements_nodename, var58_filter_elements_nodename, var55_filter_elements_nodename, var50_filter_elements_nodename, var57_filter_elements_nodename, var51_filter_elements_nodename, var49_filter_elements_nodename, var52_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -607,7 +607,7 @@ namespace Mapping
 						// SE is always emitted last, even when every repeating group was empty.
 						// State 0 set above ends the sequence on the next call. SE reuses
 						// var2_create_qname from ST.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq45_seq_(closure.var59_first, closure.var2_create_qname));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq45_seq_(closure.var59_first, closure.var2_create_qname));
 						pos++;
 						return true;
 					}

@@ -165,7 +165,7 @@ namespace Mapping
 							// The child content is a seq18_join built lazily from the closure
 							// values; var6 to var9 become its optional F156, F559, F1222 and F1223
 							// fields.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq18_join(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq18_join(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -178,7 +178,7 @@ namespace Mapping
 								continue;
 							}
 							
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq19_join(closure.var10_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new seq19_join(closure.var10_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:
@@ -212,7 +212,7 @@ namespace Mapping
 							// The arguments are not in the order the sequences were built above;
 							// they must match the seq20_join constructor's parameter order, so
 							// don't reorder them to look tidy.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2010", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo837.seq20_join(var14_first, var21_filter_elements_nodename, var20_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var15_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2010", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq20_join(var14_first, var21_filter_elements_nodename, var20_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var15_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname));
 							pos++;
 							return true;
 						case 7:
@@ -251,7 +251,7 @@ namespace Mapping
 							var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1336", var25_first));
 							// As with seq20_join, the argument order follows the seq27_join
 							// constructor and is unrelated to the var numbering.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo837.seq27_join(var24_create_qname, var23_create_qname, var25_first, var27_filter_elements_nodename, var29_filter_elements_nodename, closure.var5_create_qname, var31_filter_elements_nodename, var33_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, closure.var4_create_qname, closure.var1_create_qname, closure.var2_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq27_join(var24_create_qname, var23_create_qname, var25_first, var27_filter_elements_nodename, var29_filter_elements_nodename, closure.var5_create_qname, var31_filter_elements_nodename, var33_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, closure.var4_create_qname, closure.var1_create_qname, closure.var2_create_qname));
 							pos++;
 							return true;
 						case 10:

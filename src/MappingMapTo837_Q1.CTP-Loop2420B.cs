@@ -212,11 +212,11 @@ namespace Mapping {
 							// The child sequence is passed unevaluated to `CreateElement`, so the
 							// NM1 fields are read only when the consumer walks that element's
 							// content.
-							case 1: state = 2; System.Collections.IEnumerable var11_seq457_join = (System.Collections.IEnumerable)new MappingMapTo837_Q1.seq457_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname);current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, var11_seq457_join);pos++; return true;
+							case 1: state = 2; System.Collections.IEnumerable var11_seq457_join = new MappingMapTo837_Q1.seq457_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname);current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, var11_seq457_join);pos++; return true;
 							// PRV is optional. When the first source node has no PRV child, this
 							// step yields nothing and jumps straight to the REF loop, so no empty
 							// PRV element is written. States 3 and 4 are never used.
-							case 2: state = 5; if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("PRV", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))) { state = 5; goto case 5; } System.Collections.IEnumerable var12_seq458_seq_ = (System.Collections.IEnumerable)new MappingMapTo837_Q1.seq458_seq_(closure.var3_filter_elements_nodename, closure.var8_create_qname, closure.var9_create_qname);current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRV", "http://www.kofax.com/2014/edixml"), var12_seq458_seq_);pos++; return true;
+							case 2: state = 5; if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("PRV", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))) { state = 5; goto case 5; } System.Collections.IEnumerable var12_seq458_seq_ = new MappingMapTo837_Q1.seq458_seq_(closure.var3_filter_elements_nodename, closure.var8_create_qname, closure.var9_create_qname);current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRV", "http://www.kofax.com/2014/edixml"), var12_seq458_seq_);pos++; return true;
 							// This opens the REF enumeration once and falls straight into step 6.
 							// The value is kept in a field because step 6 runs again on every
 							// later call.
@@ -224,7 +224,7 @@ namespace Mapping {
 							// The state stays at 6, so each call yields one REF element for the
 							// next REF node. Zero REF nodes produce no REF output and go directly
 							// to step 7.
-							case 6: state = 6; if(!var10_filter_elements_nodename.MoveNext()) { state = 7; goto case 7; } System.Collections.IEnumerable var13_seq459_join = (System.Collections.IEnumerable)new MappingMapTo837_Q1.seq459_join(closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, closure.var9_create_qname);current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), var13_seq459_join);pos++; return true;
+							case 6: state = 6; if(!var10_filter_elements_nodename.MoveNext()) { state = 7; goto case 7; } System.Collections.IEnumerable var13_seq459_join = new MappingMapTo837_Q1.seq459_join(closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, closure.var9_create_qname);current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), var13_seq459_join);pos++; return true;
 							// This releases the REF enumerator once it is exhausted and returns
 							// false. The field is set to null so that a later `Dispose` does not
 							// release it twice.
@@ -481,7 +481,7 @@ namespace Mapping {
 							// C040 is optional. When it is absent, the REF element ends after
 							// F127. When it is present, the same two qualified names are passed
 							// on, so C040's children share the F128 and F127 element names.
-							case 3: state = 0; if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("C040", closure.var2_current))) { state = 0; return false; } System.Collections.IEnumerable var8_seq460_seq_ = (System.Collections.IEnumerable)new MappingMapTo837_Q1.seq460_seq_(closure.var1_create_qname, closure.var2_current, closure.var3_create_qname);current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C040", "http://www.kofax.com/2014/edixml"), var8_seq460_seq_);pos++; return true;
+							case 3: state = 0; if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("C040", closure.var2_current))) { state = 0; return false; } System.Collections.IEnumerable var8_seq460_seq_ = new MappingMapTo837_Q1.seq460_seq_(closure.var1_create_qname, closure.var2_current, closure.var3_create_qname);current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C040", "http://www.kofax.com/2014/edixml"), var8_seq460_seq_);pos++; return true;
 							
                         }
                     }
@@ -637,13 +637,13 @@ namespace Mapping {
                         {
 							// The wrapper's children come from a lazily evaluated `seq462_join`,
 							// so its source fields are read only when that content is consumed.
-							case 1: state = 2; System.Collections.IEnumerable var10_seq462_join = (System.Collections.IEnumerable)new MappingMapTo837_Q1.seq462_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname);current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, var10_seq462_join);pos++; return true;
+							case 1: state = 2; System.Collections.IEnumerable var10_seq462_join = new MappingMapTo837_Q1.seq462_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname);current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, var10_seq462_join);pos++; return true;
 							// This opens the REF enumeration once and falls through to step 3 in
 							// the same call.
 							case 2: state = 3; var7_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("REF", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)).GetEnumerator(); goto case 3;
 							// The state stays at 3, so each call yields one REF element. An input
 							// with no REF nodes moves straight to cleanup.
-							case 3: state = 3; if(!var7_filter_elements_nodename.MoveNext()) { state = 4; goto case 4; } System.Collections.IEnumerable var12_seq463_join = (System.Collections.IEnumerable)new MappingMapTo837_Q1.seq463_join(closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, closure.var9_create_qname);current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), var12_seq463_join);pos++; return true;
+							case 3: state = 3; if(!var7_filter_elements_nodename.MoveNext()) { state = 4; goto case 4; } System.Collections.IEnumerable var12_seq463_join = new MappingMapTo837_Q1.seq463_join(closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, closure.var9_create_qname);current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), var12_seq463_join);pos++; return true;
 							// This disposes the exhausted enumerator and clears the field, so a
 							// later `Dispose` call finds nothing to release.
 							case 4: state = 0; Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter_elements_nodename);var7_filter_elements_nodename = null; return false; 

@@ -554,7 +554,7 @@ namespace Mapping {
 							state = 2;
 							// The LQ content is built lazily by seq270_seq_ using the closure's
 							// names and node.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq270_seq_(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), new seq270_seq_(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname));
 							pos++;
 							return true;
 						case 2:
@@ -581,7 +581,7 @@ namespace Mapping {
 							// The qualifier sequences and the name fields are interleaved here:
 							// var8 comes last, and the name var11_create_qname is passed before
 							// it.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FRM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq271_join((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, var7_filter_elements_nodename, closure.var10_create_qname, var9_filter_elements_nodename, closure.var11_create_qname, var8_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FRM", "http://www.kofax.com/2014/edixml"), new seq271_join((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, var7_filter_elements_nodename, closure.var10_create_qname, var9_filter_elements_nodename, closure.var11_create_qname, var8_filter_elements_nodename));
 							// State stays at 3, so the next call advances to the next FRM node.
 							pos++;
 							return true;

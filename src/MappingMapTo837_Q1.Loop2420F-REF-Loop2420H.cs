@@ -93,7 +93,7 @@ namespace Mapping
 									state = 2;
 									// The header element is built first, so it always comes before
 									// any REF element. Its children come lazily from seq483_join.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable) new seq483_join(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq483_join(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_create_qname));
 									pos++;
 									return true;
 								}
@@ -124,7 +124,7 @@ namespace Mapping
 									// The REF node itself is passed down, so F128 and F127 are
 									// read from the REF currently being iterated and not from the
 									// first one.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq484_join(closure.var16_create_qname, (Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current, closure.var17_create_qname, var15_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq484_join(closure.var16_create_qname, (Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current, closure.var17_create_qname, var15_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -430,7 +430,7 @@ namespace Mapping
 									// The same qnames used for the REF-level F128 and F127 are
 									// passed again. The composite's children therefore get the
 									// same element names as those two values.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C040", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq485_seq_(closure.var1_create_qname, closure.var4_filter_elements_nodename, closure.var3_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C040", "http://www.kofax.com/2014/edixml"), new seq485_seq_(closure.var1_create_qname, closure.var4_filter_elements_nodename, closure.var3_create_qname));
 									pos++;
 									return true;
 								}
@@ -615,7 +615,7 @@ namespace Mapping
 									// The NM1 values go under the element named by
 									// var1_create_qname. F98 and F1065 are then written under var2
 									// and var4.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable) new seq487_seq_(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq487_seq_(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname));
 									pos++;
 									return true;
 								}
@@ -625,7 +625,7 @@ namespace Mapping
 									state = 3;
 									// Address lines can repeat, so they are handled by a mapping
 									// loop instead of fixed steps.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var5_create_qname, (IEnumerable) new seq488_map(closure.var3_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(closure.var5_create_qname, new seq488_map(closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -635,7 +635,7 @@ namespace Mapping
 									state = 0;
 									// Location fields go under the element named by
 									// var6_create_qname. Their order is set by seq489_join.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var6_create_qname, (IEnumerable) new seq489_join(closure.var7_create_qname, closure.var3_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(closure.var6_create_qname, new seq489_join(closure.var7_create_qname, closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -1043,7 +1043,7 @@ namespace Mapping
 									state = 2;
 									// The name part is delegated to seq491_join. It receives two
 									// qnames and the shared source sequence.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (IEnumerable) new seq491_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq491_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname));
 									pos++;
 									return true;
 								}
@@ -1053,7 +1053,7 @@ namespace Mapping
 									state = 3;
 									// The address lines come from seq492_map, which is given only
 									// the shared source sequence.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var6_create_qname, (IEnumerable) new seq492_map(closure.var3_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(closure.var6_create_qname, new seq492_map(closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -1063,7 +1063,7 @@ namespace Mapping
 									state = 0;
 									// The location fields come from seq493_join under the element
 									// named by var7_create_qname.
-									current = Dalnezo.Functions.Core.CreateElement(closure.var7_create_qname, (IEnumerable) new seq493_join(closure.var8_create_qname, closure.var3_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(closure.var7_create_qname, new seq493_join(closure.var8_create_qname, closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								}

@@ -35,12 +35,12 @@ namespace Mapping
 								// one; First over an empty filter yields whatever the runtime
 								// gives for no node, so an absent F755 still produces an element
 								// here rather than being skipped.
-								this.current = (IMFNode)Functions.Core.CreateElement(Functions.Core.CreateQName((string)"F755", (string)@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First((IEnumerable)Functions.Core.FilterElements((string)"F755", (IMFNode)closure.var1_current)))));
+								this.current = (IMFNode)Functions.Core.CreateElement(Functions.Core.CreateQName("F755", (string)@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First((IEnumerable)Functions.Core.FilterElements("F755", (IMFNode)closure.var1_current)))));
 								this.pos++;
 								return true;
 							case 2:
 								this.state = 3;
-								this.current = (IMFNode)Functions.Core.CreateElement(Functions.Core.CreateQName((string)"F756", (string)@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First((IEnumerable)Functions.Core.FilterElements((string)"F756", (IMFNode)closure.var1_current)))));
+								this.current = (IMFNode)Functions.Core.CreateElement(Functions.Core.CreateQName("F756", (string)@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First((IEnumerable)Functions.Core.FilterElements("F756", (IMFNode)closure.var1_current)))));
 								this.pos++;
 								return true;
 							case 3:
@@ -183,7 +183,7 @@ namespace Mapping
 								this.state = 2;
 								// F1166 is required here: it is emitted with no existence check,
 								// so the source segment is expected to carry it.
-								this.current = (IMFNode)Functions.Core.CreateElement(Functions.Core.CreateQName((string)"F1166", (string)@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First((IEnumerable)Functions.Core.FilterElements("F1166", (IMFNode)Functions.Core.First((IEnumerable)closure.var1_filter_elements_nodename))))));
+								this.current = (IMFNode)Functions.Core.CreateElement(Functions.Core.CreateQName("F1166", (string)@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First((IEnumerable)Functions.Core.FilterElements("F1166", (IMFNode)Functions.Core.First((IEnumerable)closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 2:
@@ -208,7 +208,7 @@ namespace Mapping
 								this.state = 8;
 								// Like F782, F332 is normalised as a decimal, while F127 below is
 								// copied as text unchanged.
-								this.current = (IMFNode)Functions.Core.CreateElement(Functions.Core.CreateQName((string)"F332", (string)@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First((IEnumerable)Functions.Core.FilterElements("F332", (IMFNode)Functions.Core.First((IEnumerable)closure.var1_filter_elements_nodename))))))));
+								this.current = (IMFNode)Functions.Core.CreateElement(Functions.Core.CreateQName("F332", (string)@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First((IEnumerable)Functions.Core.FilterElements("F332", (IMFNode)Functions.Core.First((IEnumerable)closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 8:
@@ -228,7 +228,7 @@ namespace Mapping
 								this.state = 14;
 								// F338 is normalised as a decimal in the same way as F782 and
 								// F332.
-								this.current = (IMFNode)Functions.Core.CreateElement(Functions.Core.CreateQName((string)"F338", (string)@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First((IEnumerable)Functions.Core.FilterElements("F338", (IMFNode)Functions.Core.First((IEnumerable)closure.var1_filter_elements_nodename))))))));
+								this.current = (IMFNode)Functions.Core.CreateElement(Functions.Core.CreateQName("F338", (string)@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First((IEnumerable)Functions.Core.FilterElements("F338", (IMFNode)Functions.Core.First((IEnumerable)closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 14:
@@ -238,7 +238,7 @@ namespace Mapping
 								if (!(Functions.Core.Exists((IEnumerable)Functions.Core.FilterElements("F799", (IMFNode)Functions.Core.First((IEnumerable)closure.var1_filter_elements_nodename)))))
 									goto default;
 								this.state = 0;
-								this.current = (IMFNode)Functions.Core.CreateElement(Functions.Core.CreateQName((string)"F799", (string)@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First((IEnumerable)Functions.Core.FilterElements("F799", (IMFNode)Functions.Core.First((IEnumerable)closure.var1_filter_elements_nodename))))));
+								this.current = (IMFNode)Functions.Core.CreateElement(Functions.Core.CreateQName("F799", (string)@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First((IEnumerable)Functions.Core.FilterElements("F799", (IMFNode)Functions.Core.First((IEnumerable)closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							default:
@@ -340,7 +340,7 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 2;
-								this.current = (IMFNode)Functions.Core.CreateElement(Functions.Core.CreateQName((string)"F522", (string)@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First((IEnumerable)Functions.Core.FilterElements("F522", (IMFNode)Functions.Core.First((IEnumerable)closure.var1_filter_elements_nodename))))));
+								this.current = (IMFNode)Functions.Core.CreateElement(Functions.Core.CreateQName("F522", (string)@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First((IEnumerable)Functions.Core.FilterElements("F522", (IMFNode)Functions.Core.First((IEnumerable)closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 2:

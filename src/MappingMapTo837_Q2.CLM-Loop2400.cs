@@ -24,7 +24,7 @@ namespace Mapping
 							// the dates rather than emitting CLM again. CLM is the only element
 							// that is always emitted.
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CLM", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq201_join(closure.var1_first, closure.var2_create_qname, closure.var3_create_qname, closure.var4_first, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CLM", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq201_join(closure.var1_first, closure.var2_create_qname, closure.var3_create_qname, closure.var4_first, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -36,7 +36,7 @@ namespace Mapping
 							// Exists only tests for presence. Which matching node feeds DTP_1 is
 							// decided inside seq204_seq_.
 							if (Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_1", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq204_seq_(closure.var10_filter_elements_nodename, closure.var11_create_qname, closure.var12_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_1", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq204_seq_(closure.var10_filter_elements_nodename, closure.var11_create_qname, closure.var12_create_qname));
 								pos++;
 								return true;
 							}
@@ -44,7 +44,7 @@ namespace Mapping
 						case 5:
 							state = 8;
 							if (Dalnezo.Functions.Core.Exists(closure.var13_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_2", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq205_seq_(closure.var13_filter_elements_nodename, closure.var11_create_qname, closure.var12_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_2", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq205_seq_(closure.var13_filter_elements_nodename, closure.var11_create_qname, closure.var12_create_qname));
 								pos++;
 								return true;
 							}
@@ -52,7 +52,7 @@ namespace Mapping
 						case 8:
 							state = 11;
 							if (Dalnezo.Functions.Core.Exists(closure.var14_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_3", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq206_seq_(closure.var14_filter_elements_nodename, closure.var11_create_qname, closure.var12_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_3", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq206_seq_(closure.var14_filter_elements_nodename, closure.var11_create_qname, closure.var12_create_qname));
 								pos++;
 								return true;
 							}
@@ -60,7 +60,7 @@ namespace Mapping
 						case 11:
 							state = 14;
 							if (Dalnezo.Functions.Core.Exists(closure.var15_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_4", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq207_seq_(closure.var15_filter_elements_nodename, closure.var11_create_qname, closure.var12_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_4", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq207_seq_(closure.var15_filter_elements_nodename, closure.var11_create_qname, closure.var12_create_qname));
 								pos++;
 								return true;
 							}
@@ -68,7 +68,7 @@ namespace Mapping
 						case 14:
 							state = 17;
 							if (Dalnezo.Functions.Core.Exists(closure.var16_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DN1", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq208_join(closure.var16_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DN1", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq208_join(closure.var16_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -83,7 +83,7 @@ namespace Mapping
 							// The enumerator stays in "state" 18 while it has items. This keeps
 							// the repeated DN2 elements contiguous, between DN1 and PWK.
 							if (var18_filter_elements_nodename.MoveNext()) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DN2", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq209_seq_(closure.var19_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DN2", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq209_seq_(closure.var19_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -105,7 +105,7 @@ namespace Mapping
 								// element's fields.
 								var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
 								var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq210_join((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, closure.var23_create_qname, var22_filter_elements_nodename, closure.var24_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq210_join((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, closure.var23_create_qname, var22_filter_elements_nodename, closure.var24_create_qname));
 								pos++;
 								return true;
 							}
@@ -119,7 +119,7 @@ namespace Mapping
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_nodename); 
 							var20_filter_elements_nodename = null;
 							if (Dalnezo.Functions.Core.Exists(closure.var25_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CN1", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq211_join(closure.var25_filter_elements_nodename, closure.var2_create_qname, closure.var19_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CN1", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq211_join(closure.var25_filter_elements_nodename, closure.var2_create_qname, closure.var19_create_qname));
 								pos++;
 								return true;
 							}
@@ -127,7 +127,7 @@ namespace Mapping
 						case 26:
 							state = 29;
 							if (Dalnezo.Functions.Core.Exists(closure.var26_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq212_seq_(closure.var26_filter_elements_nodename, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq212_seq_(closure.var26_filter_elements_nodename, closure.var2_create_qname));
 								pos++;
 								return true;
 							}
@@ -139,7 +139,7 @@ namespace Mapping
 								// precomputed qname in the closure rather than a literal. It is
 								// emitted between AMT and REF_2, so the output order still depends
 								// on this case's position.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var28_create_qname, (IEnumerable)new MappingMapTo837_Q2.seq213_seq_(closure.var29_create_qname, closure.var27_filter_elements_nodename, closure.var19_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(closure.var28_create_qname, new MappingMapTo837_Q2.seq213_seq_(closure.var29_create_qname, closure.var27_filter_elements_nodename, closure.var19_create_qname));
 								pos++;
 								return true;
 							}
@@ -150,7 +150,7 @@ namespace Mapping
 							// passed in plus its own filtered input.
 							state = 35;
 							if (Dalnezo.Functions.Core.Exists(closure.var30_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq214_seq_(closure.var29_create_qname, closure.var30_filter_elements_nodename, closure.var19_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq214_seq_(closure.var29_create_qname, closure.var30_filter_elements_nodename, closure.var19_create_qname));
 								pos++;
 								return true;
 							}
@@ -158,7 +158,7 @@ namespace Mapping
 						case 35:
 							state = 38;
 							if (Dalnezo.Functions.Core.Exists(closure.var31_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq215_seq_(closure.var29_create_qname, closure.var31_filter_elements_nodename, closure.var19_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq215_seq_(closure.var29_create_qname, closure.var31_filter_elements_nodename, closure.var19_create_qname));
 								pos++;
 								return true;
 							}
@@ -166,7 +166,7 @@ namespace Mapping
 						case 38:
 							state = 41;
 							if (Dalnezo.Functions.Core.Exists(closure.var32_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_4", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq216_seq_(closure.var29_create_qname, closure.var32_filter_elements_nodename, closure.var19_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_4", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq216_seq_(closure.var29_create_qname, closure.var32_filter_elements_nodename, closure.var19_create_qname));
 								pos++;
 								return true;
 							}
@@ -174,7 +174,7 @@ namespace Mapping
 						case 41:
 							state = 44;
 							if (Dalnezo.Functions.Core.Exists(closure.var33_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_5", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq217_seq_(closure.var29_create_qname, closure.var33_filter_elements_nodename, closure.var19_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_5", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq217_seq_(closure.var29_create_qname, closure.var33_filter_elements_nodename, closure.var19_create_qname));
 								pos++;
 								return true;
 							}
@@ -182,7 +182,7 @@ namespace Mapping
 						case 44:
 							state = 47;
 							if (Dalnezo.Functions.Core.Exists(closure.var34_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_6", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq218_seq_(closure.var29_create_qname, closure.var34_filter_elements_nodename, closure.var19_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_6", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq218_seq_(closure.var29_create_qname, closure.var34_filter_elements_nodename, closure.var19_create_qname));
 								pos++;
 								return true;
 							}
@@ -190,7 +190,7 @@ namespace Mapping
 						case 47:
 							state = 50;
 							if (Dalnezo.Functions.Core.Exists(closure.var35_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_7", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq219_seq_(closure.var29_create_qname, closure.var35_filter_elements_nodename, closure.var19_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_7", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq219_seq_(closure.var29_create_qname, closure.var35_filter_elements_nodename, closure.var19_create_qname));
 								pos++;
 								return true;
 							}
@@ -198,7 +198,7 @@ namespace Mapping
 						case 50:
 							state = 53;
 							if (Dalnezo.Functions.Core.Exists(closure.var36_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_8", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq220_seq_(closure.var29_create_qname, closure.var36_filter_elements_nodename, closure.var19_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_8", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq220_seq_(closure.var29_create_qname, closure.var36_filter_elements_nodename, closure.var19_create_qname));
 								pos++;
 								return true;
 							}
@@ -229,7 +229,7 @@ namespace Mapping
 							break;
 						case 57:
 							if (var38_filter_elements_nodename.MoveNext()) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq221_seq_((Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq221_seq_((Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -242,7 +242,7 @@ namespace Mapping
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter_elements_nodename); 
 							var38_filter_elements_nodename = null;
 							if (Dalnezo.Functions.Core.Exists(closure.var39_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HI", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq222_join(closure.var39_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HI", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq222_join(closure.var39_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -250,7 +250,7 @@ namespace Mapping
 						case 62:
 							state = 65;
 							if (Dalnezo.Functions.Core.Exists(closure.var40_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HCP", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq227_join(closure.var40_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HCP", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq227_join(closure.var40_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -276,7 +276,7 @@ namespace Mapping
 								var46_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1037", var43_first));
 								var47_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1036", var43_first));
 								var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var43_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310A", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq228_join(closure.var49_create_qname, closure.var50_create_qname, var43_first, closure.var51_create_qname, closure.var52_create_qname, var47_filter_elements_nodename, var46_filter_elements_nodename, var44_filter_elements_nodename, var48_filter_elements_nodename, closure.var23_create_qname, var45_filter_elements_nodename, closure.var24_create_qname, var42_filter_elements_nodename, closure.var29_create_qname, closure.var19_create_qname, (Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310A", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq228_join(closure.var49_create_qname, closure.var50_create_qname, var43_first, closure.var51_create_qname, closure.var52_create_qname, var47_filter_elements_nodename, var46_filter_elements_nodename, var44_filter_elements_nodename, var48_filter_elements_nodename, closure.var23_create_qname, var45_filter_elements_nodename, closure.var24_create_qname, var42_filter_elements_nodename, closure.var29_create_qname, closure.var19_create_qname, (Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -289,7 +289,7 @@ namespace Mapping
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var41_filter_elements_nodename); 
 							var41_filter_elements_nodename = null;
 							if (Dalnezo.Functions.Core.Exists(closure.var53_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310B", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq232_join(closure.var49_create_qname, closure.var50_create_qname, closure.var53_filter_elements_nodename, closure.var51_create_qname, closure.var52_create_qname, closure.var23_create_qname, closure.var24_create_qname, closure.var29_create_qname, closure.var19_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310B", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq232_join(closure.var49_create_qname, closure.var50_create_qname, closure.var53_filter_elements_nodename, closure.var51_create_qname, closure.var52_create_qname, closure.var23_create_qname, closure.var24_create_qname, closure.var29_create_qname, closure.var19_create_qname));
 								pos++;
 								return true;
 							}
@@ -297,7 +297,7 @@ namespace Mapping
 						case 71:
 							state = 74;
 							if (Dalnezo.Functions.Core.Exists(closure.var54_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310C", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq236_join(closure.var49_create_qname, closure.var50_create_qname, closure.var54_filter_elements_nodename, closure.var51_create_qname, closure.var52_create_qname, closure.var23_create_qname, closure.var24_create_qname, closure.var55_create_qname, closure.var56_create_qname, closure.var57_create_qname, closure.var29_create_qname, closure.var19_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310C", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq236_join(closure.var49_create_qname, closure.var50_create_qname, closure.var54_filter_elements_nodename, closure.var51_create_qname, closure.var52_create_qname, closure.var23_create_qname, closure.var24_create_qname, closure.var55_create_qname, closure.var56_create_qname, closure.var57_create_qname, closure.var29_create_qname, closure.var19_create_qname));
 								pos++;
 								return true;
 							}
@@ -305,7 +305,7 @@ namespace Mapping
 						case 74:
 							state = 77;
 							if (Dalnezo.Functions.Core.Exists(closure.var58_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310D", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq241_join(closure.var49_create_qname, closure.var50_create_qname, closure.var58_filter_elements_nodename, closure.var51_create_qname, closure.var52_create_qname, closure.var23_create_qname, closure.var24_create_qname, closure.var29_create_qname, closure.var19_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310D", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq241_join(closure.var49_create_qname, closure.var50_create_qname, closure.var58_filter_elements_nodename, closure.var51_create_qname, closure.var52_create_qname, closure.var23_create_qname, closure.var24_create_qname, closure.var29_create_qname, closure.var19_create_qname));
 								pos++;
 								return true;
 							}
@@ -313,7 +313,7 @@ namespace Mapping
 						case 77:
 							state = 80;
 							if (Dalnezo.Functions.Core.Exists(closure.var59_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310E", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq245_join(closure.var49_create_qname, closure.var50_create_qname, closure.var59_filter_elements_nodename, closure.var51_create_qname, closure.var52_create_qname, closure.var23_create_qname, closure.var24_create_qname, closure.var29_create_qname, closure.var19_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310E", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq245_join(closure.var49_create_qname, closure.var50_create_qname, closure.var59_filter_elements_nodename, closure.var51_create_qname, closure.var52_create_qname, closure.var23_create_qname, closure.var24_create_qname, closure.var29_create_qname, closure.var19_create_qname));
 								pos++;
 								return true;
 							}
@@ -370,7 +370,7 @@ namespace Mapping
 								// seq248_join takes its arguments by position. Reordering or
 								// dropping any of them changes which input feeds which output
 								// field, without any compile error when the types match.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2320", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq248_join(closure.var93_create_qname, closure.var94_create_qname, var72_first, closure.var95_create_qname, var74_filter_elements_nodename, closure.var19_create_qname, var85_filter_elements_nodename, var78_filter_elements_nodename, var80_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var60_filter_elements_nodename.Current, var64_filter_elements_nodename, closure.var2_create_qname, var61_filter_elements_nodename, var62_filter_elements_nodename, var70_first, closure.var5_create_qname, var63_filter_elements_nodename, closure.var49_create_qname, closure.var50_create_qname, var89_first, closure.var51_create_qname, closure.var52_create_qname, var91_filter_elements_nodename, var90_filter_elements_nodename, var92_filter_elements_nodename, closure.var23_create_qname, closure.var24_create_qname, var75_filter_elements_nodename, closure.var55_create_qname, var83_filter_elements_nodename, closure.var56_create_qname, closure.var57_create_qname, var73_first, closure.var29_create_qname, var88_first, var76_filter_elements_nodename, var82_filter_elements_nodename, var79_filter_elements_nodename, closure.var11_create_qname, closure.var12_create_qname, var71_first, closure.var28_create_qname, var87_filter_elements_nodename, var84_filter_elements_nodename, var81_filter_elements_nodename, var77_filter_elements_nodename, var86_filter_elements_nodename, var67_filter_elements_nodename, var65_filter_elements_nodename, var69_filter_elements_nodename, var66_filter_elements_nodename, var68_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2320", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq248_join(closure.var93_create_qname, closure.var94_create_qname, var72_first, closure.var95_create_qname, var74_filter_elements_nodename, closure.var19_create_qname, var85_filter_elements_nodename, var78_filter_elements_nodename, var80_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var60_filter_elements_nodename.Current, var64_filter_elements_nodename, closure.var2_create_qname, var61_filter_elements_nodename, var62_filter_elements_nodename, var70_first, closure.var5_create_qname, var63_filter_elements_nodename, closure.var49_create_qname, closure.var50_create_qname, var89_first, closure.var51_create_qname, closure.var52_create_qname, var91_filter_elements_nodename, var90_filter_elements_nodename, var92_filter_elements_nodename, closure.var23_create_qname, closure.var24_create_qname, var75_filter_elements_nodename, closure.var55_create_qname, var83_filter_elements_nodename, closure.var56_create_qname, closure.var57_create_qname, var73_first, closure.var29_create_qname, var88_first, var76_filter_elements_nodename, var82_filter_elements_nodename, var79_filter_elements_nodename, closure.var11_create_qname, closure.var12_create_qname, var71_first, closure.var28_create_qname, var87_filter_elements_nodename, var84_filter_elements_nodename, var81_filter_elements_nodename, var77_filter_elements_nodename, var86_filter_elements_nodename, var67_filter_elements_nodename, var65_filter_elements_nodename, var69_filter_elements_nodename, var66_filter_elements_nodename, var68_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -426,7 +426,7 @@ namespace Mapping
 								var128_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1339_2", var123_first));
 								// Like seq248_join, this call is positional. The qnames created
 								// for this line are passed in alongside the closure's shared ones.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2400", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo837_Q2.seq290_join(var100_create_qname, (Dalnezo.Mapforce.IMFNode)var96_filter_elements_nodename.Current, var108_create_qname, var99_create_qname, var123_first, var107_create_qname, var127_filter_elements_nodename, var128_filter_elements_nodename, var126_filter_elements_nodename, var124_filter_elements_nodename, var125_filter_elements_nodename, closure.var2_create_qname, var117_first, var120_filter_elements_nodename, closure.var3_create_qname, var121_filter_elements_nodename, var122_filter_elements_nodename, var119_filter_elements_nodename, var118_filter_elements_nodename, var111_filter_elements_nodename, closure.var11_create_qname, closure.var12_create_qname, var112_filter_elements_nodename, var98_filter_elements_nodename, var109_filter_elements_nodename, var101_filter_elements_nodename, var113_filter_elements_nodename, var104_filter_elements_nodename, closure.var19_create_qname, closure.var28_create_qname, closure.var29_create_qname, var102_filter_elements_nodename, var103_filter_elements_nodename, var114_filter_elements_nodename, var105_filter_elements_nodename, var106_filter_elements_nodename, var115_filter_elements_nodename, closure.var49_create_qname, closure.var50_create_qname, closure.var51_create_qname, closure.var52_create_qname, closure.var23_create_qname, closure.var24_create_qname, var97_filter_elements_nodename, var110_filter_elements_nodename, var116_filter_elements_nodename, closure.var55_create_qname, closure.var56_create_qname, closure.var57_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2400", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q2.seq290_join(var100_create_qname, (Dalnezo.Mapforce.IMFNode)var96_filter_elements_nodename.Current, var108_create_qname, var99_create_qname, var123_first, var107_create_qname, var127_filter_elements_nodename, var128_filter_elements_nodename, var126_filter_elements_nodename, var124_filter_elements_nodename, var125_filter_elements_nodename, closure.var2_create_qname, var117_first, var120_filter_elements_nodename, closure.var3_create_qname, var121_filter_elements_nodename, var122_filter_elements_nodename, var119_filter_elements_nodename, var118_filter_elements_nodename, var111_filter_elements_nodename, closure.var11_create_qname, closure.var12_create_qname, var112_filter_elements_nodename, var98_filter_elements_nodename, var109_filter_elements_nodename, var101_filter_elements_nodename, var113_filter_elements_nodename, var104_filter_elements_nodename, closure.var19_create_qname, closure.var28_create_qname, closure.var29_create_qname, var102_filter_elements_nodename, var103_filter_elements_nodename, var114_filter_elements_nodename, var105_filter_elements_nodename, var106_filter_elements_nodename, var115_filter_elements_nodename, closure.var49_create_qname, closure.var50_create_qname, closure.var51_create_qname, closure.var52_create_qname, closure.var23_create_qname, closure.var24_create_qname, var97_filter_elements_nodename, var110_filter_elements_nodename, var116_filter_elements_nodename, closure.var55_create_qname, closure.var56_create_qname, closure.var57_create_qname));
 								pos++;
 								return true;
 							}

@@ -205,7 +205,7 @@ namespace Mapping
 									// to read from.
 									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("C040", closure.var2_current)))
 									{
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C040", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq187_seq_(closure.var1_create_qname, closure.var2_current, closure.var3_create_qname));
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C040", "http://www.kofax.com/2014/edixml"), new seq187_seq_(closure.var1_create_qname, closure.var2_current, closure.var3_create_qname));
 										pos++;
 										return true;
 									}
@@ -358,7 +358,7 @@ namespace Mapping
 								// State 1 wraps the name fields built by seq189_join in one
 								// element named by var1_create_qname.
 								case 1: state = 2;
-									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new seq189_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new seq189_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname));
 									pos++;
 									return true;
 								case 2: state = 3;
@@ -375,7 +375,7 @@ namespace Mapping
 									// zero REF children yield nothing here.
 									if (var8_filter_elements_nodename.MoveNext())
 									{
-										current = Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, (System.Collections.IEnumerable)new seq190_join(closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, closure.var11_create_qname));
+										current = Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, new seq190_join(closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, closure.var11_create_qname));
 										pos++;
 										return true;
 									}
@@ -580,7 +580,7 @@ namespace Mapping
 								case 3: state = 0;
 									if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("C040", closure.var2_current)))
 									{
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C040", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq191_seq_(closure.var1_create_qname, closure.var2_current, closure.var3_create_qname));
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C040", "http://www.kofax.com/2014/edixml"), new seq191_seq_(closure.var1_create_qname, closure.var2_current, closure.var3_create_qname));
 										pos++;
 										return true;
 									}

@@ -152,7 +152,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Core.CreateElement(closure.var3_create_qname, (IEnumerable)new seq94_seq_(closure.var4_create_qname, (IMFNode)var2_filter_elements_nodename.Current, closure.var5_create_qname));
+							current = Core.CreateElement(closure.var3_create_qname, new seq94_seq_(closure.var4_create_qname, (IMFNode)var2_filter_elements_nodename.Current, closure.var5_create_qname));
 							pos++;
 							return true;
 						}
@@ -353,7 +353,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Core.CreateElement(closure.var3_create_qname, (IEnumerable)new seq96_seq_(closure.var4_create_qname, (IMFNode)var2_filter_elements_nodename.Current, closure.var5_create_qname));
+							current = Core.CreateElement(closure.var3_create_qname, new seq96_seq_(closure.var4_create_qname, (IMFNode)var2_filter_elements_nodename.Current, closure.var5_create_qname));
 							pos++;
 							return true;
 						}
@@ -758,7 +758,7 @@ namespace Mapping
 								state = 2;
 								// The wrapper is always emitted first, even when PRV and REF are
 								// both absent.
-								current = Core.CreateElement(closure.var1_create_qname, (IEnumerable)new seq99_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname));
+								current = Core.CreateElement(closure.var1_create_qname, new seq99_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname));
 								pos++;
 								return true;
 							case 2:
@@ -772,7 +772,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("PRV", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq100_seq_(closure.var3_filter_elements_nodename, closure.var8_create_qname, closure.var9_create_qname));
+									current = Core.CreateElement(Core.CreateQName("PRV", "http://www.kofax.com/2014/edixml"), new seq100_seq_(closure.var3_filter_elements_nodename, closure.var8_create_qname, closure.var9_create_qname));
 									pos++;
 									return true;
 								}
@@ -797,7 +797,7 @@ namespace Mapping
 						{
 							// The two names passed here are the same ones given to the PRV
 							// builder. Changing them affects both PRV and REF output.
-							current = Core.CreateElement(closure.var11_create_qname, (IEnumerable)new seq101_seq_(closure.var8_create_qname, (IMFNode)var10_filter_elements_nodename.Current, closure.var9_create_qname));
+							current = Core.CreateElement(closure.var11_create_qname, new seq101_seq_(closure.var8_create_qname, (IMFNode)var10_filter_elements_nodename.Current, closure.var9_create_qname));
 							pos++;
 							return true;
 						}

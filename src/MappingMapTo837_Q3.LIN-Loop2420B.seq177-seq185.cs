@@ -343,7 +343,7 @@ namespace Mapping
                                 // The children come from a new seq181_join over the same source
                                 // sequence. NM1 is looked up from the first source node again
                                 // rather than shared with the REF loop.
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new Mapping.MappingMapTo837_Q3.seq181_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new Mapping.MappingMapTo837_Q3.seq181_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname));
                                 pos++;
                                 return true;
                             
@@ -369,7 +369,7 @@ namespace Mapping
                                 {
                                     // Each REF node is passed to seq182_join as it stands, so its
                                     // fields are read from that node and not from the first REF.
-                                    current = Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, (System.Collections.IEnumerable)new Mapping.MappingMapTo837_Q3.seq182_join(closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, closure.var11_create_qname));
+                                    current = Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, new Mapping.MappingMapTo837_Q3.seq182_join(closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, closure.var11_create_qname));
                                     pos++;
                                     return true;
                                 }
@@ -676,7 +676,7 @@ namespace Mapping
                                 // The C040 children reuse the two QNames given for this REF's own
                                 // F128 and F127. The inner pair therefore carries the same element
                                 // names as the outer pair.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C040", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new Mapping.MappingMapTo837_Q3.seq183_seq_(closure.var1_create_qname, closure.var2_current, closure.var3_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C040", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo837_Q3.seq183_seq_(closure.var1_create_qname, closure.var2_current, closure.var3_create_qname));
                                 pos++;
                                 return true;
                             
@@ -859,7 +859,7 @@ namespace Mapping
                             case 1:
                                 
                                 state = 2;
-                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new Mapping.MappingMapTo837_Q3.seq185_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new Mapping.MappingMapTo837_Q3.seq185_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname));
                                 pos++;
                                 return true;
                             
@@ -877,7 +877,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    current = Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, (System.Collections.IEnumerable)new Mapping.MappingMapTo837_Q3.seq186_join(closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, closure.var11_create_qname));
+                                    current = Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, new Mapping.MappingMapTo837_Q3.seq186_join(closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, closure.var11_create_qname));
                                     pos++;
                                     return true;
                                 }

@@ -295,7 +295,7 @@ namespace Mapping
 								state = 2;
 								// The content is a seq343_join over the same input, passed as a
 								// sequence object rather than as a finished list of elements.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapTo837_Q3.seq343_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname)); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapTo837_Q3.seq343_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname)); pos++;
 								return true;
 							case 2:
 								state = 3;
@@ -316,7 +316,7 @@ namespace Mapping
 								// Each REF node is handed to seq344_join as its own context, so
 								// its fields are read from that segment and not from the first
 								// REF.
-								current = Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, (System.Collections.IEnumerable)new MappingMapTo837_Q3.seq344_join(closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, closure.var11_create_qname)); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, new MappingMapTo837_Q3.seq344_join(closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, closure.var11_create_qname)); pos++;
 								return true;
 							case 4:
 								state = 0;
@@ -551,7 +551,7 @@ namespace Mapping
 								}
 								// The C040 children reuse the same two QNames as the segment-level
 								// F128 and F127, so both levels produce the same element names.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C040", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo837_Q3.seq345_seq_(closure.var1_create_qname, closure.var2_current, closure.var3_create_qname)); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C040", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq345_seq_(closure.var1_create_qname, closure.var2_current, closure.var3_create_qname)); pos++;
 								return true;
 						}
 					}
@@ -710,7 +710,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapTo837_Q3.seq347_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname)); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapTo837_Q3.seq347_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname)); pos++;
 								return true;
 							case 2:
 								state = 3;
@@ -726,7 +726,7 @@ namespace Mapping
 									state = 4;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, (System.Collections.IEnumerable)new MappingMapTo837_Q3.seq348_join(closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, closure.var11_create_qname)); pos++;
+								current = Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, new MappingMapTo837_Q3.seq348_join(closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, closure.var11_create_qname)); pos++;
 								return true;
 							case 4:
 								state = 0;

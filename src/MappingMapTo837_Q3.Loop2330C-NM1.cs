@@ -877,7 +877,7 @@ namespace Mapping
                                 // The child content is a new seq306_seq_ over the same source
                                 // enumerable, so its two fields come from the NM1 segment of that
                                 // same first node.
-                                this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new Mapping.MappingMapTo837_Q3.seq306_seq_(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname));
+                                this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new Mapping.MappingMapTo837_Q3.seq306_seq_(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname));
                                 pos++;
                                 return true;
                                 }
@@ -898,7 +898,7 @@ namespace Mapping
                                 // Each REF node is passed into its own seq307_seq_, so every var6
                                 // element reads its fields from that one REF segment rather than
                                 // from the first.
-                                this.current = Dalnezo.Functions.Core.CreateElement(closure.var6_create_qname, (System.Collections.IEnumerable)new Mapping.MappingMapTo837_Q3.seq307_seq_(closure.var7_create_qname, (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, closure.var8_create_qname));
+                                this.current = Dalnezo.Functions.Core.CreateElement(closure.var6_create_qname, new Mapping.MappingMapTo837_Q3.seq307_seq_(closure.var7_create_qname, (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, closure.var8_create_qname));
                                 pos++;
                                 return true;
                                 case 4:

@@ -48,7 +48,7 @@ namespace Mapping {
 						// The child sequence is passed in unevaluated, so seq193 reads the NM1
 						// fields only when CreateElement enumerates it. The source nodes must
 						// still be reachable at that point.
-						this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable) new MappingMapTo837_Q3.seq193_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname));
+						this.current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapTo837_Q3.seq193_join(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname));
 						pos++;
 						return true;
 					case 2:
@@ -66,7 +66,7 @@ namespace Mapping {
 						if (!var8_filter_elements_nodename.MoveNext()) { this.state = 4; goto L1;}
 						// Current is read before the next MoveNext call, so each seq194 holds its
 						// own REF node and not a shared cursor.
-						this.current = Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, (System.Collections.IEnumerable) new MappingMapTo837_Q3.seq194_join(closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode) var8_filter_elements_nodename.Current, closure.var11_create_qname));
+						this.current = Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname, new MappingMapTo837_Q3.seq194_join(closure.var10_create_qname, (Dalnezo.Mapforce.IMFNode) var8_filter_elements_nodename.Current, closure.var11_create_qname));
 						pos++;
 						return true;
 					case 3: goto L0;
@@ -257,7 +257,7 @@ namespace Mapping {
 						// The same qualified names as F128 and F127 are passed on, so the fields
 						// inside C040 are written under the same element names as the ones outside
 						// it.
-						this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C040","http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo837_Q3.seq195_seq_(closure.var1_create_qname, closure.var2_current, closure.var3_create_qname));
+						this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C040","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq195_seq_(closure.var1_create_qname, closure.var2_current, closure.var3_create_qname));
 						pos++;
 						return true;
 					}
@@ -404,7 +404,7 @@ namespace Mapping {
 					switch(this.state) {
 					case 1:
 						this.state = 2;
-						this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SVD","http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo837_Q3.seq197_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_create_qname, closure.var7_filter_elements_nodename, closure.var8_create_qname));
+						this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SVD","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq197_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_create_qname, closure.var7_filter_elements_nodename, closure.var8_create_qname));
 						pos++;
 						return true;
 					case 2:
@@ -442,7 +442,7 @@ namespace Mapping {
 						// the order in which they were created. If a field is added or moved, the
 						// argument list must be reordered to match, or values land in the wrong
 						// adjustment slot.
-						this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CAS","http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo837_Q3.seq199_join((Dalnezo.Mapforce.IMFNode) var10_filter_elements_nodename.Current, closure.var27_create_qname, var14_filter_elements_nodename, var22_filter_elements_nodename, var18_filter_elements_nodename, var26_filter_elements_nodename, var17_filter_elements_nodename, var13_filter_elements_nodename, var21_filter_elements_nodename, var12_filter_elements_nodename, var25_filter_elements_nodename, var16_filter_elements_nodename, var24_filter_elements_nodename, var20_filter_elements_nodename, var11_filter_elements_nodename, var19_filter_elements_nodename, var15_filter_elements_nodename, var23_filter_elements_nodename));
+						this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CAS","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq199_join((Dalnezo.Mapforce.IMFNode) var10_filter_elements_nodename.Current, closure.var27_create_qname, var14_filter_elements_nodename, var22_filter_elements_nodename, var18_filter_elements_nodename, var26_filter_elements_nodename, var17_filter_elements_nodename, var13_filter_elements_nodename, var21_filter_elements_nodename, var12_filter_elements_nodename, var25_filter_elements_nodename, var16_filter_elements_nodename, var24_filter_elements_nodename, var20_filter_elements_nodename, var11_filter_elements_nodename, var19_filter_elements_nodename, var15_filter_elements_nodename, var23_filter_elements_nodename));
 						pos++;
 						return true;
 					case 3: goto L0;
@@ -455,7 +455,7 @@ namespace Mapping {
 						var10_filter_elements_nodename = null;
 						// DTP is written without any existence check, so every service line gets
 						// one.
-						this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP","http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo837_Q3.seq200_seq_(closure.var28_create_qname, closure.var29_first, closure.var30_create_qname, closure.var31_create_qname));
+						this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq200_seq_(closure.var28_create_qname, closure.var29_first, closure.var30_create_qname, closure.var31_create_qname));
 						pos++;
 						return true;
 					case 6:
@@ -463,7 +463,7 @@ namespace Mapping {
 						this.state = 0; if (!(Dalnezo.Functions.Core.Exists(closure.var32_filter_elements_nodename)))  return false;
 						// The qualified name var3, which SVD uses for its amount field, is reused
 						// for the amount inside AMT.
-						this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT","http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo837_Q3.seq201_seq_(closure.var32_filter_elements_nodename, closure.var3_create_qname));
+						this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq201_seq_(closure.var32_filter_elements_nodename, closure.var3_create_qname));
 						pos++;
 						return true;
 					}
@@ -545,7 +545,7 @@ namespace Mapping {
 						this.state = 6; if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)))  goto case 6;
 						// seq198 receives the qualified name var5, which F234 uses in the next
 						// step.
-						this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C003","http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo837_Q3.seq198_join(closure.var4_filter_elements_nodename, closure.var5_create_qname));
+						this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C003","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq198_join(closure.var4_filter_elements_nodename, closure.var5_create_qname));
 						pos++;
 						return true;
 					case 6:

@@ -986,14 +986,14 @@ namespace Mapping
 									state = 2;
 									// The LIN segment's children come from seq177_seq_, which
 									// receives the source node sequence and one element name.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq177_seq_(closure.var1_filter_elements_nodename, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq177_seq_(closure.var1_filter_elements_nodename, closure.var2_create_qname));
 									pos++;
 									return true;
 								case 2:
 									state = 3;
 									// The CTP segment always follows LIN, and its fields come from
 									// seq178_seq_.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq178_seq_(closure.var3_create_qname, closure.var1_filter_elements_nodename, closure.var4_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.kofax.com/2014/edixml"), new seq178_seq_(closure.var3_create_qname, closure.var1_filter_elements_nodename, closure.var4_create_qname));
 									pos++;
 									return true;
 								case 3:
@@ -1010,7 +1010,7 @@ namespace Mapping
 										// The segment name comes from var5 and its two fields from
 										// seq179_seq_, so an absent REF never produces an empty
 										// segment.
-										current = Dalnezo.Functions.Core.CreateElement(closure.var5_create_qname, (System.Collections.IEnumerable)new seq179_seq_(closure.var6_create_qname, closure.var1_filter_elements_nodename, closure.var7_create_qname));
+										current = Dalnezo.Functions.Core.CreateElement(closure.var5_create_qname, new seq179_seq_(closure.var6_create_qname, closure.var1_filter_elements_nodename, closure.var7_create_qname));
 										pos++;
 										return true;
 									}

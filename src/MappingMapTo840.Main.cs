@@ -75,7 +75,7 @@ namespace Mapping
 						{
 							case 2:
 								state = 0;
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Envelope", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq1_join(closure.var1_instance_840));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Envelope", "http://www.galtarix.com/2014/edixml"), new seq1_join(closure.var1_instance_840));
 								pos++;
 								return true;
 							case 0:
@@ -185,7 +185,7 @@ namespace Mapping
 									// the tree.
 									var3_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("IEA", (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 									var4_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("ISA", (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Interchange", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq2_join(var4_filter_elements_nodename, (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Interchange", "http://www.galtarix.com/2014/edixml"), new seq2_join(var4_filter_elements_nodename, (global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -288,7 +288,7 @@ namespace Mapping
 									goto case 4;
 								}
 								
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("ISA", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq3_seq_(closure.var1_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("ISA", "http://www.galtarix.com/2014/edixml"), new seq3_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
@@ -309,7 +309,7 @@ namespace Mapping
 									// ISA are cached above.
 									var4_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("GE", (global::Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 									var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("GS", (global::Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Group", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq4_join(var5_filter_elements_nodename, (global::Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Group", "http://www.galtarix.com/2014/edixml"), new seq4_join(var5_filter_elements_nodename, (global::Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -325,7 +325,7 @@ namespace Mapping
 									goto case 0;
 								}
 								
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("IEA", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq117_seq_(closure.var6_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("IEA", "http://www.galtarix.com/2014/edixml"), new seq117_seq_(closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							case 0:
@@ -599,7 +599,7 @@ namespace Mapping
 									goto case 4;
 								}
 								
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq5_seq_(closure.var1_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
@@ -643,7 +643,7 @@ namespace Mapping
 									// The argument order must match the seq6_join constructor
 									// exactly, since many arguments share a type and a swap would
 									// still compile.
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Message_840", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq6_join(var9_first, var5_create_qname, var8_first, var15_filter_elements_nodename, var13_filter_elements_nodename, var17_filter_elements_nodename, var12_filter_elements_nodename, (global::Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var7_filter_elements_nodename, var4_filter_elements_nodename, var6_filter_elements_nodename, var10_first, var14_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename, var11_first));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Message_840", "http://www.galtarix.com/2014/edixml"), new seq6_join(var9_first, var5_create_qname, var8_first, var15_filter_elements_nodename, var13_filter_elements_nodename, var17_filter_elements_nodename, var12_filter_elements_nodename, (global::Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var7_filter_elements_nodename, var4_filter_elements_nodename, var6_filter_elements_nodename, var10_first, var14_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename, var11_first));
 									pos++;
 									return true;
 								}
@@ -659,7 +659,7 @@ namespace Mapping
 									goto case 0;
 								}
 								
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq116_seq_(closure.var22_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), new seq116_seq_(closure.var22_filter_elements_nodename));
 								pos++;
 								return true;
 							case 0:

@@ -52,7 +52,7 @@ namespace Mapping
 							// existence check; later steps each yield at most one element, so the
 							// output order is fixed: CSF, optional LS, one element per LoopCID,
 							// optional LE.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CSF", "http://www.galtarix.com/2014/edixml"),(IEnumerable) new MappingMapTo841.seq80_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CSF", "http://www.galtarix.com/2014/edixml"),new MappingMapTo841.seq80_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -99,7 +99,7 @@ namespace Mapping
 							// F750, F559 go first, then F751, F352, F822, F1073, followed by MEA
 							// and STA; swapping them would put values under the wrong element
 							// names.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var18_create_qname,(IEnumerable) new MappingMapTo841.seq81_join(closure.var19_create_qname, var13_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, closure.var1_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(closure.var18_create_qname,new MappingMapTo841.seq81_join(closure.var19_create_qname, var13_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, closure.var1_create_qname));
 							pos++;
 							return true;
 						case 7:
@@ -281,7 +281,7 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,(IEnumerable) new MappingMapTo841.seq82_join(closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,new MappingMapTo841.seq82_join(closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -291,7 +291,7 @@ namespace Mapping
 							state = /*if*/ 8;
 							// Only the first MEA node is mapped by seq83_join, even when the loop
 							// holds several MEA segments.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"),(IEnumerable) new MappingMapTo841.seq83_join(closure.var9_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"),new MappingMapTo841.seq83_join(closure.var9_filter_elements_nodename));
 							pos++;
 							return true;
 						case 8:
@@ -299,7 +299,7 @@ namespace Mapping
 							if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)) { state = 0; return false; }
 							// var11 is passed on to seq85_join as a QName for an element inside
 							// STA, not as the STA name itself.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("STA", "http://www.galtarix.com/2014/edixml"),(IEnumerable) new MappingMapTo841.seq85_join(closure.var10_filter_elements_nodename, closure.var11_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("STA", "http://www.galtarix.com/2014/edixml"),new MappingMapTo841.seq85_join(closure.var10_filter_elements_nodename, closure.var11_create_qname));
 							pos++;
 							return true;
 					}
@@ -515,7 +515,7 @@ namespace Mapping
 							// The composite C001 is built by seq84_join from the whole MEA
 							// sequence, not from the C001 node, so that class must do its own
 							// lookup of C001.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"),(IEnumerable) new MappingMapTo841.seq84_join(closure.var1_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"),new MappingMapTo841.seq84_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 13:

@@ -525,7 +525,7 @@ namespace Mapping
 								state = 2;
 								// MEA is always emitted exactly once, even if all ten sequences
 								// are empty. Its children come from seq13_join.
-								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq13_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq13_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -561,7 +561,7 @@ namespace Mapping
 									// above, decides the DTM children's order: F373 (through the
 									// date name), then F337, F623, F624, F1250, F1251, matching
 									// the layout seq10_join uses.
-									current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq15_join((IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, closure.var19_create_qname, var17_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq15_join((IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, closure.var19_create_qname, var17_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -588,7 +588,7 @@ namespace Mapping
 									var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode)var20_filter_elements_nodename.Current));
 									// REF children follow the same pattern: F127 under the
 									// caller-supplied name, then F352 as built by seq16_join.
-									current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq16_join((IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, closure.var23_create_qname, var22_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq16_join((IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, closure.var23_create_qname, var22_filter_elements_nodename));
 									pos++;
 									return true;
 								}

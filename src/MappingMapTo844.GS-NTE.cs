@@ -240,7 +240,7 @@ namespace Mapping
 								// create element start
 								{
 									state = 2;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo844.seq7_seq_(closure.var1_first, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new MappingMapTo844.seq7_seq_(closure.var1_first, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -249,7 +249,7 @@ namespace Mapping
 								// create element start
 								{
 									state = 3;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BAA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo844.seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BAA", "http://www.kofax.com/2014/edixml"), new MappingMapTo844.seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -281,7 +281,7 @@ namespace Mapping
 										// create element start
 										{
 											state = 4;
-											current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo844.seq9_join(var10_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)(var9_filter_elements_nodename.Current))));
+											current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new MappingMapTo844.seq9_join(var10_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)(var9_filter_elements_nodename.Current))));
 											pos++;
 											return true;
 										}
@@ -317,7 +317,7 @@ namespace Mapping
 											state = 7;
 											// Each REF gets its own F127 and F352 caches, taken
 											// from that REF node only.
-											current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo844.seq10_join(((Dalnezo.Mapforce.IMFNode)(var11_filter_elements_nodename.Current)), var12_filter_elements_nodename, var13_filter_elements_nodename));
+											current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new MappingMapTo844.seq10_join(((Dalnezo.Mapforce.IMFNode)(var11_filter_elements_nodename.Current)), var12_filter_elements_nodename, var13_filter_elements_nodename));
 											pos++;
 											return true;
 										}
@@ -358,7 +358,7 @@ namespace Mapping
 											// var19 to match the parameter order of seq11_join.
 											// Sorting them by number would swap the F364 and F365
 											// values in the output.
-											current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo844.seq11_join(((Dalnezo.Mapforce.IMFNode)(var14_filter_elements_nodename.Current)), var15_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename));
+											current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new MappingMapTo844.seq11_join(((Dalnezo.Mapforce.IMFNode)(var14_filter_elements_nodename.Current)), var15_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename));
 											pos++;
 											return true;
 										}
@@ -397,7 +397,7 @@ namespace Mapping
 											// The QName in closure.var4_create_qname is shared
 											// with BAA and LoopCON, so changing it renames the
 											// element in all three places.
-											current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo844.seq12_join(((Dalnezo.Mapforce.IMFNode)(var20_filter_elements_nodename.Current)), var21_filter_elements_nodename, closure.var4_create_qname, var26_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename));
+											current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new MappingMapTo844.seq12_join(((Dalnezo.Mapforce.IMFNode)(var20_filter_elements_nodename.Current)), var21_filter_elements_nodename, closure.var4_create_qname, var26_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename));
 											pos++;
 											return true;
 										}
@@ -439,7 +439,7 @@ namespace Mapping
 										// create element start
 										{
 											state = 16;
-											current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo844.seq13_join(var29_first, var32_filter_elements_nodename, var33_filter_elements_nodename, var30_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)(var27_filter_elements_nodename.Current)), var28_filter_elements_nodename));
+											current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new MappingMapTo844.seq13_join(var29_first, var32_filter_elements_nodename, var33_filter_elements_nodename, var30_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)(var27_filter_elements_nodename.Current)), var28_filter_elements_nodename));
 											pos++;
 											return true;
 										}
@@ -474,7 +474,7 @@ namespace Mapping
 										// create element start
 										{
 											state = 19;
-											current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopCON", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo844.seq20_join(var36_create_qname, var38_first, var37_create_qname, ((Dalnezo.Mapforce.IMFNode)(var35_filter_elements_nodename.Current)), closure.var4_create_qname));
+											current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopCON", "http://www.kofax.com/2014/edixml"), new MappingMapTo844.seq20_join(var36_create_qname, var38_first, var37_create_qname, ((Dalnezo.Mapforce.IMFNode)(var35_filter_elements_nodename.Current)), closure.var4_create_qname));
 											pos++;
 											return true;
 										}
@@ -494,7 +494,7 @@ namespace Mapping
 										// CTT is emitted exactly once, after the last LoopCON and
 										// before any AMT, even when no loop above produced an
 										// element.
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo844.seq46_join(closure.var39_first, closure.var40_filter_elements_nodename, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename, closure.var44_filter_elements_nodename, closure.var45_filter_elements_nodename));
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.kofax.com/2014/edixml"), new MappingMapTo844.seq46_join(closure.var39_first, closure.var40_filter_elements_nodename, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename, closure.var44_filter_elements_nodename, closure.var45_filter_elements_nodename));
 										pos++;
 										return true;
 									}
@@ -521,7 +521,7 @@ namespace Mapping
 										// create element start
 										{
 											state = 23;
-											current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo844.seq47_seq_(((Dalnezo.Mapforce.IMFNode)(var46_filter_elements_nodename.Current))));
+											current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new MappingMapTo844.seq47_seq_(((Dalnezo.Mapforce.IMFNode)(var46_filter_elements_nodename.Current))));
 											pos++;
 											return true;
 										}
@@ -540,7 +540,7 @@ namespace Mapping
 									// create element start
 									{
 										state = 0;
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapTo844.seq48_seq_(closure.var47_first, closure.var2_create_qname));
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new MappingMapTo844.seq48_seq_(closure.var47_first, closure.var2_create_qname));
 										pos++;
 										return true;
 									}

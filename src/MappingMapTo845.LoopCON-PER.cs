@@ -126,7 +126,7 @@ namespace Mapping
 							// Emitted exactly once and before any repeating group. Its children
 							// come from seq22_seq_, which reads the fields of the closure's
 							// var2_first node.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"CON", @"http://www.galtarix.com/2014/edixml"),/*Recipe.seq22: seq*/ (System.Collections.IEnumerable) new MappingMapTo845.seq22_seq_(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"CON", @"http://www.galtarix.com/2014/edixml"),/*Recipe.seq22: seq*/ new MappingMapTo845.seq22_seq_(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname));
 							pos++;
 							return true;
 						case 2:
@@ -153,7 +153,7 @@ namespace Mapping
 								// sequence holds the cached lists and the current REF node, so it
 								// must not depend on the outer enumerator's position after this
 								// point.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF", @"http://www.galtarix.com/2014/edixml"),/*Recipe.seq23: join*/ (System.Collections.IEnumerable) new MappingMapTo845.seq23_join(closure.var1_create_qname, (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, closure.var3_create_qname, var7_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF", @"http://www.galtarix.com/2014/edixml"),/*Recipe.seq23: join*/ new MappingMapTo845.seq23_join(closure.var1_create_qname, (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, closure.var3_create_qname, var7_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -179,7 +179,7 @@ namespace Mapping
 								var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F364_1",(Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 								var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F365_2",(Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 								var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F364_2",(Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PER", @"http://www.galtarix.com/2014/edixml"),/*Recipe.seq24: join*/ (System.Collections.IEnumerable) new MappingMapTo845.seq24_join((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PER", @"http://www.galtarix.com/2014/edixml"),/*Recipe.seq24: join*/ new MappingMapTo845.seq24_join((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -205,7 +205,7 @@ namespace Mapping
 								// built: F373, the shared qname, F337, F623, F624, F1250, F1251.
 								// This order has to match the parameter order of the seq25_join
 								// constructor.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"DTM", @"http://www.galtarix.com/2014/edixml"),/*Recipe.seq25: join*/ (System.Collections.IEnumerable) new MappingMapTo845.seq25_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, closure.var21_create_qname, var18_filter_elements_nodename, var20_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"DTM", @"http://www.galtarix.com/2014/edixml"),/*Recipe.seq25: join*/ new MappingMapTo845.seq25_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, closure.var21_create_qname, var18_filter_elements_nodename, var20_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -226,7 +226,7 @@ namespace Mapping
 								var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F673",(Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
 								var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F380",(Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
 								var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F522",(Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"CTB", @"http://www.galtarix.com/2014/edixml"),/*Recipe.seq26: join*/ (System.Collections.IEnumerable) new MappingMapTo845.seq26_join((Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, var23_filter_elements_nodename, var25_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var24_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"CTB", @"http://www.galtarix.com/2014/edixml"),/*Recipe.seq26: join*/ new MappingMapTo845.seq26_join((Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, var23_filter_elements_nodename, var25_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var24_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -260,7 +260,7 @@ namespace Mapping
 								// The fifteen ITD field caches are passed in an order that differs
 								// from their creation order. Match each one against the seq27_join
 								// constructor's parameters before reordering.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"ITD", @"http://www.galtarix.com/2014/edixml"),/*Recipe.seq27: join*/ (System.Collections.IEnumerable) new MappingMapTo845.seq27_join(var41_filter_elements_nodename, var40_filter_elements_nodename, var39_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename, var31_filter_elements_nodename, var36_filter_elements_nodename, var30_filter_elements_nodename, var35_filter_elements_nodename, var43_filter_elements_nodename, var29_filter_elements_nodename, var34_filter_elements_nodename, var42_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"ITD", @"http://www.galtarix.com/2014/edixml"),/*Recipe.seq27: join*/ new MappingMapTo845.seq27_join(var41_filter_elements_nodename, var40_filter_elements_nodename, var39_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename, var31_filter_elements_nodename, var36_filter_elements_nodename, var30_filter_elements_nodename, var35_filter_elements_nodename, var43_filter_elements_nodename, var29_filter_elements_nodename, var34_filter_elements_nodename, var42_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -289,7 +289,7 @@ namespace Mapping
 								var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F98_2",var46_first));
 								// The shared qnames from the closure are passed down so that child
 								// element names are created only once.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopN1", @"http://www.galtarix.com/2014/edixml"),/*Recipe.seq28: join*/ (System.Collections.IEnumerable) new MappingMapTo845.seq28_join(var46_first, var48_filter_elements_nodename, var49_filter_elements_nodename, var50_filter_elements_nodename, var47_filter_elements_nodename, var51_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current, var45_filter_elements_nodename, closure.var1_create_qname, closure.var3_create_qname, closure.var21_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopN1", @"http://www.galtarix.com/2014/edixml"),/*Recipe.seq28: join*/ new MappingMapTo845.seq28_join(var46_first, var48_filter_elements_nodename, var49_filter_elements_nodename, var50_filter_elements_nodename, var47_filter_elements_nodename, var51_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current, var45_filter_elements_nodename, closure.var1_create_qname, closure.var3_create_qname, closure.var21_create_qname));
 								pos++;
 								return true;
 							}
@@ -318,7 +318,7 @@ namespace Mapping
 								var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F648",var57_first));
 								var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F521",var57_first));
 								var62_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F670",var57_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopPAD", @"http://www.galtarix.com/2014/edixml"),/*Recipe.seq37: join*/ (System.Collections.IEnumerable) new MappingMapTo845.seq37_join(var59_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, var60_filter_elements_nodename, var58_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current, var56_filter_elements_nodename, var53_filter_elements_nodename, var54_filter_elements_nodename, closure.var21_create_qname, var55_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopPAD", @"http://www.galtarix.com/2014/edixml"),/*Recipe.seq37: join*/ new MappingMapTo845.seq37_join(var59_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, var60_filter_elements_nodename, var58_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current, var56_filter_elements_nodename, var53_filter_elements_nodename, var54_filter_elements_nodename, closure.var21_create_qname, var55_filter_elements_nodename));
 								pos++;
 								return true;
 							}

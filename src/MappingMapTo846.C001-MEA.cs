@@ -261,7 +261,7 @@ public Enumerator(MappingMapTo846.seq51_join closure) { this.closure = closure; 
     {
       // The MAN content is built lazily by `seq52_join` from `var1_first` and the second sequence
       // passed in.
-      case 1: state = 2; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo846.seq52_join( closure.var1_first, closure.var2_filter_elements_nodename)); pos++; return true;
+      case 1: state = 2; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.kofax.com/2014/edixml"), new MappingMapTo846.seq52_join( closure.var1_first, closure.var2_filter_elements_nodename)); pos++; return true;
       case 2:
       {
         state = 3;
@@ -289,7 +289,7 @@ var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnez
  // The argument order here differs from the order the lookups were made: F737, F738, F739, C001,
  // F740, F741, F935, F936, F752, F1373. Changing the argument order changes which source field
  // feeds which output slot in `seq53_join`.
- current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo846.seq53_join( var11_filter_elements_nodename, var8_filter_elements_nodename, var6_filter_elements_nodename, var5_filter_elements_nodename, var10_filter_elements_nodename, var14_filter_elements_nodename, var9_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var7_filter_elements_nodename)); pos++; return true;
+ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new MappingMapTo846.seq53_join( var11_filter_elements_nodename, var8_filter_elements_nodename, var6_filter_elements_nodename, var5_filter_elements_nodename, var10_filter_elements_nodename, var14_filter_elements_nodename, var9_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var7_filter_elements_nodename)); pos++; return true;
       
       // Releases the MEA enumerator at normal completion and clears the field, so the later
       // `Dispose` does not act on it again.

@@ -518,7 +518,7 @@ namespace Mapping
 							// The SCH content is a lazy sequence built from the captured values,
 							// so its fields are read only when the element's children are
 							// enumerated.
-							current = Core.CreateElement(Core.CreateQName("SCH", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq62_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("SCH", "http://www.kofax.com/2014/edixml"), new seq62_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
 
 							pos++;
 							return true;
@@ -550,7 +550,7 @@ namespace Mapping
 							// The arguments are passed in the order the seq63_join constructor
 							// expects, which is not their numbering here. Reordering them would
 							// swap which field goes to which output element.
-							current = Core.CreateElement(Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq63_join(var19_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename, var13_filter_elements_nodename, var18_filter_elements_nodename, var22_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var15_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq63_join(var19_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename, var13_filter_elements_nodename, var18_filter_elements_nodename, var22_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var15_filter_elements_nodename));
 							pos++;
 							return true;
 

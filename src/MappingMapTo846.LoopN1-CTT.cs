@@ -30,7 +30,7 @@ namespace Mapping
 								// N1 is always emitted, once, whatever the input holds. Its fields
 								// come from values the caller gathered in advance.
 								this.state = 2;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo846.seq73_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new MappingMapTo846.seq73_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 2:
@@ -47,7 +47,7 @@ namespace Mapping
 								{
 									this.state = 4; continue;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo846.seq74_map((Dalnezo.Mapforce.IMFNode)this.var8_filter_elements_nodename.Current));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new MappingMapTo846.seq74_map((Dalnezo.Mapforce.IMFNode)this.var8_filter_elements_nodename.Current));
 								this.pos++;
 								return true;
 							case 4:
@@ -64,7 +64,7 @@ namespace Mapping
 								{
 									this.state = 7; continue;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo846.seq75_map((Dalnezo.Mapforce.IMFNode)this.var9_filter_elements_nodename.Current));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new MappingMapTo846.seq75_map((Dalnezo.Mapforce.IMFNode)this.var9_filter_elements_nodename.Current));
 								this.pos++;
 								return true;
 							case 7:
@@ -80,7 +80,7 @@ namespace Mapping
 									this.state = 11; continue;
 								}
 								// Only the first incoming N4 is used, even when several exist.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo846.seq76_join(closure.var10_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new MappingMapTo846.seq76_join(closure.var10_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 11:
@@ -101,7 +101,7 @@ namespace Mapping
 								this.var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)this.var11_filter_elements_nodename.Current));
 								// The element name used for the F127 value is supplied by the
 								// caller in var14_create_qname, not fixed here.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo846.seq77_join((Dalnezo.Mapforce.IMFNode)this.var11_filter_elements_nodename.Current, var12_filter_elements_nodename, closure.var14_create_qname, var13_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new MappingMapTo846.seq77_join((Dalnezo.Mapforce.IMFNode)this.var11_filter_elements_nodename.Current, var12_filter_elements_nodename, closure.var14_create_qname, var13_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 13:
@@ -126,7 +126,7 @@ namespace Mapping
 								// The argument order here is F93, F365_1, F364_1, F365_2, F364_2,
 								// with var19 placed before var18. seq78_join emits its fields in
 								// that order, so the two lists must be changed together.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo846.seq78_join((Dalnezo.Mapforce.IMFNode)this.var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new MappingMapTo846.seq78_join((Dalnezo.Mapforce.IMFNode)this.var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 16:

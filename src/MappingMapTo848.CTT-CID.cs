@@ -304,7 +304,7 @@ private class seq54_join: IEnumerable
 						// C001 is emitted whenever its source exists. Its first entry (F355_1,
 						// F1018_1, F649_1) is then always written, even if the source lacks those
 						// fields.
-						current = Core.CreateElement(Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq55_join(closure.var4_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"), new seq55_join(closure.var4_filter_elements_nodename));
 						pos++;
 						return true;
 					case 13:

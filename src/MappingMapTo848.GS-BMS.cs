@@ -249,12 +249,12 @@ namespace Mapping
             			        state = 2;
             			        // The ST element is yielded first and is built lazily from
             			        // var1_first by seq7_seq_.
-            			        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo848.seq7_seq_ (closure.var1_first, closure.var2_create_qname));
+            			        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new MappingMapTo848.seq7_seq_ (closure.var1_first, closure.var2_create_qname));
             			        pos++;
             			        return true;
                                 	case 2: 
             			        state = 3;
-            			        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BMS", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo848.seq8_join (closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename));
+            			        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BMS", "http://www.galtarix.com/2014/edixml"), new MappingMapTo848.seq8_join (closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename));
             			        pos++;
             			        return true;
             		        case 3:
@@ -281,7 +281,7 @@ namespace Mapping
                                 // The current cursor node is captured now. The nested builder is
                                 // lazy, but it gets the node as a value rather than reading the
                                 // cursor after it has moved.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo848.seq9_join (var14_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new MappingMapTo848.seq9_join (var14_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
                             case 5: 
@@ -303,7 +303,7 @@ namespace Mapping
                                 // its own references.
                                 var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
                                     var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo848.seq10_join ((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new MappingMapTo848.seq10_join ((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename));
                                 pos++;
                                 return true;
                             case 8: 
@@ -330,7 +330,7 @@ namespace Mapping
                                     var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
                                     // DTM also receives the shared QName var4_create_qname, the
                                     // same one given to BMS and LoopLIN.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo848.seq11_join ((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename, closure.var4_create_qname, var23_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, var24_filter_elements_nodename, var21_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new MappingMapTo848.seq11_join ((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename, closure.var4_create_qname, var23_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, var24_filter_elements_nodename, var21_filter_elements_nodename));
                                 pos++;
                                 return true;
                             case 11: 
@@ -357,7 +357,7 @@ namespace Mapping
                                     var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", var27_first));
                                     var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var27_first));
                                     var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", var27_first));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo848.seq12_join (var27_first, var29_filter_elements_nodename, var31_filter_elements_nodename, var32_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo848.seq12_join (var27_first, var29_filter_elements_nodename, var31_filter_elements_nodename, var32_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename));
                                 pos++;
                                 return true;
                             case 14: 
@@ -408,7 +408,7 @@ namespace Mapping
                                     // order of the declarations above. Swapping two of them
                                     // silently moves the values into the wrong output fields,
                                     // because they all share the same type.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLIN", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo848.seq19_join (var41_filter_elements_nodename, var34_first, var42_filter_elements_nodename, var47_filter_elements_nodename, var53_filter_elements_nodename, var39_filter_elements_nodename, var57_filter_elements_nodename, var46_filter_elements_nodename, var52_filter_elements_nodename, var38_filter_elements_nodename, var56_filter_elements_nodename, var45_filter_elements_nodename, var51_filter_elements_nodename, var37_filter_elements_nodename, var55_filter_elements_nodename, var44_filter_elements_nodename, var50_filter_elements_nodename, var36_filter_elements_nodename, var54_filter_elements_nodename, var43_filter_elements_nodename, var49_filter_elements_nodename, var35_filter_elements_nodename, var59_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var40_filter_elements_nodename, var58_filter_elements_nodename, var48_filter_elements_nodename, var62_filter_elements_nodename, var63_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current, closure.var4_create_qname));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLIN", "http://www.galtarix.com/2014/edixml"), new MappingMapTo848.seq19_join (var41_filter_elements_nodename, var34_first, var42_filter_elements_nodename, var47_filter_elements_nodename, var53_filter_elements_nodename, var39_filter_elements_nodename, var57_filter_elements_nodename, var46_filter_elements_nodename, var52_filter_elements_nodename, var38_filter_elements_nodename, var56_filter_elements_nodename, var45_filter_elements_nodename, var51_filter_elements_nodename, var37_filter_elements_nodename, var55_filter_elements_nodename, var44_filter_elements_nodename, var50_filter_elements_nodename, var36_filter_elements_nodename, var54_filter_elements_nodename, var43_filter_elements_nodename, var49_filter_elements_nodename, var35_filter_elements_nodename, var59_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var40_filter_elements_nodename, var58_filter_elements_nodename, var48_filter_elements_nodename, var62_filter_elements_nodename, var63_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current, closure.var4_create_qname));
                                 pos++;
                                 return true;
                             case 17: 
@@ -418,7 +418,7 @@ namespace Mapping
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var33_filter_elements_nodename); var33_filter_elements_nodename = null;
                                     // CTT is built from values captured in the outer closure, not
                                     // from the walked node var12_current.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo848.seq56_join (closure.var64_first, closure.var65_filter_elements_nodename, closure.var66_filter_elements_nodename, closure.var67_filter_elements_nodename, closure.var68_filter_elements_nodename, closure.var69_filter_elements_nodename, closure.var70_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.galtarix.com/2014/edixml"), new MappingMapTo848.seq56_join (closure.var64_first, closure.var65_filter_elements_nodename, closure.var66_filter_elements_nodename, closure.var67_filter_elements_nodename, closure.var68_filter_elements_nodename, closure.var69_filter_elements_nodename, closure.var70_filter_elements_nodename));
                                 pos++;
                                 return true;
                             case 19: 
@@ -427,7 +427,7 @@ namespace Mapping
             			        state = 0;
                                 // SE uses var71_first as its source, but it shares its second
                                 // element's QName with ST through var2_create_qname.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo848.seq57_seq_ (closure.var71_first, closure.var2_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new MappingMapTo848.seq57_seq_ (closure.var71_first, closure.var2_create_qname));
                                 pos++;
                                 return true;
             		}

@@ -30,7 +30,7 @@ namespace Mapping
 									// the thirty values collected by the closure.
 									current = (object)Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"),
-										(System.Collections.IEnumerable)new Mapping.MappingMapTo848.seq20_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename)
+										new Mapping.MappingMapTo848.seq20_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename)
 									);
 									++pos;
 									return true;
@@ -66,7 +66,7 @@ namespace Mapping
 									// must match its constructor.
 									current = (object)Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"),
-										(System.Collections.IEnumerable)new Mapping.MappingMapTo848.seq21_join((Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current, var33_filter_elements_nodename, var35_filter_elements_nodename, var38_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename)
+										new Mapping.MappingMapTo848.seq21_join((Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current, var33_filter_elements_nodename, var35_filter_elements_nodename, var38_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename)
 									);
 									++pos;
 									return true;
@@ -106,7 +106,7 @@ namespace Mapping
 									// apart from data shared by every loop.
 									current = (object)Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName("LoopMSS", "http://www.galtarix.com/2014/edixml"),
-										(System.Collections.IEnumerable)new Mapping.MappingMapTo848.seq22_join(var43_filter_elements_nodename, var46_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename, var42_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current, closure.var47_create_qname)
+										new Mapping.MappingMapTo848.seq22_join(var43_filter_elements_nodename, var46_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename, var42_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current, closure.var47_create_qname)
 									);
 									++pos;
 									return true;

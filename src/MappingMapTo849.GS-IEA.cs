@@ -212,12 +212,12 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 2;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 2:
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BRC", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BRC", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
 								pos++;
 								return true;
 							case 3:
@@ -233,7 +233,7 @@ namespace Mapping
 									var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F559", ((Dalnezo.Mapforce.IMFNode) var17_filter_elements_nodename.Current)));
 									var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F901", ((Dalnezo.Mapforce.IMFNode) var17_filter_elements_nodename.Current)));
 									var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F889", ((Dalnezo.Mapforce.IMFNode) var17_filter_elements_nodename.Current)));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AAA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq9_join(((Dalnezo.Mapforce.IMFNode) var17_filter_elements_nodename.Current), var18_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AAA", "http://www.kofax.com/2014/edixml"), new seq9_join(((Dalnezo.Mapforce.IMFNode) var17_filter_elements_nodename.Current), var18_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -254,7 +254,7 @@ namespace Mapping
 								}
 								else {
 									var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F363", ((Dalnezo.Mapforce.IMFNode) var21_filter_elements_nodename.Current)));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq10_join(var22_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode) var21_filter_elements_nodename.Current)));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new seq10_join(var22_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode) var21_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -276,7 +276,7 @@ namespace Mapping
 								else {
 									var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", ((Dalnezo.Mapforce.IMFNode) var23_filter_elements_nodename.Current)));
 									var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", ((Dalnezo.Mapforce.IMFNode) var23_filter_elements_nodename.Current)));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq11_join(((Dalnezo.Mapforce.IMFNode) var23_filter_elements_nodename.Current), var24_filter_elements_nodename, var25_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq11_join(((Dalnezo.Mapforce.IMFNode) var23_filter_elements_nodename.Current), var24_filter_elements_nodename, var25_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -301,7 +301,7 @@ namespace Mapping
 									var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_1", ((Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current)));
 									var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365_2", ((Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current)));
 									var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", ((Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current)));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq12_join(((Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current), var27_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq12_join(((Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current), var27_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -327,7 +327,7 @@ namespace Mapping
 									var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F624", ((Dalnezo.Mapforce.IMFNode) var32_filter_elements_nodename.Current)));
 									var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1250", ((Dalnezo.Mapforce.IMFNode) var32_filter_elements_nodename.Current)));
 									var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1251", ((Dalnezo.Mapforce.IMFNode) var32_filter_elements_nodename.Current)));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq13_join(((Dalnezo.Mapforce.IMFNode) var32_filter_elements_nodename.Current), var33_filter_elements_nodename, closure.var4_create_qname, var34_filter_elements_nodename, var35_filter_elements_nodename, var36_filter_elements_nodename, var37_filter_elements_nodename, var38_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq13_join(((Dalnezo.Mapforce.IMFNode) var32_filter_elements_nodename.Current), var33_filter_elements_nodename, closure.var4_create_qname, var34_filter_elements_nodename, var35_filter_elements_nodename, var36_filter_elements_nodename, var37_filter_elements_nodename, var38_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -355,7 +355,7 @@ namespace Mapping
 									var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", var41_first));
 									var45_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", var41_first));
 									var46_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98_2", var41_first));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq14_join(var41_first, var42_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename, var46_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode) var39_filter_elements_nodename.Current), var40_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq14_join(var41_first, var42_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename, var46_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode) var39_filter_elements_nodename.Current), var40_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -379,7 +379,7 @@ namespace Mapping
 									var48_create_qname = Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml");
 									var49_create_qname = Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml");
 									var50_first = ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CON", ((Dalnezo.Mapforce.IMFNode) var47_filter_elements_nodename.Current))));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopCON", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq21_join(var48_create_qname, var50_first, var49_create_qname, ((Dalnezo.Mapforce.IMFNode) var47_filter_elements_nodename.Current), closure.var4_create_qname));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopCON", "http://www.kofax.com/2014/edixml"), new seq21_join(var48_create_qname, var50_first, var49_create_qname, ((Dalnezo.Mapforce.IMFNode) var47_filter_elements_nodename.Current), closure.var4_create_qname));
 									pos++;
 									return true;
 								}
@@ -391,7 +391,7 @@ namespace Mapping
 								goto case 24;
 							case 24:
 								this.state = 25;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq49_join(closure.var9_first, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.kofax.com/2014/edixml"), new seq49_join(closure.var9_first, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename));
 								pos++;
 								return true;
 							case 25:
@@ -404,7 +404,7 @@ namespace Mapping
 									this.state = 27;
 								}
 								else {
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq50_seq_(((Dalnezo.Mapforce.IMFNode) var51_filter_elements_nodename.Current)));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq50_seq_(((Dalnezo.Mapforce.IMFNode) var51_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -416,7 +416,7 @@ namespace Mapping
 								goto case 28;
 							case 28:
 								this.state = 0;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq51_seq_(closure.var16_first, closure.var2_create_qname));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq51_seq_(closure.var16_first, closure.var2_create_qname));
 								pos++;
 								return true;
 						}
@@ -1329,7 +1329,7 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 2;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq15_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq15_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -1342,7 +1342,7 @@ namespace Mapping
 									this.state = 4;
 								}
 								else {
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq16_map(((Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current)));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq16_map(((Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -1362,7 +1362,7 @@ namespace Mapping
 									this.state = 7;
 								}
 								else {
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq17_map(((Dalnezo.Mapforce.IMFNode) var10_filter_elements_nodename.Current)));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq17_map(((Dalnezo.Mapforce.IMFNode) var10_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -1378,7 +1378,7 @@ namespace Mapping
 									this.state = 11;
 									goto case 11;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq18_join(closure.var8_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq18_join(closure.var8_filter_elements_nodename));
 								pos++;
 								return true;
 							case 11:
@@ -1393,7 +1393,7 @@ namespace Mapping
 								else {
 									var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", ((Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current)));
 									var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", ((Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current)));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq19_join(((Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current), var12_filter_elements_nodename, var13_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq19_join(((Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current), var12_filter_elements_nodename, var13_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -1418,7 +1418,7 @@ namespace Mapping
 									var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_1", ((Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current)));
 									var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365_2", ((Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current)));
 									var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", ((Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current)));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq20_join(((Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current), var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq20_join(((Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current), var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename));
 									pos++;
 									return true;
 								}

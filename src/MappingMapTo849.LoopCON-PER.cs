@@ -124,7 +124,7 @@ namespace Mapping
 							// whether or not the other segment lists are empty.
 							case 1:
 								this.state = 2;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CON", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq22_seq_(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CON", "http://www.kofax.com/2014/edixml"), new seq22_seq_(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname));
 								pos++;
 								return true;
 							case 2:
@@ -150,7 +150,7 @@ namespace Mapping
 									// The AAA element's children are built lazily by seq23_join
 									// from the current segment and its three cached optional
 									// fields.
-									this.current = ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AAA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq23_join(((Dalnezo.Mapforce.IMFNode) var5_filter_elements_nodename.Current), var6_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename)));
+									this.current = ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AAA", "http://www.kofax.com/2014/edixml"), new seq23_join(((Dalnezo.Mapforce.IMFNode) var5_filter_elements_nodename.Current), var6_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename)));
 									pos++;
 									return true;
 								}
@@ -175,7 +175,7 @@ namespace Mapping
 									// The REF element takes two shared names from the outer
 									// mapping. The argument order must match the seq24_join
 									// constructor, which puts var10 third and var11 fifth.
-									this.current = ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq24_join(closure.var1_create_qname, ((Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current), var10_filter_elements_nodename, closure.var3_create_qname, var11_filter_elements_nodename)));
+									this.current = ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq24_join(closure.var1_create_qname, ((Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current), var10_filter_elements_nodename, closure.var3_create_qname, var11_filter_elements_nodename)));
 									pos++;
 									return true;
 								}
@@ -199,7 +199,7 @@ namespace Mapping
 									var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", ((Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current)));
 									// PER takes one mandatory field and five optional ones. Their
 									// order here matches the order in which seq25_join emits them.
-									this.current = ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq25_join(((Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current), var13_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename)));
+									this.current = ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq25_join(((Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current), var13_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename)));
 									pos++;
 									return true;
 								}
@@ -226,7 +226,7 @@ namespace Mapping
 									// the one they were created in. seq26_join's constructor
 									// decides which field each position means, so reordering these
 									// arguments changes the output.
-									this.current = ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq26_join(((Dalnezo.Mapforce.IMFNode) var18_filter_elements_nodename.Current), var19_filter_elements_nodename, closure.var25_create_qname, var23_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, var24_filter_elements_nodename, var21_filter_elements_nodename)));
+									this.current = ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq26_join(((Dalnezo.Mapforce.IMFNode) var18_filter_elements_nodename.Current), var19_filter_elements_nodename, closure.var25_create_qname, var23_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, var24_filter_elements_nodename, var21_filter_elements_nodename)));
 									pos++;
 									return true;
 								}
@@ -255,7 +255,7 @@ namespace Mapping
 									// The LoopN1 node itself is passed along with its first N1, so
 									// seq27_join can reach both the N1 fields and the cached N4
 									// segments.
-									this.current = ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq27_join(var28_first, var30_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current), var27_filter_elements_nodename, closure.var1_create_qname, closure.var3_create_qname)));
+									this.current = ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq27_join(var28_first, var30_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current), var27_filter_elements_nodename, closure.var1_create_qname, closure.var3_create_qname)));
 									pos++;
 									return true;
 								}
@@ -288,7 +288,7 @@ namespace Mapping
 									// seq34_join gets thirteen arguments whose order is fixed by
 									// its constructor. Three of them are shared names taken from
 									// the outer mapping.
-									this.current = ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPAD", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq34_join(var41_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var40_filter_elements_nodename, var36_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode) var34_filter_elements_nodename.Current), var38_filter_elements_nodename, closure.var1_create_qname, closure.var3_create_qname, closure.var25_create_qname, var35_filter_elements_nodename, var37_filter_elements_nodename)));
+									this.current = ((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPAD", "http://www.kofax.com/2014/edixml"), new seq34_join(var41_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var40_filter_elements_nodename, var36_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode) var34_filter_elements_nodename.Current), var38_filter_elements_nodename, closure.var1_create_qname, closure.var3_create_qname, closure.var25_create_qname, var35_filter_elements_nodename, var37_filter_elements_nodename)));
 									pos++;
 									return true;
 								}

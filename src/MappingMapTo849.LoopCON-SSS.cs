@@ -280,7 +280,7 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 2;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq28_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq28_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -293,7 +293,7 @@ namespace Mapping
 									this.state = 4;
 								}
 								else {
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq29_map(((Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current)));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq29_map(((Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -313,7 +313,7 @@ namespace Mapping
 									this.state = 7;
 								}
 								else {
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq30_map(((Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current)));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq30_map(((Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -329,7 +329,7 @@ namespace Mapping
 									this.state = 11;
 									goto case 11;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq31_join(closure.var8_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq31_join(closure.var8_filter_elements_nodename));
 								pos++;
 								return true;
 							case 11:
@@ -344,7 +344,7 @@ namespace Mapping
 								else {
 									var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", ((Dalnezo.Mapforce.IMFNode) var13_filter_elements_nodename.Current)));
 									var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", ((Dalnezo.Mapforce.IMFNode) var13_filter_elements_nodename.Current)));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq32_join(closure.var9_create_qname, ((Dalnezo.Mapforce.IMFNode) var13_filter_elements_nodename.Current), var14_filter_elements_nodename, closure.var10_create_qname, var15_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq32_join(closure.var9_create_qname, ((Dalnezo.Mapforce.IMFNode) var13_filter_elements_nodename.Current), var14_filter_elements_nodename, closure.var10_create_qname, var15_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -369,7 +369,7 @@ namespace Mapping
 									var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_1", ((Dalnezo.Mapforce.IMFNode) var16_filter_elements_nodename.Current)));
 									var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365_2", ((Dalnezo.Mapforce.IMFNode) var16_filter_elements_nodename.Current)));
 									var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", ((Dalnezo.Mapforce.IMFNode) var16_filter_elements_nodename.Current)));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq33_join(((Dalnezo.Mapforce.IMFNode) var16_filter_elements_nodename.Current), var17_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq33_join(((Dalnezo.Mapforce.IMFNode) var16_filter_elements_nodename.Current), var17_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -1226,7 +1226,7 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 2;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PAD", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq35_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PAD", "http://www.kofax.com/2014/edixml"), new seq35_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -1235,7 +1235,7 @@ namespace Mapping
 									this.state = 5;
 									goto case 5;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq36_join(closure.var6_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq36_join(closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5:
@@ -1251,7 +1251,7 @@ namespace Mapping
 									var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F559", ((Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current)));
 									var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F901", ((Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current)));
 									var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F889", ((Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current)));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AAA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq37_join(((Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current), var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AAA", "http://www.kofax.com/2014/edixml"), new seq37_join(((Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current), var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -1278,7 +1278,7 @@ namespace Mapping
 									var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F752", ((Dalnezo.Mapforce.IMFNode) var18_filter_elements_nodename.Current)));
 									var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", ((Dalnezo.Mapforce.IMFNode) var18_filter_elements_nodename.Current)));
 									var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1073", ((Dalnezo.Mapforce.IMFNode) var18_filter_elements_nodename.Current)));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq38_join(((Dalnezo.Mapforce.IMFNode) var18_filter_elements_nodename.Current), var19_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new seq38_join(((Dalnezo.Mapforce.IMFNode) var18_filter_elements_nodename.Current), var19_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -1308,7 +1308,7 @@ namespace Mapping
 									var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F936", ((Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current)));
 									var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F752", ((Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current)));
 									var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1373", ((Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current)));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq39_join(var27_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename, var36_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq39_join(var27_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename, var36_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -1330,7 +1330,7 @@ namespace Mapping
 								else {
 									var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F212", ((Dalnezo.Mapforce.IMFNode) var37_filter_elements_nodename.Current)));
 									var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F639", ((Dalnezo.Mapforce.IMFNode) var37_filter_elements_nodename.Current)));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UIT", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq41_join(((Dalnezo.Mapforce.IMFNode) var37_filter_elements_nodename.Current), var38_filter_elements_nodename, var39_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UIT", "http://www.kofax.com/2014/edixml"), new seq41_join(((Dalnezo.Mapforce.IMFNode) var37_filter_elements_nodename.Current), var38_filter_elements_nodename, var39_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -1351,7 +1351,7 @@ namespace Mapping
 								}
 								else {
 									var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", ((Dalnezo.Mapforce.IMFNode) var40_filter_elements_nodename.Current)));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq42_join(((Dalnezo.Mapforce.IMFNode) var40_filter_elements_nodename.Current), var41_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new seq42_join(((Dalnezo.Mapforce.IMFNode) var40_filter_elements_nodename.Current), var41_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -1371,7 +1371,7 @@ namespace Mapping
 									this.state = 22;
 								}
 								else {
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq43_seq_(((Dalnezo.Mapforce.IMFNode) var42_filter_elements_nodename.Current)));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq43_seq_(((Dalnezo.Mapforce.IMFNode) var42_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -1387,7 +1387,7 @@ namespace Mapping
 									this.state = 26;
 									goto case 26;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RCD", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq44_join(closure.var8_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RCD", "http://www.kofax.com/2014/edixml"), new seq44_join(closure.var8_filter_elements_nodename));
 								pos++;
 								return true;
 							case 26:
@@ -1402,7 +1402,7 @@ namespace Mapping
 								else {
 									var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", ((Dalnezo.Mapforce.IMFNode) var43_filter_elements_nodename.Current)));
 									var45_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", ((Dalnezo.Mapforce.IMFNode) var43_filter_elements_nodename.Current)));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq45_join(closure.var9_create_qname, ((Dalnezo.Mapforce.IMFNode) var43_filter_elements_nodename.Current), var44_filter_elements_nodename, closure.var10_create_qname, var45_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq45_join(closure.var9_create_qname, ((Dalnezo.Mapforce.IMFNode) var43_filter_elements_nodename.Current), var44_filter_elements_nodename, closure.var10_create_qname, var45_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -1428,7 +1428,7 @@ namespace Mapping
 									var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F624", ((Dalnezo.Mapforce.IMFNode) var46_filter_elements_nodename.Current)));
 									var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1250", ((Dalnezo.Mapforce.IMFNode) var46_filter_elements_nodename.Current)));
 									var52_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1251", ((Dalnezo.Mapforce.IMFNode) var46_filter_elements_nodename.Current)));
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq46_join(((Dalnezo.Mapforce.IMFNode) var46_filter_elements_nodename.Current), var47_filter_elements_nodename, closure.var11_create_qname, var48_filter_elements_nodename, var49_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, var52_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq46_join(((Dalnezo.Mapforce.IMFNode) var46_filter_elements_nodename.Current), var47_filter_elements_nodename, closure.var11_create_qname, var48_filter_elements_nodename, var49_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, var52_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -1444,7 +1444,7 @@ namespace Mapping
 									this.state = 35;
 									goto case 35;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq47_join(closure.var12_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new seq47_join(closure.var12_filter_elements_nodename));
 								pos++;
 								return true;
 							case 35:
@@ -1453,7 +1453,7 @@ namespace Mapping
 									this.state = 0;
 									return false;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SSS", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq48_join(closure.var13_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SSS", "http://www.kofax.com/2014/edixml"), new seq48_join(closure.var13_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -2340,7 +2340,7 @@ namespace Mapping
 									this.state = 13;
 									goto case 13;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C001", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq40_join(closure.var4_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C001", "http://www.kofax.com/2014/edixml"), new seq40_join(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							case 13:

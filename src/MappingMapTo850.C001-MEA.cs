@@ -142,7 +142,7 @@ namespace Mapping {
                             state = 2;
                             // The N9 content is a lazy sequence built from the captured nodes. Its
                             // fields are read only when the element's children are enumerated.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo850.seq97_join(closure.n9Node, closure.f127Elements, closure.f369Elements, closure.f373Elements, closure.f337Elements, closure.f623Elements));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq97_join(closure.n9Node, closure.f127Elements, closure.f369Elements, closure.f373Elements, closure.f337Elements, closure.f623Elements));
                             pos++;
                             return true;
                         case 2:
@@ -173,7 +173,7 @@ namespace Mapping {
                                 // seq98_join. F737 becomes var1, F738 var2, F739 var3, C001 var4,
                                 // F740 var5, F741 var6, F935 var7, F936 var8, F752 var9 and F1373
                                 // var10.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo850.seq98_join(f737Elements, f738Elements, f739Elements, c001Elements, f740Elements, f741Elements, f935Elements, f936Elements, f752Elements, f1373Elements));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq98_join(f737Elements, f738Elements, f739Elements, c001Elements, f740Elements, f741Elements, f935Elements, f936Elements, f752Elements, f1373Elements));
                                 pos++;
                                 return true;
                             }
@@ -190,7 +190,7 @@ namespace Mapping {
                                 f934Elements = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F934", msg));
                                 // The MSG content receives the MSG node together with its cached
                                 // F934 list.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo850.seq100_join(msg, f934Elements));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq100_join(msg, f934Elements));
                                 pos++;
                                 return true;
                             }

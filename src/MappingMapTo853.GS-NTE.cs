@@ -220,7 +220,7 @@ namespace Mapping
 							state = 2;
 							// ST always comes first and BGN second. The segment order in the
 							// output follows the order of the states, not the order of the input.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						}
@@ -230,7 +230,7 @@ namespace Mapping
 							// BGN gets the header node, the shared QName and five optional-field
 							// sequences. seq8_join writes F337, F623, F127_2, F640 and F306 only
 							// when the matching sequence is non-empty.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BGN", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BGN", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -260,7 +260,7 @@ namespace Mapping
 							// this field on the next pass leaves the earlier element's copy
 							// unchanged, because the child sequence keeps its own reference.
 							var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F363", note));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq9_join(var12_filter_elements_nodename, note));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new seq9_join(var12_filter_elements_nodename, note));
 							pos++;
 							return true;
 						}
@@ -298,7 +298,7 @@ namespace Mapping
 							// The shared QName from closure.var4_create_qname is also used for the
 							// BGN date and the LoopTD5 content. Changing what it names changes all
 							// three outputs.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq10_join(var19_filter_elements_nodename, var17_filter_elements_nodename, closure.var4_create_qname, var16_filter_elements_nodename, var18_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.kofax.com/2014/edixml"), new seq10_join(var19_filter_elements_nodename, var17_filter_elements_nodename, closure.var4_create_qname, var16_filter_elements_nodename, var18_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -334,7 +334,7 @@ namespace Mapping
 							// The whole partyLoop node goes in alongside the N1 fields, so
 							// seq11_join can reach the loop's other children. N4 is passed
 							// separately through the cache in var21.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq11_join(var22_first, var26_filter_elements_nodename, var24_filter_elements_nodename, var27_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename, partyLoop, var21_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq11_join(var22_first, var26_filter_elements_nodename, var24_filter_elements_nodename, var27_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename, partyLoop, var21_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -377,7 +377,7 @@ namespace Mapping
 							// The argument order here is not the order the caches were built in.
 							// seq18_join's parameters must match this order exactly, or fields
 							// land in the wrong output elements.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopTD5", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq18_join(var34_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var36_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var41_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename, var40_filter_elements_nodename, var31_filter_elements_nodename, carrierLoop, var29_filter_elements_nodename, closure.var4_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopTD5", "http://www.kofax.com/2014/edixml"), new seq18_join(var34_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var36_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var41_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename, var40_filter_elements_nodename, var31_filter_elements_nodename, carrierLoop, var29_filter_elements_nodename, closure.var4_create_qname));
 							pos++;
 							return true;
 						}
@@ -393,7 +393,7 @@ namespace Mapping
 							// CTT is always emitted, even when the loops above produced nothing.
 							// Its content comes from closure values fixed when seq6_join was
 							// built.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq35_join(closure.var43_first, closure.var44_filter_elements_nodename, closure.var45_filter_elements_nodename, closure.var46_filter_elements_nodename, closure.var47_filter_elements_nodename, closure.var48_filter_elements_nodename, closure.var49_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.kofax.com/2014/edixml"), new seq35_join(closure.var43_first, closure.var44_filter_elements_nodename, closure.var45_filter_elements_nodename, closure.var46_filter_elements_nodename, closure.var47_filter_elements_nodename, closure.var48_filter_elements_nodename, closure.var49_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -403,7 +403,7 @@ namespace Mapping
 							state = 0;
 							// SE reuses closure.var2_create_qname, the same name used for the
 							// second ST child in seq7_seq_.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq36_seq_(closure.var50_first, closure.var2_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq36_seq_(closure.var50_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						}

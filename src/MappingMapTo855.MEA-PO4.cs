@@ -63,7 +63,7 @@ namespace Mapping
 							// C001 gets its children from a seq65_join built over the same node
 							// set. Those children are produced only when C001's content is
 							// enumerated.
-							current = Core.CreateElement(Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"),  (IEnumerable) new seq65_join(closure.var4_filter_elements_nodename) );
+							current = Core.CreateElement(Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"),  new seq65_join(closure.var4_filter_elements_nodename) );
 							pos++;
 							return true;
 						}
@@ -511,7 +511,7 @@ namespace Mapping
 						{
 							// C002 is emitted last and only when var8 is non-empty. Its F704
 							// children are produced lazily by seq67_map.
-							current = Core.CreateElement(Core.CreateQName("C002", "http://www.galtarix.com/2014/edixml"),  (IEnumerable) new seq67_map(closure.var8_filter_elements_nodename) );
+							current = Core.CreateElement(Core.CreateQName("C002", "http://www.galtarix.com/2014/edixml"),  new seq67_map(closure.var8_filter_elements_nodename) );
 							pos++;
 							state = 0;
 							return true;

@@ -217,7 +217,7 @@ namespace Mapping
 								state = 2;
 								// The N9 element always comes first, and its children are produced
 								// lazily by seq38_join from the values captured here.
-								current = Core.CreateElement(Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq38_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq38_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -236,7 +236,7 @@ state = 3;
 // twice: once to test Exists and once to take First.
 var9_filter_elements_nodename = new Core.SequenceCache(
 											Core.FilterElements("F934", (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq39_join((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), new seq39_join((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:

@@ -155,7 +155,7 @@ namespace Mapping
                      // LM is always emitted, even if its own children are optional. Its contents
                      // are produced lazily by seq51_join.
                      state = 2;
-                     current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LM", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq51_join( closure.var1_first, closure.var2_filter_elements_nodename )));
+                     current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LM", "http://www.galtarix.com/2014/edixml"), new seq51_join( closure.var1_first, closure.var2_filter_elements_nodename )));
                      pos++;
                      return true;
                   case 2:
@@ -176,7 +176,7 @@ namespace Mapping
                      var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1270", (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
                      // The F1270 list is passed first. seq52_join emits its first argument first,
                      // so F1270 comes out before F1271 even though F1271 was filtered first.
-                     current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LQ", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq52_join( var6_filter_elements_nodename, var5_filter_elements_nodename )));
+                     current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LQ", "http://www.galtarix.com/2014/edixml"), new seq52_join( var6_filter_elements_nodename, var5_filter_elements_nodename )));
                      pos++;
                      return true;
                   case 4:

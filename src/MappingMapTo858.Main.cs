@@ -140,7 +140,7 @@ namespace Mapping
 							// built lazily by seq1_join while the writer walks it.
 							case 2:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Envelope", EdiXmlNamespace), (System.Collections.IEnumerable)new seq1_join(closure.var1_instance_858));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Envelope", EdiXmlNamespace), new seq1_join(closure.var1_instance_858));
 								pos++;
 								return true;
 						}
@@ -235,7 +235,7 @@ namespace Mapping
 								// interchange a second time.
 								var3_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("IEA", (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 								var4_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("ISA", (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Interchange", EdiXmlNamespace), (System.Collections.IEnumerable)new seq2_join(var4_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Interchange", EdiXmlNamespace), new seq2_join(var4_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -324,7 +324,7 @@ namespace Mapping
 								// segment. Either way, the enumerator then moves on to the groups.
 								if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ISA", EdiXmlNamespace), (System.Collections.IEnumerable)new seq3_seq_(closure.var1_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ISA", EdiXmlNamespace), new seq3_seq_(closure.var1_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -345,7 +345,7 @@ namespace Mapping
 								// IEA are for each interchange.
 								var4_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("GE", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 								var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("GS", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Group", EdiXmlNamespace), (System.Collections.IEnumerable)new seq4_join(var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Group", EdiXmlNamespace), new seq4_join(var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -360,7 +360,7 @@ namespace Mapping
 								// and no empty IEA element is written.
 								if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))
 									return false;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IEA", EdiXmlNamespace), (System.Collections.IEnumerable)new seq108_seq_(closure.var6_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IEA", EdiXmlNamespace), new seq108_seq_(closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 						}

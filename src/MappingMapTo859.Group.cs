@@ -35,7 +35,7 @@ namespace Mapping
 								// Its fields come from seq5_seq_, which reads only the first node.
 								if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("GS", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq5_seq_(closure.var1_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("GS", "http://www.kofax.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -107,7 +107,7 @@ namespace Mapping
 								// compiles but puts one segment's data under another segment's
 								// name. Its constructor parameter list must be kept in step with
 								// this call.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("Message_859", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq6_join(var27_first, var19_create_qname, var35_filter_elements_nodename, var22_create_qname, var25_first, var29_filter_elements_nodename, var11_create_qname, var36_filter_elements_nodename, var8_create_qname, var28_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var7_create_qname, var30_filter_elements_nodename, var33_filter_elements_nodename, var32_filter_elements_nodename, var10_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current, var23_filter_elements_nodename, var9_filter_elements_nodename, var24_filter_elements_nodename, var5_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var4_filter_elements_nodename, var6_filter_elements_nodename, var21_filter_elements_nodename, var12_filter_elements_nodename, var26_first));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("Message_859", "http://www.kofax.com/2014/edixml"), new seq6_join(var27_first, var19_create_qname, var35_filter_elements_nodename, var22_create_qname, var25_first, var29_filter_elements_nodename, var11_create_qname, var36_filter_elements_nodename, var8_create_qname, var28_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var7_create_qname, var30_filter_elements_nodename, var33_filter_elements_nodename, var32_filter_elements_nodename, var10_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current, var23_filter_elements_nodename, var9_filter_elements_nodename, var24_filter_elements_nodename, var5_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var4_filter_elements_nodename, var6_filter_elements_nodename, var21_filter_elements_nodename, var12_filter_elements_nodename, var26_first));
 								// pos counts the elements yielded so far and is what Position
 								// reports.
 								pos++;
@@ -126,7 +126,7 @@ namespace Mapping
 								// sequence ends without a trailer.
 								if (!Dalnezo.Functions.Core.Exists(closure.var37_filter_elements_nodename))
 									return false;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("GE", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq100_seq_(closure.var37_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("GE", "http://www.kofax.com/2014/edixml"), new seq100_seq_(closure.var37_filter_elements_nodename));
 								pos++;
 								return true;
 						}

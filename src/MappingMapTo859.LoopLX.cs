@@ -68,7 +68,7 @@ namespace Mapping
 							// The argument order given to seq67_join is that constructor's own
 							// parameter order, not the order of the source fields. Keep the
 							// positions matched when editing.
-							current = Core.CreateElement(Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq67_join(var4_first, var8_filter_elements_nodename, var6_filter_elements_nodename, var9_filter_elements_nodename, var7_filter_elements_nodename, var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq67_join(var4_first, var8_filter_elements_nodename, var6_filter_elements_nodename, var9_filter_elements_nodename, var7_filter_elements_nodename, var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -103,7 +103,7 @@ namespace Mapping
 							var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F87", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
 							// L5 copies ten fields, each from the current L5 source element. The
 							// parameter order of seq74_join decides which field ends up where.
-							current = Core.CreateElement(Core.CreateQName("L5", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq74_join(var13_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, var14_filter_elements_nodename, var11_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("L5", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq74_join(var13_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, var14_filter_elements_nodename, var11_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -136,7 +136,7 @@ namespace Mapping
 							var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F458", var22_first));
 							var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F184", var22_first));
 							var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F220", var22_first));
-							current = Core.CreateElement(Core.CreateQName("LoopL0", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq75_join(var26_filter_elements_nodename, var34_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename, var31_filter_elements_nodename, var24_filter_elements_nodename, var33_filter_elements_nodename, var30_filter_elements_nodename, var27_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename, var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("LoopL0", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq75_join(var26_filter_elements_nodename, var34_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename, var31_filter_elements_nodename, var24_filter_elements_nodename, var33_filter_elements_nodename, var30_filter_elements_nodename, var27_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename, var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current));
 							pos++;
 							return true;
 
@@ -171,7 +171,7 @@ namespace Mapping
 							var51_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F169", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
 							// L7 carries sixteen cached fields. Check the argument positions
 							// against seq80_join before adding or removing one.
-							current = Core.CreateElement(Core.CreateQName("L7", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq80_join(var48_filter_elements_nodename, var43_filter_elements_nodename, var38_filter_elements_nodename, var47_filter_elements_nodename, var51_filter_elements_nodename, var42_filter_elements_nodename, var46_filter_elements_nodename, var50_filter_elements_nodename, var41_filter_elements_nodename, var40_filter_elements_nodename, var37_filter_elements_nodename, var45_filter_elements_nodename, var49_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename, var44_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("L7", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq80_join(var48_filter_elements_nodename, var43_filter_elements_nodename, var38_filter_elements_nodename, var47_filter_elements_nodename, var51_filter_elements_nodename, var42_filter_elements_nodename, var46_filter_elements_nodename, var50_filter_elements_nodename, var41_filter_elements_nodename, var40_filter_elements_nodename, var37_filter_elements_nodename, var45_filter_elements_nodename, var49_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename, var44_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -189,7 +189,7 @@ namespace Mapping
 							// same MoveNext call, so the group produces nothing for that segment.
 							if (Core.Exists(closure.var52_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName("SL1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq81_join(closure.var52_filter_elements_nodename, closure.var53_create_qname));
+								current = Core.CreateElement(Core.CreateQName("SL1", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq81_join(closure.var52_filter_elements_nodename, closure.var53_create_qname));
 								pos++;
 								return true;
 							}
@@ -199,7 +199,7 @@ namespace Mapping
 							state = 20;
 							if (Core.Exists(closure.var54_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName("R1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq82_join(closure.var54_filter_elements_nodename, closure.var55_create_qname));
+								current = Core.CreateElement(Core.CreateQName("R1", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq82_join(closure.var54_filter_elements_nodename, closure.var55_create_qname));
 								pos++;
 								return true;
 							}
@@ -209,7 +209,7 @@ namespace Mapping
 							state = 23;
 							if (Core.Exists(closure.var56_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName("LH", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq83_join(closure.var56_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("LH", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq83_join(closure.var56_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -235,7 +235,7 @@ namespace Mapping
 							var62_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var57_filter_elements_nodename.Current));
 							// N9, ITA and N7 also pass the whole current source node. Their joins
 							// can therefore read more than the fields cached here.
-							current = Core.CreateElement(Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq84_join((Dalnezo.Mapforce.IMFNode)var57_filter_elements_nodename.Current, var58_filter_elements_nodename, var59_filter_elements_nodename, var62_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq84_join((Dalnezo.Mapforce.IMFNode)var57_filter_elements_nodename.Current, var58_filter_elements_nodename, var59_filter_elements_nodename, var62_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -267,7 +267,7 @@ namespace Mapping
 							var76_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F80", (Dalnezo.Mapforce.IMFNode)var63_filter_elements_nodename.Current));
 							var77_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F48", (Dalnezo.Mapforce.IMFNode)var63_filter_elements_nodename.Current));
 							var78_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var63_filter_elements_nodename.Current));
-							current = Core.CreateElement(Core.CreateQName("X1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq85_join(var73_filter_elements_nodename, var69_filter_elements_nodename, var66_filter_elements_nodename, var78_filter_elements_nodename, var72_filter_elements_nodename, var77_filter_elements_nodename, var68_filter_elements_nodename, var65_filter_elements_nodename, var71_filter_elements_nodename, var76_filter_elements_nodename, var64_filter_elements_nodename, var75_filter_elements_nodename, var74_filter_elements_nodename, var67_filter_elements_nodename, var70_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("X1", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq85_join(var73_filter_elements_nodename, var69_filter_elements_nodename, var66_filter_elements_nodename, var78_filter_elements_nodename, var72_filter_elements_nodename, var77_filter_elements_nodename, var68_filter_elements_nodename, var65_filter_elements_nodename, var71_filter_elements_nodename, var76_filter_elements_nodename, var64_filter_elements_nodename, var75_filter_elements_nodename, var74_filter_elements_nodename, var67_filter_elements_nodename, var70_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -277,7 +277,7 @@ namespace Mapping
 							var63_filter_elements_nodename = null;
 							if (Core.Exists(closure.var79_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName("X2", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq86_join(closure.var79_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("X2", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq86_join(closure.var79_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -287,7 +287,7 @@ namespace Mapping
 							state = 35;
 							if (Core.Exists(closure.var80_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName("P1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq87_join(closure.var80_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("P1", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq87_join(closure.var80_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -297,7 +297,7 @@ namespace Mapping
 							state = 38;
 							if (Core.Exists(closure.var81_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName("POD", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq88_join(closure.var81_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("POD", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq88_join(closure.var81_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -310,7 +310,7 @@ namespace Mapping
 								// FOB reuses the same qualified name held in
 								// closure.var53_create_qname that SL1 is given, so both read one
 								// shared value.
-								current = Core.CreateElement(Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq89_join(closure.var53_create_qname, closure.var82_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq89_join(closure.var53_create_qname, closure.var82_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -343,7 +343,7 @@ namespace Mapping
 							var97_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F339", (Dalnezo.Mapforce.IMFNode)var83_filter_elements_nodename.Current));
 							// ITA fields are cached from the current ITA node. They are rebuilt on
 							// every step, so no values carry over from one ITA to the next.
-							current = Core.CreateElement(Core.CreateQName("ITA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq90_join((Dalnezo.Mapforce.IMFNode)var83_filter_elements_nodename.Current, var92_filter_elements_nodename, var90_filter_elements_nodename, var84_filter_elements_nodename, var95_filter_elements_nodename, var89_filter_elements_nodename, var94_filter_elements_nodename, var87_filter_elements_nodename, var97_filter_elements_nodename, var88_filter_elements_nodename, var86_filter_elements_nodename, var96_filter_elements_nodename, var91_filter_elements_nodename, var93_filter_elements_nodename, var85_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("ITA", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq90_join((Dalnezo.Mapforce.IMFNode)var83_filter_elements_nodename.Current, var92_filter_elements_nodename, var90_filter_elements_nodename, var84_filter_elements_nodename, var95_filter_elements_nodename, var89_filter_elements_nodename, var94_filter_elements_nodename, var87_filter_elements_nodename, var97_filter_elements_nodename, var88_filter_elements_nodename, var86_filter_elements_nodename, var96_filter_elements_nodename, var91_filter_elements_nodename, var93_filter_elements_nodename, var85_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -353,7 +353,7 @@ namespace Mapping
 							var83_filter_elements_nodename = null;
 							if (Core.Exists(closure.var98_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName("L8", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq91_join(closure.var98_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("L8", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq91_join(closure.var98_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -363,7 +363,7 @@ namespace Mapping
 							state = 50;
 							if (Core.Exists(closure.var99_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName("V9", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq92_join(closure.var99_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("V9", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq92_join(closure.var99_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -373,7 +373,7 @@ namespace Mapping
 							state = 53;
 							if (Core.Exists(closure.var100_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName("P2", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq93_join(closure.var100_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("P2", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq93_join(closure.var100_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -415,7 +415,7 @@ namespace Mapping
 							// N7 is the widest segment, with twenty-two cached fields plus the
 							// node itself. A mistake in the argument order here moves values
 							// silently, with no type error, because every cache has the same type.
-							current = Core.CreateElement(Core.CreateQName("N7", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq94_join(var107_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var101_filter_elements_nodename.Current, var118_filter_elements_nodename, var106_filter_elements_nodename, var105_filter_elements_nodename, var117_filter_elements_nodename, var104_filter_elements_nodename, var116_filter_elements_nodename, var103_filter_elements_nodename, var110_filter_elements_nodename, var115_filter_elements_nodename, var123_filter_elements_nodename, var114_filter_elements_nodename, var121_filter_elements_nodename, var119_filter_elements_nodename, var102_filter_elements_nodename, var122_filter_elements_nodename, var109_filter_elements_nodename, var113_filter_elements_nodename, var112_filter_elements_nodename, var108_filter_elements_nodename, var111_filter_elements_nodename, var120_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("N7", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq94_join(var107_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var101_filter_elements_nodename.Current, var118_filter_elements_nodename, var106_filter_elements_nodename, var105_filter_elements_nodename, var117_filter_elements_nodename, var104_filter_elements_nodename, var116_filter_elements_nodename, var103_filter_elements_nodename, var110_filter_elements_nodename, var115_filter_elements_nodename, var123_filter_elements_nodename, var114_filter_elements_nodename, var121_filter_elements_nodename, var119_filter_elements_nodename, var102_filter_elements_nodename, var122_filter_elements_nodename, var109_filter_elements_nodename, var113_filter_elements_nodename, var112_filter_elements_nodename, var108_filter_elements_nodename, var111_filter_elements_nodename, var120_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -443,7 +443,7 @@ namespace Mapping
 							var130_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F63", var125_first));
 							var131_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F209", var125_first));
 							var132_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F200", var125_first));
-							current = Core.CreateElement(Core.CreateQName("LoopH1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo859.seq95_join(var125_first, var131_filter_elements_nodename, var127_filter_elements_nodename, var128_filter_elements_nodename, var130_filter_elements_nodename, var132_filter_elements_nodename, var126_filter_elements_nodename, var129_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var124_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("LoopH1", "http://www.kofax.com/2014/edixml"), new MappingMapTo859.seq95_join(var125_first, var131_filter_elements_nodename, var127_filter_elements_nodename, var128_filter_elements_nodename, var130_filter_elements_nodename, var132_filter_elements_nodename, var126_filter_elements_nodename, var129_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var124_filter_elements_nodename.Current));
 							pos++;
 							return true;
 

@@ -91,7 +91,7 @@ namespace Mapping
 							// shipment fields built by seq37_join.
 							current = Core.CreateElement(
 									 Core.CreateQName("SHP", "http://www.galtarix.com/2014/edixml"), 
-									(System.Collections.IEnumerable)new seq37_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_create_qname, closure.var9_filter_elements_nodename));
+									new seq37_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_create_qname, closure.var9_filter_elements_nodename));
 		
 							// Position counts the elements yielded so far, SHP included.
 							pos++;

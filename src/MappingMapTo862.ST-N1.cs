@@ -466,7 +466,7 @@ namespace Mapping {
 							state = 2;
 							// N1 has no Exists check, so exactly one N1 is produced for every
 							// group.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo862.seq12_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo862.seq12_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -481,7 +481,7 @@ namespace Mapping {
 								state = 4;
 								goto case 4;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo862.seq13_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo862.seq13_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 4:
@@ -497,7 +497,7 @@ namespace Mapping {
 								state = 7;
 								goto case 7;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo862.seq14_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo862.seq14_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 7:
@@ -510,7 +510,7 @@ namespace Mapping {
 								state = 11;
 								goto case 11;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo862.seq15_join(closure.var10_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo862.seq15_join(closure.var10_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
@@ -528,7 +528,7 @@ namespace Mapping {
 							var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 							// F127 is passed before F352, the reverse of the order in which they
 							// are built, to match the positional parameters of seq16_join.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo862.seq16_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var12_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new MappingMapTo862.seq16_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var12_filter_elements_nodename));
 							pos++;
 							return true;
 						case 13:
@@ -552,7 +552,7 @@ namespace Mapping {
 							// The argument order is F93, F365_1, F364_1, F365_2, F364_2, which
 							// differs from the build order above. The positional parameters of
 							// seq17_join depend on this order.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo862.seq17_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var17_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new MappingMapTo862.seq17_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var17_filter_elements_nodename));
 							pos++;
 							return true;
 						case 16:
@@ -565,7 +565,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo862.seq18_join(closure.var20_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new MappingMapTo862.seq18_join(closure.var20_filter_elements_nodename));
 							pos++;
 							return true;
 						}

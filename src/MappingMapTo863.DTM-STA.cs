@@ -297,7 +297,7 @@ namespace Mapping
 							state = 2;
 							// LM must come first. Its content is built from var1_first, which the
 							// caller takes as the first LM under the loop node.
-							current  = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LM", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq55_join(@closure.var1_first, @closure.var2_filter_elements_nodename));
+							current  = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LM", @"http://www.kofax.com/2014/edixml"), new seq55_join(@closure.var1_first, @closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -327,7 +327,7 @@ namespace Mapping
 							var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1270", (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
 							// The arguments go F1270 first, then F1271, to match the order in
 							// which seq56_join emits them.
-							current  = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LQ", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq56_join(@var6_filter_elements_nodename, @var5_filter_elements_nodename));
+							current  = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LQ", @"http://www.kofax.com/2014/edixml"), new seq56_join(@var6_filter_elements_nodename, @var5_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -528,7 +528,7 @@ namespace Mapping
 							// The STA content comes from the values the caller has already
 							// gathered, not from var7_current, so it does not depend on the
 							// enumerators below.
-							current  = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"STA", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq58_join(@closure.var1_first, @closure.var2_filter_elements_nodename, @closure.var3_filter_elements_nodename, @closure.var4_filter_elements_nodename, @closure.var5_filter_elements_nodename, @closure.var6_filter_elements_nodename));
+							current  = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"STA", @"http://www.kofax.com/2014/edixml"), new seq58_join(@closure.var1_first, @closure.var2_filter_elements_nodename, @closure.var3_filter_elements_nodename, @closure.var4_filter_elements_nodename, @closure.var5_filter_elements_nodename, @closure.var6_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -558,7 +558,7 @@ namespace Mapping
 							var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1250", (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 							// var15_create_qname passes through unchanged and supplies the name of
 							// the reformatted date child inside every DTM.
-							current  = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"DTM", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq59_join((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, @var9_filter_elements_nodename, @closure.var15_create_qname, @var11_filter_elements_nodename, @var13_filter_elements_nodename, @var10_filter_elements_nodename, @var14_filter_elements_nodename, @var12_filter_elements_nodename));
+							current  = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"DTM", @"http://www.kofax.com/2014/edixml"), new seq59_join((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, @var9_filter_elements_nodename, @closure.var15_create_qname, @var11_filter_elements_nodename, @var13_filter_elements_nodename, @var10_filter_elements_nodename, @var14_filter_elements_nodename, @var12_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -584,7 +584,7 @@ namespace Mapping
 							}
 							var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F127", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
 							var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F352", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
-							current  = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq60_join((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, @var17_filter_elements_nodename, @var18_filter_elements_nodename));
+							current  = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF", @"http://www.kofax.com/2014/edixml"), new seq60_join((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, @var17_filter_elements_nodename, @var18_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -612,7 +612,7 @@ namespace Mapping
 							// its F822 value. Any further LM siblings are not read here.
 							var20_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"LM", (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
 							var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F822", var20_first));
-							current  = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopLM", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq61_join(var20_first, @var21_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
+							current  = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopLM", @"http://www.kofax.com/2014/edixml"), new seq61_join(var20_first, @var21_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						}

@@ -119,7 +119,7 @@ namespace Mapping
 								// The LIN element is always produced first, even when every field
 								// sequence it is built from is empty, because no existence check
 								// guards it.
-								current = ((Core.CreateElement( (Core.CreateQName( "LIN", "http://www.kofax.com/2014/edixml")), (IEnumerable) new seq24_join( closure.var1_filter_elements_nodename,  closure.var2_first,  closure.var3_filter_elements_nodename,  closure.var4_filter_elements_nodename,  closure.var5_filter_elements_nodename,  closure.var6_filter_elements_nodename,  closure.var7_filter_elements_nodename,  closure.var8_filter_elements_nodename,  closure.var9_filter_elements_nodename,  closure.var10_filter_elements_nodename,  closure.var11_filter_elements_nodename,  closure.var12_filter_elements_nodename,  closure.var13_filter_elements_nodename,  closure.var14_filter_elements_nodename,  closure.var15_filter_elements_nodename,  closure.var16_filter_elements_nodename,  closure.var17_filter_elements_nodename,  closure.var18_filter_elements_nodename,  closure.var19_filter_elements_nodename,  closure.var20_filter_elements_nodename,  closure.var21_filter_elements_nodename,  closure.var22_filter_elements_nodename,  closure.var23_filter_elements_nodename,  closure.var24_filter_elements_nodename,  closure.var25_filter_elements_nodename,  closure.var26_filter_elements_nodename,  closure.var27_filter_elements_nodename,  closure.var28_filter_elements_nodename,  closure.var29_filter_elements_nodename,  closure.var30_filter_elements_nodename))) as IMFNode);
+								current = ((Core.CreateElement( (Core.CreateQName( "LIN", "http://www.kofax.com/2014/edixml")), new seq24_join( closure.var1_filter_elements_nodename,  closure.var2_first,  closure.var3_filter_elements_nodename,  closure.var4_filter_elements_nodename,  closure.var5_filter_elements_nodename,  closure.var6_filter_elements_nodename,  closure.var7_filter_elements_nodename,  closure.var8_filter_elements_nodename,  closure.var9_filter_elements_nodename,  closure.var10_filter_elements_nodename,  closure.var11_filter_elements_nodename,  closure.var12_filter_elements_nodename,  closure.var13_filter_elements_nodename,  closure.var14_filter_elements_nodename,  closure.var15_filter_elements_nodename,  closure.var16_filter_elements_nodename,  closure.var17_filter_elements_nodename,  closure.var18_filter_elements_nodename,  closure.var19_filter_elements_nodename,  closure.var20_filter_elements_nodename,  closure.var21_filter_elements_nodename,  closure.var22_filter_elements_nodename,  closure.var23_filter_elements_nodename,  closure.var24_filter_elements_nodename,  closure.var25_filter_elements_nodename,  closure.var26_filter_elements_nodename,  closure.var27_filter_elements_nodename,  closure.var28_filter_elements_nodename,  closure.var29_filter_elements_nodename,  closure.var30_filter_elements_nodename))) as IMFNode);
 								++pos;
 								return true;
 							case 2:
@@ -149,7 +149,7 @@ namespace Mapping
 								// The arguments are passed in the order seq25_join expects, not
 								// the order the fields were filtered in. Reordering them silently
 								// maps fields to the wrong output positions.
-								current = ((Core.CreateElement( (Core.CreateQName( "PID", "http://www.kofax.com/2014/edixml")), (IEnumerable) new seq25_join( (IMFNode)var32_filter_elements_nodename.Current,  var33_filter_elements_nodename,  var35_filter_elements_nodename,  var38_filter_elements_nodename,  var37_filter_elements_nodename,  var36_filter_elements_nodename,  var39_filter_elements_nodename,  var34_filter_elements_nodename))) as IMFNode);
+								current = ((Core.CreateElement( (Core.CreateQName( "PID", "http://www.kofax.com/2014/edixml")), new seq25_join( (IMFNode)var32_filter_elements_nodename.Current,  var33_filter_elements_nodename,  var35_filter_elements_nodename,  var38_filter_elements_nodename,  var37_filter_elements_nodename,  var36_filter_elements_nodename,  var39_filter_elements_nodename,  var34_filter_elements_nodename))) as IMFNode);
 								++pos;
 								return true;
 							case 4:
@@ -170,7 +170,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = ((Core.CreateElement( (Core.CreateQName( "TMD", "http://www.kofax.com/2014/edixml")), (IEnumerable) new seq26_join( closure.var40_filter_elements_nodename,  closure.var41_create_qname))) as IMFNode);
+								current = ((Core.CreateElement( (Core.CreateQName( "TMD", "http://www.kofax.com/2014/edixml")), new seq26_join( closure.var40_filter_elements_nodename,  closure.var41_create_qname))) as IMFNode);
 								++pos;
 								return true;
 							case 8:
@@ -196,7 +196,7 @@ namespace Mapping
 								// The ten MEA fields, including the composite C001, go to
 								// seq27_join in its own parameter order. That order differs from
 								// the filter order above.
-								current = ((Core.CreateElement( (Core.CreateQName( "MEA", "http://www.kofax.com/2014/edixml")), (IEnumerable) new seq27_join( var48_filter_elements_nodename,  var45_filter_elements_nodename,  var44_filter_elements_nodename,  var49_filter_elements_nodename,  var47_filter_elements_nodename,  var52_filter_elements_nodename,  var46_filter_elements_nodename,  var43_filter_elements_nodename,  var51_filter_elements_nodename,  var50_filter_elements_nodename))) as IMFNode);
+								current = ((Core.CreateElement( (Core.CreateQName( "MEA", "http://www.kofax.com/2014/edixml")), new seq27_join( var48_filter_elements_nodename,  var45_filter_elements_nodename,  var44_filter_elements_nodename,  var49_filter_elements_nodename,  var47_filter_elements_nodename,  var52_filter_elements_nodename,  var46_filter_elements_nodename,  var43_filter_elements_nodename,  var51_filter_elements_nodename,  var50_filter_elements_nodename))) as IMFNode);
 								++pos;
 								return true;
 							case 10:
@@ -222,7 +222,7 @@ namespace Mapping
 								var62_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F939", (IMFNode)var53_filter_elements_nodename.Current));
 								// The nine PSD fields are passed to seq29_join in the order it
 								// expects, starting with F939 and F940.
-								current = ((Core.CreateElement( (Core.CreateQName( "PSD", "http://www.kofax.com/2014/edixml")), (IEnumerable) new seq29_join( var62_filter_elements_nodename,  var61_filter_elements_nodename,  var56_filter_elements_nodename,  var58_filter_elements_nodename,  var60_filter_elements_nodename,  var55_filter_elements_nodename,  var54_filter_elements_nodename,  var57_filter_elements_nodename,  var59_filter_elements_nodename))) as IMFNode);
+								current = ((Core.CreateElement( (Core.CreateQName( "PSD", "http://www.kofax.com/2014/edixml")), new seq29_join( var62_filter_elements_nodename,  var61_filter_elements_nodename,  var56_filter_elements_nodename,  var58_filter_elements_nodename,  var60_filter_elements_nodename,  var55_filter_elements_nodename,  var54_filter_elements_nodename,  var57_filter_elements_nodename,  var59_filter_elements_nodename))) as IMFNode);
 								++pos;
 								return true;
 							case 13:
@@ -246,7 +246,7 @@ namespace Mapping
 								var67_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F609_2", (IMFNode)var63_filter_elements_nodename.Current));
 								var68_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F942", (IMFNode)var63_filter_elements_nodename.Current));
 								var69_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F355", (IMFNode)var63_filter_elements_nodename.Current));
-								current = ((Core.CreateElement( (Core.CreateQName( "SPS", "http://www.kofax.com/2014/edixml")), (IEnumerable) new seq30_join( var64_filter_elements_nodename,  var67_filter_elements_nodename,  var65_filter_elements_nodename,  var66_filter_elements_nodename,  var69_filter_elements_nodename,  var68_filter_elements_nodename))) as IMFNode);
+								current = ((Core.CreateElement( (Core.CreateQName( "SPS", "http://www.kofax.com/2014/edixml")), new seq30_join( var64_filter_elements_nodename,  var67_filter_elements_nodename,  var65_filter_elements_nodename,  var66_filter_elements_nodename,  var69_filter_elements_nodename,  var68_filter_elements_nodename))) as IMFNode);
 								++pos;
 								return true;
 							case 16:
@@ -265,7 +265,7 @@ namespace Mapping
 								// QTY hands the whole source segment to seq31_join together with
 								// the cached F355, so the join can read further fields directly
 								// from the segment.
-								current = ((Core.CreateElement( (Core.CreateQName( "QTY", "http://www.kofax.com/2014/edixml")), (IEnumerable) new seq31_join( (IMFNode)var70_filter_elements_nodename.Current,  var71_filter_elements_nodename))) as IMFNode);
+								current = ((Core.CreateElement( (Core.CreateQName( "QTY", "http://www.kofax.com/2014/edixml")), new seq31_join( (IMFNode)var70_filter_elements_nodename.Current,  var71_filter_elements_nodename))) as IMFNode);
 								++pos;
 								return true;
 							case 19:
@@ -289,7 +289,7 @@ namespace Mapping
 								// DTM reuses the qualified name held on the closure, the same one
 								// used for TMD and LoopCID, rather than creating a new one for
 								// each date.
-								current = ((Core.CreateElement( (Core.CreateQName( "DTM", "http://www.kofax.com/2014/edixml")), (IEnumerable) new seq32_join( (IMFNode)var72_filter_elements_nodename.Current,  var73_filter_elements_nodename,  closure.var41_create_qname,  var75_filter_elements_nodename,  var77_filter_elements_nodename,  var74_filter_elements_nodename,  var78_filter_elements_nodename,  var76_filter_elements_nodename))) as IMFNode);
+								current = ((Core.CreateElement( (Core.CreateQName( "DTM", "http://www.kofax.com/2014/edixml")), new seq32_join( (IMFNode)var72_filter_elements_nodename.Current,  var73_filter_elements_nodename,  closure.var41_create_qname,  var75_filter_elements_nodename,  var77_filter_elements_nodename,  var74_filter_elements_nodename,  var78_filter_elements_nodename,  var76_filter_elements_nodename))) as IMFNode);
 								++pos;
 								return true;
 							case 22:
@@ -306,7 +306,7 @@ namespace Mapping
 								}
 								var80_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (IMFNode)var79_filter_elements_nodename.Current));
 								var81_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode)var79_filter_elements_nodename.Current));
-								current = ((Core.CreateElement( (Core.CreateQName( "REF", "http://www.kofax.com/2014/edixml")), (IEnumerable) new seq33_join( (IMFNode)var79_filter_elements_nodename.Current,  var80_filter_elements_nodename,  var81_filter_elements_nodename))) as IMFNode);
+								current = ((Core.CreateElement( (Core.CreateQName( "REF", "http://www.kofax.com/2014/edixml")), new seq33_join( (IMFNode)var79_filter_elements_nodename.Current,  var80_filter_elements_nodename,  var81_filter_elements_nodename))) as IMFNode);
 								++pos;
 								return true;
 							case 25:
@@ -336,7 +336,7 @@ namespace Mapping
 								var89_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", (IMFNode)var84_first));
 								// The loop node is passed as well as its first N1, so seq34_join
 								// can reach loop-level children that are not filtered here.
-								current = ((Core.CreateElement( (Core.CreateQName( "LoopN1", "http://www.kofax.com/2014/edixml")), (IEnumerable) new seq34_join( (IMFNode)var84_first,  var87_filter_elements_nodename,  var88_filter_elements_nodename,  var89_filter_elements_nodename,  var86_filter_elements_nodename,  var85_filter_elements_nodename,  (IMFNode)var82_filter_elements_nodename.Current,  var83_filter_elements_nodename))) as IMFNode);
+								current = ((Core.CreateElement( (Core.CreateQName( "LoopN1", "http://www.kofax.com/2014/edixml")), new seq34_join( (IMFNode)var84_first,  var87_filter_elements_nodename,  var88_filter_elements_nodename,  var89_filter_elements_nodename,  var86_filter_elements_nodename,  var85_filter_elements_nodename,  (IMFNode)var82_filter_elements_nodename.Current,  var83_filter_elements_nodename))) as IMFNode);
 								++pos;
 								return true;
 							case 28:
@@ -364,7 +364,7 @@ namespace Mapping
 								var99_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F750", (IMFNode)var92_first));
 								// seq42_join receives the CID fields, the cached UIT sequence, the
 								// loop node and the shared qualified name, in that order.
-								current = ((Core.CreateElement( (Core.CreateQName( "LoopCID", "http://www.kofax.com/2014/edixml")), (IEnumerable) new seq42_join( var94_filter_elements_nodename,  var99_filter_elements_nodename,  var97_filter_elements_nodename,  var95_filter_elements_nodename,  var93_filter_elements_nodename,  var98_filter_elements_nodename,  var96_filter_elements_nodename,  var91_filter_elements_nodename,  (IMFNode)var90_filter_elements_nodename.Current,  closure.var41_create_qname))) as IMFNode);
+								current = ((Core.CreateElement( (Core.CreateQName( "LoopCID", "http://www.kofax.com/2014/edixml")), new seq42_join( var94_filter_elements_nodename,  var99_filter_elements_nodename,  var97_filter_elements_nodename,  var95_filter_elements_nodename,  var93_filter_elements_nodename,  var98_filter_elements_nodename,  var96_filter_elements_nodename,  var91_filter_elements_nodename,  (IMFNode)var90_filter_elements_nodename.Current,  closure.var41_create_qname))) as IMFNode);
 								++pos;
 								return true;
 							case 31:

@@ -334,7 +334,7 @@ namespace Mapping
 								// LM is built from two different inputs: F559 comes from
 								// var1_first, and F822 comes from the already-filtered sequence.
 								// Both are passed lazily to seq67_join.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LM", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq67_join(closure.var1_first, closure.var2_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LM", "http://www.galtarix.com/2014/edixml"), new seq67_join(closure.var1_first, closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -361,7 +361,7 @@ namespace Mapping
 									var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1270", (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
 									// The arguments are passed F1270 first, then F1271, which
 									// matches the output order used by seq68_join.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq68_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ", "http://www.galtarix.com/2014/edixml"), new seq68_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -646,7 +646,7 @@ namespace Mapping
 								state = 2;
 								// The CTT contents are produced lazily by seq70_join from the same
 								// source sequence.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq70_join(closure.var1_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.galtarix.com/2014/edixml"), new seq70_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -664,7 +664,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq71_seq_((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq71_seq_((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -686,7 +686,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITA", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq72_join((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITA", "http://www.galtarix.com/2014/edixml"), new seq72_join((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}

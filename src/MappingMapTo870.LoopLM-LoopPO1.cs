@@ -56,7 +56,7 @@ namespace Mapping
 						state = 2;
 						// The LM child content is built lazily by seq46_join; F559 and F822 are
 						// read from the closure only when this element's children are enumerated.
-						this.current = Core.CreateElement(Core.CreateQName("LM", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo870.seq46_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename));
+						this.current = Core.CreateElement(Core.CreateQName("LM", "http://www.kofax.com/2014/edixml"), new MappingMapTo870.seq46_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename));
 						this.pos++;
 						return true;
 
@@ -87,7 +87,7 @@ namespace Mapping
 							// Element Filter - (TargetNode) F1270 (last index = infinite) (out)
 							this.var6_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1270", (IMFNode)this.var4_filter_elements_nodename.Current));
 							// Create Element (out)
-							this.current = Core.CreateElement(Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapTo870.seq47_join(this.var6_filter_elements_nodename, this.var5_filter_elements_nodename));
+							this.current = Core.CreateElement(Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), new MappingMapTo870.seq47_join(this.var6_filter_elements_nodename, this.var5_filter_elements_nodename));
 							this.pos++;
 							return true;
 						}

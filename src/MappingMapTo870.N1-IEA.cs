@@ -324,7 +324,7 @@ namespace Mapping
 								state = 2;
 								// LM is always yielded first, and its children are built lazily by
 								// seq80. The LQ elements follow it.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq80_join(closure.var1_first, closure.var2_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LM", "http://www.kofax.com/2014/edixml"), new seq80_join(closure.var1_first, closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -351,7 +351,7 @@ namespace Mapping
 								// Argument order sets output order. seq81 emits its first argument
 								// first, so F1270 (var6) comes before F1271 (var5), even though
 								// F1271 is filtered first.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq81_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), new seq81_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:

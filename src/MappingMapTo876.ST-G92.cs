@@ -154,12 +154,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST","http://www.galtarix.com/2014/edixml"),(IEnumerable)new seq7_seq_(closure.var1_first,closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST","http://www.galtarix.com/2014/edixml"),new seq7_seq_(closure.var1_first,closure.var2_create_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G92","http://www.galtarix.com/2014/edixml"),(IEnumerable)new seq8_seq_(closure.var3_first));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G92","http://www.galtarix.com/2014/edixml"),new seq8_seq_(closure.var3_first));
 								pos++;
 								return true;
 							case 3:
@@ -190,7 +190,7 @@ namespace Mapping
 								 var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623",(IMFNode)var5_filter_elements_nodename.Current));
 								 var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373",(IMFNode)var5_filter_elements_nodename.Current));
 								 var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337",(IMFNode)var5_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9","http://www.galtarix.com/2014/edixml"),(IEnumerable)new seq9_join((IMFNode)var5_filter_elements_nodename.Current,var6_filter_elements_nodename,var7_filter_elements_nodename,var9_filter_elements_nodename,var10_filter_elements_nodename,var8_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9","http://www.galtarix.com/2014/edixml"),new seq9_join((IMFNode)var5_filter_elements_nodename.Current,var6_filter_elements_nodename,var7_filter_elements_nodename,var9_filter_elements_nodename,var10_filter_elements_nodename,var8_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5:
@@ -211,7 +211,7 @@ namespace Mapping
 								 var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365",(IMFNode)var11_filter_elements_nodename.Current));
 								 var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364",(IMFNode)var11_filter_elements_nodename.Current));
 								 var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F443",(IMFNode)var11_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G61","http://www.galtarix.com/2014/edixml"),(IEnumerable)new seq10_join((IMFNode)var11_filter_elements_nodename.Current,var12_filter_elements_nodename,var13_filter_elements_nodename,var14_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G61","http://www.galtarix.com/2014/edixml"),new seq10_join((IMFNode)var11_filter_elements_nodename.Current,var12_filter_elements_nodename,var13_filter_elements_nodename,var14_filter_elements_nodename));
 								pos++;
 								return true;
 							case 8:
@@ -235,7 +235,7 @@ namespace Mapping
 								 var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F624",(IMFNode)var15_filter_elements_nodename.Current));
 								// Unlike N9 and G61, the G62 builder gets only the cached field
 								// sequences and not the source segment node itself.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62","http://www.galtarix.com/2014/edixml"),(IEnumerable)new seq11_join(var19_filter_elements_nodename,var18_filter_elements_nodename,var16_filter_elements_nodename,var20_filter_elements_nodename,var17_filter_elements_nodename,var21_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62","http://www.galtarix.com/2014/edixml"),new seq11_join(var19_filter_elements_nodename,var18_filter_elements_nodename,var16_filter_elements_nodename,var20_filter_elements_nodename,var17_filter_elements_nodename,var21_filter_elements_nodename));
 								pos++;
 								return true;
 							case 11:
@@ -252,7 +252,7 @@ namespace Mapping
 									break;
 								}
 								 var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F363",(IMFNode)var22_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE","http://www.galtarix.com/2014/edixml"),(IEnumerable)new seq12_join(var23_filter_elements_nodename,(IMFNode)var22_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE","http://www.galtarix.com/2014/edixml"),new seq12_join(var23_filter_elements_nodename,(IMFNode)var22_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 14:
@@ -267,7 +267,7 @@ namespace Mapping
 									state = 18;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G66","http://www.galtarix.com/2014/edixml"),(IEnumerable)new seq13_join(closure.var24_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G66","http://www.galtarix.com/2014/edixml"),new seq13_join(closure.var24_filter_elements_nodename));
 								pos++;
 								return true;
 							case 18:
@@ -295,7 +295,7 @@ namespace Mapping
 								 var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F386",(IMFNode)var25_filter_elements_nodename.Current));
 								 var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F351",(IMFNode)var25_filter_elements_nodename.Current));
 								 var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F338",(IMFNode)var25_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G23","http://www.galtarix.com/2014/edixml"),(IEnumerable)new seq14_join((IMFNode)var25_filter_elements_nodename.Current,var32_filter_elements_nodename,var33_filter_elements_nodename,var39_filter_elements_nodename,var31_filter_elements_nodename,var38_filter_elements_nodename,var30_filter_elements_nodename,var37_filter_elements_nodename,var29_filter_elements_nodename,var36_filter_elements_nodename,var28_filter_elements_nodename,var35_filter_elements_nodename,var27_filter_elements_nodename,var34_filter_elements_nodename,var26_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G23","http://www.galtarix.com/2014/edixml"),new seq14_join((IMFNode)var25_filter_elements_nodename.Current,var32_filter_elements_nodename,var33_filter_elements_nodename,var39_filter_elements_nodename,var31_filter_elements_nodename,var38_filter_elements_nodename,var30_filter_elements_nodename,var37_filter_elements_nodename,var29_filter_elements_nodename,var36_filter_elements_nodename,var28_filter_elements_nodename,var35_filter_elements_nodename,var27_filter_elements_nodename,var34_filter_elements_nodename,var26_filter_elements_nodename));
 								pos++;
 								return true;
 							case 20:
@@ -325,7 +325,7 @@ namespace Mapping
 								 // names in the schema. They are matched by exact name and are not
 								 // a second occurrence of F98.
 								 var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98_2",var43_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0100","http://www.galtarix.com/2014/edixml"),(IEnumerable)new seq15_join(var43_first,var47_filter_elements_nodename,var45_filter_elements_nodename,var46_filter_elements_nodename,var44_filter_elements_nodename,var48_filter_elements_nodename,var41_filter_elements_nodename,(IMFNode)var40_filter_elements_nodename.Current,var42_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0100","http://www.galtarix.com/2014/edixml"),new seq15_join(var43_first,var47_filter_elements_nodename,var45_filter_elements_nodename,var46_filter_elements_nodename,var44_filter_elements_nodename,var48_filter_elements_nodename,var41_filter_elements_nodename,(IMFNode)var40_filter_elements_nodename.Current,var42_filter_elements_nodename));
 								pos++;
 								return true;
 							case 23:
@@ -354,7 +354,7 @@ namespace Mapping
 								 var57_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F341",var50_first));
 								 var58_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F828",var50_first));
 								 var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F360",var50_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0200","http://www.galtarix.com/2014/edixml"),(IEnumerable)new seq20_join(var50_first,var57_filter_elements_nodename,var53_filter_elements_nodename,var56_filter_elements_nodename,var54_filter_elements_nodename,var55_filter_elements_nodename,var59_filter_elements_nodename,var52_filter_elements_nodename,var58_filter_elements_nodename,var51_filter_elements_nodename,(IMFNode)var49_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0200","http://www.galtarix.com/2014/edixml"),new seq20_join(var50_first,var57_filter_elements_nodename,var53_filter_elements_nodename,var56_filter_elements_nodename,var54_filter_elements_nodename,var55_filter_elements_nodename,var59_filter_elements_nodename,var52_filter_elements_nodename,var58_filter_elements_nodename,var51_filter_elements_nodename,(IMFNode)var49_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 26:
@@ -391,7 +391,7 @@ namespace Mapping
 								// not by the order the fields were read. Swapping two sequences of
 								// the same type still compiles but writes values into the wrong
 								// output elements.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0300","http://www.galtarix.com/2014/edixml"),(IEnumerable)new seq22_join(var61_first,var67_filter_elements_nodename,var70_filter_elements_nodename,var74_filter_elements_nodename,var66_filter_elements_nodename,var63_filter_elements_nodename,var69_filter_elements_nodename,var73_filter_elements_nodename,var65_filter_elements_nodename,var68_filter_elements_nodename,var72_filter_elements_nodename,var64_filter_elements_nodename,var62_filter_elements_nodename,var71_filter_elements_nodename,(IMFNode)var60_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0300","http://www.galtarix.com/2014/edixml"),new seq22_join(var61_first,var67_filter_elements_nodename,var70_filter_elements_nodename,var74_filter_elements_nodename,var66_filter_elements_nodename,var63_filter_elements_nodename,var69_filter_elements_nodename,var73_filter_elements_nodename,var65_filter_elements_nodename,var68_filter_elements_nodename,var72_filter_elements_nodename,var64_filter_elements_nodename,var62_filter_elements_nodename,var71_filter_elements_nodename,(IMFNode)var60_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 29:
@@ -406,14 +406,14 @@ namespace Mapping
 									state = 33;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G76","http://www.galtarix.com/2014/edixml"),(IEnumerable)new seq29_join(closure.var75_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G76","http://www.galtarix.com/2014/edixml"),new seq29_join(closure.var75_filter_elements_nodename));
 								pos++;
 								return true;
 							case 33:
 								state = 0;
 								// SE reuses the same QName as the second ST field. That keeps the
 								// control-number element named identically in header and trailer.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE","http://www.galtarix.com/2014/edixml"),(IEnumerable)new seq30_seq_(closure.var76_first,closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE","http://www.galtarix.com/2014/edixml"),new seq30_seq_(closure.var76_first,closure.var2_create_qname));
 								pos++;
 								return true;
 						}

@@ -149,7 +149,7 @@ namespace Mapping
 							//begin postprocessing
 							//source: root(/Envelope)
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName ("Envelope", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq1_join (closure.var1_instance_876));
+							current = Dalnezo.Functions.Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName ("Envelope", "http://www.galtarix.com/2014/edixml"), new seq1_join (closure.var1_instance_876));
 							pos++;
 							return true;
 						}
@@ -248,7 +248,7 @@ namespace Mapping
 							var4_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements ("ISA", (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 							//end interior preprocessing
 							//begin interior postprocessing
-							current = Dalnezo.Functions.Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName ("Interchange", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq2_join (var4_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName ("Interchange", "http://www.galtarix.com/2014/edixml"), new seq2_join (var4_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
 							pos++;
 							//end interior postprocessing
 							return true;
@@ -334,7 +334,7 @@ namespace Mapping
 								state = 4;
 								goto case 4;
 							}
-							current = Dalnezo.Functions.Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName ("ISA", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq3_seq_ (closure.var1_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName ("ISA", "http://www.galtarix.com/2014/edixml"), new seq3_seq_ (closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:
@@ -364,7 +364,7 @@ namespace Mapping
 							var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache((System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements ("GS", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 							//end interior preprocessing
 							//begin interior postprocessing
-							current = Dalnezo.Functions.Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName ("Group", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq4_join (var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName ("Group", "http://www.galtarix.com/2014/edixml"), new seq4_join (var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
 							pos++;
 							//end interior postprocessing
 							return true;
@@ -382,7 +382,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Dalnezo.Functions.Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName ("IEA", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq32_seq_ (closure.var6_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName ("IEA", "http://www.galtarix.com/2014/edixml"), new seq32_seq_ (closure.var6_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -634,7 +634,7 @@ namespace Mapping
 								state = 4;
 								goto case 4;
 							}
-							current = Dalnezo.Functions.Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName ("GS", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq5_seq_ (closure.var1_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName ("GS", "http://www.galtarix.com/2014/edixml"), new seq5_seq_ (closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:
@@ -668,7 +668,7 @@ namespace Mapping
 							var9_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements ("G92", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 							//end interior preprocessing
 							//begin interior postprocessing
-							current = Dalnezo.Functions.Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName ("Message_876", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq6_join (var7_first, var5_create_qname, var9_first, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var4_filter_elements_nodename, var6_filter_elements_nodename, var8_first));
+							current = Dalnezo.Functions.Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName ("Message_876", "http://www.galtarix.com/2014/edixml"), new seq6_join (var7_first, var5_create_qname, var9_first, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var4_filter_elements_nodename, var6_filter_elements_nodename, var8_first));
 							pos++;
 							//end interior postprocessing
 							return true;
@@ -688,7 +688,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Dalnezo.Functions.Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName ("GE", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq31_seq_ (closure.var10_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName ("GE", "http://www.galtarix.com/2014/edixml"), new seq31_seq_ (closure.var10_filter_elements_nodename));
 							pos++;
 							return true;
 						}

@@ -180,7 +180,7 @@ namespace Mapping
 								  Dalnezo.Functions.Core.CreateQName(
 									"G46", 
 									"http://www.edixml.example/2014/edixml"), 
-								  (System.Collections.IEnumerable)new MappingMapTo889.seq24_join(
+								  new MappingMapTo889.seq24_join(
 									(Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, 
 								  var4_filter_elements_nodename, 
 								  var7_filter_elements_nodename, 
@@ -227,7 +227,7 @@ namespace Mapping
 								  Dalnezo.Functions.Core.CreateQName(
 									"Loop0310", 
 									"http://www.edixml.example/2014/edixml"), 
-								  (System.Collections.IEnumerable)new MappingMapTo889.seq25_join(
+								  new MappingMapTo889.seq25_join(
 									  var14_create_qname, 
 									  var15_first, 
 									  (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current, 
@@ -299,7 +299,7 @@ namespace Mapping
 								  Dalnezo.Functions.Core.CreateQName(
 									"Loop0320", 
 									"http://www.edixml.example/2014/edixml"), 
-								  (System.Collections.IEnumerable)new MappingMapTo889.seq28_join(
+								  new MappingMapTo889.seq28_join(
 									  var26_filter_elements_nodename, 
 									  var34_filter_elements_nodename, 
 									  var30_filter_elements_nodename, 
@@ -671,7 +671,7 @@ namespace Mapping
 									  Dalnezo.Functions.Core.CreateQName(
 										"G94", 
 										"http://www.edixml.example/2014/edixml"), 
-								  (System.Collections.IEnumerable)new MappingMapTo889.seq26_seq_(
+								  new MappingMapTo889.seq26_seq_(
 									  closure.var1_create_qname, 
 									  closure.var2_first)
 							  );
@@ -710,7 +710,7 @@ namespace Mapping
 								  Dalnezo.Functions.Core.CreateQName(
 									"G95", 
 									"http://www.edixml.example/2014/edixml"), 
-								  (System.Collections.IEnumerable)new MappingMapTo889.seq27_join(
+								  new MappingMapTo889.seq27_join(
 									  closure.var1_create_qname, 
 									(Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current, 
 									  var5_filter_elements_nodename, 

@@ -464,7 +464,7 @@ namespace Mapping
 								this.state = 2;
 								// LM's children are produced lazily by seq35_join, which emits
 								// F559 and then an optional F822.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LM", @"http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo940.seq35_join(closure.var1_first, closure.var2_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LM", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo940.seq35_join(closure.var1_first, closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 								
@@ -491,7 +491,7 @@ namespace Mapping
 								// The arguments are passed F1270 first, then F1271. This makes
 								// seq36_join emit F1270 before F1271, regardless of the order in
 								// which they were filtered above.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LQ", @"http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo940.seq36_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LQ", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo940.seq36_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4://filter-join
@@ -878,7 +878,7 @@ namespace Mapping
 								// F337, F623. This differs from the order in which they were
 								// filtered, and it is the order seq38_join's constructor assigns
 								// them.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N9", @"http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo940.seq38_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename, var4_filter_elements_nodename, var6_filter_elements_nodename, var7_filter_elements_nodename, var5_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N9", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo940.seq38_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename, var4_filter_elements_nodename, var6_filter_elements_nodename, var7_filter_elements_nodename, var5_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4://filter-join
@@ -905,7 +905,7 @@ namespace Mapping
 								// seq39_join receives F432, F373, F176, F337, F623, F624 in that
 								// order. The argument order, not the filtering order, decides
 								// which of its fields holds which value.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("G62", @"http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo940.seq39_join(var12_filter_elements_nodename, var11_filter_elements_nodename, var9_filter_elements_nodename, var13_filter_elements_nodename, var10_filter_elements_nodename, var14_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("G62", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo940.seq39_join(var12_filter_elements_nodename, var11_filter_elements_nodename, var9_filter_elements_nodename, var13_filter_elements_nodename, var10_filter_elements_nodename, var14_filter_elements_nodename));
 								pos++;
 								return true;
 							case 7://filter-join
@@ -922,7 +922,7 @@ namespace Mapping
 								}
 								// The entire N1 sequence is handed to seq40_join rather than only
 								// its first node.
-								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N1",@"http://www.galtarix.com/2014/edixml"),(System.Collections.IEnumerable)new MappingMapTo940.seq40_join(closure.var15_filter_elements_nodename));
+								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N1",@"http://www.galtarix.com/2014/edixml"),new MappingMapTo940.seq40_join(closure.var15_filter_elements_nodename));
 								pos++;
 								return true;
 								
@@ -947,7 +947,7 @@ namespace Mapping
 								
 								// The Loop0321 node itself is passed as well, so that seq34_join
 								// can find the LQ children beside LM.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop0321", @"http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo940.seq41_join(var17_first, var18_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop0321", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo940.seq41_join(var17_first, var18_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 13://filter-join

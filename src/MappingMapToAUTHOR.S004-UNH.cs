@@ -266,14 +266,14 @@ namespace Mapping
                 state = 2;
                 // UNH gets the first twelve captured values. The rest of the constructor arguments
                 // go to later segments only.
-                current = Functions.Core.CreateElement(Functions.Core.CreateQName("UNH","http://www.kofax.com/2014/edixml"), (IEnumerable) new seq16_join(closure.var1_create_qname, closure.var2_first,closure.var3_first,closure.var4_create_qname,closure.var5_filter_elements_nodename,closure.var6_filter_elements_nodename,closure.var7_filter_elements_nodename,closure.var8_filter_elements_nodename,closure.var9_filter_elements_nodename,closure.var10_filter_elements_nodename,closure.var11_filter_elements_nodename,closure.var12_filter_elements_nodename));
+                current = Functions.Core.CreateElement(Functions.Core.CreateQName("UNH","http://www.kofax.com/2014/edixml"), new seq16_join(closure.var1_create_qname, closure.var2_first,closure.var3_first,closure.var4_create_qname,closure.var5_filter_elements_nodename,closure.var6_filter_elements_nodename,closure.var7_filter_elements_nodename,closure.var8_filter_elements_nodename,closure.var9_filter_elements_nodename,closure.var10_filter_elements_nodename,closure.var11_filter_elements_nodename,closure.var12_filter_elements_nodename));
                 pos++;
                 return true;
               case 2:
                 state = 3;
                 // BGM is always emitted, even if its input sequences are empty. Its children are
                 // decided inside seq22_join.
-                current = Functions.Core.CreateElement(Functions.Core.CreateQName("BGM","http://www.kofax.com/2014/edixml"), (IEnumerable) new seq22_join(closure.var13_filter_elements_nodename,closure.var14_filter_elements_nodename,closure.var15_filter_elements_nodename,closure.var16_filter_elements_nodename,closure.var17_filter_elements_nodename,closure.var18_filter_elements_nodename));
+                current = Functions.Core.CreateElement(Functions.Core.CreateQName("BGM","http://www.kofax.com/2014/edixml"), new seq22_join(closure.var13_filter_elements_nodename,closure.var14_filter_elements_nodename,closure.var15_filter_elements_nodename,closure.var16_filter_elements_nodename,closure.var17_filter_elements_nodename,closure.var18_filter_elements_nodename));
                 pos++;
                 return true;
               // DTM is optional. When the date input is empty, nothing is emitted and the loop
@@ -287,7 +287,7 @@ namespace Mapping
                   break;
                 }
                 // DTM wraps a single C507 composite, built from the whole date input sequence.
-                current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM","http://www.kofax.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C507","http://www.kofax.com/2014/edixml"), (IEnumerable) new seq25_join(closure.var19_filter_elements_nodename))));
+                current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM","http://www.kofax.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C507","http://www.kofax.com/2014/edixml"), new seq25_join(closure.var19_filter_elements_nodename))));
                 pos++;
                 return true;
               // BUS is optional in the same way as DTM. An empty input sets state 9 and breaks, so
@@ -300,7 +300,7 @@ namespace Mapping
                 }
                 else
                 {
-                  current = Functions.Core.CreateElement(Functions.Core.CreateQName("BUS","http://www.kofax.com/2014/edixml"), (IEnumerable) new seq26_join(closure.var20_filter_elements_nodename));
+                  current = Functions.Core.CreateElement(Functions.Core.CreateQName("BUS","http://www.kofax.com/2014/edixml"), new seq26_join(closure.var20_filter_elements_nodename));
                   pos++;
                   return true;
                 }
@@ -337,7 +337,7 @@ namespace Mapping
                   // The argument order must match the seq29_join constructor, which differs from
                   // the numbering of the fields (26 before 25). Reordering them would swap the
                   // fields in the output.
-                  current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG1","http://www.kofax.com/2014/edixml"), (IEnumerable) new seq29_join(var24_first,var26_filter_elements_nodename,var25_filter_elements_nodename,var27_filter_elements_nodename,var28_filter_elements_nodename,var23_filter_elements_nodename));
+                  current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG1","http://www.kofax.com/2014/edixml"), new seq29_join(var24_first,var26_filter_elements_nodename,var25_filter_elements_nodename,var27_filter_elements_nodename,var28_filter_elements_nodename,var23_filter_elements_nodename));
                   pos++;
                   return true;
                 }
@@ -367,7 +367,7 @@ namespace Mapping
                   var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C078", var31_first));
                   var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F3207", var31_first));
                   var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C088", var31_first));
-                  current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG2","http://www.kofax.com/2014/edixml"), (IEnumerable) new seq32_join(var31_first,var32_filter_elements_nodename,var34_filter_elements_nodename,var33_filter_elements_nodename,var30_filter_elements_nodename,(IMFNode) var29_filter_elements_nodename.Current));
+                  current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG2","http://www.kofax.com/2014/edixml"), new seq32_join(var31_first,var32_filter_elements_nodename,var34_filter_elements_nodename,var33_filter_elements_nodename,var30_filter_elements_nodename,(IMFNode) var29_filter_elements_nodename.Current));
                   pos++;
                   return true;
                 }
@@ -399,7 +399,7 @@ namespace Mapping
                   var43_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F3207", var37_first));
                   var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C819", var37_first));
                   var45_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C082", var37_first));
-                  current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG3","http://www.kofax.com/2014/edixml"), (IEnumerable) new seq40_join(var37_first,var45_filter_elements_nodename,var42_filter_elements_nodename,var41_filter_elements_nodename,var40_filter_elements_nodename,var39_filter_elements_nodename,var44_filter_elements_nodename,var38_filter_elements_nodename,var43_filter_elements_nodename,var36_filter_elements_nodename,(IMFNode) var35_filter_elements_nodename.Current));
+                  current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG3","http://www.kofax.com/2014/edixml"), new seq40_join(var37_first,var45_filter_elements_nodename,var42_filter_elements_nodename,var41_filter_elements_nodename,var40_filter_elements_nodename,var39_filter_elements_nodename,var44_filter_elements_nodename,var38_filter_elements_nodename,var43_filter_elements_nodename,var36_filter_elements_nodename,(IMFNode) var35_filter_elements_nodename.Current));
                   pos++;
                   return true;
                 }
@@ -427,7 +427,7 @@ namespace Mapping
                   var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C829", var47_first));
                   var52_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C212", var47_first));
                   var53_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F1222", var47_first));
-                  current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG4","http://www.kofax.com/2014/edixml"), (IEnumerable) new seq51_join(var49_filter_elements_nodename,var50_filter_elements_nodename,var52_filter_elements_nodename,var51_filter_elements_nodename,var53_filter_elements_nodename,var48_filter_elements_nodename,(IMFNode) var46_filter_elements_nodename.Current));
+                  current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG4","http://www.kofax.com/2014/edixml"), new seq51_join(var49_filter_elements_nodename,var50_filter_elements_nodename,var52_filter_elements_nodename,var51_filter_elements_nodename,var53_filter_elements_nodename,var48_filter_elements_nodename,(IMFNode) var46_filter_elements_nodename.Current));
                   pos++;
                   return true;
                 }
@@ -450,7 +450,7 @@ namespace Mapping
                   // source CNT, together with its F6411 values.
                   var55_first = (IMFNode) Functions.Core.First(Functions.Core.FilterElements("C270", (IMFNode) var54_filter_elements_nodename.Current));
                   var56_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F6411", var55_first));
-                  current = Functions.Core.CreateElement(Functions.Core.CreateQName("CNT","http://www.kofax.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C270","http://www.kofax.com/2014/edixml"), (IEnumerable) new seq87_join(var55_first,var56_filter_elements_nodename))));
+                  current = Functions.Core.CreateElement(Functions.Core.CreateQName("CNT","http://www.kofax.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C270","http://www.kofax.com/2014/edixml"), new seq87_join(var55_first,var56_filter_elements_nodename))));
                   pos++;
                   return true;
                 }
@@ -474,7 +474,7 @@ namespace Mapping
                   // segments.
                   var59_first = (IMFNode) Functions.Core.First(Functions.Core.FilterElements("AUT", (IMFNode) var57_filter_elements_nodename.Current));
                   var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F9282", var59_first));
-                  current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG9","http://www.kofax.com/2014/edixml"), (IEnumerable) new seq88_join(var59_first,var60_filter_elements_nodename,var58_filter_elements_nodename));
+                  current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG9","http://www.kofax.com/2014/edixml"), new seq88_join(var59_first,var60_filter_elements_nodename,var58_filter_elements_nodename));
                   pos++;
                   return true;
                 }
@@ -487,7 +487,7 @@ namespace Mapping
                 var57_filter_elements_nodename = null;
                 // The trailer is given the same QName value (var1_create_qname) that the UNH
                 // header receives. This ties the two ends of the message to one value.
-                current = Functions.Core.CreateElement(Functions.Core.CreateQName("UNT","http://www.kofax.com/2014/edixml"), (IEnumerable) new seq91_seq_(closure.var61_first,closure.var1_create_qname));
+                current = Functions.Core.CreateElement(Functions.Core.CreateQName("UNT","http://www.kofax.com/2014/edixml"), new seq91_seq_(closure.var61_first,closure.var1_create_qname));
                 pos++;
                 return true;
               default:

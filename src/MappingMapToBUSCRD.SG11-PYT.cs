@@ -264,7 +264,7 @@ namespace Mapping
 								// BUS is always written, even when all five of its field sequences
 								// are empty. In that case it has no children, because seq136
 								// writes each of them only when it exists.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BUS", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToBUSCRD.seq136_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BUS", @"http://www.kofax.com/2014/edixml"), new MappingMapToBUSCRD.seq136_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -291,7 +291,7 @@ namespace Mapping
 								// The current PYT node is passed along with its cached children.
 								// The new PYT element is filled from this one source PYT and
 								// nothing from other PYT segments is mixed in.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PYT", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToBUSCRD.seq139_join((Dalnezo.Mapforce.IMFNode)(this.var7_filter_elements_nodename.Current), var8_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename, var10_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PYT", @"http://www.kofax.com/2014/edixml"), new MappingMapToBUSCRD.seq139_join((Dalnezo.Mapforce.IMFNode)(this.var7_filter_elements_nodename.Current), var8_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename, var10_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
@@ -317,7 +317,7 @@ namespace Mapping
 								// Each DTM yields a DTM element that wraps exactly one C507. The
 								// C507 content comes from seq141 and is built from the cached
 								// F2380 and F2379 sequences.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToBUSCRD.seq141_join(var14_first, var15_filter_elements_nodename, var16_filter_elements_nodename))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", @"http://www.kofax.com/2014/edixml"), new MappingMapToBUSCRD.seq141_join(var14_first, var15_filter_elements_nodename, var16_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 7:
@@ -335,7 +335,7 @@ namespace Mapping
 								// C280 is cached per RNG for the same reason as the PYT children.
 								// seq142 may read the sequence more than once.
 								var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C280", (Dalnezo.Mapforce.IMFNode)(this.var17_filter_elements_nodename.Current)));
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RNG", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToBUSCRD.seq142_join((Dalnezo.Mapforce.IMFNode)(this.var17_filter_elements_nodename.Current), var18_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RNG", @"http://www.kofax.com/2014/edixml"), new MappingMapToBUSCRD.seq142_join((Dalnezo.Mapforce.IMFNode)(this.var17_filter_elements_nodename.Current), var18_filter_elements_nodename));
 								pos++;
 								return true;
 							case 10:
@@ -351,7 +351,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToBUSCRD.seq144_join(closure.var19_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", @"http://www.kofax.com/2014/edixml"), new MappingMapToBUSCRD.seq144_join(closure.var19_filter_elements_nodename));
 								pos++;
 								return true;
 							default:
@@ -449,7 +449,7 @@ namespace Mapping
 								}
 								// C521 is built from the whole var1 sequence, but seq137 reads
 								// only its first node.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C521", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToBUSCRD.seq137_join(closure.var1_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C521", @"http://www.kofax.com/2014/edixml"), new MappingMapToBUSCRD.seq137_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
@@ -480,7 +480,7 @@ namespace Mapping
 								}
 								// C551 is built by seq138, which reads only the first node of
 								// var4.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C551", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToBUSCRD.seq138_join(closure.var4_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C551", @"http://www.kofax.com/2014/edixml"), new MappingMapToBUSCRD.seq138_join(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							case 13:

@@ -141,7 +141,7 @@ namespace Mapping
     				// The LIN element is always emitted first and exactly once per line item. Its
     				// children come from seq43_join, which adds F1082, F1229, C212, C829, F1222
     				// and F7083 only when the matching source sequences are non-empty.
-    				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq43_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+    				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq43_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
     				pos++;
     				return true;
     			case 2:
@@ -168,7 +168,7 @@ namespace Mapping
     					// repeated reads from filtering the source again.
     					var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2380" , var9_first));
     					var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2379" , var9_first));
-    					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq46_join(var9_first, var10_filter_elements_nodename, var11_filter_elements_nodename))));
+    					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq46_join(var9_first, var10_filter_elements_nodename, var11_filter_elements_nodename))));
     					pos++;
     					return true;
     				}
@@ -196,7 +196,7 @@ namespace Mapping
     					// The argument order differs from the order of the locals: F3403 is passed
     					// before F3397, and F3397 before F1229. The seq47_join constructor depends
     					// on this order, so keep it if these arguments are edited.
-    					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PNA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq47_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var14_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename));
+    					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PNA", "http://www.kofax.com/2014/edixml"), new seq47_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var14_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename));
     					pos++;
     					return true;
     				}
@@ -211,7 +211,7 @@ namespace Mapping
     					state = 11;
     					break;
     				}
-    				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUX", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq51_join(closure.var18_filter_elements_nodename));
+    				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUX", "http://www.kofax.com/2014/edixml"), new seq51_join(closure.var18_filter_elements_nodename));
     				pos++;
     				return true;
     			case 11:
@@ -223,7 +223,7 @@ namespace Mapping
     					state = 14;
     					break;
     				}
-    				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LAN", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq53_join(closure.var19_filter_elements_nodename));
+    				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LAN", "http://www.kofax.com/2014/edixml"), new seq53_join(closure.var19_filter_elements_nodename));
     				pos++;
     				return true;
     			case 14:
@@ -246,7 +246,7 @@ namespace Mapping
     					// The argument order here is not the order of the locals: F4153 comes
     					// before C009, and the source IFD node comes before F4405. It must match
     					// the constructor parameters of seq55_join.
-    					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IFD", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq55_join(var22_filter_elements_nodename, var21_filter_elements_nodename, var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var24_filter_elements_nodename));
+    					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IFD", "http://www.kofax.com/2014/edixml"), new seq55_join(var22_filter_elements_nodename, var21_filter_elements_nodename, var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var24_filter_elements_nodename));
     					pos++;
     					return true;
     				}
@@ -272,7 +272,7 @@ namespace Mapping
     					// Each FTX segment becomes one FTX element. C108 is passed before F3453,
     					// which matches the constructor parameters of seq59_join rather than the
     					// order in which the sequences were filtered.
-    					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq59_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var28_filter_elements_nodename, var30_filter_elements_nodename));
+    					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new seq59_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var28_filter_elements_nodename, var30_filter_elements_nodename));
     					pos++;
     					return true;
     				}
@@ -302,7 +302,7 @@ namespace Mapping
     					// The CUX inside the group is filtered from the SG4 node itself, not from
     					// the line item. This is why it stays separate from the line-level CUX
     					// emitted in state 7.
-    					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG4", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq62_join(var33_first, var35_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename, var36_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current, var32_filter_elements_nodename));
+    					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG4", "http://www.kofax.com/2014/edixml"), new seq62_join(var33_first, var35_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename, var36_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current, var32_filter_elements_nodename));
     					pos++;
     					return true;
     				}
@@ -407,7 +407,7 @@ namespace Mapping
     					state = 10;
     					goto case 10;
     				}
-    				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C212", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq44_join(closure.var3_filter_elements_nodename));
+    				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C212", "http://www.kofax.com/2014/edixml"), new seq44_join(closure.var3_filter_elements_nodename));
     				pos++;
     				return true;
     			case 10:
@@ -417,7 +417,7 @@ namespace Mapping
     					state = 13;
     					goto case 13;
     				}
-    				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C829", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq45_join(closure.var4_filter_elements_nodename));
+    				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C829", "http://www.kofax.com/2014/edixml"), new seq45_join(closure.var4_filter_elements_nodename));
     				pos++;
     				return true;
     			case 13:

@@ -279,7 +279,7 @@ public partial class MappingMapToCNTCND : Dalnezo.TraceProvider
 							state = 2;
 							// FSQ is built from the values stored at construction. Its own fields
 							// are produced lazily when the element content is enumerated.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FSQ", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq153_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FSQ", "http://www.kofax.com/2014/edixml"), new seq153_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -312,7 +312,7 @@ public partial class MappingMapToCNTCND : Dalnezo.TraceProvider
 								var9_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C128", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
 								var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6411", var9_first));
 								var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F5284", var9_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RTE", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq154_join(var9_first, var11_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RTE", "http://www.kofax.com/2014/edixml"), new seq154_join(var9_first, var11_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -347,7 +347,7 @@ public partial class MappingMapToCNTCND : Dalnezo.TraceProvider
 								// F5482, F5249, F1131, F3055, F4405. This differs from the order
 								// in which the fields were filtered, so the argument list must
 								// match seq156_join's parameters, not the lines above.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq156_join(var14_first, var17_filter_elements_nodename, var15_filter_elements_nodename, var18_filter_elements_nodename, var16_filter_elements_nodename, var13_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new seq156_join(var14_first, var17_filter_elements_nodename, var15_filter_elements_nodename, var18_filter_elements_nodename, var16_filter_elements_nodename, var13_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -375,7 +375,7 @@ public partial class MappingMapToCNTCND : Dalnezo.TraceProvider
 								// The MEA segment node itself is passed to seq158_join along with
 								// its cached C502, C174 and F7383 sequences. Note that the last
 								// two are in swapped order compared with how they were filtered.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq158_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq158_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -405,7 +405,7 @@ public partial class MappingMapToCNTCND : Dalnezo.TraceProvider
 								// The MOA segment always contains exactly one C516 element, even
 								// when the source MOA has no C516 composite. The same holds for
 								// RFF with C506 and DTM with C507 below.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq161_join(var24_first, var27_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), new seq161_join(var24_first, var27_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -435,7 +435,7 @@ public partial class MappingMapToCNTCND : Dalnezo.TraceProvider
 								// The F1154, F1156, F1056 and F1060 sequences are passed in this
 								// order to match seq162_join's parameters. The order differs from
 								// the filter order above.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq162_join(var30_first, var31_filter_elements_nodename, var33_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new seq162_join(var30_first, var31_filter_elements_nodename, var33_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -460,7 +460,7 @@ public partial class MappingMapToCNTCND : Dalnezo.TraceProvider
 								var36_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C507", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
 								var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2380", var36_first));
 								var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2379", var36_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq163_join(var36_first, var37_filter_elements_nodename, var38_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq163_join(var36_first, var37_filter_elements_nodename, var38_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -488,7 +488,7 @@ public partial class MappingMapToCNTCND : Dalnezo.TraceProvider
 								var40_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("IND", (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
 								var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C545", var40_first));
 								var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C546", var40_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG21", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq164_join(var41_filter_elements_nodename, var42_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG21", "http://www.kofax.com/2014/edixml"), new seq164_join(var41_filter_elements_nodename, var42_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -697,7 +697,7 @@ public partial class MappingMapToCNTCND : Dalnezo.TraceProvider
 							// C128 is always written, with its fields built lazily by seq155_join.
 							// F4405 comes after the composite, not before it, and only when
 							// present.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C128", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq155_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C128", "http://www.kofax.com/2014/edixml"), new seq155_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:

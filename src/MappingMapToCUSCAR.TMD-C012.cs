@@ -253,7 +253,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C219", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq198_join(closure.var1_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C219", "http://www.kofax.com/2014/edixml"), new seq198_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
@@ -438,7 +438,7 @@ namespace Mapping
 							// input elements.
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("GEI", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq200_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename)
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("GEI", "http://www.kofax.com/2014/edixml"), new seq200_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename)
 								);
 								pos++;
 								return true;
@@ -466,7 +466,7 @@ namespace Mapping
 								// re-running the filter.
 								var7_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F2380", var6_first));
 								var8_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F2379", var6_first));
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq202_join(var6_first, var7_filter_elements_nodename, var8_filter_elements_nodename)))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq202_join(var6_first, var7_filter_elements_nodename, var8_filter_elements_nodename)))
 								);
 								pos++;
 								return true;
@@ -499,7 +499,7 @@ namespace Mapping
 								// The argument order here differs from the order the caches were
 								// built in; it must match the seq203_join constructor parameters,
 								// which fix the child output order.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("DOC", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq203_join(var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var10_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("DOC", "http://www.kofax.com/2014/edixml"), new seq203_join(var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var10_filter_elements_nodename));
 								pos++;
 								return true;
 							case 7:
@@ -521,7 +521,7 @@ namespace Mapping
 								var24_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F7224", (IMFNode)(var19_filter_elements_nodename.Current)));
 								// As with DOC, the caches are passed in the order seq206_join
 								// expects, not the order they were built.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PAC", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq206_join(var24_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename, var20_filter_elements_nodename, var22_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PAC", "http://www.kofax.com/2014/edixml"), new seq206_join(var24_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename, var20_filter_elements_nodename, var22_filter_elements_nodename));
 								pos++;
 								return true;
 							case 10:
@@ -542,7 +542,7 @@ namespace Mapping
 								// The current MEA node itself is passed along with its cached
 								// children, so seq211_join can read further elements directly from
 								// it.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq211_join((IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename, var28_filter_elements_nodename, var27_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq211_join((IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename, var28_filter_elements_nodename, var27_filter_elements_nodename));
 								pos++;
 								return true;
 							case 13:
@@ -633,7 +633,7 @@ namespace Mapping
 								}
 								// C012 is emitted only when the source C012 exists, and its
 								// children are built from that same sequence.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C012", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq201_join(closure.var2_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C012", "http://www.kofax.com/2014/edixml"), new seq201_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5:

@@ -32,7 +32,7 @@ namespace Mapping
 								// a new step needs an unused number and both the setter and the
 								// matching case.
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("GID", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSCAR.seq162_join(closure.var1_filter_elements_nodename, closure.var2_first));
+								current = Core.CreateElement(Core.CreateQName("GID", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSCAR.seq162_join(closure.var1_filter_elements_nodename, closure.var2_first));
 								pos++;
 								return true;
 							// Every repeating segment follows the same three steps: open an
@@ -67,7 +67,7 @@ namespace Mapping
 									// which differs from the order they are fetched above; match
 									// the constructor when adding or moving a field, or values
 									// land in the wrong output field.
-									current = Core.CreateElement(Core.CreateQName("PAC", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSCAR.seq164_join(var9_filter_elements_nodename, var8_filter_elements_nodename, var6_filter_elements_nodename, var5_filter_elements_nodename, var7_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("PAC", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSCAR.seq164_join(var9_filter_elements_nodename, var8_filter_elements_nodename, var6_filter_elements_nodename, var5_filter_elements_nodename, var7_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -90,7 +90,7 @@ namespace Mapping
 								{
 									var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C218", (IMFNode)var10_filter_elements_nodename.Current));
 									var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C524", (IMFNode)var10_filter_elements_nodename.Current));
-									current = Core.CreateElement(Core.CreateQName("HAN", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSCAR.seq169_join(var12_filter_elements_nodename, var11_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("HAN", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSCAR.seq169_join(var12_filter_elements_nodename, var11_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -115,7 +115,7 @@ namespace Mapping
 									var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F4447", (IMFNode)var13_filter_elements_nodename.Current));
 									// FTX and MEA also pass the segment node itself, not only its
 									// sub-elements, to their joins.
-									current = Core.CreateElement(Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSCAR.seq172_join((IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSCAR.seq172_join((IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -136,7 +136,7 @@ namespace Mapping
 									var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C502", (IMFNode)var19_filter_elements_nodename.Current));
 									var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F7383", (IMFNode)var19_filter_elements_nodename.Current));
 									var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C174", (IMFNode)var19_filter_elements_nodename.Current));
-									current = Core.CreateElement(Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSCAR.seq175_join((IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSCAR.seq175_join((IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -162,7 +162,7 @@ namespace Mapping
 									var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F4405", var24_first));
 									var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F6343", var24_first));
 									var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F5004", var24_first));
-									current = Core.CreateElement(Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSCAR.seq178_join(var24_first, var28_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, var26_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSCAR.seq178_join(var24_first, var28_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, var26_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -188,7 +188,7 @@ namespace Mapping
 									var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F3055", var31_first));
 									var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F3207", var31_first));
 									var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1131", var31_first));
-									current = Core.CreateElement(Core.CreateQName("SGP", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSCAR.seq179_join(var32_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename, var34_filter_elements_nodename, var30_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("SGP", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSCAR.seq179_join(var32_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename, var34_filter_elements_nodename, var30_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -222,7 +222,7 @@ namespace Mapping
 									var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F8126", (IMFNode)var36_filter_elements_nodename.Current));
 									// DGS passes fourteen caches, and the order again follows the
 									// join's constructor, not the fetch order above.
-									current = Core.CreateElement(Core.CreateQName("DGS", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSCAR.seq181_join(var45_filter_elements_nodename, var37_filter_elements_nodename, var41_filter_elements_nodename, var44_filter_elements_nodename, var40_filter_elements_nodename, var48_filter_elements_nodename, var43_filter_elements_nodename, var50_filter_elements_nodename, var39_filter_elements_nodename, var47_filter_elements_nodename, var46_filter_elements_nodename, var42_filter_elements_nodename, var49_filter_elements_nodename, var38_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("DGS", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSCAR.seq181_join(var45_filter_elements_nodename, var37_filter_elements_nodename, var41_filter_elements_nodename, var44_filter_elements_nodename, var40_filter_elements_nodename, var48_filter_elements_nodename, var43_filter_elements_nodename, var50_filter_elements_nodename, var39_filter_elements_nodename, var47_filter_elements_nodename, var46_filter_elements_nodename, var42_filter_elements_nodename, var49_filter_elements_nodename, var38_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -244,7 +244,7 @@ namespace Mapping
 									var53_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F8169", (IMFNode)var51_filter_elements_nodename.Current));
 									var54_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F4233", (IMFNode)var51_filter_elements_nodename.Current));
 									var55_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C827", (IMFNode)var51_filter_elements_nodename.Current));
-									current = Core.CreateElement(Core.CreateQName("PCI", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSCAR.seq188_join(var54_filter_elements_nodename, var52_filter_elements_nodename, var53_filter_elements_nodename, var55_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("PCI", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSCAR.seq188_join(var54_filter_elements_nodename, var52_filter_elements_nodename, var53_filter_elements_nodename, var55_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -264,7 +264,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("CST", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSCAR.seq191_join(closure.var56_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("CST", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSCAR.seq191_join(closure.var56_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -284,7 +284,7 @@ namespace Mapping
 									var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F5479", (IMFNode)var57_filter_elements_nodename.Current));
 									var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C519", (IMFNode)var57_filter_elements_nodename.Current));
 									var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C553", (IMFNode)var57_filter_elements_nodename.Current));
-									current = Core.CreateElement(Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSCAR.seq193_join((IMFNode)var57_filter_elements_nodename.Current, var58_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var59_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSCAR.seq193_join((IMFNode)var57_filter_elements_nodename.Current, var58_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var59_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -305,7 +305,7 @@ namespace Mapping
 									var63_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F8341", (IMFNode)var62_filter_elements_nodename.Current));
 									var64_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F8332", (IMFNode)var62_filter_elements_nodename.Current));
 									var65_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C219", (IMFNode)var62_filter_elements_nodename.Current));
-									current = Core.CreateElement(Core.CreateQName("TMD", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSCAR.seq197_join(var65_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("TMD", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSCAR.seq197_join(var65_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -329,7 +329,7 @@ namespace Mapping
 									var67_first = (IMFNode)Core.First(Core.FilterElements("GEI", (IMFNode)var66_filter_elements_nodename.Current));
 									var68_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C012", var67_first));
 									var69_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F7187", var67_first));
-									current = Core.CreateElement(Core.CreateQName("SG15", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSCAR.seq199_join(var67_first, var68_filter_elements_nodename, var69_filter_elements_nodename, (IMFNode)var66_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("SG15", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSCAR.seq199_join(var67_first, var68_filter_elements_nodename, var69_filter_elements_nodename, (IMFNode)var66_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -352,7 +352,7 @@ namespace Mapping
 									// FTX in the group is kept.
 									var72_first = (IMFNode)Core.First(Core.FilterElements("C186", (IMFNode)Core.First(Core.FilterElements("QTY", (IMFNode)var70_filter_elements_nodename.Current))));
 									var73_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F6411", var72_first));
-									current = Core.CreateElement(Core.CreateQName("SG16", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSCAR.seq214_join(var72_first, var73_filter_elements_nodename, var71_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("SG16", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSCAR.seq214_join(var72_first, var73_filter_elements_nodename, var71_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -507,7 +507,7 @@ namespace Mapping
 									var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F7233", (IMFNode)var3_filter_elements_nodename.Current));
 									var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F7065", (IMFNode)var3_filter_elements_nodename.Current));
 									var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F7064", (IMFNode)var3_filter_elements_nodename.Current));
-									current = Core.CreateElement(Core.CreateQName("C213", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSCAR.seq163_join(var6_filter_elements_nodename, var8_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename, var9_filter_elements_nodename, var7_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("C213", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSCAR.seq163_join(var6_filter_elements_nodename, var8_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename, var9_filter_elements_nodename, var7_filter_elements_nodename));
 									pos++;
 									return true;
 								}

@@ -338,7 +338,7 @@ namespace Mapping {
 								// C107's content is built lazily by seq355_join over the same
 								// source element. The nested composite is produced only when the
 								// consumer enumerates it.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C107", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSDEC.seq355_join(closure.var1_current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C107", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSDEC.seq355_join(closure.var1_current));
 								pos++;
 								return true;
 								// C108 (with single-assignment optimization)
@@ -352,7 +352,7 @@ namespace Mapping {
 								
 								// C108 goes through seq356_map because its F4440 may repeat, while
 								// C107's fields are single.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C108", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSDEC.seq356_map(closure.var1_current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C108", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSDEC.seq356_map(closure.var1_current));
 								pos++;
 								return true;
 								// F3453 (with single-assignment optimization)
@@ -695,7 +695,7 @@ namespace Mapping {
 								state = 2;
 								// DOC is always emitted, and its content is produced lazily by
 								// seq358_join from the eight forwarded sequences.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DOC", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSDEC.seq358_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DOC", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSDEC.seq358_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 								pos++;
 								return true;
 								// DTM (as loop)
@@ -725,7 +725,7 @@ namespace Mapping {
 									// The new values are assigned per iteration. Each DTM's lazy
 									// content holds its own cached sequences, so a later iteration
 									// does not overwrite an earlier element's data.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSDEC.seq361_join(var11_first, var13_filter_elements_nodename, var12_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSDEC.seq361_join(var11_first, var13_filter_elements_nodename, var12_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -745,7 +745,7 @@ namespace Mapping {
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSDEC.seq362_join(closure.var14_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSDEC.seq362_join(closure.var14_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -777,7 +777,7 @@ namespace Mapping {
 									var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3207", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
 									var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C819", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
 									var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C059", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NAD", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToCUSDEC.seq366_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var23_filter_elements_nodename, var19_filter_elements_nodename, var22_filter_elements_nodename, var18_filter_elements_nodename, var21_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NAD", "http://www.kofax.com/2014/edixml"), new MappingMapToCUSDEC.seq366_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var23_filter_elements_nodename, var19_filter_elements_nodename, var22_filter_elements_nodename, var18_filter_elements_nodename, var21_filter_elements_nodename));
 									pos++;
 									return true;
 								}

@@ -194,7 +194,7 @@ namespace Mapping
 								// MSG is always emitted exactly once, even if its source fields
 								// are absent. Its content is a lazy seq50_join that receives the
 								// closure values unchanged.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MSG","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToDMRDEF.seq50_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MSG","http://www.galtarix.com/2014/edixml"), new MappingMapToDMRDEF.seq50_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -210,7 +210,7 @@ namespace Mapping
 									// seq53_join can enumerate them more than once without
 									// filtering the source again.
 									var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C955", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ATT","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToDMRDEF.seq53_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ATT","http://www.galtarix.com/2014/edixml"), new MappingMapToDMRDEF.seq53_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -240,7 +240,7 @@ namespace Mapping
 									// built: C108 (var21) is passed ahead of F3453 and F4447.
 									// seq56_join's constructor order decides which one binds to
 									// which parameter.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToDMRDEF.seq56_join((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX","http://www.galtarix.com/2014/edixml"), new MappingMapToDMRDEF.seq56_join((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -269,7 +269,7 @@ namespace Mapping
 									// seq59_join receives the SGU fields in the order F7299,
 									// F6176, F7168, F1050, F1049, F4513, which is not the order
 									// they were cached. Keep that order if you edit either side.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG4","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToDMRDEF.seq59_join(var24_first, var25_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, var23_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG4","http://www.galtarix.com/2014/edixml"), new MappingMapToDMRDEF.seq59_join(var24_first, var25_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, var23_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -294,7 +294,7 @@ namespace Mapping
 									var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4405", var33_first));
 									var37_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C784", var33_first));
 									var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7405", var37_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG6","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToDMRDEF.seq75_join(var37_first, var38_filter_elements_nodename, var34_filter_elements_nodename, var36_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG6","http://www.galtarix.com/2014/edixml"), new MappingMapToDMRDEF.seq75_join(var37_first, var38_filter_elements_nodename, var34_filter_elements_nodename, var36_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -407,7 +407,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C709","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToDMRDEF.seq51_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C709","http://www.galtarix.com/2014/edixml"), new MappingMapToDMRDEF.seq51_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -435,7 +435,7 @@ namespace Mapping
 									return false;
 								// C941 passes the whole sequence, but seq52_join reads only its
 								// first node.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C941","http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToDMRDEF.seq52_join(closure.var12_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C941","http://www.galtarix.com/2014/edixml"), new MappingMapToDMRDEF.seq52_join(closure.var12_filter_elements_nodename));
 								pos++;
 								return true;
 						}

@@ -318,7 +318,7 @@ namespace Mapping {
 									// The child sequence gets the whole segment sequence rather
 									// than the C107 node; it re-selects the first segment and its
 									// C107 itself.
-									current = Core.CreateElement(Core.CreateQName("C107", EdiNamespace), (IEnumerable)new seq171_join(closure.var1_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("C107", EdiNamespace), new seq171_join(closure.var1_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -329,7 +329,7 @@ namespace Mapping {
 								{
 									// As with C107, the segment sequence is passed on, and the
 									// child looks up C108 again.
-									current = Core.CreateElement(Core.CreateQName("C108", EdiNamespace), (IEnumerable)new seq172_map(closure.var1_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("C108", EdiNamespace), new seq172_map(closure.var1_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -639,14 +639,14 @@ namespace Mapping {
 								// The LIN element is always produced first and gets the first six
 								// sequences, even when they are empty; every later element is
 								// written only when its sequence has at least one node.
-								current = Core.CreateElement(Core.CreateQName("LIN", EdiNamespace), (IEnumerable)new seq174_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("LIN", EdiNamespace), new seq174_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
 								if (Core.Exists(closure.var7_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("IMD", EdiNamespace), (IEnumerable)new seq176_join(closure.var7_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("IMD", EdiNamespace), new seq176_join(closure.var7_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -655,7 +655,7 @@ namespace Mapping {
 								state = 8;
 								if (Core.Exists(closure.var8_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("MEA", EdiNamespace), (IEnumerable)new seq178_join(closure.var8_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("MEA", EdiNamespace), new seq178_join(closure.var8_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -666,7 +666,7 @@ namespace Mapping {
 								{
 									// QTY always holds exactly one C186 composite, built from the
 									// quantity sequence.
-									current = Core.CreateElement(Core.CreateQName("QTY", EdiNamespace), Core.Box(Core.CreateElement(Core.CreateQName("C186", EdiNamespace), (IEnumerable)new seq181_join(closure.var9_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("QTY", EdiNamespace), Core.Box(Core.CreateElement(Core.CreateQName("C186", EdiNamespace), new seq181_join(closure.var9_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -677,7 +677,7 @@ namespace Mapping {
 								{
 									// PCD always holds exactly one C501 composite, built from the
 									// percentage sequence.
-									current = Core.CreateElement(Core.CreateQName("PCD", EdiNamespace), Core.Box(Core.CreateElement(Core.CreateQName("C501", EdiNamespace), (IEnumerable)new seq182_join(closure.var10_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("PCD", EdiNamespace), Core.Box(Core.CreateElement(Core.CreateQName("C501", EdiNamespace), new seq182_join(closure.var10_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -686,7 +686,7 @@ namespace Mapping {
 								state = 17;
 								if (Core.Exists(closure.var11_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("SG19", EdiNamespace), (IEnumerable)new seq183_join(closure.var11_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("SG19", EdiNamespace), new seq183_join(closure.var11_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -695,7 +695,7 @@ namespace Mapping {
 								state = 20;
 								if (Core.Exists(closure.var12_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("SG20", EdiNamespace), (IEnumerable)new seq187_join(closure.var12_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("SG20", EdiNamespace), new seq187_join(closure.var12_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -704,7 +704,7 @@ namespace Mapping {
 								state = 23;
 								if (Core.Exists(closure.var13_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("SG21", EdiNamespace), (IEnumerable)new seq198_join(closure.var13_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("SG21", EdiNamespace), new seq198_join(closure.var13_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -713,7 +713,7 @@ namespace Mapping {
 								state = 0;
 								if (Core.Exists(closure.var14_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("SG22", EdiNamespace), (IEnumerable)new seq210_join(closure.var14_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("SG22", EdiNamespace), new seq210_join(closure.var14_filter_elements_nodename));
 									pos++;
 									return true;
 								}

@@ -691,7 +691,7 @@ namespace Mapping
 								if (!var2_filter_elements_nodename.MoveNext()) { state = 3; break; }
 								// The cast to IEnumerable passes the sequence as element content
 								// rather than as a single boxed value.
-								current = Core.CreateElement(Core.CreateQName("C076", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq821_seq_((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("C076", "http://www.kofax.com/2014/edixml"), new seq821_seq_((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 								pos++;
 								return true;
 

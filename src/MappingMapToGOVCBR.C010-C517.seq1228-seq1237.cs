@@ -218,7 +218,7 @@ namespace Mapping {
 								state = 2;
 								// CTA is always emitted, even when both of its inputs are empty.
 								// In that case it is an element with no children.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToGOVCBR.seq1231_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTA", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1231_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -243,7 +243,7 @@ namespace Mapping {
 									// Each COM element gets its own child sequence bound to the
 									// current COM node. That sequence is evaluated from that node
 									// alone, not from the outer one.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("COM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToGOVCBR.seq1233_map((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("COM", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1233_map((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -333,7 +333,7 @@ namespace Mapping {
 								}
 								// C056 receives the whole second sequence, but its children read
 								// only the first node of it.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C056", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToGOVCBR.seq1232_join(closure.var2_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C056", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1232_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -468,7 +468,7 @@ namespace Mapping {
 								{
 									// Each C076 element gets a child sequence bound to the current
 									// C076 node.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C076", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToGOVCBR.seq1234_seq_((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C076", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1234_seq_((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -610,7 +610,7 @@ namespace Mapping {
 							case 1 : {
 								state = 2;
 								// LOC is always emitted, whatever its optional inputs contain.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToGOVCBR.seq1236_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1236_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -634,7 +634,7 @@ namespace Mapping {
 									var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2379", var8_first));
 									// The C507 element is boxed as the single child of DTM, so
 									// each DTM carries exactly one C507.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToGOVCBR.seq1240_join(var8_first, var9_filter_elements_nodename, var10_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1240_join(var8_first, var9_filter_elements_nodename, var10_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -724,7 +724,7 @@ namespace Mapping {
 									state = 5;
 									goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C517", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToGOVCBR.seq1237_join(closure.var2_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C517", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1237_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -734,7 +734,7 @@ namespace Mapping {
 									state = 8;
 									goto case 8;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C519", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToGOVCBR.seq1238_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C519", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1238_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -744,7 +744,7 @@ namespace Mapping {
 									state = 11;
 									goto case 11;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C553", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToGOVCBR.seq1239_join(closure.var4_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C553", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1239_join(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							}

@@ -186,7 +186,7 @@ namespace Mapping
 						switch (state) {
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTA", @"http://www.kofax.com/2014/edixml"), (IEnumerable)new seq2168_join(closure.var1_current)); pos++;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTA", @"http://www.kofax.com/2014/edixml"), new seq2168_join(closure.var1_current)); pos++;
 							return true;
 						// The COM enumerator is created lazily in its own state. No source
 						// traversal happens until the CTA element has been consumed.
@@ -202,7 +202,7 @@ namespace Mapping
 								state = 4;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("COM", @"http://www.kofax.com/2014/edixml"), (IEnumerable)new seq2170_map((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)); pos++;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("COM", @"http://www.kofax.com/2014/edixml"), new seq2170_map((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)); pos++;
 							return true;
 						// The inner enumerator is disposed and cleared here when the sequence ends
 						// normally. Dispose below covers the case where the consumer stops early.
@@ -265,7 +265,7 @@ namespace Mapping
 							// content is built lazily by seq2169_join from the same source node.
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("C056", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CTA", closure.var1_current)))))
 								return false;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C056", @"http://www.kofax.com/2014/edixml"), (IEnumerable)new seq2169_join(closure.var1_current)); pos++;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C056", @"http://www.kofax.com/2014/edixml"), new seq2169_join(closure.var1_current)); pos++;
 							return true;
 						}
 					}
@@ -373,7 +373,7 @@ namespace Mapping
 								state = 3;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C076", @"http://www.kofax.com/2014/edixml"), (IEnumerable)new seq2171_seq_((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)); pos++;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C076", @"http://www.kofax.com/2014/edixml"), new seq2171_seq_((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)); pos++;
 							return true;
 						// Releases the inner enumerator once the C076 children are exhausted. The
 						// field is cleared so the later Dispose call works on null instead of the

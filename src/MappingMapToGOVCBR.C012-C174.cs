@@ -282,7 +282,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C012", "http://www.kofax.com/2014/edixml")), (IEnumerable)new seq1111_join((System.Collections.IEnumerable)this.closure.var2_filter_elements_nodename))));
+								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C012", "http://www.kofax.com/2014/edixml")), new seq1111_join((System.Collections.IEnumerable)this.closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
@@ -477,7 +477,7 @@ namespace Mapping
 								// The four filtered sequences are passed through unchanged. The
 								// C211 children are computed only when this nested element's
 								// content is enumerated, not at this point.
-								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C211", "http://www.kofax.com/2014/edixml")), (IEnumerable)new seq1113_join(this.closure.var2_first, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename))));
+								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C211", "http://www.kofax.com/2014/edixml")), new seq1113_join(this.closure.var2_first, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -684,7 +684,7 @@ namespace Mapping
 								// The nested C502 content comes from seq1115_join. All four of its
 								// children are optional, so C502 can be emitted with no children
 								// when its source node has none of them.
-								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C502", "http://www.kofax.com/2014/edixml")), (IEnumerable)new seq1115_join((System.Collections.IEnumerable)this.closure.var2_filter_elements_nodename))));
+								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C502", "http://www.kofax.com/2014/edixml")), new seq1115_join((System.Collections.IEnumerable)this.closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
@@ -694,7 +694,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C174", "http://www.kofax.com/2014/edixml")), (IEnumerable)new seq1116_join((System.Collections.IEnumerable)this.closure.var3_filter_elements_nodename))));
+								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C174", "http://www.kofax.com/2014/edixml")), new seq1116_join((System.Collections.IEnumerable)this.closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:

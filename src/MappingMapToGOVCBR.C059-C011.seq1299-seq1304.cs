@@ -237,7 +237,7 @@ namespace Mapping
       		// The nested content is built from the same outer input, not from the C009 node found
       		// here. seq1302_join walks SG130, IFD and C009 again from the root, each time taking
       		// the first match, so both paths must keep selecting the same node.
-      		current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C009", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq1302_join(closure.var1_filter_elements_nodename));
+      		current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C009", "http://www.kofax.com/2014/edixml"), new seq1302_join(closure.var1_filter_elements_nodename));
       		pos++;
       		return true;
       case 7:
@@ -245,7 +245,7 @@ namespace Mapping
       	if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("C010", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("IFD", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SG130", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))) { state = 10; goto case 10; }
       		// As with C009, seq1303_join gets the outer input and walks down to C010 again itself,
       		// so it always reads the first C010 of the first IFD.
-      		current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C010", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq1303_join(closure.var1_filter_elements_nodename));
+      		current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C010", "http://www.kofax.com/2014/edixml"), new seq1303_join(closure.var1_filter_elements_nodename));
       		pos++;
       		return true;
       case 10:
@@ -266,7 +266,7 @@ namespace Mapping
       		// Unlike C009 and C010, each C011 hands its own node to seq1304_join. This is what
       		// gives repeated C011 composites their own content instead of all copying the first
       		// one.
-      		current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C011", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq1304_join(var3_current));
+      		current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C011", "http://www.kofax.com/2014/edixml"), new seq1304_join(var3_current));
       		pos++;
       		return true;
       		  		}

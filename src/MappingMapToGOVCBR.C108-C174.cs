@@ -239,7 +239,7 @@ namespace Mapping
 				        // The C012 children are supplied as a sequence of their own, walked when
 				        // the element is read. That sequence takes the same source list and reads
 				        // the C012 below it.
-				        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C012", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq275_join (
+				        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C012", @"http://www.kofax.com/2014/edixml"), new seq275_join (
 				          closure.var1_filter_elements_nodename
 				        ));
 				        pos++;
@@ -463,7 +463,7 @@ namespace Mapping
 				        state = 0;
 				        // C211's children come from a lazy sequence of their own that re-reads
 				        // C211 under the first source node.
-				        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C211", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq277_join (
+				        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C211", @"http://www.kofax.com/2014/edixml"), new seq277_join (
 				          closure.var1_filter_elements_nodename
 				        ));
 				        pos++;
@@ -705,7 +705,7 @@ namespace Mapping
 				        }
 				        state = 5;
 				        // The C502 children are read from the first node of the passed list.
-				        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C502", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq279_join (
+				        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C502", @"http://www.kofax.com/2014/edixml"), new seq279_join (
 				          closure.var2_filter_elements_nodename
 				        ));
 				        pos++;
@@ -721,7 +721,7 @@ namespace Mapping
 				        }
 				        state = 8;
 				        // The C174 children are read from the first node of the passed list.
-				        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C174", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq280_join (
+				        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C174", @"http://www.kofax.com/2014/edixml"), new seq280_join (
 				          closure.var3_filter_elements_nodename
 				        ));
 				        pos++;

@@ -92,7 +92,7 @@ using Dalnezo.Mapforce;
 								// TMP is written unconditionally, so var1_first must hold a node;
 								// F6245 inside it is read as the first matching child and is not
 								// checked for presence first.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"TMP"), ((string)"http://www.kofax.com/2014/edixml")), (IEnumerable) (new seq282_join(closure.var1_first, closure.var2_filter_elements_nodename)));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("TMP"), ("http://www.kofax.com/2014/edixml")), (IEnumerable) (new seq282_join(closure.var1_first, closure.var2_filter_elements_nodename)));this.pos++;
 								return true;
 							case 2:
 						
@@ -105,7 +105,7 @@ using Dalnezo.Mapforce;
 								this.state = 5;
 								goto case 5;
 							}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"MEA"), ((string)"http://www.kofax.com/2014/edixml")), (IEnumerable) (new seq284_join(closure.var3_filter_elements_nodename)));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("MEA"), ("http://www.kofax.com/2014/edixml")), (IEnumerable) (new seq284_join(closure.var3_filter_elements_nodename)));this.pos++;
 								return true;
 							case 5:
 						
@@ -118,7 +118,7 @@ using Dalnezo.Mapforce;
 								this.state = 0;
 								return false;
 							}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"DGS"), ((string)"http://www.kofax.com/2014/edixml")), (IEnumerable) (new seq287_join(closure.var4_filter_elements_nodename)));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("DGS"), ("http://www.kofax.com/2014/edixml")), (IEnumerable) (new seq287_join(closure.var4_filter_elements_nodename)));this.pos++;
 								return true;
 							}
 						}
@@ -190,7 +190,7 @@ using Dalnezo.Mapforce;
 								state = 2;
 								// Only the first F6245 child is used; any further ones are
 								// ignored.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"F6245"), ((string)"http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"F6245"), closure.var1_first))))));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("F6245"), ("http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("F6245"), closure.var1_first))))));this.pos++;
 								return true;
 							case 2:
 						
@@ -200,7 +200,7 @@ using Dalnezo.Mapforce;
 								this.state = 0;
 								return false;
 							}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"C239"), ((string)"http://www.kofax.com/2014/edixml")), (IEnumerable) (new seq283_join(closure.var2_filter_elements_nodename)));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("C239"), ("http://www.kofax.com/2014/edixml")), (IEnumerable) (new seq283_join(closure.var2_filter_elements_nodename)));this.pos++;
 								return true;
 							}
 						}
@@ -271,7 +271,7 @@ using Dalnezo.Mapforce;
 								state = 4;
 							// The existence test and the value read both take the first node of
 							// the source, so a second range node in the source never contributes.
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(((string)"F6246"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))
+							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(("F6246"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))
 							{
 								this.state = 4;
 								goto case 4;
@@ -280,18 +280,18 @@ using Dalnezo.Mapforce;
 								// written value is in canonical decimal form, for example "+05.50"
 								// becomes "5.5". Text that is not a decimal fails at this parse
 								// rather than being copied through.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"F6246"), ((string)"http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"F6246"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("F6246"), ("http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("F6246"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));this.pos++;
 								return true;
 							case 4:
 						
 								state = 0;
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(((string)"F6411"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))
+							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(("F6411"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))
 							{
 								this.state = 0;
 								return false;
 							}
 								// F6411 is copied as text without parsing, unlike F6246 above.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"F6411"), ((string)"http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"F6411"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("F6411"), ("http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("F6411"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));this.pos++;
 								return true;
 							}
 						}
@@ -362,12 +362,12 @@ using Dalnezo.Mapforce;
 								state = 2;
 								// F6311 is written with no existence check, so the first
 								// measurement node is expected to carry it.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"F6311"), ((string)"http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"F6311"), (IMFNode) (Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("F6311"), ("http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("F6311"), (IMFNode) (Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));this.pos++;
 								return true;
 							case 2:
 						
 								this.state = 5;
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(((string)"C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))
+							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(("C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))
 							{
 								this.state = 5;
 								goto case 5;
@@ -375,27 +375,27 @@ using Dalnezo.Mapforce;
 								// The nested join receives the whole measurement sequence, not the
 								// C502 node, and reselects C502 from its first item itself; this
 								// must stay consistent with the check just above.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"C502"), ((string)"http://www.kofax.com/2014/edixml")), (IEnumerable) (new seq285_join(closure.var1_filter_elements_nodename)));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("C502"), ("http://www.kofax.com/2014/edixml")), (IEnumerable) (new seq285_join(closure.var1_filter_elements_nodename)));this.pos++;
 								return true;
 							case 5:
 						
 								this.state = 8;
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(((string)"C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))
+							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(("C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))
 							{
 								this.state = 8;
 								goto case 8;
 							}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"C174"), ((string)"http://www.kofax.com/2014/edixml")), (IEnumerable) (new seq286_join(closure.var1_filter_elements_nodename)));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("C174"), ("http://www.kofax.com/2014/edixml")), (IEnumerable) (new seq286_join(closure.var1_filter_elements_nodename)));this.pos++;
 								return true;
 							case 8:
 						
 								state = 0;
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(((string)"F7383"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))
+							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(("F7383"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))
 							{
 								this.state = 0;
 								return false;
 							}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"F7383"), ((string)"http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"F7383"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("F7383"), ("http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("F7383"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));this.pos++;
 								return true;
 							}
 						}
@@ -466,44 +466,44 @@ using Dalnezo.Mapforce;
 								// The next state is assigned before the test so both the skip path
 								// and the emit path continue with F6321.
 								state = 4;
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(((string)"F6313"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))
+							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(("F6313"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))
 							{
 								this.state = 4;
 								goto case 4;
 							}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"F6313"), ((string)"http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"F6313"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("F6313"), ("http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("F6313"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))));this.pos++;
 								return true;
 							case 4:
 						
 								state = 7;
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(((string)"F6321"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))
+							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(("F6321"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))
 							{
 								this.state = 7;
 								goto case 7;
 							}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"F6321"), ((string)"http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"F6321"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("F6321"), ("http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("F6321"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))));this.pos++;
 								return true;
 							case 7:
 						
 								state = 10;
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(((string)"F6155"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))
+							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(("F6155"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))
 							{
 								this.state = 10;
 								goto case 10;
 							}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"F6155"), ((string)"http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"F6155"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("F6155"), ("http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("F6155"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))));this.pos++;
 								return true;
 							case 10:
 						
 								// F6154 is the last child, so an absent value ends the sequence
 								// here.
 								state = 0;
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(((string)"F6154"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))
+							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(("F6154"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))
 							{
 								this.state = 0;
 								return false;
 							}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"F6154"), ((string)"http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"F6154"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("F6154"), ("http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("F6154"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("C502"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))));this.pos++;
 								return true;
 							}
 						}
@@ -574,24 +574,24 @@ using Dalnezo.Mapforce;
 								// F6411 is written with no existence check, which relies on the
 								// caller emitting C174 only after confirming that C174 exists;
 								// F6411 itself is not checked.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"F6411"), ((string)"http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"F6411"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"C174"), (IMFNode) (Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("F6411"), ("http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("F6411"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("C174"), (IMFNode) (Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))));this.pos++;
 								return true;
 							case 2:
 						
 								state = 5;
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(((string)"F6314"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))
+							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(("F6314"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))
 							{
 								this.state = 5;
 								goto case 5;
 							}
 								// F6314 is copied as text, while the three fields after it are
 								// normalised as decimals.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"F6314"), ((string)"http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"F6314"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("F6314"), ("http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("F6314"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))));this.pos++;
 								return true;
 							case 5:
 						
 								state = 8;
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(((string)"F6162"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))
+							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(("F6162"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))
 							{
 								this.state = 8;
 								goto case 8;
@@ -599,29 +599,29 @@ using Dalnezo.Mapforce;
 								// F6162, F6152 and F6432 are parsed to decimals and written back,
 								// so "010.0" becomes "10"; a non-numeric value fails here instead
 								// of being passed on.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"F6162"), ((string)"http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"F6162"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))))));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("F6162"), ("http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("F6162"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))))));this.pos++;
 								return true;
 							case 8:
 						
 								state = 11;
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(((string)"F6152"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))
+							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(("F6152"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))
 							{
 								this.state = 11;
 								goto case 11;
 							}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"F6152"), ((string)"http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"F6152"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))))));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("F6152"), ("http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("F6152"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))))));this.pos++;
 								return true;
 							case 11:
 						
 								// State is cleared first, so after F6432 is emitted or skipped the
 								// enumerator is finished.
 								state = 0;
-							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(((string)"F6432"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))
+							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(("F6432"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))
 							{
 								this.state = 0;
 								return false;
 							}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(((string)"F6432"), ((string)"http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"F6432"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(((string)"C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))))));this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(("F6432"), ("http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("F6432"), (IMFNode) (Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(("C174"), (IMFNode) (Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))))))));this.pos++;
 								return true;
 							}
 						}

@@ -462,11 +462,11 @@ namespace Mapping
 				    switch(state)
 				    {
 				    	case 1: state = 2;
-						current = Functions.Core.CreateElement(closure.var1_create_qname,(IEnumerable)new seq469_join(closure.var2_filter_elements_nodename,closure.var3_filter_elements_nodename))	;
+						current = Functions.Core.CreateElement(closure.var1_create_qname,new seq469_join(closure.var2_filter_elements_nodename,closure.var3_filter_elements_nodename))	;
 						pos++; return true;
 					
 						case 2: state = 3;
-						current = Functions.Core.CreateElement(closure.var4_create_qname,(IEnumerable)new seq471_join(closure.var5_create_qname,closure.var6_first,closure.var7_filter_elements_nodename,closure.var8_filter_elements_nodename,closure.var9_filter_elements_nodename,closure.var10_filter_elements_nodename,closure.var11_filter_elements_nodename,closure.var12_filter_elements_nodename))	;
+						current = Functions.Core.CreateElement(closure.var4_create_qname,new seq471_join(closure.var5_create_qname,closure.var6_first,closure.var7_filter_elements_nodename,closure.var8_filter_elements_nodename,closure.var9_filter_elements_nodename,closure.var10_filter_elements_nodename,closure.var11_filter_elements_nodename,closure.var12_filter_elements_nodename))	;
 						pos++; return true;
 					
 						case 3: state = 4;
@@ -493,7 +493,7 @@ namespace Mapping
 						// sequences are passed to seq474 in the order F1154, F1156, F1056, F1060,
 						// not the order in which they were computed, so the argument positions
 						// must match that constructor.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("RFF","http://www.kofax.com/2014/edixml"),Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C506","http://www.kofax.com/2014/edixml"),(IEnumerable)new seq474_join(var15_first,var16_filter_elements_nodename,var19_filter_elements_nodename,var17_filter_elements_nodename,var18_filter_elements_nodename)))	)	;
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("RFF","http://www.kofax.com/2014/edixml"),Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C506","http://www.kofax.com/2014/edixml"),new seq474_join(var15_first,var16_filter_elements_nodename,var19_filter_elements_nodename,var17_filter_elements_nodename,var18_filter_elements_nodename)))	)	;
 						pos++; return true;
 					
 					    	// This is normal completion. The RFF enumerator is released and
@@ -588,7 +588,7 @@ namespace Mapping
 						if(!Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 0; return false; }
 						// The whole second sequence is passed to seq470, which builds the contents
 						// of C286.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("C286","http://www.kofax.com/2014/edixml"),(IEnumerable)new seq470_join(closure.var2_filter_elements_nodename))	;
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("C286","http://www.kofax.com/2014/edixml"),new seq470_join(closure.var2_filter_elements_nodename))	;
 						pos++; return true;
 					
 						

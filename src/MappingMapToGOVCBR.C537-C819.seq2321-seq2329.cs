@@ -210,11 +210,11 @@ namespace Mapping
 						{
 							// NAD is always emitted. Its content is produced lazily by
 							// seq2324_join from the nine captured inputs.
-							case 1: state = 2; current = Core.CreateElement(Core.CreateQName("NAD", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq2324_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename)); pos++;return true;
+							case 1: state = 2; current = Core.CreateElement(Core.CreateQName("NAD", "http://www.kofax.com/2014/edixml"), new seq2324_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename)); pos++;return true;
 							// IFD is written only when var10 has at least one node. Otherwise
 							// control falls through to case 5, so an absent IFD leaves no element
 							// behind.
-							case 2: state = 5; if (!Core.Exists(closure.var10_filter_elements_nodename)) {state = 5;} else {current = Core.CreateElement(Core.CreateQName("IFD", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq2330_join(closure.var10_filter_elements_nodename)); pos++;return true;}goto case 5;
+							case 2: state = 5; if (!Core.Exists(closure.var10_filter_elements_nodename)) {state = 5;} else {current = Core.CreateElement(Core.CreateQName("IFD", "http://www.kofax.com/2014/edixml"), new seq2330_join(closure.var10_filter_elements_nodename)); pos++;return true;}goto case 5;
 							// The SG241 children are enumerated only after NAD and IFD. This fixes
 							// the output order: NAD, IFD, then the contact groups.
 							case 5: state = 6; var12_filter_elements_nodename = Core.FilterElements("SG241", closure.var11_current).GetEnumerator();goto case 6;
@@ -223,7 +223,7 @@ namespace Mapping
 							// sequences are wrapped in Core.SequenceCache because seq2334_join
 							// receives them and may read them more than once. Zero SG241 nodes
 							// simply yields no SG241 elements.
-							case 6: state = 6; if (!var12_filter_elements_nodename.MoveNext()) {state = 7;} else {var13_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("CTA", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current)); var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3139", var13_first)); var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C056", var13_first)); current = Core.CreateElement(Core.CreateQName("SG241", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq2334_join(var14_filter_elements_nodename, var15_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current)); pos++;return true;}goto case 7;
+							case 6: state = 6; if (!var12_filter_elements_nodename.MoveNext()) {state = 7;} else {var13_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("CTA", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current)); var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3139", var13_first)); var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C056", var13_first)); current = Core.CreateElement(Core.CreateQName("SG241", "http://www.kofax.com/2014/edixml"), new seq2334_join(var14_filter_elements_nodename, var15_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current)); pos++;return true;}goto case 7;
 							// The loop enumerator is disposed and cleared once the loop ends.
 							// Dispose on this enumerator then finds null and does nothing more.
 							case 7: state = 0; MFEnumerator.Dispose(var12_filter_elements_nodename); var12_filter_elements_nodename = null; return false;
@@ -314,14 +314,14 @@ namespace Mapping
 							// Each optional step moves state to the next step before testing, so a
 							// missing input costs a goto and no output. For example, with only
 							// C080 and F3251 present, the sequence is F3035, C080, F3251.
-							case 2: state = 5; if (!Core.Exists(closure.var2_filter_elements_nodename)) {state = 5;} else {current = Core.CreateElement(Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq2325_join(closure.var2_filter_elements_nodename)); pos++;return true;}goto case 5;
-							case 5: state = 8; if (!Core.Exists(closure.var3_filter_elements_nodename)) {state = 8;} else {current = Core.CreateElement(Core.CreateQName("C058", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq2326_map(closure.var3_filter_elements_nodename)); pos++;return true;}goto case 8;
-							case 8: state = 11; if (!Core.Exists(closure.var4_filter_elements_nodename)) {state = 11;} else {current = Core.CreateElement(Core.CreateQName("C080", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq2327_join(closure.var4_filter_elements_nodename)); pos++;return true;}goto case 11;
-							case 11: state = 14; if (!Core.Exists(closure.var5_filter_elements_nodename)) {state = 14;} else {current = Core.CreateElement(Core.CreateQName("C059", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq2328_map(closure.var5_filter_elements_nodename)); pos++;return true;}goto case 14;
+							case 2: state = 5; if (!Core.Exists(closure.var2_filter_elements_nodename)) {state = 5;} else {current = Core.CreateElement(Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), new seq2325_join(closure.var2_filter_elements_nodename)); pos++;return true;}goto case 5;
+							case 5: state = 8; if (!Core.Exists(closure.var3_filter_elements_nodename)) {state = 8;} else {current = Core.CreateElement(Core.CreateQName("C058", "http://www.kofax.com/2014/edixml"), new seq2326_map(closure.var3_filter_elements_nodename)); pos++;return true;}goto case 8;
+							case 8: state = 11; if (!Core.Exists(closure.var4_filter_elements_nodename)) {state = 11;} else {current = Core.CreateElement(Core.CreateQName("C080", "http://www.kofax.com/2014/edixml"), new seq2327_join(closure.var4_filter_elements_nodename)); pos++;return true;}goto case 11;
+							case 11: state = 14; if (!Core.Exists(closure.var5_filter_elements_nodename)) {state = 14;} else {current = Core.CreateElement(Core.CreateQName("C059", "http://www.kofax.com/2014/edixml"), new seq2328_map(closure.var5_filter_elements_nodename)); pos++;return true;}goto case 14;
 							// Simple fields such as F3164 take only the first node of their
 							// sequence; any further nodes are ignored.
 							case 14: state = 17; if (!Core.Exists(closure.var6_filter_elements_nodename)) {state = 17;} else {current = Core.CreateElement(Core.CreateQName("F3164", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))); pos++;return true;}goto case 17;
-							case 17: state = 20; if (!Core.Exists(closure.var7_filter_elements_nodename)) {state = 20;} else {current = Core.CreateElement(Core.CreateQName("C819", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq2329_join(closure.var7_filter_elements_nodename)); pos++;return true;}goto case 20;
+							case 17: state = 20; if (!Core.Exists(closure.var7_filter_elements_nodename)) {state = 20;} else {current = Core.CreateElement(Core.CreateQName("C819", "http://www.kofax.com/2014/edixml"), new seq2329_join(closure.var7_filter_elements_nodename)); pos++;return true;}goto case 20;
 							case 20: state = 23; if (!Core.Exists(closure.var8_filter_elements_nodename)) {state = 23;} else {current = Core.CreateElement(Core.CreateQName("F3251", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename)))); pos++;return true;}goto case 23;
 							// This is the last step. When F3207 is absent, the sequence ends right
 							// here without yielding.

@@ -226,7 +226,7 @@ namespace Mapping
 						// child produced, with its content built lazily by seq1075_join.
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NAD", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq1075_join(closure.var1_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NAD", "http://www.kofax.com/2014/edixml"), new seq1075_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -237,7 +237,7 @@ namespace Mapping
 							{
 								goto case 5;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IFD", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq1081_join(closure.var1_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IFD", "http://www.kofax.com/2014/edixml"), new seq1081_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:
@@ -258,7 +258,7 @@ namespace Mapping
 							}
 							// Each source DTM becomes a DTM element wrapping a C507 whose fields
 							// are filled by seq1085_join from that one DTM node.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq1085_join((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq1085_join((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current))));
 							pos++;
 							return true;
 						case 7:
@@ -282,7 +282,7 @@ namespace Mapping
 							}
 							// Every SG113 occurrence is copied, each built lazily by seq1086_join
 							// from its own source node.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG113", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq1086_join((Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG113", "http://www.kofax.com/2014/edixml"), new seq1086_join((Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 10:
@@ -410,7 +410,7 @@ namespace Mapping
 								state = 5;
 								goto case 5;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq1076_join(closure.var1_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), new seq1076_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:
@@ -423,7 +423,7 @@ namespace Mapping
 								state = 8;
 								goto case 8;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C058", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq1077_map(closure.var1_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C058", "http://www.kofax.com/2014/edixml"), new seq1077_map(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 8:
@@ -436,7 +436,7 @@ namespace Mapping
 								state = 11;
 								goto case 11;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C080", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq1078_join(closure.var1_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C080", "http://www.kofax.com/2014/edixml"), new seq1078_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
@@ -448,7 +448,7 @@ namespace Mapping
 								state = 14;
 								goto case 14;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C059", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq1079_map(closure.var1_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C059", "http://www.kofax.com/2014/edixml"), new seq1079_map(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 14:
@@ -472,7 +472,7 @@ namespace Mapping
 								state = 20;
 								goto case 20;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C819", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq1080_join(closure.var1_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C819", "http://www.kofax.com/2014/edixml"), new seq1080_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 20:

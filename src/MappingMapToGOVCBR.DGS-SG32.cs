@@ -44,21 +44,21 @@ namespace Mapping {
                                 // Only the first C205 under the first context node is tested; the
                                 // child sequence is built lazily and reads its fields from the
                                 // same context when the new element is enumerated.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C205", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq288_join(closure.var1_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C205", "http://www.kofax.com/2014/edixml"), new seq288_join(closure.var1_filter_elements_nodename));
                                 pos++;
                                 return true;
 
                             case 7:
                                 state = 10;
                                 if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("C234", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) break;
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C234", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq289_join(closure.var1_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C234", "http://www.kofax.com/2014/edixml"), new seq289_join(closure.var1_filter_elements_nodename));
                                 pos++;
                                 return true;
 
                             case 10:
                                 state = 13;
                                 if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("C223", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) break;
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C223", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq290_join(closure.var1_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C223", "http://www.kofax.com/2014/edixml"), new seq290_join(closure.var1_filter_elements_nodename));
                                 pos++;
                                 return true;
 
@@ -93,14 +93,14 @@ namespace Mapping {
                             case 25:
                                 state = 28;
                                 if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("C235", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) break;
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C235", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq291_join(closure.var1_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C235", "http://www.kofax.com/2014/edixml"), new seq291_join(closure.var1_filter_elements_nodename));
                                 pos++;
                                 return true;
 
                             case 28:
                                 state = 31;
                                 if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("C236", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) break;
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C236", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq292_map(closure.var1_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C236", "http://www.kofax.com/2014/edixml"), new seq292_map(closure.var1_filter_elements_nodename));
                                 pos++;
                                 return true;
 
@@ -131,7 +131,7 @@ namespace Mapping {
                                 // false; when C289 is absent the sequence ends here without
                                 // yielding.
                                 if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("C289", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) return false;
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C289", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq293_join(closure.var1_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C289", "http://www.kofax.com/2014/edixml"), new seq293_join(closure.var1_filter_elements_nodename));
                                 pos++;
                                 return true;
                         }

@@ -61,7 +61,7 @@ public partial class MappingMapToGOVCBR : Dalnezo.TraceProvider {
 							// The C002 content is itself lazy; seq1464_join reads var1..var4 only
 							// when the created element's children are enumerated, so C002 is
 							// emitted even when all four of those sources are empty.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C002", "http://www.kofax.com/2014/edixml"),(IEnumerable)new seq1464_join(  closure.var1_filter_elements_nodename,  closure.var2_filter_elements_nodename,  closure.var3_filter_elements_nodename,  closure.var4_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C002", "http://www.kofax.com/2014/edixml"),new seq1464_join(  closure.var1_filter_elements_nodename,  closure.var2_filter_elements_nodename,  closure.var3_filter_elements_nodename,  closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -72,7 +72,7 @@ public partial class MappingMapToGOVCBR : Dalnezo.TraceProvider {
 							if( !Dalnezo.Functions.Core.Exists( closure.var5_filter_elements_nodename)) goto case 5;
 							// Only var5 is handed on; seq1465_join reads its first node and picks
 							// child fields from it by name.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C503", "http://www.kofax.com/2014/edixml"),(IEnumerable)new seq1465_join(  closure.var5_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C503", "http://www.kofax.com/2014/edixml"),new seq1465_join(  closure.var5_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:

@@ -65,7 +65,7 @@ namespace Mapping
                                 // element is consumed.
                                 current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName("C009", "http://www.kofax.com/2014/edixml"),
-                                        (System.Collections.IEnumerable) new seq639_join(this.closure.var1_filter_elements_nodename)
+                                        new seq639_join(this.closure.var1_filter_elements_nodename)
                                     );
                                 this.pos++;
                                 return true;
@@ -81,7 +81,7 @@ namespace Mapping
                                 // content is read only when the element itself is enumerated.
                                 current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName("C010", "http://www.kofax.com/2014/edixml"),
-                                        (System.Collections.IEnumerable) new seq640_join(this.closure.var1_filter_elements_nodename)
+                                        new seq640_join(this.closure.var1_filter_elements_nodename)
                                     );
                                 this.pos++;
                                 return true;
@@ -106,7 +106,7 @@ namespace Mapping
                                 {
                                     current = Dalnezo.Functions.Core.CreateElement(
                                             Dalnezo.Functions.Core.CreateQName("C011", "http://www.kofax.com/2014/edixml"),
-                                            (System.Collections.IEnumerable) new seq641_join((Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_nodename.Current)
+                                            new seq641_join((Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_nodename.Current)
                                         );
                                     this.pos++;
                                     return true;
@@ -742,7 +742,7 @@ namespace Mapping
                                 this.state = 2;
                                 current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName("CTA", "http://www.kofax.com/2014/edixml"),
-                                        (System.Collections.IEnumerable) new seq644_join(this.closure.var1_current)
+                                        new seq644_join(this.closure.var1_current)
                                         );
 
                                 this.pos++;
@@ -766,7 +766,7 @@ namespace Mapping
                                     // COM mirrors exactly one input COM.
                                     current = Dalnezo.Functions.Core.CreateElement(
                                             Dalnezo.Functions.Core.CreateQName("COM", "http://www.kofax.com/2014/edixml"),
-                                            (System.Collections.IEnumerable) new seq646_map((Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_nodename.Current)
+                                            new seq646_map((Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_nodename.Current)
                                         );
                                     this.pos++;
 
@@ -887,7 +887,7 @@ namespace Mapping
                                 // inside it.
                                 current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName("C056", "http://www.kofax.com/2014/edixml"),
-                                        (System.Collections.IEnumerable) new seq645_join(this.closure.var1_current)
+                                        new seq645_join(this.closure.var1_current)
                                     );
                                 this.pos++;
                                 return true;

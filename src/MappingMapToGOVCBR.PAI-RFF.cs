@@ -550,7 +550,7 @@ namespace Mapping
 								// PAI gets exactly one C534 composite, built lazily from the six
 								// optional field sources. It is emitted even when all six are
 								// empty, in which case the C534 has no children.
-								current = Core.CreateElement(Core.CreateQName("PAI", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C534", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq1321_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("PAI", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C534", "http://www.kofax.com/2014/edixml"), new seq1321_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 2:
@@ -577,7 +577,7 @@ namespace Mapping
 								// The argument order is F1154, F1156, F1056, F1060. It must match
 								// the seq1322_join constructor parameters, otherwise fields would
 								// be written under the wrong element names.
-								current = Core.CreateElement(Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq1322_join(var9_first, var10_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new seq1322_join(var9_first, var10_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
@@ -605,7 +605,7 @@ namespace Mapping
 								// seq1323_join's parameters. seq1318_join shows the same pattern,
 								// with the amount in the second position and F5025 read directly
 								// from the composite node.
-								current = Core.CreateElement(Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq1323_join(var15_first, var19_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), new seq1323_join(var15_first, var19_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 7:
@@ -627,7 +627,7 @@ namespace Mapping
 								var21_first = (IMFNode)Core.First(Core.FilterElements("C507", (IMFNode)var20_filter_elements_nodename.Current));
 								var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F2380", var21_first));
 								var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F2379", var21_first));
-								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq1324_join(var21_first, var22_filter_elements_nodename, var23_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq1324_join(var21_first, var22_filter_elements_nodename, var23_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 10:
@@ -648,7 +648,7 @@ namespace Mapping
 								// seq1325_join can read further children from it.
 								var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("VLI", (IMFNode)var24_filter_elements_nodename.Current));
 								var26_first = (IMFNode)Core.First(Core.FilterElements("GIR", (IMFNode)var24_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("SG134", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq1325_join(var26_first, (IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("SG134", "http://www.kofax.com/2014/edixml"), new seq1325_join(var26_first, (IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename));
 								pos++;
 								return true;
 							case 13:

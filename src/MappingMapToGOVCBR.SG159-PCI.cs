@@ -28,7 +28,7 @@ namespace Mapping
 							// sequences has anything in it. The PCI, FTX, GEI, DIM and MEA
 							// elements follow it in that fixed order. Reordering the cases changes
 							// the element order in the output.
-							current = Core.CreateElement(Core.CreateQName("PAC", @"http://www.kofax.com/2014/edixml"), (IEnumerable)new seq1548_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("PAC", @"http://www.kofax.com/2014/edixml"), new seq1548_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 							pos = pos + 1;
 							return true;
 						case 2:
@@ -57,7 +57,7 @@ namespace Mapping
 							// order in which they were extracted above. seq1553_join takes its
 							// var1 to var4 in this argument order, so a swap here puts values into
 							// the wrong target fields.
-							current = Core.CreateElement(Core.CreateQName("PCI", @"http://www.kofax.com/2014/edixml"), (IEnumerable)new seq1553_join(var11_filter_elements_nodename, var9_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("PCI", @"http://www.kofax.com/2014/edixml"), new seq1553_join(var11_filter_elements_nodename, var9_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename));
 							pos = pos + 1;
 							return true;
 						case 4:
@@ -80,7 +80,7 @@ namespace Mapping
 							var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F3453", (IMFNode)var12_filter_elements_nodename.Current));
 							var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"C108", (IMFNode)var12_filter_elements_nodename.Current));
 							var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F4447", (IMFNode)var12_filter_elements_nodename.Current));
-							current = Core.CreateElement(Core.CreateQName("FTX", @"http://www.kofax.com/2014/edixml"), (IEnumerable)new seq1556_join((IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("FTX", @"http://www.kofax.com/2014/edixml"), new seq1556_join((IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename));
 							pos = pos + 1;
 							return true;
 						case 7:
@@ -97,7 +97,7 @@ namespace Mapping
 							}
 							var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F7187", (IMFNode)var18_filter_elements_nodename.Current));
 							var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"C012", (IMFNode)var18_filter_elements_nodename.Current));
-							current = Core.CreateElement(Core.CreateQName("GEI", @"http://www.kofax.com/2014/edixml"), (IEnumerable)new seq1559_join((IMFNode)var18_filter_elements_nodename.Current, var20_filter_elements_nodename, var19_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("GEI", @"http://www.kofax.com/2014/edixml"), new seq1559_join((IMFNode)var18_filter_elements_nodename.Current, var20_filter_elements_nodename, var19_filter_elements_nodename));
 							pos = pos + 1;
 							return true;
 						case 10:
@@ -122,7 +122,7 @@ namespace Mapping
 							var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F6168", var22_first));
 							// The current DIM node and its first C211 are passed on with the
 							// cached fields, so seq1561_seq_ can reach both levels.
-							current = Core.CreateElement(Core.CreateQName("DIM", @"http://www.kofax.com/2014/edixml"), (IEnumerable)new seq1561_seq_((IMFNode)var21_filter_elements_nodename.Current, var22_first, var26_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("DIM", @"http://www.kofax.com/2014/edixml"), new seq1561_seq_((IMFNode)var21_filter_elements_nodename.Current, var22_first, var26_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename));
 							pos = pos + 1;
 							return true;
 						case 13:
@@ -140,7 +140,7 @@ namespace Mapping
 							var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"C502", (IMFNode)var27_filter_elements_nodename.Current));
 							var29_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F7383", (IMFNode)var27_filter_elements_nodename.Current));
 							var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"C174", (IMFNode)var27_filter_elements_nodename.Current));
-							current = Core.CreateElement(Core.CreateQName("MEA", @"http://www.kofax.com/2014/edixml"), (IEnumerable)new seq1563_join((IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("MEA", @"http://www.kofax.com/2014/edixml"), new seq1563_join((IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename));
 							pos = pos + 1;
 							return true;
 						case 16:
@@ -258,7 +258,7 @@ namespace Mapping
 							}
 							// The child join gets the whole sequence but reads only its first
 							// node. A repeated C531 adds nothing to the output.
-							current = Core.CreateElement(Core.CreateQName("C531", @"http://www.kofax.com/2014/edixml"), (IEnumerable)new seq1549_join(closure.var2_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C531", @"http://www.kofax.com/2014/edixml"), new seq1549_join(closure.var2_filter_elements_nodename));
 							pos = pos + 1;
 							return true;
 						case 7:
@@ -267,7 +267,7 @@ namespace Mapping
 								state = 10;
 								goto case 10;
 							}
-							current = Core.CreateElement(Core.CreateQName("C202", @"http://www.kofax.com/2014/edixml"), (IEnumerable)new seq1550_join(closure.var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C202", @"http://www.kofax.com/2014/edixml"), new seq1550_join(closure.var3_filter_elements_nodename));
 							pos = pos + 1;
 							return true;
 						case 10:
@@ -276,7 +276,7 @@ namespace Mapping
 								state = 13;
 								goto case 13;
 							}
-							current = Core.CreateElement(Core.CreateQName("C402", @"http://www.kofax.com/2014/edixml"), (IEnumerable)new seq1551_join(closure.var4_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C402", @"http://www.kofax.com/2014/edixml"), new seq1551_join(closure.var4_filter_elements_nodename));
 							pos = pos + 1;
 							return true;
 						case 13:
@@ -287,7 +287,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("C532", @"http://www.kofax.com/2014/edixml"), (IEnumerable)new seq1552_join(closure.var5_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C532", @"http://www.kofax.com/2014/edixml"), new seq1552_join(closure.var5_filter_elements_nodename));
 							pos = pos + 1;
 							return true;
 					}

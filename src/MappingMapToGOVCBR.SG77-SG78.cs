@@ -28,7 +28,7 @@ namespace Mapping
 							// call resumes at the MOA loop.
 							state = 2;
 							current = CreateElement(CreateQName("GEI", "http://www.kofax.com/2014/edixml"),
-							(System.Collections.IEnumerable) new seq739_join(
+							new seq739_join(
 							closure.var1_first/* first() */, closure.var2_filter_elements_nodename/* filter-elements(nodename)*/, closure.var3_filter_elements_nodename/* filter-elements(nodename)*/
 							));
 							pos++;
@@ -61,7 +61,7 @@ namespace Mapping
 							current = CreateElement(CreateQName("MOA", "http://www.kofax.com/2014/edixml"),
 							Box(
 							CreateElement(CreateQName("C516", "http://www.kofax.com/2014/edixml"),
-							(System.Collections.IEnumerable) new seq741_join(
+							new seq741_join(
 							var6_first/* first() */, var10_filter_elements_nodename/* filter-elements(nodename) */, var7_filter_elements_nodename/* filter-elements(nodename) */, var8_filter_elements_nodename/* filter-elements(nodename) */, var9_filter_elements_nodename/* filter-elements(nodename) */
 							)
 							)
@@ -98,7 +98,7 @@ namespace Mapping
 							// order inside PYT. It differs from the order in which the sequences
 							// are filtered.
 							current = CreateElement(CreateQName("PYT", "http://www.kofax.com/2014/edixml"),
-							(System.Collections.IEnumerable) new seq742_join(
+							new seq742_join(
 							(Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename/* filter-elements(nodename) */, var15_filter_elements_nodename/* filter-elements(nodename) */, var14_filter_elements_nodename/* filter-elements(nodename) */, var13_filter_elements_nodename/* filter-elements(nodename) */, var16_filter_elements_nodename/* filter-elements(nodename) */
 							)
 							);
@@ -202,7 +202,7 @@ namespace Mapping
 							// The C012 children are built lazily by seq740_join from the same
 							// sequence that was just tested.
 							current = CreateElement(CreateQName("C012", "http://www.kofax.com/2014/edixml"),
-							(System.Collections.IEnumerable) new seq740_join(
+							new seq740_join(
 							closure.var2_filter_elements_nodename/* filter-elements(nodename)*/
 							)
 							);
@@ -519,7 +519,7 @@ namespace Mapping
 							// The C019 children are built lazily by seq743_join from the same
 							// cached sequence.
 							current = CreateElement(CreateQName("C019", "http://www.kofax.com/2014/edixml"),
-							(System.Collections.IEnumerable) new seq743_join(
+							new seq743_join(
 							closure.var2_filter_elements_nodename/* filter-elements(nodename)*/
 							)
 							);

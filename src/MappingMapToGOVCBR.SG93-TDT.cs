@@ -39,7 +39,7 @@ namespace Mapping
                                 // The state is advanced before returning, so the next call goes on
                                 // to the DTM group rather than creating TDT a second time.
                                 state = 2;
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TDT", "http://www.kofax.com/2014/edixml"), (IEnumerable)new Mapping.MappingMapToGOVCBR.seq887_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TDT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq887_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
                                 ++pos;
                                 return true;
                             case 2:
@@ -68,7 +68,7 @@ namespace Mapping
                                     var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2379", var13_first));
                                     // The DTM output holds a single boxed C507 element, whose
                                     // content comes from the seq894_join.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), (IEnumerable)new Mapping.MappingMapToGOVCBR.seq894_join(var13_first, var14_filter_elements_nodename, var15_filter_elements_nodename))));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq894_join(var13_first, var14_filter_elements_nodename, var15_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -109,7 +109,7 @@ namespace Mapping
                                     // not follow the numbering of the variables. Any change must
                                     // follow the order of the seq895_join parameters, or fields
                                     // will land in the wrong output elements.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), (IEnumerable)new Mapping.MappingMapToGOVCBR.seq895_join(var17_first, var18_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename))));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq895_join(var17_first, var18_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -136,7 +136,7 @@ namespace Mapping
                                     var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6411", var23_first));
                                     // This QTY belongs to the consignment node. The QTY children
                                     // of each SG97 group are handled separately in case 42.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), (IEnumerable)new Mapping.MappingMapToGOVCBR.seq896_join(var23_first, var24_filter_elements_nodename))));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq896_join(var23_first, var24_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -164,7 +164,7 @@ namespace Mapping
                                     // The argument order is C502, C174, then F7383, which does not
                                     // match the variable order. It must keep matching the
                                     // seq897_join parameter order.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), (IEnumerable)new Mapping.MappingMapToGOVCBR.seq897_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename, var28_filter_elements_nodename, var27_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq897_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename, var28_filter_elements_nodename, var27_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
@@ -191,7 +191,7 @@ namespace Mapping
                                     var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F5004", var30_first));
                                     // F5004 (var34) is passed ahead of var31 through var33. The
                                     // order is dictated by the seq900_join constructor.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), (IEnumerable)new Mapping.MappingMapToGOVCBR.seq900_join(var30_first, var34_filter_elements_nodename, var31_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename))));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq900_join(var30_first, var34_filter_elements_nodename, var31_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -220,7 +220,7 @@ namespace Mapping
                                     var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8024", var36_first));
                                     // The argument order is F8025, F1131, F3055, F8024, which
                                     // follows the seq901_join parameters.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("POC", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C525", "http://www.kofax.com/2014/edixml"), (IEnumerable)new Mapping.MappingMapToGOVCBR.seq901_join(var37_filter_elements_nodename, var39_filter_elements_nodename, var38_filter_elements_nodename, var40_filter_elements_nodename))));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("POC", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C525", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq901_join(var37_filter_elements_nodename, var39_filter_elements_nodename, var38_filter_elements_nodename, var40_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -248,7 +248,7 @@ namespace Mapping
                                     // DIM uses a seq_ class instead of a join, and receives both
                                     // the DIM node and its C211 node alongside the cached fields,
                                     // in reversed variable order.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIM", "http://www.kofax.com/2014/edixml"), (IEnumerable)new Mapping.MappingMapToGOVCBR.seq902_seq_((Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current, var42_first, var46_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename, var43_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIM", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq902_seq_((Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current, var42_first, var46_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename, var43_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
@@ -276,7 +276,7 @@ namespace Mapping
                                     var52_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4447", (Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current));
                                     // The argument order is F4453, C107, C108, F3453, F4447. It
                                     // must match the seq904_join parameters.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), (IEnumerable)new Mapping.MappingMapToGOVCBR.seq904_join((Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current, var48_filter_elements_nodename, var49_filter_elements_nodename, var51_filter_elements_nodename, var50_filter_elements_nodename, var52_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq904_join((Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current, var48_filter_elements_nodename, var49_filter_elements_nodename, var51_filter_elements_nodename, var50_filter_elements_nodename, var52_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
@@ -299,7 +299,7 @@ namespace Mapping
                                     // C703 first.
                                     var54_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C288", (Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current));
                                     var55_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C703", (Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GDS", "http://www.kofax.com/2014/edixml"), (IEnumerable)new Mapping.MappingMapToGOVCBR.seq907_join(var55_filter_elements_nodename, var54_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GDS", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq907_join(var55_filter_elements_nodename, var54_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
@@ -326,7 +326,7 @@ namespace Mapping
                                 {
                                     // One STS element wraps the whole captured sequence. It does
                                     // not produce one element per item.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("STS", "http://www.kofax.com/2014/edixml"), (IEnumerable)new Mapping.MappingMapToGOVCBR.seq910_join(closure.var56_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("STS", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq910_join(closure.var56_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
@@ -343,7 +343,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GPO", "http://www.kofax.com/2014/edixml"), (IEnumerable)new Mapping.MappingMapToGOVCBR.seq914_join(closure.var57_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GPO", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq914_join(closure.var57_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
@@ -368,7 +368,7 @@ namespace Mapping
                                     var63_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C553", var59_first));
                                     // The argument order is C517, C519, C553, then F5479, and it
                                     // follows the seq915_join parameters.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG94", "http://www.kofax.com/2014/edixml"), (IEnumerable)new Mapping.MappingMapToGOVCBR.seq915_join(var59_first, var60_filter_elements_nodename, var62_filter_elements_nodename, var63_filter_elements_nodename, var61_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG94", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq915_join(var59_first, var60_filter_elements_nodename, var62_filter_elements_nodename, var63_filter_elements_nodename, var61_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current));
                                     pos++;
                                     return true;
                                 }
@@ -405,7 +405,7 @@ namespace Mapping
                                     // F3251, F3207, then IFD, NAT and the group node. Swapping two
                                     // arguments of the same type still compiles, but sends data to
                                     // the wrong element.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG95", "http://www.kofax.com/2014/edixml"), (IEnumerable)new Mapping.MappingMapToGOVCBR.seq921_join(var67_first, var73_filter_elements_nodename, var69_filter_elements_nodename, var68_filter_elements_nodename, var72_filter_elements_nodename, var71_filter_elements_nodename, var75_filter_elements_nodename, var70_filter_elements_nodename, var74_filter_elements_nodename, var65_filter_elements_nodename, var66_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var64_filter_elements_nodename.Current));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG95", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq921_join(var67_first, var73_filter_elements_nodename, var69_filter_elements_nodename, var68_filter_elements_nodename, var72_filter_elements_nodename, var71_filter_elements_nodename, var75_filter_elements_nodename, var70_filter_elements_nodename, var74_filter_elements_nodename, var65_filter_elements_nodename, var66_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var64_filter_elements_nodename.Current));
                                     pos++;
                                     return true;
                                 }
@@ -444,7 +444,7 @@ namespace Mapping
                                     // The closure's precomputed qualified name (var88) is shared
                                     // by every SG97 element. It is built once, outside this
                                     // enumerator.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG97", "http://www.kofax.com/2014/edixml"), (IEnumerable)new Mapping.MappingMapToGOVCBR.seq940_join(var78_first, var84_filter_elements_nodename, var81_filter_elements_nodename, var87_filter_elements_nodename, var80_filter_elements_nodename, var82_filter_elements_nodename, var86_filter_elements_nodename, closure.var88_create_qname, var85_filter_elements_nodename, var83_filter_elements_nodename, var77_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var76_filter_elements_nodename.Current));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG97", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq940_join(var78_first, var84_filter_elements_nodename, var81_filter_elements_nodename, var87_filter_elements_nodename, var80_filter_elements_nodename, var82_filter_elements_nodename, var86_filter_elements_nodename, closure.var88_create_qname, var85_filter_elements_nodename, var83_filter_elements_nodename, var77_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var76_filter_elements_nodename.Current));
                                     pos++;
                                     return true;
                                 }

@@ -107,7 +107,7 @@ namespace Mapping {
 								// builder, because the nested join reads First() of it. Extra
 								// source nodes with the same name are ignored rather than
 								// producing repeated C536 elements.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C536", "http://www.galtarix.com/2014/edixml"), (IEnumerable) new seq1206_join(closure.var1_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C536", "http://www.galtarix.com/2014/edixml"), new seq1206_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
@@ -117,7 +117,7 @@ namespace Mapping {
 									goto case 7;
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C233", "http://www.galtarix.com/2014/edixml"), (IEnumerable) new seq1207_join(closure.var2_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C233", "http://www.galtarix.com/2014/edixml"), new seq1207_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							case 7:
@@ -127,7 +127,7 @@ namespace Mapping {
 									goto case 10;
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C537", "http://www.galtarix.com/2014/edixml"), (IEnumerable) new seq1208_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C537", "http://www.galtarix.com/2014/edixml"), new seq1208_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 10:
@@ -140,7 +140,7 @@ namespace Mapping {
 									return false;
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C703", "http://www.galtarix.com/2014/edixml"), (IEnumerable) new seq1209_join(closure.var4_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C703", "http://www.galtarix.com/2014/edixml"), new seq1209_join(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							default:
@@ -582,7 +582,7 @@ namespace Mapping {
 									goto case 5;
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C012", "http://www.galtarix.com/2014/edixml"), (IEnumerable) new seq1211_join(closure.var2_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C012", "http://www.galtarix.com/2014/edixml"), new seq1211_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5:
@@ -774,7 +774,7 @@ namespace Mapping {
 									goto case 4;
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C208", "http://www.galtarix.com/2014/edixml"), (IEnumerable) new seq1213_map((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C208", "http://www.galtarix.com/2014/edixml"), new seq1213_map((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 4: //LoopEnd1

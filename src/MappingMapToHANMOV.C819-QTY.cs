@@ -148,7 +148,7 @@ namespace Mapping
 								
 								
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("CTA", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToHANMOV.seq151_join(closure.var1_current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("CTA", "http://www.kofax.com/2014/edixml"), new MappingMapToHANMOV.seq151_join(closure.var1_current));
 								
 								pos++;
 								return true;
@@ -169,7 +169,7 @@ namespace Mapping
 								}
 								
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("COM", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToHANMOV.seq153_map((IMFNode)var2_filter_elements_nodename.Current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("COM", "http://www.kofax.com/2014/edixml"), new MappingMapToHANMOV.seq153_map((IMFNode)var2_filter_elements_nodename.Current));
 								
 								pos++;
 								return true;
@@ -275,7 +275,7 @@ namespace Mapping
 								// The C056 content is built lazily by seq152_join from the same
 								// node, which looks up the first CTA and C056 again instead of
 								// receiving them from here.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C056", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToHANMOV.seq152_join(closure.var1_current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C056", "http://www.kofax.com/2014/edixml"), new MappingMapToHANMOV.seq152_join(closure.var1_current));
 								
 								pos++;
 								return true;
@@ -448,7 +448,7 @@ namespace Mapping
 								}
 								
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C076", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToHANMOV.seq154_seq_((IMFNode)var2_filter_elements_nodename.Current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C076", "http://www.kofax.com/2014/edixml"), new MappingMapToHANMOV.seq154_seq_((IMFNode)var2_filter_elements_nodename.Current));
 								
 								pos++;
 								return true;
@@ -625,7 +625,7 @@ namespace Mapping
 								// Only the presence of C502 is tested here. Its fields are checked
 								// one by one in seq156_join, so a C502 with none of them still
 								// yields an empty C502 element.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C502", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToHANMOV.seq156_join(closure.var1_current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C502", "http://www.kofax.com/2014/edixml"), new MappingMapToHANMOV.seq156_join(closure.var1_current));
 								
 								pos++;
 								return true;
@@ -640,7 +640,7 @@ namespace Mapping
 								
 								// Same rule as for C502: the element is emitted whenever C174
 								// exists, and seq157_join decides which of its children appear.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C174", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToHANMOV.seq157_join(closure.var1_current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C174", "http://www.kofax.com/2014/edixml"), new MappingMapToHANMOV.seq157_join(closure.var1_current));
 								
 								pos++;
 								return true;

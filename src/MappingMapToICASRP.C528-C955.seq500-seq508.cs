@@ -300,7 +300,7 @@ namespace Mapping
 								state = 5; 
 								goto case 5;
 							}
-							current = Core.CreateElement(Core.CreateQName("C206", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToICASRP.seq503_join(closure.var2_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C206", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq503_join(closure.var2_filter_elements_nodename));
 													pos++;
 													
 							return true;
@@ -315,7 +315,7 @@ namespace Mapping
 							}
 							// C082 follows the same rule as C206: the container appears only if
 							// the source has it, and its contents come from seq504_join.
-							current = Core.CreateElement(Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToICASRP.seq504_join(closure.var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq504_join(closure.var3_filter_elements_nodename));
 													pos++;
 													
 							return true;
@@ -381,7 +381,7 @@ namespace Mapping
 							var8_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7164", (IMFNode)var6_filter_elements_nodename.Current));
 							// Arguments go in as (F7164, F1050), which matches seq505_join's
 							// output order of F7164 first and then F1050.
-							current = Core.CreateElement(Core.CreateQName("C778", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToICASRP.seq505_join(var8_filter_elements_nodename, var7_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C778", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq505_join(var8_filter_elements_nodename, var7_filter_elements_nodename));
 													pos++;
 													
 							return true;
@@ -402,7 +402,7 @@ namespace Mapping
 								
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("C240", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToICASRP.seq506_join(closure.var9_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C240", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq506_join(closure.var9_filter_elements_nodename));
 													pos++;
 													
 							return true;
@@ -987,7 +987,7 @@ namespace Mapping
 							{
 								// C955's children come from seq508_join and are created only when
 								// the source sequence is non-empty.
-								current = Core.CreateElement(Core.CreateQName("C955", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToICASRP.seq508_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C955", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq508_join(closure.var2_filter_elements_nodename));
 								pos++;
 								
 								return true;
@@ -1019,7 +1019,7 @@ namespace Mapping
 							// The argument order (F9019, F1131, F3055, F9018) must match
 							// seq509_join's constructor parameters, or the fields will land in the
 							// wrong slots.
-							current = Core.CreateElement(Core.CreateQName("C956", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToICASRP.seq509_join(var7_filter_elements_nodename, var6_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C956", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq509_join(var7_filter_elements_nodename, var6_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename));
 													pos++;
 													
 							return true;

@@ -364,7 +364,7 @@ namespace Mapping
 								// C501 is always emitted. Its children come from seq174 over the
 								// same first node and the same four sequences, and only the fields
 								// present in the source appear.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C501", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq174_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C501", "http://www.kofax.com/2014/edixml"), new seq174_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -581,7 +581,7 @@ namespace Mapping
 								// The Exists check on var3 guards C107 against having no source.
 								// seq176 takes First of that sequence and emits F4441
 								// unconditionally.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C107", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq176_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C107", "http://www.kofax.com/2014/edixml"), new seq176_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 8:
@@ -594,7 +594,7 @@ namespace Mapping
 								// C108 is added only when var4 has a node. Its children can be any
 								// number of F4440 elements, and possibly none if that node has no
 								// F4440 child.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C108", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq177_map(closure.var4_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C108", "http://www.kofax.com/2014/edixml"), new seq177_map(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							case 11:

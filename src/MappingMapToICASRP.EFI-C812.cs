@@ -37,7 +37,7 @@ namespace Mapping
 							// C077 is built with no existence check, so it is written even when
 							// the source has no C077 child. Its content sequence may then yield
 							// nothing.
-							current=Core.CreateElement(Core.CreateQName("C077","http://www.kofax.com/2014/edixml"),(IEnumerable)new seq238_join(closure.var1_filter_elements_nodename));
+							current=Core.CreateElement(Core.CreateQName("C077","http://www.kofax.com/2014/edixml"),new seq238_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -49,7 +49,7 @@ namespace Mapping
 							state = 5;
 							continue;
 							}
-							current=Core.CreateElement(Core.CreateQName("C099","http://www.kofax.com/2014/edixml"),(IEnumerable)new seq239_join(closure.var1_filter_elements_nodename));
+							current=Core.CreateElement(Core.CreateQName("C099","http://www.kofax.com/2014/edixml"),new seq239_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:
@@ -624,7 +624,7 @@ namespace Mapping
 							}
 							// The C811 content is produced lazily by seq244_join from the same
 							// sequence that passed the Exists check.
-							current=Core.CreateElement(Core.CreateQName("C811","http://www.kofax.com/2014/edixml"),(IEnumerable)new seq244_join(closure.var2_filter_elements_nodename));
+							current=Core.CreateElement(Core.CreateQName("C811","http://www.kofax.com/2014/edixml"),new seq244_join(closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:
@@ -636,7 +636,7 @@ namespace Mapping
 							}
 							// The C812 content comes from seq245_join. It is created only when
 							// var3 is non-empty.
-							current=Core.CreateElement(Core.CreateQName("C812","http://www.kofax.com/2014/edixml"),(IEnumerable)new seq245_join(closure.var3_filter_elements_nodename));
+							current=Core.CreateElement(Core.CreateQName("C812","http://www.kofax.com/2014/edixml"),new seq245_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 					}

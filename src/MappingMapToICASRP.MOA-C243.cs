@@ -183,7 +183,7 @@ namespace Mapping
 							// CreateElement or a later consumer walks it, not at this point. The
 							// five inputs must stay in this order, because seq324 maps them
 							// positionally to F5482, F5249, F1131 and F3055.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C501", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq324_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C501", "http://www.kofax.com/2014/edixml"), new seq324_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:		// enter_seq_filterelements
@@ -349,7 +349,7 @@ namespace Mapping
 							// The whole sequence is handed on, not the C241 node. The child
 							// enumerator resolves C241 itself, so it must be given the same
 							// sequence that was checked here.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C241", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq326_join(closure.var1_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C241", "http://www.kofax.com/2014/edixml"), new seq326_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:		// enter_if_start_2
@@ -357,7 +357,7 @@ namespace Mapping
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("C533", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) goto case 8;//enter_if_exists
 							// Same pattern as C241: existence is checked here, and seq327
 							// re-selects C533 from the first node of the same sequence.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C533", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq327_join(closure.var1_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C533", "http://www.kofax.com/2014/edixml"), new seq327_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 8:		// enter_if_start_3
@@ -371,7 +371,7 @@ namespace Mapping
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("C243", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) goto case 14;//enter_if_exists
 							// seq328 receives the same sequence and is expected to re-select C243
 							// from its first node, mirroring the C241 and C533 composites.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C243", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq328_join(closure.var1_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C243", "http://www.kofax.com/2014/edixml"), new seq328_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 14:		// enter_if_filter

@@ -159,7 +159,7 @@ namespace Mapping
 							// C501 is always emitted. Its children come from seq132_join, which is
 							// built lazily, so the source nodes are read only when the composite
 							// is enumerated.
-							current = (System.Object)Core.CreateElement(Core.CreateQName("C501", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq132_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+							current = (System.Object)Core.CreateElement(Core.CreateQName("C501", "http://www.kofax.com/2014/edixml"), new seq132_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 							++pos;
 							return true;
 						case 2:
@@ -343,14 +343,14 @@ namespace Mapping
 							if (!Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; continue; }
 							// Only the first node of var2 is used, inside seq134_join. Any further
 							// nodes in that set are ignored.
-							current = (System.Object)Core.CreateElement(Core.CreateQName("C811", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq134_join(closure.var2_filter_elements_nodename));
+							current = (System.Object)Core.CreateElement(Core.CreateQName("C811", "http://www.kofax.com/2014/edixml"), new seq134_join(closure.var2_filter_elements_nodename));
 							++pos;
 							return true;
 						case 5:
 							state = 0;
 							// this filter-elements implements a seq() to prevent empty elements.
 							if (!Core.Exists(closure.var3_filter_elements_nodename)) { state = 0; return false; }
-							current = (System.Object)Core.CreateElement(Core.CreateQName("C812", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq135_join(closure.var3_filter_elements_nodename));
+							current = (System.Object)Core.CreateElement(Core.CreateQName("C812", "http://www.kofax.com/2014/edixml"), new seq135_join(closure.var3_filter_elements_nodename));
 							++pos;
 							return true;
 						

@@ -21,7 +21,7 @@ namespace Mapping {
                             // COD is always emitted exactly once, even when neither part is
                             // present. In that case seq391_join yields nothing and the COD element
                             // is empty.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("COD", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq391_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("COD", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq391_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
                             pos++;
                             return true;
                         case 2:
@@ -47,7 +47,7 @@ namespace Mapping {
                             // The order of the arguments follows the seq394_join constructor, not
                             // the numbering of the variables (5, 7, 9, 6, 8). Reordering them to
                             // look tidy would swap the sub-elements.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IDE", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq394_join((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current, var5_filter_elements_nodename, var7_filter_elements_nodename, var9_filter_elements_nodename, var6_filter_elements_nodename, var8_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IDE", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq394_join((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current, var5_filter_elements_nodename, var7_filter_elements_nodename, var9_filter_elements_nodename, var6_filter_elements_nodename, var8_filter_elements_nodename));
                             pos++;
                             return true;
                         }
@@ -65,7 +65,7 @@ namespace Mapping {
                             // All output elements use the same fixed namespace. Changing it here
                             // but not in the other cases would split the document across two
                             // namespaces.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ADR", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq399_join(closure.var10_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ADR", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq399_join(closure.var10_filter_elements_nodename));
                             pos++;
                             return true;
                         }
@@ -84,7 +84,7 @@ namespace Mapping {
                             // Only the C955 composites of this ATT segment are gathered. The
                             // segment node itself is passed as well, so that seq404_join can read
                             // its other fields.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ATT", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq404_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ATT", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq404_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename));
                             pos++;
                             return true;
                         }
@@ -100,7 +100,7 @@ namespace Mapping {
                                 { state = 13; break; }
                             // COM is mapped directly from its node, with no cached child
                             // sequences.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("COM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq407_map((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("COM", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq407_map((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
                             pos++;
                             return true;
                         }
@@ -121,7 +121,7 @@ namespace Mapping {
                             // As with IDE, the arguments follow the order of the constructor
                             // parameters (16, 17, 18, 15) and not the order in which the variables
                             // were built.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DAM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq409_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DAM", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq409_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename));
                             pos++;
                             return true;
                         }
@@ -143,7 +143,7 @@ namespace Mapping {
                             var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2380", var20_first));
                             // DTM wraps exactly one C507 element, created through Box, so DTM
                             // always has a single child.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq414_join(var20_first, var22_filter_elements_nodename, var21_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq414_join(var20_first, var22_filter_elements_nodename, var21_filter_elements_nodename))));
                             pos++;
                             return true;
                         }
@@ -160,7 +160,7 @@ namespace Mapping {
                             var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C502", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
                             var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7383", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
                             var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C174", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq415_join((Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current, var24_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq415_join((Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current, var24_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename));
                             pos++;
                             return true;
                         }
@@ -183,7 +183,7 @@ namespace Mapping {
                             var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F5004", var28_first));
                             // The argument order (32, 31, 29, 30) must match the seq418_join
                             // parameters.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq418_join(var28_first, var32_filter_elements_nodename, var31_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq418_join(var28_first, var32_filter_elements_nodename, var31_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename))));
                             pos++;
                             return true;
                         }
@@ -207,7 +207,7 @@ namespace Mapping {
                             var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F5482", var35_first));
                             // The first C501 node is passed here rather than the PCD node, while
                             // F4405 still comes from the segment.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq419_join(var35_first, var39_filter_elements_nodename, var38_filter_elements_nodename, var36_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq419_join(var35_first, var39_filter_elements_nodename, var38_filter_elements_nodename, var36_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename));
                             pos++;
                             return true;
                         }
@@ -223,7 +223,7 @@ namespace Mapping {
                                 { state = 31; break; }
                             var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C811", (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current));
                             var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C812", (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current));
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QRS", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq421_join((Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current, var41_filter_elements_nodename, var42_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QRS", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq421_join((Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current, var41_filter_elements_nodename, var42_filter_elements_nodename));
                             pos++;
                             return true;
                         }
@@ -241,7 +241,7 @@ namespace Mapping {
                             // gathered.
                             var44_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C186", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
                             var45_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6411", var44_first));
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq424_join(var44_first, var45_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq424_join(var44_first, var45_filter_elements_nodename))));
                             pos++;
                             return true;
                         }
@@ -262,7 +262,7 @@ namespace Mapping {
                             var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1156", var47_first));
                             var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1056", var47_first));
                             var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1060", var47_first));
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq425_join(var47_first, var48_filter_elements_nodename, var49_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq425_join(var47_first, var48_filter_elements_nodename, var49_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename))));
                             pos++;
                             return true;
                         }
@@ -283,7 +283,7 @@ namespace Mapping {
                             var57_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current));
                             // The arguments are passed as 53, 54, 55, 57, 56, so F3453 comes
                             // before F4447, as the seq426_join parameters require.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq426_join((Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current, var53_filter_elements_nodename, var54_filter_elements_nodename, var55_filter_elements_nodename, var57_filter_elements_nodename, var56_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq426_join((Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current, var53_filter_elements_nodename, var54_filter_elements_nodename, var55_filter_elements_nodename, var57_filter_elements_nodename, var56_filter_elements_nodename));
                             pos++;
                             return true;
                         }
@@ -304,7 +304,7 @@ namespace Mapping {
                             var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C200", var59_first));
                             var62_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C528", var59_first));
                             var63_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C203", var59_first));
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG18", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq429_join(var61_filter_elements_nodename, var63_filter_elements_nodename, var62_filter_elements_nodename, var60_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG18", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq429_join(var61_filter_elements_nodename, var63_filter_elements_nodename, var62_filter_elements_nodename, var60_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current));
                             pos++;
                             return true;
                         }
@@ -325,7 +325,7 @@ namespace Mapping {
                             var67_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C272", var65_first));
                             var68_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7383", var65_first));
                             var69_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C273", var65_first));
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG20", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq470_join(var66_filter_elements_nodename, var67_filter_elements_nodename, var69_filter_elements_nodename, var68_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var64_filter_elements_nodename.Current));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG20", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq470_join(var66_filter_elements_nodename, var67_filter_elements_nodename, var69_filter_elements_nodename, var68_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var64_filter_elements_nodename.Current));
                             pos++;
                             return true;
                         }
@@ -445,7 +445,7 @@ namespace Mapping {
                         state = 4;
                         if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename))
                             { state = 4; break; }
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C823", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq392_join(closure.var1_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C823", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq392_join(closure.var1_filter_elements_nodename));
                         pos++;
                         return true;
                     }
@@ -456,7 +456,7 @@ namespace Mapping {
                         state = 0;
                         if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
                             { state = 0; break; }
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C824", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToICASRP.seq393_join(closure.var2_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C824", "http://www.kofax.com/2014/edixml"), new MappingMapToICASRP.seq393_join(closure.var2_filter_elements_nodename));
                         pos++;
                         return true;
                     }

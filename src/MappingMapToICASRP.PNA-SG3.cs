@@ -45,14 +45,14 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) continue;
 								// Only the first node of the captured sequence is read; seq39_join
 								// calls First on it each time.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C206", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq39_join(closure.var2_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C206", "http://www.kofax.com/2014/edixml"), new seq39_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true ;
 				
 							case 5:
 								state = 8;
 								if(!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) continue;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq40_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), new seq40_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true ;
 				
@@ -94,7 +94,7 @@ namespace Mapping
 								// The argument order is deliberate: F3398 goes in second and F3401
 								// third. seq41_join therefore writes F3405, F3398, F3401, F3295,
 								// which differs from the order the filters are built here.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C816", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq41_join((Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current, var9_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C816", "http://www.kofax.com/2014/edixml"), new seq41_join((Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current, var9_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename));
 								pos++;
 								return true ;
 
@@ -500,7 +500,7 @@ namespace Mapping
 								// The RFF is always written exactly once, even if every optional
 								// C506 field is empty, because only F1153 in seq43_join is
 								// unconditional.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq43_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new seq43_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename))));
 								pos++;
 								return true ;
 				
@@ -525,7 +525,7 @@ namespace Mapping
 								// F2380 goes in second and F2379 third, so seq44_join writes
 								// F2005, F2380, F2379. That is the reverse of the order in which
 								// the two filters are built above.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq44_join(var8_first, var10_filter_elements_nodename, var9_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq44_join(var8_first, var10_filter_elements_nodename, var9_filter_elements_nodename))));
 								pos++;
 								return true ;
 

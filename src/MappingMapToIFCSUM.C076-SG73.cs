@@ -340,7 +340,7 @@ namespace Mapping
 						#region EntryState
 						case 1:	// Initial state
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("CPI", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq335_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("CPI", "http://www.kofax.com/2014/edixml"), new seq335_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 							++pos;
 							return true;
 
@@ -359,7 +359,7 @@ namespace Mapping
 							var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1060", var6_first));
 							var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1154", var6_first));
 
-							current = Core.CreateElement(Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq338_join(var6_first, var10_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new seq338_join(var6_first, var10_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -371,7 +371,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var11_filter_elements_nodename))
 								goto case 8;
 
-							current = Core.CreateElement(Core.CreateQName("CUX", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq339_join(closure.var11_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("CUX", "http://www.kofax.com/2014/edixml"), new seq339_join(closure.var11_filter_elements_nodename));
 							++pos;
 							return true;
 
@@ -389,7 +389,7 @@ namespace Mapping
 							var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C553", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
 							var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C519", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
 
-							current = Core.CreateElement(Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq341_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename, var14_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new seq341_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename, var14_filter_elements_nodename));
 							++pos;
 							return true;
 
@@ -411,7 +411,7 @@ namespace Mapping
 							var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6343", var18_first));
 							var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4405", var18_first));
 
-							current = Core.CreateElement(Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq345_join(var18_first, var19_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), new seq345_join(var18_first, var19_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename))));
 							++pos;
 							return true;
 

@@ -496,7 +496,7 @@ namespace Mapping
                 
                 // Each C504 node is passed as its own node. seq448_join then reads fields from
                 // that group only.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C504", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq448_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C504", "http://www.kofax.com/2014/edixml"), new seq448_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
                 ++pos;
                 return true;
               }
@@ -753,7 +753,7 @@ namespace Mapping
                 {
                   // The whole source sequence is passed on, not the C509 node itself. seq450_join
                   // gets the same input this class got.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C509", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq450_join(closure.var1_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C509", "http://www.kofax.com/2014/edixml"), new seq450_join(closure.var1_filter_elements_nodename));
                   ++pos;
                   return true;
                 }

@@ -362,7 +362,7 @@ namespace Mapping
 						    state = 2;
 						    // NAD is yielded even if none of its optional inputs exist; it then
 						    // holds only F3035.
-						    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NAD", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq688_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+						    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NAD", @"http://www.kofax.com/2014/edixml"), new seq688_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
 						    pos++;
 						    return true;
 						case 2:
@@ -372,7 +372,7 @@ namespace Mapping
 						        state = 0; return false; }
 						    // DTM wraps a single C507 built by seq694_join from all of var10; this
 						    // check covers only var10 itself, not the fields inside C507.
-						    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq694_join(closure.var10_filter_elements_nodename))));
+						    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", @"http://www.kofax.com/2014/edixml"), new seq694_join(closure.var10_filter_elements_nodename))));
 						    pos++;
 						    return true;
 						}
@@ -464,7 +464,7 @@ namespace Mapping
 						    // The check is on the C082 source, not on its children, so a C082 is
 						    // emitted whenever the source has one; seq689_join then always
 						    // supplies at least F3039.
-						    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C082", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq689_join(closure.var2_filter_elements_nodename));
+						    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C082", @"http://www.kofax.com/2014/edixml"), new seq689_join(closure.var2_filter_elements_nodename));
 						    pos++;
 						    return true;
 						case 5:
@@ -474,7 +474,7 @@ namespace Mapping
 						        state = 8; goto case 8; }
 						    // seq690_map repeats F3124, so C058 is emitted empty when the source
 						    // C058 has no F3124 children.
-						    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C058", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq690_map(closure.var3_filter_elements_nodename));
+						    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C058", @"http://www.kofax.com/2014/edixml"), new seq690_map(closure.var3_filter_elements_nodename));
 						    pos++;
 						    return true;
 						case 8:
@@ -484,7 +484,7 @@ namespace Mapping
 						        state = 11; goto case 11; }
 						    // Composite builders here receive the whole filtered sequence, not its
 						    // first node; each builder decides which node it reads.
-						    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C080", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq691_join(closure.var4_filter_elements_nodename));
+						    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C080", @"http://www.kofax.com/2014/edixml"), new seq691_join(closure.var4_filter_elements_nodename));
 						    pos++;
 						    return true;
 						case 11:
@@ -492,7 +492,7 @@ namespace Mapping
 						    if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename))
 						    {
 						        state = 14; goto case 14; }
-						    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C059", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq692_map(closure.var5_filter_elements_nodename));
+						    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C059", @"http://www.kofax.com/2014/edixml"), new seq692_map(closure.var5_filter_elements_nodename));
 						    pos++;
 						    return true;
 						case 14:
@@ -508,7 +508,7 @@ namespace Mapping
 						    if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename))
 						    {
 						        state = 20; goto case 20; }
-						    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C819", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq693_join(closure.var7_filter_elements_nodename));
+						    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C819", @"http://www.kofax.com/2014/edixml"), new seq693_join(closure.var7_filter_elements_nodename));
 						    pos++;
 						    return true;
 						case 20:

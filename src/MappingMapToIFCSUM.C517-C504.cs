@@ -355,7 +355,7 @@ namespace Mapping {
 							// The C107 children come from a nested sequence given the same input.
 							// That sequence looks up C107 again by itself, so both must keep
 							// reading the first input node.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C107", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq357_join(closure.var1_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C107", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq357_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 							
@@ -367,7 +367,7 @@ namespace Mapping {
 							}
 							// C108 content comes from a map over every F4440 in it, not a fixed
 							// list of fields, so repeated F4440 values are all kept.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C108", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq358_map(closure.var1_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C108", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq358_map(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 							
@@ -627,7 +627,7 @@ namespace Mapping {
 							}
 							// Each C504 gets its own content sequence, built from that one node
 							// rather than from the outer input.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C504", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq360_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C504", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq360_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 							pos++;
 							return true;
 							

@@ -165,7 +165,7 @@ namespace Mapping {
   						state = 2;
   						current = Dalnezo.Functions.Core.CreateElement(
   							Dalnezo.Functions.Core.CreateQName("C501","http://www.kofax.com/2014/edixml")
-  							, (System.Collections.IEnumerable)new seq410_join(closure.var1_filter_elements_nodename)
+  							, new seq410_join(closure.var1_filter_elements_nodename)
   						);
   						pos++;
   						return true;
@@ -396,7 +396,7 @@ namespace Mapping {
   						state = 2;
   						current = Dalnezo.Functions.Core.CreateElement(
   							Dalnezo.Functions.Core.CreateQName("ICD","http://www.kofax.com/2014/edixml")
-  							, (System.Collections.IEnumerable)new seq412_seq_(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first)
+  							, new seq412_seq_(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first)
   						);
   						pos++;
   						return true;
@@ -410,7 +410,7 @@ namespace Mapping {
   							, Dalnezo.Functions.Core.Box((
   								Dalnezo.Functions.Core.CreateElement(
   									Dalnezo.Functions.Core.CreateQName("C507","http://www.kofax.com/2014/edixml")
-  									, (System.Collections.IEnumerable)new seq415_join(closure.var8_filter_elements_nodename)
+  									, new seq415_join(closure.var8_filter_elements_nodename)
   								)
   							))
   						);
@@ -442,7 +442,7 @@ namespace Mapping {
   							// and F4447. C108 is passed before F3453 and F4447.
   							current = Dalnezo.Functions.Core.CreateElement(
   								Dalnezo.Functions.Core.CreateQName("FTX","http://www.kofax.com/2014/edixml")
-  								, (System.Collections.IEnumerable)new seq416_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename, var12_filter_elements_nodename, var15_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename)
+  								, new seq416_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename, var12_filter_elements_nodename, var15_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename)
   							);
   							pos++;
   							return true;
@@ -532,7 +532,7 @@ namespace Mapping {
   						state = 2;
   						current = Dalnezo.Functions.Core.CreateElement(
   							Dalnezo.Functions.Core.CreateQName("C330","http://www.kofax.com/2014/edixml")
-  							, (System.Collections.IEnumerable)new seq413_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename)
+  							, new seq413_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename)
   						);
   						pos++;
   						return true;
@@ -542,7 +542,7 @@ namespace Mapping {
   						state = 0;
   						current = Dalnezo.Functions.Core.CreateElement(
   							Dalnezo.Functions.Core.CreateQName("C331","http://www.kofax.com/2014/edixml")
-  							, (System.Collections.IEnumerable)new seq414_join(closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first)
+  							, new seq414_join(closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first)
   						);
   						pos++;
   						return true;

@@ -38,7 +38,7 @@ namespace Mapping
 								// Every output element goes into the edixml namespace. A segment
 								// built with any other namespace URI would not match the names
 								// used for its siblings.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UNH", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq16_join(closure.var1_create_qname, closure.var2_first, closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UNH", "http://www.kofax.com/2014/edixml"), new seq16_join(closure.var1_create_qname, closure.var2_first, closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
 								// pos counts the elements yielded so far and is incremented once
 								// for each `return true`.
 								pos++;
@@ -48,7 +48,7 @@ namespace Mapping
 							// comes second, straight after the header.
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BGM", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq22_join(closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BGM", "http://www.kofax.com/2014/edixml"), new seq22_join(closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename));
 								pos++;
 								return true;
 	
@@ -79,7 +79,7 @@ namespace Mapping
 								// node again.
 								var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2380", var21_first));
 								var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2379", var21_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq25_join(var21_first, var22_filter_elements_nodename, var23_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq25_join(var21_first, var22_filter_elements_nodename, var23_filter_elements_nodename))));
 								pos++;
 								return true;
 	
@@ -110,7 +110,7 @@ namespace Mapping
 								// The four cached field sequences are handed to seq26_join in the
 								// order F5004, F6345, F6343, F4405. The position of each argument
 								// decides where that field lands inside C516.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq26_join(var25_first, var26_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), new seq26_join(var25_first, var26_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename))));
 								pos++;
 								return true;
 	
@@ -137,7 +137,7 @@ namespace Mapping
 								// The arguments are not in the order the fields were filtered:
 								// C108 is passed before F3453 and F4447. Keep this order if the
 								// filters are rearranged.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq27_join((Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var31_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename, var34_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new seq27_join((Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var31_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename, var34_filter_elements_nodename));
 								pos++;
 								return true;
 	
@@ -157,7 +157,7 @@ namespace Mapping
 								// Only the first C270 control-total composite in each CNT is used.
 								var37_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C270", (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
 								var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6411", var37_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CNT", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C270", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq30_join(var37_first, var38_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CNT", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C270", "http://www.kofax.com/2014/edixml"), new seq30_join(var37_first, var38_filter_elements_nodename))));
 								pos++;
 								return true;
 	
@@ -173,7 +173,7 @@ namespace Mapping
 								// driven by its own enumerator here.
 								if (Dalnezo.Functions.Core.Exists(closure.var39_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq31_join(closure.var39_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new seq31_join(closure.var39_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -194,7 +194,7 @@ namespace Mapping
 								var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C703", (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current));
 								// seq33_join receives C703 before C288, which is the reverse of
 								// the filter order above.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GDS", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq33_join(var42_filter_elements_nodename, var41_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GDS", "http://www.kofax.com/2014/edixml"), new seq33_join(var42_filter_elements_nodename, var41_filter_elements_nodename));
 								pos++;
 								return true;
 	
@@ -221,7 +221,7 @@ namespace Mapping
 								// The SG1 source node itself is passed as the last argument, so
 								// the join can reach children of the group beyond the RFF fields
 								// cached here.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG1", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq36_join(var44_first, var46_filter_elements_nodename, var48_filter_elements_nodename, var47_filter_elements_nodename, var45_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG1", "http://www.kofax.com/2014/edixml"), new seq36_join(var44_first, var46_filter_elements_nodename, var48_filter_elements_nodename, var47_filter_elements_nodename, var45_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
 								pos++;
 								return true;
 	
@@ -242,7 +242,7 @@ namespace Mapping
 								// cached for the nested join.
 								var50_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("GOR", (Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current));
 								var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8323", var50_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG2", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq39_join(var51_filter_elements_nodename, var50_first, (Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG2", "http://www.kofax.com/2014/edixml"), new seq39_join(var51_filter_elements_nodename, var50_first, (Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current));
 								pos++;
 								return true;
 	
@@ -274,7 +274,7 @@ namespace Mapping
 								// seq58_join takes these caches in a different order from the one
 								// they were created in, for example C058 before C080. The output
 								// layout depends on the argument positions.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG4", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq58_join(var53_first, var54_filter_elements_nodename, var56_filter_elements_nodename, var55_filter_elements_nodename, var59_filter_elements_nodename, var58_filter_elements_nodename, var61_filter_elements_nodename, var57_filter_elements_nodename, var60_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG4", "http://www.kofax.com/2014/edixml"), new seq58_join(var53_first, var54_filter_elements_nodename, var56_filter_elements_nodename, var55_filter_elements_nodename, var59_filter_elements_nodename, var58_filter_elements_nodename, var61_filter_elements_nodename, var57_filter_elements_nodename, var60_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current));
 								pos++;
 								return true;
 	
@@ -304,7 +304,7 @@ namespace Mapping
 								var71_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C528", var67_first));
 								// The nine arguments are ordered C200, C203, C528, C554, CUX, PRI,
 								// EQN, PCD, then the group node. Keep this order when editing.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG7", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq73_join(var69_filter_elements_nodename, var70_filter_elements_nodename, var71_filter_elements_nodename, var68_filter_elements_nodename, var66_filter_elements_nodename, var65_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG7", "http://www.kofax.com/2014/edixml"), new seq73_join(var69_filter_elements_nodename, var70_filter_elements_nodename, var71_filter_elements_nodename, var68_filter_elements_nodename, var66_filter_elements_nodename, var65_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current));
 								pos++;
 								return true;
 	
@@ -337,7 +337,7 @@ namespace Mapping
 								var81_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3055", var75_first));
 								// var76_first (C330) and var75_first (C331) are both passed in,
 								// alongside their field caches and the SG8 node.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG8", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq92_join(var76_first, var77_filter_elements_nodename, var79_filter_elements_nodename, var78_filter_elements_nodename, var80_filter_elements_nodename, var81_filter_elements_nodename, var75_first, var73_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var72_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG8", "http://www.kofax.com/2014/edixml"), new seq92_join(var76_first, var77_filter_elements_nodename, var79_filter_elements_nodename, var78_filter_elements_nodename, var80_filter_elements_nodename, var81_filter_elements_nodename, var75_first, var73_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var72_filter_elements_nodename.Current));
 								pos++;
 								return true;
 	
@@ -366,7 +366,7 @@ namespace Mapping
 								var90_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8281", var83_first));
 								var91_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C222", var83_first));
 								var92_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C001", var83_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG9", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq100_join(var83_first, var84_filter_elements_nodename, var89_filter_elements_nodename, var92_filter_elements_nodename, var88_filter_elements_nodename, var85_filter_elements_nodename, var87_filter_elements_nodename, var91_filter_elements_nodename, var90_filter_elements_nodename, var86_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var82_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG9", "http://www.kofax.com/2014/edixml"), new seq100_join(var83_first, var84_filter_elements_nodename, var89_filter_elements_nodename, var92_filter_elements_nodename, var88_filter_elements_nodename, var85_filter_elements_nodename, var87_filter_elements_nodename, var91_filter_elements_nodename, var90_filter_elements_nodename, var86_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var82_filter_elements_nodename.Current));
 								pos++;
 								return true;
 	
@@ -401,7 +401,7 @@ namespace Mapping
 								var104_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8249", var100_first));
 								var105_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C224", var100_first));
 								var106_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8169", var100_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG23", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq202_join(var94_create_qname, var100_first, var103_filter_elements_nodename, var105_filter_elements_nodename, var101_filter_elements_nodename, var104_filter_elements_nodename, var106_filter_elements_nodename, var102_filter_elements_nodename, var98_filter_elements_nodename, var99_filter_elements_nodename, var97_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var93_filter_elements_nodename.Current, var95_filter_elements_nodename, var96_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG23", "http://www.kofax.com/2014/edixml"), new seq202_join(var94_create_qname, var100_first, var103_filter_elements_nodename, var105_filter_elements_nodename, var101_filter_elements_nodename, var104_filter_elements_nodename, var106_filter_elements_nodename, var102_filter_elements_nodename, var98_filter_elements_nodename, var99_filter_elements_nodename, var97_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var93_filter_elements_nodename.Current, var95_filter_elements_nodename, var96_filter_elements_nodename));
 								pos++;
 								return true;
 	
@@ -425,7 +425,7 @@ namespace Mapping
 								var110_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1490", var109_first));
 								var111_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C503", var109_first));
 								var112_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1312", var109_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG27", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq259_join(var110_filter_elements_nodename, var111_filter_elements_nodename, var112_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var107_filter_elements_nodename.Current, var108_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG27", "http://www.kofax.com/2014/edixml"), new seq259_join(var110_filter_elements_nodename, var111_filter_elements_nodename, var112_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var107_filter_elements_nodename.Current, var108_filter_elements_nodename));
 								pos++;
 								return true;
 	
@@ -439,7 +439,7 @@ namespace Mapping
 								var107_filter_elements_nodename = null;
 								// The trailer gets the same qualified name that was used to build
 								// the header, together with closure.var113_first.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UNT", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq715_seq_(closure.var113_first, closure.var1_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UNT", "http://www.kofax.com/2014/edixml"), new seq715_seq_(closure.var113_first, closure.var1_create_qname));
 								pos++;
 								return true;
 						}

@@ -250,7 +250,7 @@ namespace Mapping
 							// CPI is always emitted first, even when all three of its inputs are
 							// empty; in that case it comes out with no children.
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("CPI", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq460_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("CPI", "http://www.kofax.com/2014/edixml"), new seq460_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 							++pos;
 							return true;
 
@@ -280,7 +280,7 @@ namespace Mapping
 							// The C506 content is a seq463_join that is handed over without being
 							// enumerated; its fields are produced only when the consumer walks
 							// this element.
-							current = Core.CreateElement(Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq463_join(var6_first, var10_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new seq463_join(var6_first, var10_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -300,7 +300,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var11_filter_elements_nodename))
 								goto case 8;
 
-							current = Core.CreateElement(Core.CreateQName("CUX", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq464_join(closure.var11_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("CUX", "http://www.kofax.com/2014/edixml"), new seq464_join(closure.var11_filter_elements_nodename));
 							++pos;
 							return true;
 
@@ -326,7 +326,7 @@ namespace Mapping
 							// The current LOC node is passed along with its cached children, so
 							// the nested builder can still reach fields that are not prefetched
 							// here.
-							current = Core.CreateElement(Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq466_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename, var14_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new seq466_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename, var14_filter_elements_nodename));
 							++pos;
 							return true;
 
@@ -352,7 +352,7 @@ namespace Mapping
 							var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6343", var18_first));
 							var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4405", var18_first));
 
-							current = Core.CreateElement(Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq470_join(var18_first, var19_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), new seq470_join(var18_first, var19_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -460,7 +460,7 @@ namespace Mapping
 							// The C229 and C231 bodies are built by their own lazy sequences from
 							// the same filter result, so they are evaluated only when the consumer
 							// enumerates them.
-							current = Core.CreateElement(Core.CreateQName("C229", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq461_join(closure.var1_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C229", "http://www.kofax.com/2014/edixml"), new seq461_join(closure.var1_filter_elements_nodename));
 							++pos;
 							return true;
 
@@ -469,7 +469,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								goto case 7;
 
-							current = Core.CreateElement(Core.CreateQName("C231", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq462_join(closure.var2_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C231", "http://www.kofax.com/2014/edixml"), new seq462_join(closure.var2_filter_elements_nodename));
 							++pos;
 							return true;
 

@@ -593,7 +593,7 @@ namespace Mapping
                   goto case 3;
                 }
                 
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C504", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq191_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C504", "http://www.kofax.com/2014/edixml"), new seq191_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
                 ++pos;
                 return true;
               }
@@ -803,7 +803,7 @@ namespace Mapping
                   goto case 4;
                 else
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C509", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq193_join(closure.var1_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C509", "http://www.kofax.com/2014/edixml"), new seq193_join(closure.var1_filter_elements_nodename));
                   ++pos;
                   return true;
                 }
@@ -1882,7 +1882,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var1_filter_elements_nodename))
 								goto case 4;
 
-							current = Core.CreateElement(Core.CreateQName("C229", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq336_join(closure.var1_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C229", "http://www.kofax.com/2014/edixml"), new seq336_join(closure.var1_filter_elements_nodename));
 							++pos;
 							return true;
 
@@ -1891,7 +1891,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								goto case 7;
 
-							current = Core.CreateElement(Core.CreateQName("C231", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq337_join(closure.var2_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C231", "http://www.kofax.com/2014/edixml"), new seq337_join(closure.var2_filter_elements_nodename));
 							++pos;
 							return true;
 

@@ -32,7 +32,7 @@ namespace Mapping
 							    // TCC is always emitted first and unconditionally, even when all
 							    // four filtered sequences are empty. In that case seq185_join
 							    // yields nothing and TCC is written with no children.
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TCC", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFCSUM.seq185_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TCC", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq185_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 							}
 								pos++;
 								return true;
@@ -50,7 +50,7 @@ namespace Mapping
 		
 								/* CreateElement */
 							{
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUX", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFCSUM.seq190_join(closure.var5_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUX", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq190_join(closure.var5_filter_elements_nodename));
 							}
 								pos++;
 								return true;
@@ -68,7 +68,7 @@ namespace Mapping
 		
 								/* CreateElement */
 							{
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRI", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFCSUM.seq192_join(closure.var6_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRI", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq192_join(closure.var6_filter_elements_nodename));
 							}
 								pos++;
 								return true;
@@ -87,7 +87,7 @@ namespace Mapping
 							    // EQN is always built with a single C523 wrapper, and all its
 							    // fields come from var7 through seq194_join. Box turns the one
 							    // C523 element into the child sequence CreateElement expects.
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EQN", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C523", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFCSUM.seq194_join(closure.var7_filter_elements_nodename))));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EQN", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C523", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq194_join(closure.var7_filter_elements_nodename))));
 							}
 								pos++;
 								return true;
@@ -103,7 +103,7 @@ namespace Mapping
 		
 								/* CreateElement */
 							{
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFCSUM.seq195_join(closure.var8_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq195_join(closure.var8_filter_elements_nodename));
 							}
 								pos++;
 								return true;
@@ -144,7 +144,7 @@ namespace Mapping
 							{
 							    // The MOA always receives exactly one boxed C516 child, built from
 							    // the first source C516 and its four cached field sequences.
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFCSUM.seq197_join(var11_first, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename))));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq197_join(var11_first, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename))));
 							}
 								pos++;
 								return true;
@@ -177,7 +177,7 @@ namespace Mapping
 								/* CreateElement */
 							{
 							    // The QTY always receives exactly one boxed C186 child.
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFCSUM.seq198_join(var17_first, var18_filter_elements_nodename))));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq198_join(var17_first, var18_filter_elements_nodename))));
 							}
 								pos++;
 								return true;
@@ -281,7 +281,7 @@ namespace Mapping
 		
 								/* CreateElement */
 							{
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C200", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFCSUM.seq186_join(closure.var1_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C200", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq186_join(closure.var1_filter_elements_nodename));
 							}
 								pos++;
 								return true;
@@ -297,7 +297,7 @@ namespace Mapping
 		
 								/* CreateElement */
 							{
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C203", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFCSUM.seq187_join(closure.var2_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C203", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq187_join(closure.var2_filter_elements_nodename));
 							}
 								pos++;
 								return true;
@@ -313,7 +313,7 @@ namespace Mapping
 		
 								/* CreateElement */
 							{
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C528", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFCSUM.seq188_join(closure.var3_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C528", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq188_join(closure.var3_filter_elements_nodename));
 							}
 								pos++;
 								return true;
@@ -329,7 +329,7 @@ namespace Mapping
 		
 								/* CreateElement */
 							{
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C554", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFCSUM.seq189_join(closure.var4_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C554", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq189_join(closure.var4_filter_elements_nodename));
 							}
 								pos++;
 								return true;

@@ -113,7 +113,7 @@ namespace Mapping {
 						state = 2;
 						// The child content is a lazy join object, so the fourteen sequences are
 						// read when DGS content is enumerated, not here.
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DGS", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq244_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DGS", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq244_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename));
 						pos++;
 						return true;
 					// The FTX enumerator is opened only after DGS has been handed out. It is
@@ -143,7 +143,7 @@ namespace Mapping {
 						// The argument order to seq251_join differs from the order of the
 						// filtering above: C108 is passed before F3453 and F4447. The join's
 						// parameters are positional, so this order must be kept.
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq251_join((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq251_join((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename));
 						pos++;
 						return true;
 					case 4:
@@ -170,7 +170,7 @@ namespace Mapping {
 						// group directly.
 						var24_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F3139", (IMFNode)var23_first));
 						var25_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("C056", (IMFNode)var23_first));
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("SG26", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq254_join(var24_filter_elements_nodename, var25_filter_elements_nodename, (IMFNode)var22_filter_elements_nodename.Current));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("SG26", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq254_join(var24_filter_elements_nodename, var25_filter_elements_nodename, (IMFNode)var22_filter_elements_nodename.Current));
 						pos++;
 						return true;
 					// This is the normal end. The SG26 enumerator is released, and the state goes
@@ -299,7 +299,7 @@ namespace Mapping {
 							state = 7;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C205", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq245_join(closure.var2_filter_elements_nodename));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C205", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq245_join(closure.var2_filter_elements_nodename));
 						pos++;
 						return true;
 					case 7:
@@ -309,7 +309,7 @@ namespace Mapping {
 							state = 10;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C234", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq246_join(closure.var3_filter_elements_nodename));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C234", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq246_join(closure.var3_filter_elements_nodename));
 						pos++;
 						return true;
 					// C223 content comes from seq247_join. That join rewrites F7106 into
@@ -321,7 +321,7 @@ namespace Mapping {
 							state = 13;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C223", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq247_join(closure.var4_filter_elements_nodename));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C223", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq247_join(closure.var4_filter_elements_nodename));
 						pos++;
 						return true;
 					case 13:
@@ -371,7 +371,7 @@ namespace Mapping {
 							state = 28;
 							continue;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C235", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq248_join(closure.var9_filter_elements_nodename));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C235", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq248_join(closure.var9_filter_elements_nodename));
 						pos++;
 						return true;
 					case 28:
@@ -383,7 +383,7 @@ namespace Mapping {
 						}
 						// C236 uses a map object rather than a join, and it is given the whole
 						// var10 sequence.
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C236", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq249_map(closure.var10_filter_elements_nodename));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C236", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq249_map(closure.var10_filter_elements_nodename));
 						pos++;
 						return true;
 					case 31:
@@ -425,7 +425,7 @@ namespace Mapping {
 							state = 0;
 							return false;
 						}
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C289", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToIFCSUM.seq250_join(closure.var14_filter_elements_nodename));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("C289", "http://www.kofax.com/2014/edixml"), new MappingMapToIFCSUM.seq250_join(closure.var14_filter_elements_nodename));
 						pos++;
 						return true;
 					default:

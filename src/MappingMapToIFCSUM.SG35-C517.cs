@@ -102,7 +102,7 @@ int state = 1;
 								// content comes from seq316_join, which copies F8323 only when it
 								// exists, followed by each C232.
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GOR", "http://www.kofax.com/2014/edixml")
-								, (System.Collections.IEnumerable)new Mapping.MappingMapToIFCSUM.seq316_join(closure.var1_filter_elements_nodename, closure.var2_first));
+								, new Mapping.MappingMapToIFCSUM.seq316_join(closure.var1_filter_elements_nodename, closure.var2_first));
 								pos++;
 								return true;
 							case 2:
@@ -128,7 +128,7 @@ int state = 1;
 									var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2380", var5_first));
 									var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2379", var5_first));
 									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml")
-										, (System.Collections.IEnumerable)new Mapping.MappingMapToIFCSUM.seq318_join(var5_first, var6_filter_elements_nodename, var7_filter_elements_nodename))));
+										, new Mapping.MappingMapToIFCSUM.seq318_join(var5_first, var6_filter_elements_nodename, var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -154,7 +154,7 @@ int state = 1;
 									var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C553", (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 									var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C519", (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml")
-									, (System.Collections.IEnumerable)new Mapping.MappingMapToIFCSUM.seq319_join((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename, var10_filter_elements_nodename));
+									, new Mapping.MappingMapToIFCSUM.seq319_join((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename, var10_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -179,7 +179,7 @@ int state = 1;
 									var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C215", (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
 									var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F9308", (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
 									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SEL", "http://www.kofax.com/2014/edixml")
-									, (System.Collections.IEnumerable)new Mapping.MappingMapToIFCSUM.seq323_join(var18_filter_elements_nodename, var17_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename));
+									, new Mapping.MappingMapToIFCSUM.seq323_join(var18_filter_elements_nodename, var17_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -204,7 +204,7 @@ int state = 1;
 									var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4447", (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
 									var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C108", (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
 									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml")
-									, (System.Collections.IEnumerable)new Mapping.MappingMapToIFCSUM.seq326_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename));
+									, new Mapping.MappingMapToIFCSUM.seq326_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -238,7 +238,7 @@ int state = 1;
 									var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3055", var32_first));
 									var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000", var32_first));
 									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG36", "http://www.kofax.com/2014/edixml")
-									, (System.Collections.IEnumerable)new Mapping.MappingMapToIFCSUM.seq329_join(var33_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename, var36_filter_elements_nodename, var31_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename));
+									, new Mapping.MappingMapToIFCSUM.seq329_join(var33_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename, var36_filter_elements_nodename, var31_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -370,7 +370,7 @@ int state = 1;
 									var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F9353", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 									var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F9415", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C232", "http://www.kofax.com/2014/edixml")
-									, (System.Collections.IEnumerable)new Mapping.MappingMapToIFCSUM.seq317_join(var7_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename, var6_filter_elements_nodename));
+									, new Mapping.MappingMapToIFCSUM.seq317_join(var7_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename, var6_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -753,7 +753,7 @@ int state = 1;
 									// The composite's contents come from seq320_join, which
 									// receives the whole cached C517 sequence.
 									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C517", "http://www.kofax.com/2014/edixml")
-									, (System.Collections.IEnumerable)new Mapping.MappingMapToIFCSUM.seq320_join(closure.var2_filter_elements_nodename));
+									, new Mapping.MappingMapToIFCSUM.seq320_join(closure.var2_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -769,7 +769,7 @@ int state = 1;
 									// C519's contents come from seq321_join, which is built from
 									// the cached C519 sequence.
 									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C519", "http://www.kofax.com/2014/edixml")
-									, (System.Collections.IEnumerable)new Mapping.MappingMapToIFCSUM.seq321_join(closure.var3_filter_elements_nodename));
+									, new Mapping.MappingMapToIFCSUM.seq321_join(closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -785,7 +785,7 @@ int state = 1;
 									// C553's contents come from seq322_join, which is built from
 									// the cached C553 sequence.
 									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C553", "http://www.kofax.com/2014/edixml")
-									, (System.Collections.IEnumerable)new Mapping.MappingMapToIFCSUM.seq322_join(closure.var4_filter_elements_nodename));
+									, new Mapping.MappingMapToIFCSUM.seq322_join(closure.var4_filter_elements_nodename));
 									pos++;
 									return true;
 								}

@@ -43,7 +43,7 @@ namespace Mapping
 								// Set the next state before returning, so that the next call
 								// resumes with the DTM children rather than emitting TDT again.
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TDT", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new Mapping.MappingMapToIFCSUM.seq101_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TDT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq101_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
 								pos++;
 								return true;
 								
@@ -78,7 +78,7 @@ namespace Mapping
 								// again.
 								var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2380", var13_first));
 								var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2379", var13_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new Mapping.MappingMapToIFCSUM.seq108_join(var13_first, var14_filter_elements_nodename, var15_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq108_join(var13_first, var14_filter_elements_nodename, var15_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -115,7 +115,7 @@ namespace Mapping
 								// constructor expects, not in the order they are declared.
 								// Swapping two of the cached sequences would place the wrong
 								// composite under the wrong output field.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG10", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new Mapping.MappingMapToIFCSUM.seq109_join(var18_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, (IMFNode)var16_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG10", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq109_join(var18_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, (IMFNode)var16_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -142,7 +142,7 @@ namespace Mapping
 								var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F5479", var23_first));
 								var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C553", var23_first));
 								var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C519", var23_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG11", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new Mapping.MappingMapToIFCSUM.seq117_join(var23_first, var24_filter_elements_nodename, var27_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename, (IMFNode)var22_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG11", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq117_join(var23_first, var24_filter_elements_nodename, var27_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename, (IMFNode)var22_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -170,7 +170,7 @@ namespace Mapping
 								var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C208", (IMFNode)var28_filter_elements_nodename.Current));
 								var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C215", (IMFNode)var28_filter_elements_nodename.Current));
 								var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F9308", (IMFNode)var28_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SEL", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new Mapping.MappingMapToIFCSUM.seq123_join(var33_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SEL", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq123_join(var33_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -197,7 +197,7 @@ namespace Mapping
 								var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C108", (IMFNode)var34_filter_elements_nodename.Current));
 								// The FTX node itself is passed as well as its cached fields, so
 								// the join can reach children not filtered here.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new Mapping.MappingMapToIFCSUM.seq126_join((IMFNode)var34_filter_elements_nodename.Current, var35_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename, var37_filter_elements_nodename, var38_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq126_join((IMFNode)var34_filter_elements_nodename.Current, var35_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename, var37_filter_elements_nodename, var38_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -224,7 +224,7 @@ namespace Mapping
 								var43_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C174", var42_first));
 								var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C502", var42_first));
 								var45_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7383", var42_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG12", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new Mapping.MappingMapToIFCSUM.seq129_join(var42_first, var44_filter_elements_nodename, var43_filter_elements_nodename, var45_filter_elements_nodename, var41_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG12", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq129_join(var42_first, var44_filter_elements_nodename, var43_filter_elements_nodename, var45_filter_elements_nodename, var41_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -254,7 +254,7 @@ namespace Mapping
 								var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6168", var49_first));
 								var52_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6182", var49_first));
 								var53_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6140", var49_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG13", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new Mapping.MappingMapToIFCSUM.seq134_join(var48_first, var49_first, var51_filter_elements_nodename, var53_filter_elements_nodename, var50_filter_elements_nodename, var52_filter_elements_nodename, var47_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG13", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq134_join(var48_first, var49_first, var51_filter_elements_nodename, var53_filter_elements_nodename, var50_filter_elements_nodename, var52_filter_elements_nodename, var47_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -277,7 +277,7 @@ namespace Mapping
 								var55_first = (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CTA", (IMFNode)var54_filter_elements_nodename.Current));
 								var56_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3139", var55_first));
 								var57_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C056", var55_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG14", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new Mapping.MappingMapToIFCSUM.seq138_join(var56_filter_elements_nodename, var57_filter_elements_nodename, (IMFNode)var54_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG14", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq138_join(var56_filter_elements_nodename, var57_filter_elements_nodename, (IMFNode)var54_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -305,7 +305,7 @@ namespace Mapping
 								var62_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C203", var60_first));
 								var63_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C554", var60_first));
 								var64_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C528", var60_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG15", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new Mapping.MappingMapToIFCSUM.seq143_join(var61_filter_elements_nodename, var62_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename, (IMFNode)var58_filter_elements_nodename.Current, var59_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG15", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq143_join(var61_filter_elements_nodename, var62_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename, (IMFNode)var58_filter_elements_nodename.Current, var59_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -337,7 +337,7 @@ namespace Mapping
 								var72_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3055", var69_first));
 								var73_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1131", var68_first));
 								var74_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3055", var68_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG16", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new Mapping.MappingMapToIFCSUM.seq152_join(var69_first, var70_filter_elements_nodename, var72_filter_elements_nodename, var71_filter_elements_nodename, var73_filter_elements_nodename, var74_filter_elements_nodename, var68_first, var66_filter_elements_nodename, (IMFNode)var65_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG16", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq152_join(var69_first, var70_filter_elements_nodename, var72_filter_elements_nodename, var71_filter_elements_nodename, var73_filter_elements_nodename, var74_filter_elements_nodename, var68_first, var66_filter_elements_nodename, (IMFNode)var65_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -364,7 +364,7 @@ namespace Mapping
 								var78_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1154", var76_first));
 								var79_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1056", var76_first));
 								var80_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1156", var76_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG17", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new Mapping.MappingMapToIFCSUM.seq160_join(var76_first, var78_filter_elements_nodename, var80_filter_elements_nodename, var79_filter_elements_nodename, var77_filter_elements_nodename, (IMFNode)var75_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG17", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq160_join(var76_first, var78_filter_elements_nodename, var80_filter_elements_nodename, var79_filter_elements_nodename, var77_filter_elements_nodename, (IMFNode)var75_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -395,7 +395,7 @@ namespace Mapping
 								var88_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3164", var82_first));
 								var89_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C058", var82_first));
 								var90_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C080", var82_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG18", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new Mapping.MappingMapToIFCSUM.seq163_join(var82_first, var84_filter_elements_nodename, var89_filter_elements_nodename, var90_filter_elements_nodename, var83_filter_elements_nodename, var88_filter_elements_nodename, var86_filter_elements_nodename, var87_filter_elements_nodename, var85_filter_elements_nodename, (IMFNode)var81_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG18", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToIFCSUM.seq163_join(var82_first, var84_filter_elements_nodename, var89_filter_elements_nodename, var90_filter_elements_nodename, var83_filter_elements_nodename, var88_filter_elements_nodename, var86_filter_elements_nodename, var87_filter_elements_nodename, var85_filter_elements_nodename, (IMFNode)var81_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}

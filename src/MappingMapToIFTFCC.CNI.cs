@@ -37,7 +37,7 @@ namespace Mapping
 						        state = 2;
 					            // These three sequences come from the enclosing join and are
 					            // shared by every CNI built from it.
-					            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName((string) "CNI", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq262_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+					            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CNI", "http://www.galtarix.com/2014/edixml"), new seq262_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 					            // pos is raised once before every true return, so it equals the
 					            // number of elements yielded so far.
 					            pos++;
@@ -71,7 +71,7 @@ namespace Mapping
 						        // The arguments go to seq264_join in the order C200, C203, C528,
 						        // C554, not the order they were looked up. The order must follow
 						        // that constructor's parameters.
-						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName((string) "TCC", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq264_join(var8_filter_elements_nodename, var6_filter_elements_nodename, var7_filter_elements_nodename, var9_filter_elements_nodename));
+						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TCC", "http://www.galtarix.com/2014/edixml"), new seq264_join(var8_filter_elements_nodename, var6_filter_elements_nodename, var7_filter_elements_nodename, var9_filter_elements_nodename));
 						        pos++;
 						        return true;
 						    case 4:
@@ -97,7 +97,7 @@ namespace Mapping
                                 var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F2379", var11_first));
 						        // Every output DTM gets exactly one C507 child, built from that
 						        // first C507 and its F2380 and F2379 values.
-						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName((string) "DTM", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName((string) "C507", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq269_join(var11_first, var12_filter_elements_nodename, var13_filter_elements_nodename))));
+						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.galtarix.com/2014/edixml"), new seq269_join(var11_first, var12_filter_elements_nodename, var13_filter_elements_nodename))));
 						        pos++;
 						        return true;
 						    case 7:
@@ -120,7 +120,7 @@ namespace Mapping
                                 var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"C536", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 						        // TSR children are passed in the order C536, C233, C537, C703,
 						        // reversed from the lookup above.
-						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName((string) "TSR", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq270_join(var18_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename));
+						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TSR", "http://www.galtarix.com/2014/edixml"), new seq270_join(var18_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename));
 						        pos++;
 						        return true;
 						    case 10:
@@ -145,7 +145,7 @@ namespace Mapping
 						        // Unlike the earlier segments, the FTX node itself is also passed,
 						        // so the join has the whole FTX alongside the five listed
 						        // children.
-						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName((string) "FTX", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq275_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename));
+						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.galtarix.com/2014/edixml"), new seq275_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename));
 						        pos++;
 						        return true;
 						    case 13:
@@ -169,7 +169,7 @@ namespace Mapping
                                 var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F4405", var26_first));
                                 var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F5004", var26_first));
                                 var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F6343", var26_first));
-						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName((string) "MOA", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName((string) "C516", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq278_join(var26_first, var29_filter_elements_nodename, var27_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename))));
+						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.galtarix.com/2014/edixml"), new seq278_join(var26_first, var29_filter_elements_nodename, var27_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename))));
 						        pos++;
 						        return true;
 						    case 16:
@@ -195,7 +195,7 @@ namespace Mapping
                                 var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F5402", var32_first));
 						        // The SG29 group node is passed along with its CUX values, so the
 						        // join sees the whole group.
-						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName((string) "SG29", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq279_join(var32_first, var34_filter_elements_nodename, var33_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current));
+						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG29", "http://www.galtarix.com/2014/edixml"), new seq279_join(var32_first, var34_filter_elements_nodename, var33_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current));
 						        pos++;
 						        return true;
 						    case 19:
@@ -219,7 +219,7 @@ namespace Mapping
                                 var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"C519", var36_first));
                                 var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F5479", var36_first));
                                 var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"C553", var36_first));
-						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName((string) "SG30", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq283_join(var36_first, var37_filter_elements_nodename, var38_filter_elements_nodename, var40_filter_elements_nodename, var39_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
+						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG30", "http://www.galtarix.com/2014/edixml"), new seq283_join(var36_first, var37_filter_elements_nodename, var38_filter_elements_nodename, var40_filter_elements_nodename, var39_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
 						        pos++;
 						        return true;
 						    case 22:
@@ -244,7 +244,7 @@ namespace Mapping
                                 var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F1156", var42_first));
                                 var45_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F1060", var42_first));
                                 var46_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F1154", var42_first));
-						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName((string) "SG31", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq289_join(var42_first, var46_filter_elements_nodename, var44_filter_elements_nodename, var43_filter_elements_nodename, var45_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current));
+						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG31", "http://www.galtarix.com/2014/edixml"), new seq289_join(var42_first, var46_filter_elements_nodename, var44_filter_elements_nodename, var43_filter_elements_nodename, var45_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current));
 						        pos++;
 						        return true;
 						    case 25:
@@ -266,7 +266,7 @@ namespace Mapping
                                 var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F4055", var48_first));
                                 var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"C100", var48_first));
                                 var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F4215", var48_first));
-						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName((string) "SG32", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq292_join(var49_filter_elements_nodename, var51_filter_elements_nodename, var50_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current));
+						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG32", "http://www.galtarix.com/2014/edixml"), new seq292_join(var49_filter_elements_nodename, var51_filter_elements_nodename, var50_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current));
 						        pos++;
 						        return true;
 						    case 28:
@@ -290,7 +290,7 @@ namespace Mapping
                                 var55_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"C229", var54_first));
                                 var56_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"C231", var54_first));
                                 var57_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F4237", var54_first));
-						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName((string) "SG33", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq299_join(var55_filter_elements_nodename, var56_filter_elements_nodename, var57_filter_elements_nodename, var53_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current));
+						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG33", "http://www.galtarix.com/2014/edixml"), new seq299_join(var55_filter_elements_nodename, var56_filter_elements_nodename, var57_filter_elements_nodename, var53_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current));
 						        pos++;
 						        return true;
 						    case 31:
@@ -319,7 +319,7 @@ namespace Mapping
                                 var66_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F8101", var59_first));
                                 var67_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F8281", var59_first));
                                 var68_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"C222", var59_first));
-						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName((string) "SG34", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq310_join(var59_first, var62_filter_elements_nodename, var64_filter_elements_nodename, var60_filter_elements_nodename, var63_filter_elements_nodename, var66_filter_elements_nodename, var65_filter_elements_nodename, var68_filter_elements_nodename, var67_filter_elements_nodename, var61_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current));
+						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG34", "http://www.galtarix.com/2014/edixml"), new seq310_join(var59_first, var62_filter_elements_nodename, var64_filter_elements_nodename, var60_filter_elements_nodename, var63_filter_elements_nodename, var66_filter_elements_nodename, var65_filter_elements_nodename, var68_filter_elements_nodename, var67_filter_elements_nodename, var61_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current));
 						        pos++;
 						        return true;
 						    case 34:
@@ -347,7 +347,7 @@ namespace Mapping
                                 var76_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F3207", var70_first));
                                 var77_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"C819", var70_first));
                                 var78_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"C082", var70_first));
-						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName((string) "SG35", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq324_join(var70_first, var78_filter_elements_nodename, var72_filter_elements_nodename, var71_filter_elements_nodename, var75_filter_elements_nodename, var74_filter_elements_nodename, var77_filter_elements_nodename, var73_filter_elements_nodename, var76_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var69_filter_elements_nodename.Current));
+						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG35", "http://www.galtarix.com/2014/edixml"), new seq324_join(var70_first, var78_filter_elements_nodename, var72_filter_elements_nodename, var71_filter_elements_nodename, var75_filter_elements_nodename, var74_filter_elements_nodename, var77_filter_elements_nodename, var73_filter_elements_nodename, var76_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var69_filter_elements_nodename.Current));
 						        pos++;
 						        return true;
 						    case 37:
@@ -371,7 +371,7 @@ namespace Mapping
                                 var82_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"TMD", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
                                 var83_first = (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((string) @"GID", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
                                 var84_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F1496", var83_first));
-						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName((string) "SG37", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq337_join(var84_filter_elements_nodename, var83_first, (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current, var80_filter_elements_nodename, var81_filter_elements_nodename, var82_filter_elements_nodename));
+						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG37", "http://www.galtarix.com/2014/edixml"), new seq337_join(var84_filter_elements_nodename, var83_first, (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current, var80_filter_elements_nodename, var81_filter_elements_nodename, var82_filter_elements_nodename));
 						        pos++;
 						        return true;
 						    case 40:
@@ -402,7 +402,7 @@ namespace Mapping
                                 var93_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F8169", var89_first));
                                 var94_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"F8249", var89_first));
                                 var95_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements((string) @"C224", var89_first));
-						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName((string) "SG42", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq387_join(var86_create_qname, var89_first, var92_filter_elements_nodename, var95_filter_elements_nodename, var90_filter_elements_nodename, var94_filter_elements_nodename, var93_filter_elements_nodename, var91_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var85_filter_elements_nodename.Current, var87_filter_elements_nodename, var88_filter_elements_nodename));
+						        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG42", "http://www.galtarix.com/2014/edixml"), new seq387_join(var86_create_qname, var89_first, var92_filter_elements_nodename, var95_filter_elements_nodename, var90_filter_elements_nodename, var94_filter_elements_nodename, var93_filter_elements_nodename, var91_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var85_filter_elements_nodename.Current, var87_filter_elements_nodename, var88_filter_elements_nodename));
 						        pos++;
 						        return true;
 						    case 43:

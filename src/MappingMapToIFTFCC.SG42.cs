@@ -349,7 +349,7 @@ namespace Mapping
 							// EQD is always emitted first and gets no existence check. Its content
 							// is built lazily by seq388_join from the values captured in the
 							// constructor.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EQD", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq388_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EQD", "http://www.galtarix.com/2014/edixml"), new seq388_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -376,7 +376,7 @@ namespace Mapping
 								var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C528", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
 								var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C200", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
 								var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C554", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TCC", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq391_join(var13_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TCC", "http://www.galtarix.com/2014/edixml"), new seq391_join(var13_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -400,7 +400,7 @@ namespace Mapping
 								// Exactly one EQN with one C523 wraps all the source nodes. This
 								// differs from the loops below, which write one segment per source
 								// node.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EQN", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C523", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq396_join(closure.var15_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EQN", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C523", "http://www.galtarix.com/2014/edixml"), new seq396_join(closure.var15_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -415,7 +415,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TMD", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq397_join(closure.var16_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TMD", "http://www.galtarix.com/2014/edixml"), new seq397_join(closure.var16_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -437,7 +437,7 @@ namespace Mapping
 								// The MEA node itself is passed along with its cached parts, so
 								// the child sequence can still read fields that were not split out
 								// here.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq399_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var20_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq399_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var20_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -464,7 +464,7 @@ namespace Mapping
 								var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6140", var22_first));
 								// A DIM without C211 still produces a DIM element. How its empty
 								// parts are handled is left to seq402_seq_.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIM", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq402_seq_((Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, var22_first, var24_filter_elements_nodename, var26_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIM", "http://www.galtarix.com/2014/edixml"), new seq402_seq_((Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, var22_first, var24_filter_elements_nodename, var26_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -489,7 +489,7 @@ namespace Mapping
 								var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F9308", (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
 								// One SEL is written per source SEL, with its five parts cached
 								// separately.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SEL", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq404_join(var32_filter_elements_nodename, var31_filter_elements_nodename, var28_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SEL", "http://www.galtarix.com/2014/edixml"), new seq404_join(var32_filter_elements_nodename, var31_filter_elements_nodename, var28_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -515,7 +515,7 @@ namespace Mapping
 								var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3055", var34_first));
 								var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1131", var34_first));
 								var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8212", var34_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TPL", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C222", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq407_join(var36_filter_elements_nodename, var38_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, var35_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TPL", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C222", "http://www.galtarix.com/2014/edixml"), new seq407_join(var36_filter_elements_nodename, var38_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, var35_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -540,7 +540,7 @@ namespace Mapping
 								var45_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4447", (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current));
 								// Each FTX keeps its node plus the cached code, text and language
 								// parts, and these are passed to the child builder in this order.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq408_join((Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current, var41_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.galtarix.com/2014/edixml"), new seq408_join((Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current, var41_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -567,7 +567,7 @@ namespace Mapping
 								var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1154", var47_first));
 								// The whole SG43 node is passed too, so the child builder can
 								// reach segments other than the first RFF.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG43", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq411_join(var47_first, var51_filter_elements_nodename, var49_filter_elements_nodename, var48_filter_elements_nodename, var50_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG43", "http://www.galtarix.com/2014/edixml"), new seq411_join(var47_first, var51_filter_elements_nodename, var49_filter_elements_nodename, var48_filter_elements_nodename, var50_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -600,7 +600,7 @@ namespace Mapping
 								var62_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C059", var54_first));
 								// The party fields are cached one by one from that single NAD, and
 								// the argument order must match the seq414_join constructor.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG44", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq414_join(var54_first, var55_filter_elements_nodename, var61_filter_elements_nodename, var56_filter_elements_nodename, var62_filter_elements_nodename, var60_filter_elements_nodename, var58_filter_elements_nodename, var59_filter_elements_nodename, var57_filter_elements_nodename, var53_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG44", "http://www.galtarix.com/2014/edixml"), new seq414_join(var54_first, var55_filter_elements_nodename, var61_filter_elements_nodename, var56_filter_elements_nodename, var62_filter_elements_nodename, var60_filter_elements_nodename, var58_filter_elements_nodename, var59_filter_elements_nodename, var57_filter_elements_nodename, var53_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -625,7 +625,7 @@ namespace Mapping
 								var66_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C237", var65_first));
 								// The same qualified name captured for EQD is reused for the
 								// attached equipment.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG45", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq422_join(closure.var1_create_qname, var65_first, var66_filter_elements_nodename, var64_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG45", "http://www.galtarix.com/2014/edixml"), new seq422_join(closure.var1_create_qname, var65_first, var66_filter_elements_nodename, var64_filter_elements_nodename));
 								pos++;
 								return true;
 							}

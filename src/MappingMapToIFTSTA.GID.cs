@@ -157,7 +157,7 @@ namespace Mapping
 								state = 2;
 								// The GID content is built lazily by seq222_join from the values
 								// captured in the closure.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GID", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFTSTA.seq222_join(closure.var1_filter_elements_nodename, closure.var2_first));				
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GID", "http://www.kofax.com/2014/edixml"), new MappingMapToIFTSTA.seq222_join(closure.var1_filter_elements_nodename, closure.var2_first));				
 								pos++;
 								return true;
 							case 2:
@@ -184,7 +184,7 @@ namespace Mapping
 									// their own references through their join objects.
 									var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C218", (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
 									var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C524", (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HAN", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFTSTA.seq224_join(var6_filter_elements_nodename, var5_filter_elements_nodename));				
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HAN", "http://www.kofax.com/2014/edixml"), new MappingMapToIFTSTA.seq224_join(var6_filter_elements_nodename, var5_filter_elements_nodename));				
 									pos++;
 									return true;
 								}
@@ -215,7 +215,7 @@ namespace Mapping
 									// The arguments are passed in the parameter order seq227_join
 									// expects, which differs from the order in which they are read
 									// here. Keep that order when editing.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SGP", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFTSTA.seq227_join(var10_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var8_filter_elements_nodename));				
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SGP", "http://www.kofax.com/2014/edixml"), new MappingMapToIFTSTA.seq227_join(var10_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var8_filter_elements_nodename));				
 									pos++;
 									return true;
 								}
@@ -252,7 +252,7 @@ namespace Mapping
 									var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8364", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 									var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8255", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 									var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8126", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DGS", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFTSTA.seq229_join(var24_filter_elements_nodename, var20_filter_elements_nodename, var18_filter_elements_nodename, var23_filter_elements_nodename, var17_filter_elements_nodename, var26_filter_elements_nodename, var22_filter_elements_nodename, var28_filter_elements_nodename, var16_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, var15_filter_elements_nodename));				
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DGS", "http://www.kofax.com/2014/edixml"), new MappingMapToIFTSTA.seq229_join(var24_filter_elements_nodename, var20_filter_elements_nodename, var18_filter_elements_nodename, var23_filter_elements_nodename, var17_filter_elements_nodename, var26_filter_elements_nodename, var22_filter_elements_nodename, var28_filter_elements_nodename, var16_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, var15_filter_elements_nodename));				
 									pos++;
 									return true;
 								}
@@ -279,7 +279,7 @@ namespace Mapping
 									// The FTX source node itself is passed along with its
 									// component lists, so the join can also read content directly
 									// from that segment.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFTSTA.seq236_join((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current, var30_filter_elements_nodename, var31_filter_elements_nodename, var33_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename));				
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new MappingMapToIFTSTA.seq236_join((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current, var30_filter_elements_nodename, var31_filter_elements_nodename, var33_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename));				
 									pos++;
 									return true;
 								}
@@ -300,7 +300,7 @@ namespace Mapping
 								{
 									var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C288", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
 									var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C703", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GDS", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFTSTA.seq239_join(var37_filter_elements_nodename, var36_filter_elements_nodename));				
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GDS", "http://www.kofax.com/2014/edixml"), new MappingMapToIFTSTA.seq239_join(var37_filter_elements_nodename, var36_filter_elements_nodename));				
 									pos++;
 									return true;
 								}
@@ -325,7 +325,7 @@ namespace Mapping
 									var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C519", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
 									// As with FTX, the LOC source node is passed to the join along
 									// with its parts.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFTSTA.seq242_join((Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current, var40_filter_elements_nodename, var42_filter_elements_nodename, var39_filter_elements_nodename, var41_filter_elements_nodename));				
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new MappingMapToIFTSTA.seq242_join((Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current, var40_filter_elements_nodename, var42_filter_elements_nodename, var39_filter_elements_nodename, var41_filter_elements_nodename));				
 									pos++;
 									return true;
 								}
@@ -350,7 +350,7 @@ namespace Mapping
 									// QTY always gets exactly one C186 child element, wrapped as a
 									// one-item sequence by Box, whose content comes from the first
 									// source C186.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFTSTA.seq246_join(var44_first, var45_filter_elements_nodename))));				
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), new MappingMapToIFTSTA.seq246_join(var44_first, var45_filter_elements_nodename))));				
 									pos++;
 									return true;
 								}
@@ -376,7 +376,7 @@ namespace Mapping
 									var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C174", var48_first));
 									var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C502", var48_first));
 									var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7383", var48_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG24", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFTSTA.seq247_join(var48_first, var50_filter_elements_nodename, var49_filter_elements_nodename, var51_filter_elements_nodename, var47_filter_elements_nodename));				
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG24", "http://www.kofax.com/2014/edixml"), new MappingMapToIFTSTA.seq247_join(var48_first, var50_filter_elements_nodename, var49_filter_elements_nodename, var51_filter_elements_nodename, var47_filter_elements_nodename));				
 									pos++;
 									return true;
 								}
@@ -404,7 +404,7 @@ namespace Mapping
 									var57_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6008", var55_first));
 									var58_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6182", var55_first));
 									var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6140", var55_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG25", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFTSTA.seq252_join(var54_first, var55_first, var56_filter_elements_nodename, var59_filter_elements_nodename, var57_filter_elements_nodename, var58_filter_elements_nodename, var53_filter_elements_nodename));				
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG25", "http://www.kofax.com/2014/edixml"), new MappingMapToIFTSTA.seq252_join(var54_first, var55_first, var56_filter_elements_nodename, var59_filter_elements_nodename, var57_filter_elements_nodename, var58_filter_elements_nodename, var53_filter_elements_nodename));				
 									pos++;
 									return true;
 								}
@@ -432,7 +432,7 @@ namespace Mapping
 									var65_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1060", var61_first));
 									// The whole SG26 source node is also handed to the join, so it
 									// can read the group's other children as well.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG26", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFTSTA.seq256_join(var61_first, var62_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename, var65_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var60_filter_elements_nodename.Current));				
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG26", "http://www.kofax.com/2014/edixml"), new MappingMapToIFTSTA.seq256_join(var61_first, var62_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename, var65_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var60_filter_elements_nodename.Current));				
 									pos++;
 									return true;
 								}
@@ -458,7 +458,7 @@ namespace Mapping
 									var69_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4233", var67_first));
 									var70_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C827", var67_first));
 									var71_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C210", var67_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG27", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIFTSTA.seq259_join(var69_filter_elements_nodename, var71_filter_elements_nodename, var68_filter_elements_nodename, var70_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var66_filter_elements_nodename.Current));				
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG27", "http://www.kofax.com/2014/edixml"), new MappingMapToIFTSTA.seq259_join(var69_filter_elements_nodename, var71_filter_elements_nodename, var68_filter_elements_nodename, var70_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var66_filter_elements_nodename.Current));				
 									pos++;
 									return true;
 								}

@@ -28,7 +28,7 @@ namespace Mapping
 								// UNH is always emitted first. Its child join gets the same QName
 								// that is later passed to the UNT trailer in state 42, so the
 								// header and the trailer share that element name.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UNH", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq16_join(closure.var1_create_qname, closure.var2_first, closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UNH", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq16_join(closure.var1_create_qname, closure.var2_first, closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -37,7 +37,7 @@ namespace Mapping
 
 								// BGM is always emitted, even if the source has none, because no
 								// Exists check guards it.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BGM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq22_join(closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BGM", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq22_join(closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -53,7 +53,7 @@ namespace Mapping
 									state = 6;
 								}
 								else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GEI", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq25_join(closure.var19_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GEI", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq25_join(closure.var19_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -81,7 +81,7 @@ namespace Mapping
 									// C955 is cached per ATT item, so each output ATT reads only
 									// its own source item's C955 children.
 									var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C955", (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ATT", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq27_join((Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, var22_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ATT", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq27_join((Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, var22_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -100,7 +100,7 @@ namespace Mapping
 									state = 12;
 								}
 								else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq30_join(closure.var23_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTA", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq30_join(closure.var23_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -128,7 +128,7 @@ namespace Mapping
 									var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1060", var25_first));
 									// RFF wraps exactly one C506, which is why Box is used here
 									// instead of a child sequence.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq32_join(var25_first, var28_filter_elements_nodename, var27_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq32_join(var25_first, var28_filter_elements_nodename, var27_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -147,7 +147,7 @@ namespace Mapping
 								else {
 									// QTY always wraps a single C186 built from the cached source
 									// sequence.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq33_join(closure.var30_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq33_join(closure.var30_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -160,7 +160,7 @@ namespace Mapping
 									state = 21;
 								}
 								else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SEQ", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq34_join(closure.var31_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SEQ", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq34_join(closure.var31_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -183,7 +183,7 @@ namespace Mapping
 									var33_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C507", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
 									var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2380", var33_first));
 									var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2379", var33_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq36_join(var33_first, var34_filter_elements_nodename, var35_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq36_join(var33_first, var34_filter_elements_nodename, var35_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -215,7 +215,7 @@ namespace Mapping
 									var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C206", var37_first));
 									var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3397", var37_first));
 									var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3403", var37_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq37_join(var37_first, var40_filter_elements_nodename, var38_filter_elements_nodename, var42_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG1", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq37_join(var37_first, var40_filter_elements_nodename, var38_filter_elements_nodename, var42_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -247,7 +247,7 @@ namespace Mapping
 									var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3055", var46_first));
 									var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3055", var45_first));
 									var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1131", var46_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG3", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq48_join(var46_first, var51_filter_elements_nodename, var49_filter_elements_nodename, var48_filter_elements_nodename, var47_filter_elements_nodename, var50_filter_elements_nodename, var45_first, (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG3", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq48_join(var46_first, var51_filter_elements_nodename, var49_filter_elements_nodename, var48_filter_elements_nodename, var47_filter_elements_nodename, var50_filter_elements_nodename, var45_first, (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -284,7 +284,7 @@ namespace Mapping
 									var62_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C082", var59_first));
 									var63_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1229", var59_first));
 									var64_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3403", var59_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG7", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq100_join(var58_create_qname, var55_create_qname, var59_first, var61_filter_elements_nodename, var62_filter_elements_nodename, var64_filter_elements_nodename, var60_filter_elements_nodename, var63_filter_elements_nodename, var54_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current, var53_filter_elements_nodename, var56_filter_elements_nodename, var57_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG7", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq100_join(var58_create_qname, var55_create_qname, var59_first, var61_filter_elements_nodename, var62_filter_elements_nodename, var64_filter_elements_nodename, var60_filter_elements_nodename, var63_filter_elements_nodename, var54_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current, var53_filter_elements_nodename, var56_filter_elements_nodename, var57_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -314,7 +314,7 @@ namespace Mapping
 									var70_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C019", var67_first));
 									var71_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2151", var67_first));
 									var72_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2009", var67_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG13", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq204_join(var67_first, var70_filter_elements_nodename, var68_filter_elements_nodename, var72_filter_elements_nodename, var71_filter_elements_nodename, var69_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var65_filter_elements_nodename.Current, var66_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG13", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq204_join(var67_first, var70_filter_elements_nodename, var68_filter_elements_nodename, var72_filter_elements_nodename, var71_filter_elements_nodename, var69_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var65_filter_elements_nodename.Current, var66_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -342,7 +342,7 @@ namespace Mapping
 									var76_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("ROD", (Dalnezo.Mapforce.IMFNode)var73_filter_elements_nodename.Current));
 									var77_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C851", var76_first));
 									var78_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C852", var76_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG17", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq245_join(var75_create_qname, var77_filter_elements_nodename, var78_filter_elements_nodename, var74_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var73_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG17", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq245_join(var75_create_qname, var77_filter_elements_nodename, var78_filter_elements_nodename, var74_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var73_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -381,7 +381,7 @@ namespace Mapping
 									var83_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C507", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DTM", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current))));
 									var84_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2379", var83_first));
 									var85_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2380", var83_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG33", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq497_join(var82_create_qname, var80_create_qname, var81_create_qname, var83_first, var85_filter_elements_nodename, var84_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG33", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq497_join(var82_create_qname, var80_create_qname, var81_create_qname, var83_first, var85_filter_elements_nodename, var84_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -397,7 +397,7 @@ namespace Mapping
 								// UNT is always the last segment. It is built from
 								// closure.var86_first and the header's QName that was also used in
 								// UNH.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UNT", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq560_seq_(closure.var86_first, closure.var1_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UNT", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq560_seq_(closure.var86_first, closure.var1_create_qname));
 								pos++;
 								return true;
 						}
@@ -537,7 +537,7 @@ namespace Mapping
 
 								// S009 is always emitted. Its children come from var3_first and
 								// three captured sequences through seq17_join.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S009", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq17_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S009", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq17_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -563,7 +563,7 @@ namespace Mapping
 									state = 9;
 								}
 								else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S010", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq18_join(closure.var9_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S010", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq18_join(closure.var9_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -576,7 +576,7 @@ namespace Mapping
 									state = 12;
 								}
 								else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S016", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq19_join(closure.var10_filter_elements_nodename, closure.var4_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S016", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq19_join(closure.var10_filter_elements_nodename, closure.var4_create_qname));
 									pos++;
 									return true;
 								}
@@ -589,7 +589,7 @@ namespace Mapping
 									state = 15;
 								}
 								else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S017", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq20_join(closure.var11_filter_elements_nodename, closure.var4_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S017", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq20_join(closure.var11_filter_elements_nodename, closure.var4_create_qname));
 									pos++;
 									return true;
 								}
@@ -604,7 +604,7 @@ namespace Mapping
 									state = 0;
 								}
 								else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S018", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq21_join(closure.var12_filter_elements_nodename, closure.var4_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("S018", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq21_join(closure.var12_filter_elements_nodename, closure.var4_create_qname));
 									pos++;
 									return true;
 								}

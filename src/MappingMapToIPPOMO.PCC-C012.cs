@@ -98,7 +98,7 @@ namespace Mapping
 								// PCC is emitted even when both of its source sequences are empty.
 								// In that case it is an element with no children, because
 								// seq403_join writes C820 and F4522 only when they exist.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCC", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)new seq403_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename)));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCC", "http://www.kofax.com/2014/edixml"), (new seq403_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename)));
 								pos++;
 								return true;
 							}
@@ -115,7 +115,7 @@ namespace Mapping
 									break;								
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GEI", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)new seq405_join(closure.var3_filter_elements_nodename)));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GEI", "http://www.kofax.com/2014/edixml"), (new seq405_join(closure.var3_filter_elements_nodename)));
 								pos++;
 								return true;
 							}
@@ -177,7 +177,7 @@ namespace Mapping
 							// The MOA gets exactly one C516 child, boxed as a single-item
 							// sequence. The values are cached in fields because seq407_join reads
 							// them lazily after this method has returned.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)new seq407_join(var6_first, var7_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, var10_filter_elements_nodename)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), (new seq407_join(var6_first, var7_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, var10_filter_elements_nodename)))));
 							pos++;
 							return true;
 						}
@@ -215,7 +215,7 @@ namespace Mapping
 							// The arguments go to seq408_join in the order F5482, F5249, F1131,
 							// F3055, F4405. This is not the order in which they were filtered, so
 							// the argument positions must match that constructor.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)new seq408_join(var13_first, var14_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var12_filter_elements_nodename)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), (new seq408_join(var13_first, var14_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var12_filter_elements_nodename)));
 							pos++;
 							return true;
 						}
@@ -243,7 +243,7 @@ namespace Mapping
 							var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C811", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
 							var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C812", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
 							
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QRS", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)new seq410_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename, var20_filter_elements_nodename)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QRS", "http://www.kofax.com/2014/edixml"), (new seq410_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename, var20_filter_elements_nodename)));
 							pos++;
 							return true;
 						}
@@ -270,7 +270,7 @@ namespace Mapping
 							var22_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C186", (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current));
 							var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6411", var22_first));
 							
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)new seq413_join(var22_first, var23_filter_elements_nodename)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), (new seq413_join(var22_first, var23_filter_elements_nodename)))));
 							pos++;
 							return true;
 						}
@@ -298,7 +298,7 @@ namespace Mapping
 							var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2380", var25_first));
 							var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2379", var25_first));
 							
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)new seq414_join(var25_first, var26_filter_elements_nodename, var27_filter_elements_nodename)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), (new seq414_join(var25_first, var26_filter_elements_nodename, var27_filter_elements_nodename)))));
 							pos++;
 							return true;
 						}
@@ -329,7 +329,7 @@ namespace Mapping
 							var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C108", (Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current));
 							var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4447", (Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current));
 							
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)new seq415_join((Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current, var29_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename, var33_filter_elements_nodename)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), (new seq415_join((Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current, var29_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename, var33_filter_elements_nodename)));
 							pos++;
 							return true;
 						}
@@ -364,7 +364,7 @@ namespace Mapping
 							// The four create_qname values come from the outer closure and are
 							// shared by every SG28 element, so their names are built once and not
 							// once per group.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG28", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)new seq418_join(var35_first, var37_filter_elements_nodename, var38_filter_elements_nodename, var36_filter_elements_nodename, var40_filter_elements_nodename, var39_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current, closure.var41_create_qname, closure.var42_create_qname, closure.var43_create_qname, closure.var44_create_qname)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG28", "http://www.kofax.com/2014/edixml"), (new seq418_join(var35_first, var37_filter_elements_nodename, var38_filter_elements_nodename, var36_filter_elements_nodename, var40_filter_elements_nodename, var39_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current, closure.var41_create_qname, closure.var42_create_qname, closure.var43_create_qname, closure.var44_create_qname)));
 							pos++;
 							return true;
 						}
@@ -394,7 +394,7 @@ namespace Mapping
 							var47_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("ATT", (Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current));
 							var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C955", var47_first));
 							
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG29", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)new seq426_join(var47_first, var48_filter_elements_nodename, var46_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG29", "http://www.kofax.com/2014/edixml"), (new seq426_join(var47_first, var48_filter_elements_nodename, var46_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						}
@@ -491,7 +491,7 @@ namespace Mapping
 									break;								
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C820", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)new seq404_join(closure.var1_filter_elements_nodename)));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C820", "http://www.kofax.com/2014/edixml"), (new seq404_join(closure.var1_filter_elements_nodename)));
 								pos++;
 								return true;
 							}
@@ -688,7 +688,7 @@ namespace Mapping
 								
 								// C012 is handed the whole GEI sequence and not just the C012
 								// node. seq406_join does its own lookup from there.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C012", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)new seq406_join(closure.var1_filter_elements_nodename)));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C012", "http://www.kofax.com/2014/edixml"), (new seq406_join(closure.var1_filter_elements_nodename)));
 								pos++;
 								return true;
 							}

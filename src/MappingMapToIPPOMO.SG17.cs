@@ -37,7 +37,7 @@ namespace Mapping
 							// Case 1 always yields exactly one element, even when both of its
 							// filtered inputs are empty. Only its children depend on the input.
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq246_join(closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToIPPOMO.seq246_join(closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 							case 2:
@@ -54,7 +54,7 @@ namespace Mapping
 								// One GEI element wraps the whole var4 sequence. A single GEI
 								// therefore holds every matching input node instead of producing
 								// one GEI per node.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GEI", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq249_join(closure.var4_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GEI", "http://www.galtarix.com/2014/edixml"), new MappingMapToIPPOMO.seq249_join(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -96,7 +96,7 @@ namespace Mapping
 								// (F1154 comes before F1156 and F1056). This must match the
 								// seq251_join constructor, and swapping them would put field
 								// values under the wrong elements.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq251_join(var7_first, var10_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, var11_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.galtarix.com/2014/edixml"), new MappingMapToIPPOMO.seq251_join(var7_first, var10_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, var11_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -125,7 +125,7 @@ namespace Mapping
 								var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2379", var13_first));
 								// Box wraps the single C507 element as a one-item sequence, which
 								// is the children argument CreateElement expects.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq252_join(var13_first, var14_filter_elements_nodename, var15_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.galtarix.com/2014/edixml"), new MappingMapToIPPOMO.seq252_join(var13_first, var14_filter_elements_nodename, var15_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -148,7 +148,7 @@ namespace Mapping
 								// C955 sequence, so the join can reach fields of the segment
 								// directly.
 								var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C955", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ATT", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq253_join((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ATT", "http://www.galtarix.com/2014/edixml"), new MappingMapToIPPOMO.seq253_join((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -170,7 +170,7 @@ namespace Mapping
 								// As with RFF and DTM, only the first C186 of each QTY is copied.
 								var19_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C186", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
 								var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6411", var19_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq256_join(var19_first, var20_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.galtarix.com/2014/edixml"), new MappingMapToIPPOMO.seq256_join(var19_first, var20_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -196,7 +196,7 @@ namespace Mapping
 								var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6343", var22_first));
 								var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6345", var22_first));
 								var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4405", var22_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq257_join(var22_first, var23_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.galtarix.com/2014/edixml"), new MappingMapToIPPOMO.seq257_join(var22_first, var23_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -221,7 +221,7 @@ namespace Mapping
 								var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C502", (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
 								var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7383", (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
 								var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C174", (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq258_join((Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new MappingMapToIPPOMO.seq258_join((Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -248,7 +248,7 @@ namespace Mapping
 								var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3164", (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current));
 								var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C090", (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current));
 								var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3251", (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ADR", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq261_join(var33_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename, var36_filter_elements_nodename, var32_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ADR", "http://www.galtarix.com/2014/edixml"), new MappingMapToIPPOMO.seq261_join(var33_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename, var36_filter_elements_nodename, var32_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -275,7 +275,7 @@ namespace Mapping
 								var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1131", var39_first));
 								var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3055", var39_first));
 								var43_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F5249", var39_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq266_join(var39_first, var40_filter_elements_nodename, var43_filter_elements_nodename, var41_filter_elements_nodename, var42_filter_elements_nodename, var38_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.galtarix.com/2014/edixml"), new MappingMapToIPPOMO.seq266_join(var39_first, var40_filter_elements_nodename, var43_filter_elements_nodename, var41_filter_elements_nodename, var42_filter_elements_nodename, var38_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -298,7 +298,7 @@ namespace Mapping
 								// the first.
 								var45_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C811", (Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current));
 								var46_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C812", (Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QRS", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq268_join((Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current, var45_filter_elements_nodename, var46_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QRS", "http://www.galtarix.com/2014/edixml"), new MappingMapToIPPOMO.seq268_join((Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current, var45_filter_elements_nodename, var46_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -324,7 +324,7 @@ namespace Mapping
 								var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current));
 								var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C108", (Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current));
 								var52_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4447", (Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq271_join((Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current, var48_filter_elements_nodename, var49_filter_elements_nodename, var51_filter_elements_nodename, var50_filter_elements_nodename, var52_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.galtarix.com/2014/edixml"), new MappingMapToIPPOMO.seq271_join((Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current, var48_filter_elements_nodename, var49_filter_elements_nodename, var51_filter_elements_nodename, var50_filter_elements_nodename, var52_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -354,7 +354,7 @@ namespace Mapping
 								var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C206", var56_first));
 								var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3397", var56_first));
 								var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3403", var56_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG18", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq274_join(var56_first, var59_filter_elements_nodename, var57_filter_elements_nodename, var61_filter_elements_nodename, var60_filter_elements_nodename, var58_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG18", "http://www.galtarix.com/2014/edixml"), new MappingMapToIPPOMO.seq274_join(var56_first, var59_filter_elements_nodename, var57_filter_elements_nodename, var61_filter_elements_nodename, var60_filter_elements_nodename, var58_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -384,7 +384,7 @@ namespace Mapping
 								var69_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8249", var65_first));
 								var70_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C224", var65_first));
 								var71_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8077", var65_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG19", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq289_join(var65_first, var68_filter_elements_nodename, var70_filter_elements_nodename, var71_filter_elements_nodename, var69_filter_elements_nodename, var66_filter_elements_nodename, var67_filter_elements_nodename, var64_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current, var63_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG19", "http://www.galtarix.com/2014/edixml"), new MappingMapToIPPOMO.seq289_join(var65_first, var68_filter_elements_nodename, var70_filter_elements_nodename, var71_filter_elements_nodename, var69_filter_elements_nodename, var66_filter_elements_nodename, var67_filter_elements_nodename, var64_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current, var63_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -419,7 +419,7 @@ namespace Mapping
 								var82_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1001", var80_first));
 								var83_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1131", var80_first));
 								var84_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3055", var80_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG20", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq310_join(var82_filter_elements_nodename, var83_filter_elements_nodename, var84_filter_elements_nodename, var81_filter_elements_nodename, var79_filter_elements_nodename, var78_filter_elements_nodename, var76_filter_elements_nodename, var77_filter_elements_nodename, var73_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var72_filter_elements_nodename.Current, var74_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG20", "http://www.galtarix.com/2014/edixml"), new MappingMapToIPPOMO.seq310_join(var82_filter_elements_nodename, var83_filter_elements_nodename, var84_filter_elements_nodename, var81_filter_elements_nodename, var79_filter_elements_nodename, var78_filter_elements_nodename, var76_filter_elements_nodename, var77_filter_elements_nodename, var73_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var72_filter_elements_nodename.Current, var74_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -447,7 +447,7 @@ namespace Mapping
 								var90_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F9635", var88_first));
 								var91_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C004", var88_first));
 								var92_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1229", var88_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG21", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq323_join(var90_filter_elements_nodename, var91_filter_elements_nodename, var89_filter_elements_nodename, var88_first, var92_filter_elements_nodename, var87_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var85_filter_elements_nodename.Current, var86_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG21", "http://www.galtarix.com/2014/edixml"), new MappingMapToIPPOMO.seq323_join(var90_filter_elements_nodename, var91_filter_elements_nodename, var89_filter_elements_nodename, var88_first, var92_filter_elements_nodename, var87_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var85_filter_elements_nodename.Current, var86_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -495,7 +495,7 @@ namespace Mapping
 								// closure.var1_create_qname is passed in again here, so
 								// seq363_join can reuse the QName of the first element yielded by
 								// this enumerator.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG23", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq363_join(var97_create_qname, var95_create_qname, var94_create_qname, var102_first, var107_filter_elements_nodename, var108_filter_elements_nodename, var98_create_qname, var109_filter_elements_nodename, var110_filter_elements_nodename, var106_filter_elements_nodename, var103_first, var96_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var93_filter_elements_nodename.Current, closure.var1_create_qname, var105_filter_elements_nodename, var111_filter_elements_nodename, var101_filter_elements_nodename, var100_first));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG23", "http://www.galtarix.com/2014/edixml"), new MappingMapToIPPOMO.seq363_join(var97_create_qname, var95_create_qname, var94_create_qname, var102_first, var107_filter_elements_nodename, var108_filter_elements_nodename, var98_create_qname, var109_filter_elements_nodename, var110_filter_elements_nodename, var106_filter_elements_nodename, var103_first, var96_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var93_filter_elements_nodename.Current, closure.var1_create_qname, var105_filter_elements_nodename, var111_filter_elements_nodename, var101_filter_elements_nodename, var100_first));
 								pos++;
 								return true;
 							}

@@ -114,7 +114,7 @@ namespace Mapping
   						// this step has no Exists check. Its children come from the closure
   						// sequences that seq324_join reads.
   						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EVE", "http://www.galtarix.com/2014/edixml"),
-  							(System.Collections.IEnumerable)new MappingMapToIPPOMO.seq324_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_first, closure.var5_filter_elements_nodename)
+  							new MappingMapToIPPOMO.seq324_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_first, closure.var5_filter_elements_nodename)
   						);
   						pos++;
   						return true;
@@ -131,7 +131,7 @@ namespace Mapping
   							break;
 
   						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GEI", "http://www.galtarix.com/2014/edixml"),
-  							(System.Collections.IEnumerable)new MappingMapToIPPOMO.seq328_join(closure.var6_filter_elements_nodename)
+  							new MappingMapToIPPOMO.seq328_join(closure.var6_filter_elements_nodename)
   						);
   						pos++;
   						return true;
@@ -168,7 +168,7 @@ namespace Mapping
   							Dalnezo.Functions.Core.FilterElements("C812", (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current)
   						);
   						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QRS", "http://www.galtarix.com/2014/edixml"),
-  							(System.Collections.IEnumerable)new MappingMapToIPPOMO.seq330_join((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var10_filter_elements_nodename)
+  							new MappingMapToIPPOMO.seq330_join((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var10_filter_elements_nodename)
   						);
   						pos++;
   						return true;
@@ -222,7 +222,7 @@ namespace Mapping
   						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.galtarix.com/2014/edixml"),
   							Dalnezo.Functions.Core.Box(
   								Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.galtarix.com/2014/edixml"),
-  									(System.Collections.IEnumerable)new MappingMapToIPPOMO.seq333_join(var12_first, var15_filter_elements_nodename, var14_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename)
+  									new MappingMapToIPPOMO.seq333_join(var12_first, var15_filter_elements_nodename, var14_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename)
   								)
   							)
   						);
@@ -255,7 +255,7 @@ namespace Mapping
   							Dalnezo.Functions.Core.FilterElements("C955", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current)
   						);
   						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ATT", "http://www.galtarix.com/2014/edixml"),
-  							(System.Collections.IEnumerable)new MappingMapToIPPOMO.seq334_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename)
+  							new MappingMapToIPPOMO.seq334_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename)
   						);
   						pos++;
   						return true;
@@ -274,7 +274,7 @@ namespace Mapping
   							break;
 
   						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ICD", "http://www.galtarix.com/2014/edixml"),
-  							(System.Collections.IEnumerable)new MappingMapToIPPOMO.seq337_seq_(closure.var19_filter_elements_nodename)
+  							new MappingMapToIPPOMO.seq337_seq_(closure.var19_filter_elements_nodename)
   						);
   						pos++;
   						return true;
@@ -319,7 +319,7 @@ namespace Mapping
   						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.galtarix.com/2014/edixml"),
   							Dalnezo.Functions.Core.Box(
   								Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C516", "http://www.galtarix.com/2014/edixml"),
-  									(System.Collections.IEnumerable)new MappingMapToIPPOMO.seq340_join(var21_first, var22_filter_elements_nodename, var24_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename)
+  									new MappingMapToIPPOMO.seq340_join(var21_first, var22_filter_elements_nodename, var24_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename)
   								)
   							)
   						);
@@ -362,7 +362,7 @@ namespace Mapping
   						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"),
   							Dalnezo.Functions.Core.Box(
   								Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.galtarix.com/2014/edixml"),
-  									(System.Collections.IEnumerable)new MappingMapToIPPOMO.seq341_join(var27_first, var28_filter_elements_nodename, var29_filter_elements_nodename)
+  									new MappingMapToIPPOMO.seq341_join(var27_first, var28_filter_elements_nodename, var29_filter_elements_nodename)
   								)
   							)
   						);
@@ -400,7 +400,7 @@ namespace Mapping
   						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"),
   							Dalnezo.Functions.Core.Box(
   								Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.galtarix.com/2014/edixml"),
-  									(System.Collections.IEnumerable)new MappingMapToIPPOMO.seq342_join(var31_first, var32_filter_elements_nodename)
+  									new MappingMapToIPPOMO.seq342_join(var31_first, var32_filter_elements_nodename)
   								)
   							)
   						);
@@ -450,7 +450,7 @@ namespace Mapping
   							Dalnezo.Functions.Core.FilterElements("F5249", var35_first)
   						);
   						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.galtarix.com/2014/edixml"),
-  							(System.Collections.IEnumerable)new MappingMapToIPPOMO.seq343_join(var35_first, var36_filter_elements_nodename, var39_filter_elements_nodename, var37_filter_elements_nodename, var38_filter_elements_nodename, var34_filter_elements_nodename)
+  							new MappingMapToIPPOMO.seq343_join(var35_first, var36_filter_elements_nodename, var39_filter_elements_nodename, var37_filter_elements_nodename, var38_filter_elements_nodename, var34_filter_elements_nodename)
   						);
   						pos++;
   						return true;
@@ -496,7 +496,7 @@ namespace Mapping
   							Dalnezo.Functions.Core.FilterElements("F4447", (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current)
   						);
   						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.galtarix.com/2014/edixml"),
-  							(System.Collections.IEnumerable)new MappingMapToIPPOMO.seq345_join((Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current, var41_filter_elements_nodename, var42_filter_elements_nodename, var44_filter_elements_nodename, var43_filter_elements_nodename, var45_filter_elements_nodename)
+  							new MappingMapToIPPOMO.seq345_join((Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current, var41_filter_elements_nodename, var42_filter_elements_nodename, var44_filter_elements_nodename, var43_filter_elements_nodename, var45_filter_elements_nodename)
   						);
   						pos++;
   						return true;
@@ -554,7 +554,7 @@ namespace Mapping
   						// cached parts, so seq348_join can read further children from it. The
   						// argument order must match that constructor.
   						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG22", "http://www.galtarix.com/2014/edixml"),
-  							(System.Collections.IEnumerable)new MappingMapToIPPOMO.seq348_join(var49_first, var52_filter_elements_nodename, var50_filter_elements_nodename, var54_filter_elements_nodename, var53_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current, var47_filter_elements_nodename)
+  							new MappingMapToIPPOMO.seq348_join(var49_first, var52_filter_elements_nodename, var50_filter_elements_nodename, var54_filter_elements_nodename, var53_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current, var47_filter_elements_nodename)
   						);
   						pos++;
   						return true;
@@ -684,7 +684,7 @@ namespace Mapping
   							break;
 
   						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C004", "http://www.galtarix.com/2014/edixml"),
-  							(System.Collections.IEnumerable)new MappingMapToIPPOMO.seq325_join(closure.var2_filter_elements_nodename)
+  							new MappingMapToIPPOMO.seq325_join(closure.var2_filter_elements_nodename)
   						);
   						pos++;
   						return true;
@@ -698,7 +698,7 @@ namespace Mapping
   							break;
 
   						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C030", "http://www.galtarix.com/2014/edixml"),
-  							(System.Collections.IEnumerable)new MappingMapToIPPOMO.seq326_join(closure.var3_filter_elements_nodename)
+  							new MappingMapToIPPOMO.seq326_join(closure.var3_filter_elements_nodename)
   						);
   						pos++;
   						return true;
@@ -741,7 +741,7 @@ namespace Mapping
   						// the order the caches are built in. This must match the parameters of
   						// seq327_join.
   						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C063", "http://www.galtarix.com/2014/edixml"),
-  							(System.Collections.IEnumerable)new MappingMapToIPPOMO.seq327_join(var6_filter_elements_nodename, var8_filter_elements_nodename, var7_filter_elements_nodename, var9_filter_elements_nodename)
+  							new MappingMapToIPPOMO.seq327_join(var6_filter_elements_nodename, var8_filter_elements_nodename, var7_filter_elements_nodename, var9_filter_elements_nodename)
   						);
   						pos++;
   						return true;

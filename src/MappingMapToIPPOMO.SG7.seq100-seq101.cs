@@ -29,7 +29,7 @@ namespace Mapping {
 							// The first element always comes out, even when its child sequences
 							// are empty. Its name and content come from the values captured in the
 							// closure and passed on to seq101_join.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq101_join(closure.var2_create_qname, closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, new MappingMapToIPPOMO.seq101_join(closure.var2_create_qname, closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -38,7 +38,7 @@ namespace Mapping {
 							// to the ATT loop.
 							state = 5;
 							if (Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GEI", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq105_join(closure.var9_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GEI", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq105_join(closure.var9_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -65,7 +65,7 @@ namespace Mapping {
 							// each source segment. The child join then reads them from the cache
 							// and does not filter the node again.
 							var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C955", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ATT", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq107_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ATT", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq107_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename));
 							pos++;
 							return true;
 						case 7:
@@ -78,7 +78,7 @@ namespace Mapping {
 							// PCD follows the same rule as GEI. It is written once when the
 							// captured sequence is non-empty and left out otherwise.
 							if (Dalnezo.Functions.Core.Exists(closure.var13_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq110_join(closure.var13_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq110_join(closure.var13_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -102,7 +102,7 @@ namespace Mapping {
 							var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1060", var15_first));
 							// RFF gets exactly one C506 child, built by seq112_join from the
 							// fields of the first composite.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq112_join(var15_first, var18_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq112_join(var15_first, var18_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 13:
@@ -121,7 +121,7 @@ namespace Mapping {
 							var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3480", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
 							var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F9035", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
 							var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C951", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EMP", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq113_join((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EMP", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq113_join((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename));
 							pos++;
 							return true;
 						case 16:
@@ -140,7 +140,7 @@ namespace Mapping {
 							var27_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C507", (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
 							var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2380", var27_first));
 							var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2379", var27_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq117_join(var27_first, var28_filter_elements_nodename, var29_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq117_join(var27_first, var28_filter_elements_nodename, var29_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 19:
@@ -159,7 +159,7 @@ namespace Mapping {
 							var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C945", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 							var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C944", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 							var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C960", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq118_join((Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var31_filter_elements_nodename, var34_filter_elements_nodename, var33_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEM", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq118_join((Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var31_filter_elements_nodename, var34_filter_elements_nodename, var33_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename));
 							pos++;
 							return true;
 						case 22:
@@ -177,7 +177,7 @@ namespace Mapping {
 							// composite and not from the QTY segment itself.
 							var37_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C186", (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
 							var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6411", var37_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq124_join(var37_first, var38_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq124_join(var37_first, var38_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 25:
@@ -188,7 +188,7 @@ namespace Mapping {
 							// captured sequence has at least one item. They come after all QTY
 							// segments and before QRS.
 							if (Dalnezo.Functions.Core.Exists(closure.var39_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REL", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq125_join(closure.var39_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REL", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq125_join(closure.var39_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -196,7 +196,7 @@ namespace Mapping {
 						case 29:
 							state = 32;
 							if (Dalnezo.Functions.Core.Exists(closure.var40_filter_elements_nodename)) {
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq127_join(closure.var40_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq127_join(closure.var40_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -212,7 +212,7 @@ namespace Mapping {
 							}
 							var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C811", (Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current));
 							var43_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C812", (Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QRS", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq131_join((Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current, var42_filter_elements_nodename, var43_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QRS", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq131_join((Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current, var42_filter_elements_nodename, var43_filter_elements_nodename));
 							pos++;
 							return true;
 						case 34:
@@ -231,7 +231,7 @@ namespace Mapping {
 							var47_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current));
 							var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C108", (Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current));
 							var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4447", (Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq134_join((Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current, var45_filter_elements_nodename, var46_filter_elements_nodename, var48_filter_elements_nodename, var47_filter_elements_nodename, var49_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq134_join((Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current, var45_filter_elements_nodename, var46_filter_elements_nodename, var48_filter_elements_nodename, var47_filter_elements_nodename, var49_filter_elements_nodename));
 							pos++;
 							return true;
 						case 37:
@@ -257,7 +257,7 @@ namespace Mapping {
 							// The arguments are positional. seq137_join receives them in this
 							// exact order, and that order differs from the order in which they
 							// were filtered, so keep both sides in step when editing.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG8", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq137_join(var54_filter_elements_nodename, var56_filter_elements_nodename, var53_filter_elements_nodename, var57_filter_elements_nodename, var55_filter_elements_nodename, var52_first, var51_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG8", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq137_join(var54_filter_elements_nodename, var56_filter_elements_nodename, var53_filter_elements_nodename, var57_filter_elements_nodename, var55_filter_elements_nodename, var52_first, var51_filter_elements_nodename));
 							pos++;
 							return true;
 						case 40:
@@ -276,7 +276,7 @@ namespace Mapping {
 							var59_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CTA", (Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current));
 							var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3139", var59_first));
 							var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C056", var59_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG9", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq144_join(var60_filter_elements_nodename, var61_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG9", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq144_join(var60_filter_elements_nodename, var61_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 43:
@@ -301,7 +301,7 @@ namespace Mapping {
 							// SG10 also gets the two qualified names captured by the outer
 							// closure, so the nested output can reuse the same element names as
 							// the first element.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG10", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq149_join(var66_filter_elements_nodename, var67_filter_elements_nodename, var65_filter_elements_nodename, var64_first, var68_filter_elements_nodename, var63_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current, closure.var1_create_qname, closure.var2_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG10", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq149_join(var66_filter_elements_nodename, var67_filter_elements_nodename, var65_filter_elements_nodename, var64_first, var68_filter_elements_nodename, var63_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current, closure.var1_create_qname, closure.var2_create_qname));
 							pos++;
 							return true;
 						case 46:
@@ -333,7 +333,7 @@ namespace Mapping {
 							// This call takes eleven positional arguments, in an order unlike the
 							// order of the filtering above. Every FTX and LOC in the group is
 							// passed on, not just the first.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG12", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToIPPOMO.seq189_join(var79_filter_elements_nodename, var80_filter_elements_nodename, var81_filter_elements_nodename, var78_filter_elements_nodename, var76_filter_elements_nodename, var75_filter_elements_nodename, var73_filter_elements_nodename, var74_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var69_filter_elements_nodename.Current, var71_filter_elements_nodename, var70_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG12", "http://www.kofax.com/2014/edixml"), new MappingMapToIPPOMO.seq189_join(var79_filter_elements_nodename, var80_filter_elements_nodename, var81_filter_elements_nodename, var78_filter_elements_nodename, var76_filter_elements_nodename, var75_filter_elements_nodename, var73_filter_elements_nodename, var74_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var69_filter_elements_nodename.Current, var71_filter_elements_nodename, var70_filter_elements_nodename));
 							pos++;
 							return true;
 						case 49:

@@ -57,7 +57,7 @@ namespace Mapping
 								// C107 content is built lazily by seq59_join from the same cached
 								// source sequence. Its children are only read when the element
 								// itself is written.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C107","http://www.galtarix.com/2014/edixml"),(System.Collections.IEnumerable)new MappingMapToJAPRES.seq59_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C107","http://www.galtarix.com/2014/edixml"),new MappingMapToJAPRES.seq59_join(closure.var3_filter_elements_nodename));
 								pos++;
 								state = 8;
 								return true;
@@ -71,7 +71,7 @@ namespace Mapping
 								}
 								// Only C108 is built through a map, so it can hold several F4440
 								// children.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C108","http://www.galtarix.com/2014/edixml"),(System.Collections.IEnumerable)new MappingMapToJAPRES.seq60_map(closure.var4_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C108","http://www.galtarix.com/2014/edixml"),new MappingMapToJAPRES.seq60_map(closure.var4_filter_elements_nodename));
 								pos++;
 								state = 11;
 								return true;
@@ -364,7 +364,7 @@ namespace Mapping
 							{
 								// PNA is always emitted. Its content comes from the sequences
 								// passed into this join.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PNA","http://www.galtarix.com/2014/edixml"),(System.Collections.IEnumerable)new MappingMapToJAPRES.seq62_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PNA","http://www.galtarix.com/2014/edixml"),new MappingMapToJAPRES.seq62_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								state = 2;
 								return true;
@@ -397,7 +397,7 @@ namespace Mapping
 								// The argument order here follows the constructor of seq66_join,
 								// not the order in which the sequences were filtered. Swapping
 								// them would map source fields to the wrong target elements.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ADR","http://www.galtarix.com/2014/edixml"),(System.Collections.IEnumerable)new MappingMapToJAPRES.seq66_join(var12_filter_elements_nodename, var10_filter_elements_nodename, var9_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ADR","http://www.galtarix.com/2014/edixml"),new MappingMapToJAPRES.seq66_join(var12_filter_elements_nodename, var10_filter_elements_nodename, var9_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 								pos++;
 								state = 3;
 								return true;
@@ -421,7 +421,7 @@ namespace Mapping
 								// The boxed C507 element becomes the single child of DTM. So at
 								// most one DTM is produced, however many date entries var14
 								// supplies.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507","http://www.galtarix.com/2014/edixml"),(System.Collections.IEnumerable)new MappingMapToJAPRES.seq71_join(closure.var14_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507","http://www.galtarix.com/2014/edixml"),new MappingMapToJAPRES.seq71_join(closure.var14_filter_elements_nodename))));
 								pos++;
 								state = 8;
 								return true;
@@ -446,7 +446,7 @@ namespace Mapping
 								var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C517",(Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
 								var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C553",(Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
 								var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C519",(Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LOC","http://www.galtarix.com/2014/edixml"),(System.Collections.IEnumerable)new MappingMapToJAPRES.seq72_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var17_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename, var16_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LOC","http://www.galtarix.com/2014/edixml"),new MappingMapToJAPRES.seq72_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var17_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename, var16_filter_elements_nodename));
 								pos++;
 								state = 9;
 								return true;
@@ -472,7 +472,7 @@ namespace Mapping
 								// Only C042 is cached. seq76_join also receives the NAT node
 								// itself to read its other fields.
 								var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C042",(Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NAT","http://www.galtarix.com/2014/edixml"),(System.Collections.IEnumerable)new MappingMapToJAPRES.seq76_join((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NAT","http://www.galtarix.com/2014/edixml"),new MappingMapToJAPRES.seq76_join((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename));
 								pos++;
 								state = 12;
 								return true;
@@ -491,7 +491,7 @@ namespace Mapping
 								}
 								// PDI is optional and appears at most once, built from the var22
 								// sequence.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PDI","http://www.galtarix.com/2014/edixml"),(System.Collections.IEnumerable)new MappingMapToJAPRES.seq78_join(closure.var22_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PDI","http://www.galtarix.com/2014/edixml"),new MappingMapToJAPRES.seq78_join(closure.var22_filter_elements_nodename));
 								pos++;
 								state = 17;
 								return true;
@@ -523,7 +523,7 @@ namespace Mapping
 								// The argument order follows the constructor of seq81_join, which
 								// mixes C002 fields and DOC fields. Keep it in step with that
 								// signature.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DOC","http://www.galtarix.com/2014/edixml"),(System.Collections.IEnumerable)new MappingMapToJAPRES.seq81_join(var29_filter_elements_nodename, var32_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DOC","http://www.galtarix.com/2014/edixml"),new MappingMapToJAPRES.seq81_join(var29_filter_elements_nodename, var32_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename));
 								pos++;
 								state = 18;
 								return true;
@@ -621,7 +621,7 @@ namespace Mapping
 									state = 5;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C206","http://www.galtarix.com/2014/edixml"),(System.Collections.IEnumerable)new MappingMapToJAPRES.seq63_join(closure.var2_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C206","http://www.galtarix.com/2014/edixml"),new MappingMapToJAPRES.seq63_join(closure.var2_filter_elements_nodename));
 								pos++;
 								state = 5;
 								return true;
@@ -633,7 +633,7 @@ namespace Mapping
 									state = 8;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C082","http://www.galtarix.com/2014/edixml"),(System.Collections.IEnumerable)new MappingMapToJAPRES.seq64_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C082","http://www.galtarix.com/2014/edixml"),new MappingMapToJAPRES.seq64_join(closure.var3_filter_elements_nodename));
 								pos++;
 								state = 8;
 								return true;
@@ -683,7 +683,7 @@ namespace Mapping
 								var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3398",(Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
 								var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3401",(Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
 								var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3295",(Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C816","http://www.galtarix.com/2014/edixml"),(System.Collections.IEnumerable)new MappingMapToJAPRES.seq65_join((Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C816","http://www.galtarix.com/2014/edixml"),new MappingMapToJAPRES.seq65_join((Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename));
 								pos++;
 								state = 15;
 								return true;

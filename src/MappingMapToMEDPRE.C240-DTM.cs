@@ -156,7 +156,7 @@ namespace Mapping {
 								// C522's children are produced by seq299_join from the same input
 								// sequence. seq299_join picks out the fields of that sequence's
 								// first node.
-								current = Core.CreateElement(Core.CreateQName(@"C522", @"http://www.edi.example/2014/edixml"), (IEnumerable) new seq299_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"C522", @"http://www.edi.example/2014/edixml"), new seq299_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							case 7:
@@ -164,7 +164,7 @@ namespace Mapping {
 								if (!Core.Exists(closure.var3_filter_elements_nodename)) continue;
 								// C214's children come from seq300_join, following the same
 								// pattern as C522.
-								current = Core.CreateElement(Core.CreateQName(@"C214", @"http://www.edi.example/2014/edixml"), (IEnumerable) new seq300_join(closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"C214", @"http://www.edi.example/2014/edixml"), new seq300_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 10:
@@ -462,7 +462,7 @@ namespace Mapping {
 								if (!Core.Exists(closure.var1_filter_elements_nodename)) continue;
 								// C242's children come from seq303_join over the first input
 								// sequence.
-								current = Core.CreateElement(Core.CreateQName(@"C242", @"http://www.edi.example/2014/edixml"), (IEnumerable) new seq303_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"C242", @"http://www.edi.example/2014/edixml"), new seq303_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
@@ -470,7 +470,7 @@ namespace Mapping {
 								if (!Core.Exists(closure.var2_filter_elements_nodename)) return false;
 								// C830's children come from seq304_join over the second input
 								// sequence.
-								current = Core.CreateElement(Core.CreateQName(@"C830", @"http://www.edi.example/2014/edixml"), (IEnumerable) new seq304_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"C830", @"http://www.edi.example/2014/edixml"), new seq304_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 						default:

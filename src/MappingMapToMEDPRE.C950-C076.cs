@@ -214,7 +214,7 @@ namespace Mapping
                                     // source sequence, not over the C817 node. That sequence
                                     // locates C817 again by itself, so only the first C817 is
                                     // used.
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C817", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq50_join(closure.var1_filter_elements_nodename));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C817", "http://www.edi.example/2014/edixml"), new seq50_join(closure.var1_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -228,7 +228,7 @@ namespace Mapping
                                 {
                                     // C090 is filled the same way, through seq51_join, which again
                                     // reads only the first C090.
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C090", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq51_join(closure.var1_filter_elements_nodename));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C090", "http://www.edi.example/2014/edixml"), new seq51_join(closure.var1_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -283,7 +283,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C819", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq52_join((IMFNode)var2_filter_elements_nodename.Current));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C819", "http://www.edi.example/2014/edixml"), new seq52_join((IMFNode)var2_filter_elements_nodename.Current));
                                     ++pos;
                                     return true;
                                 }
@@ -305,7 +305,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C517", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq53_join((IMFNode)var3_filter_elements_nodename.Current));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C517", "http://www.edi.example/2014/edixml"), new seq53_join((IMFNode)var3_filter_elements_nodename.Current));
                                     ++pos;
                                     return true;
                                 }
@@ -848,7 +848,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C076", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq55_seq_((IMFNode)var2_filter_elements_nodename.Current));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C076", "http://www.edi.example/2014/edixml"), new seq55_seq_((IMFNode)var2_filter_elements_nodename.Current));
                                     ++pos;
                                     return true;
                                 }

@@ -244,13 +244,13 @@ public partial class MappingMapToMEDPRE:Dalnezo.TraceProvider {
 							state = 2;
 							// The UNH children come from seq16_join, which is given the first
 							// twelve captured values. BGM in the next state uses var13 to var18.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UNH", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq16_join(closure.var1_create_qname, closure.var2_first, closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UNH", "http://www.edi.example/2014/edixml"), new seq16_join(closure.var1_create_qname, closure.var2_first, closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
 							pos ++;
 							return true;
 						}
 						case 2: { 
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BGM", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq22_join(closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BGM", "http://www.edi.example/2014/edixml"), new seq22_join(closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename));
 							pos ++;
 							return true;
 						}
@@ -276,7 +276,7 @@ public partial class MappingMapToMEDPRE:Dalnezo.TraceProvider {
 							// data.
 							var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2379", var21_first));
 							var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2380", var21_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.edi.example/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq25_join(var21_first, var23_filter_elements_nodename, var22_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.edi.example/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.edi.example/2014/edixml"), new seq25_join(var21_first, var23_filter_elements_nodename, var22_filter_elements_nodename))));
 							pos ++;
 							return true;
 						}
@@ -304,7 +304,7 @@ public partial class MappingMapToMEDPRE:Dalnezo.TraceProvider {
 							var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current));
 							var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4447", (Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current));
 							var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C108", (Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq26_join((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.edi.example/2014/edixml"), new seq26_join((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename));
 							pos ++;
 							return true;
 						}
@@ -329,7 +329,7 @@ public partial class MappingMapToMEDPRE:Dalnezo.TraceProvider {
 							var34_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SEQ", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 							var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1229", var34_first));
 							var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C286", var34_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG1", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq29_join(var35_filter_elements_nodename, var36_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var31_filter_elements_nodename, var33_filter_elements_nodename, var32_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG1", "http://www.edi.example/2014/edixml"), new seq29_join(var35_filter_elements_nodename, var36_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var31_filter_elements_nodename, var33_filter_elements_nodename, var32_filter_elements_nodename));
 							pos ++;
 							return true;
 						}
@@ -344,7 +344,7 @@ public partial class MappingMapToMEDPRE:Dalnezo.TraceProvider {
 							{
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG3", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq63_join(closure.var37_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG3", "http://www.edi.example/2014/edixml"), new seq63_join(closure.var37_filter_elements_nodename));
 							pos ++;
 							return true;
 						}
@@ -352,7 +352,7 @@ public partial class MappingMapToMEDPRE:Dalnezo.TraceProvider {
 							state = 16;
 							// SG9 has no existence check, so exactly one SG9 element is always
 							// written, whatever its inputs hold.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG9", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq178_join(closure.var38_first, closure.var39_filter_elements_nodename, closure.var40_filter_elements_nodename, closure.var41_first, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename, closure.var44_filter_elements_nodename, closure.var45_filter_elements_nodename, closure.var46_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG9", "http://www.edi.example/2014/edixml"), new seq178_join(closure.var38_first, closure.var39_filter_elements_nodename, closure.var40_filter_elements_nodename, closure.var41_first, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename, closure.var44_filter_elements_nodename, closure.var45_filter_elements_nodename, closure.var46_filter_elements_nodename));
 							pos ++;
 							return true;
 						}
@@ -365,14 +365,14 @@ public partial class MappingMapToMEDPRE:Dalnezo.TraceProvider {
 							{
 								break;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CNT", "http://www.edi.example/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C270", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq381_join(closure.var47_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CNT", "http://www.edi.example/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C270", "http://www.edi.example/2014/edixml"), new seq381_join(closure.var47_filter_elements_nodename))));
 							pos ++;
 							return true;
 						}
 						case 19: { 
 							state = 0;
 							// UNT gets the same var1_create_qname that UNH gets in state 1.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UNT", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq382_seq_(closure.var48_first, closure.var1_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UNT", "http://www.edi.example/2014/edixml"), new seq382_seq_(closure.var48_first, closure.var1_create_qname));
 							pos ++;
 							return true;
 						}

@@ -65,7 +65,7 @@ namespace Mapping
 							state = 2;
 							// The C506 content is built lazily by seq78_join, so the field values
 							// are read only when the output element's children are enumerated.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToMEDRPT.seq78_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDRPT.seq78_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename))));
 			pos++;
 							return true;
 
@@ -80,7 +80,7 @@ namespace Mapping
 							}
 							// Both QNames are passed in rather than built here, so the second
 							// RFF's element names depend on the caller.
-							current = Dalnezo.Functions.Core.CreateElement(closure.var7_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var8_create_qname, (System.Collections.IEnumerable) new MappingMapToMEDRPT.seq79_join(closure.var9_create_qname, closure.var6_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(closure.var7_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var8_create_qname, new MappingMapToMEDRPT.seq79_join(closure.var9_create_qname, closure.var6_filter_elements_nodename))));
 			pos++;
 							return true;
 						}
@@ -439,7 +439,7 @@ namespace Mapping
 							// FCA is always written first, built from var1_first and var2.
 							case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FCA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToMEDRPT.seq81_join(closure.var1_first, closure.var2_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FCA", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDRPT.seq81_join(closure.var1_first, closure.var2_filter_elements_nodename));
 			pos++;
 							return true;
 
@@ -484,7 +484,7 @@ namespace Mapping
 							var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1156", var5_first));
 							var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1056", var5_first));
 							var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1060", var5_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToMEDRPT.seq83_join(var5_first, var6_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDRPT.seq83_join(var5_first, var6_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename))));
 			pos++;
 							return true;
 						}
@@ -502,7 +502,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(closure.var11_create_qname, (System.Collections.IEnumerable) new MappingMapToMEDRPT.seq84_join(closure.var12_create_qname, closure.var10_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(closure.var11_create_qname, new MappingMapToMEDRPT.seq84_join(closure.var12_create_qname, closure.var10_filter_elements_nodename));
 			pos++;
 							return true;
 						}
@@ -523,7 +523,7 @@ namespace Mapping
 							var14_first = (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C507", (Dalnezo.Mapforce.IMFNode) var13_filter_elements_nodename.Current));
 							var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2380", var14_first));
 							var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2379", var14_first));
-							current = Dalnezo.Functions.Core.CreateElement(closure.var17_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var18_create_qname, (System.Collections.IEnumerable) new MappingMapToMEDRPT.seq86_join(closure.var19_create_qname, var14_first, var15_filter_elements_nodename, var16_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(closure.var17_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var18_create_qname, new MappingMapToMEDRPT.seq86_join(closure.var19_create_qname, var14_first, var15_filter_elements_nodename, var16_filter_elements_nodename))));
 			pos++;
 							return true;
 						}
@@ -538,7 +538,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PTY", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToMEDRPT.seq87_join(closure.var20_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PTY", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDRPT.seq87_join(closure.var20_filter_elements_nodename));
 			pos++;
 							return true;
 						}
@@ -557,7 +557,7 @@ namespace Mapping
 							// children, so other CIN fields can be read from the node itself.
 							var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C836", (Dalnezo.Mapforce.IMFNode) var21_filter_elements_nodename.Current));
 							var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C837", (Dalnezo.Mapforce.IMFNode) var21_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CIN", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToMEDRPT.seq89_join((Dalnezo.Mapforce.IMFNode) var21_filter_elements_nodename.Current, var22_filter_elements_nodename, var23_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CIN", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDRPT.seq89_join((Dalnezo.Mapforce.IMFNode) var21_filter_elements_nodename.Current, var22_filter_elements_nodename, var23_filter_elements_nodename));
 			pos++;
 							return true;
 						}
@@ -582,7 +582,7 @@ namespace Mapping
 							var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode) var24_filter_elements_nodename.Current));
 							var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4447", (Dalnezo.Mapforce.IMFNode) var24_filter_elements_nodename.Current));
 							var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C108", (Dalnezo.Mapforce.IMFNode) var24_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToMEDRPT.seq92_join((Dalnezo.Mapforce.IMFNode) var24_filter_elements_nodename.Current, var25_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDRPT.seq92_join((Dalnezo.Mapforce.IMFNode) var24_filter_elements_nodename.Current, var25_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename));
 			pos++;
 							return true;
 						}
@@ -607,7 +607,7 @@ namespace Mapping
 							var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C244", (Dalnezo.Mapforce.IMFNode) var30_filter_elements_nodename.Current));
 							var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6311", (Dalnezo.Mapforce.IMFNode) var30_filter_elements_nodename.Current));
 							var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7188", (Dalnezo.Mapforce.IMFNode) var30_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TEM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToMEDRPT.seq95_join(var34_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename, var35_filter_elements_nodename, var36_filter_elements_nodename, var32_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TEM", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDRPT.seq95_join(var34_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename, var35_filter_elements_nodename, var36_filter_elements_nodename, var32_filter_elements_nodename));
 			pos++;
 							return true;
 						}
@@ -640,7 +640,7 @@ namespace Mapping
 							var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000", var44_first));
 							// Passes the same three date QNames used for top-level DTMs, so dates
 							// inside SG5 get the same output element names.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG5", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new MappingMapToMEDRPT.seq98_join(var46_filter_elements_nodename, var45_filter_elements_nodename, var47_filter_elements_nodename, var48_filter_elements_nodename, var41_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename, var40_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var37_filter_elements_nodename.Current, var38_filter_elements_nodename, closure.var17_create_qname, closure.var18_create_qname, closure.var19_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG5", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDRPT.seq98_join(var46_filter_elements_nodename, var45_filter_elements_nodename, var47_filter_elements_nodename, var48_filter_elements_nodename, var41_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename, var40_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var37_filter_elements_nodename.Current, var38_filter_elements_nodename, closure.var17_create_qname, closure.var18_create_qname, closure.var19_create_qname));
 			pos++;
 							return true;
 						}

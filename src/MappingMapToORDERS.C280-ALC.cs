@@ -303,7 +303,7 @@ namespace Mapping
 							if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("C280", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) goto case 0;
 							// seq162 receives the outer sequence and finds C280 again itself. It
 							// does not get the node already tested here.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C280", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToORDERS.seq162_join(closure.var1_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C280", @"http://www.kofax.com/2014/edixml"), new MappingMapToORDERS.seq162_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -509,7 +509,7 @@ namespace Mapping
 							state = 2;
 							// ALC has no Exists check, so it is always emitted, even when its
 							// source data is empty.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ALC", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToORDERS.seq164_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ALC", @"http://www.kofax.com/2014/edixml"), new MappingMapToORDERS.seq164_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -526,7 +526,7 @@ namespace Mapping
 							// the same node twice.
 							var8_filter_elements_nodename = (System.Collections.IEnumerable)new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F9213", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
 							var9_filter_elements_nodename = (System.Collections.IEnumerable)new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3239", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ALI", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToORDERS.seq167_join(var9_filter_elements_nodename, var8_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ALI", @"http://www.kofax.com/2014/edixml"), new MappingMapToORDERS.seq167_join(var9_filter_elements_nodename, var8_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 4:
@@ -547,7 +547,7 @@ namespace Mapping
 							var13_filter_elements_nodename = (System.Collections.IEnumerable)new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2380", var11_first));
 							// The C507 wrapper is always created, even if var11_first has none of
 							// the optional fields.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToORDERS.seq168_join(var11_first, var13_filter_elements_nodename, var12_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", @"http://www.kofax.com/2014/edixml"), new MappingMapToORDERS.seq168_join(var11_first, var13_filter_elements_nodename, var12_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 7:
@@ -557,13 +557,13 @@ namespace Mapping
 							// SG20 appears at most once and only when its source sequence is
 							// non-empty. It is not repeated per source item.
 							if (!(Dalnezo.Functions.Core.Exists(closure.var14_filter_elements_nodename))) goto case 11;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG20", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToORDERS.seq169_join(closure.var14_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG20", @"http://www.kofax.com/2014/edixml"), new MappingMapToORDERS.seq169_join(closure.var14_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
 							state = 14;
 							if (!(Dalnezo.Functions.Core.Exists(closure.var15_filter_elements_nodename))) goto case 14;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG21", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToORDERS.seq173_join(closure.var15_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG21", @"http://www.kofax.com/2014/edixml"), new MappingMapToORDERS.seq173_join(closure.var15_filter_elements_nodename));
 							pos++;
 							return true;
 						case 14:
@@ -583,7 +583,7 @@ namespace Mapping
 							var22_filter_elements_nodename = (System.Collections.IEnumerable)new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F5004", var18_first));
 							// The argument order must match the seq178_join constructor, because
 							// the sequences are passed by position, not by name.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG22", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToORDERS.seq178_join(var18_first, var22_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG22", @"http://www.kofax.com/2014/edixml"), new MappingMapToORDERS.seq178_join(var18_first, var22_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename));
 							pos++;
 							return true;
 						case 16:
@@ -591,7 +591,7 @@ namespace Mapping
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_nodename);
 							var16_filter_elements_nodename = null;
 							if (!(Dalnezo.Functions.Core.Exists(closure.var23_filter_elements_nodename))) goto case 20;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG23", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToORDERS.seq182_join(closure.var23_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG23", @"http://www.kofax.com/2014/edixml"), new MappingMapToORDERS.seq182_join(closure.var23_filter_elements_nodename));
 							pos++;
 							return true;
 						case 20:
@@ -616,7 +616,7 @@ namespace Mapping
 							// Ten positional arguments must line up with the seq187_join
 							// constructor. Swapping two IEnumerables compiles but puts the wrong
 							// fields into the output.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG24", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToORDERS.seq187_join(var26_first, var30_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var28_filter_elements_nodename, var31_filter_elements_nodename, var34_filter_elements_nodename, var25_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG24", @"http://www.kofax.com/2014/edixml"), new MappingMapToORDERS.seq187_join(var26_first, var30_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var28_filter_elements_nodename, var31_filter_elements_nodename, var34_filter_elements_nodename, var25_filter_elements_nodename));
 							pos++;
 							return true;
 						case 22:

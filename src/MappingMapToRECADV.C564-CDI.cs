@@ -254,7 +254,7 @@ namespace Mapping
 								// The four sequences must arrive in the order seq115_join reads
 								// them: F7007, F1131, F3055, F7006. Passing them in another order
 								// would put one field's value under another field's name.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C564", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq115_join(closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C564", "http://www.kofax.com/2014/edixml"), new seq115_join(closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -446,7 +446,7 @@ namespace Mapping
 								state = 2;
 								// EQA is always written first, before any SG15 group, whether or
 								// not any SG15 groups exist.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EQA", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq117_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EQA", "http://www.kofax.com/2014/edixml"), new seq117_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -472,7 +472,7 @@ namespace Mapping
 									// The argument order is F7007, F1131, F3055, F7006,
 									// deliberately unlike the cache order above. It has to match
 									// what seq119_join passes on to seq121_join.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG15", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq119_join(var6_first, var9_filter_elements_nodename, var11_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG15", "http://www.kofax.com/2014/edixml"), new seq119_join(var6_first, var9_filter_elements_nodename, var11_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -568,7 +568,7 @@ namespace Mapping
 								// missing source produces no empty container.
 								if (Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C237", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq118_join(closure.var3_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C237", "http://www.kofax.com/2014/edixml"), new seq118_join(closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -758,7 +758,7 @@ namespace Mapping
 								// CDI is built from the first CDI node and the four C564 field
 								// sequences the caller prepared. It is always written, even when
 								// no INP follows.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CDI", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq120_seq_(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CDI", "http://www.kofax.com/2014/edixml"), new seq120_seq_(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -778,7 +778,7 @@ namespace Mapping
 									// The constructor order is C849, C522, C850, F1229, which
 									// differs from the cache order above. Keep it in line with
 									// seq122_join's parameters.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INP", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq122_join(var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var8_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INP", "http://www.kofax.com/2014/edixml"), new seq122_join(var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var8_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -873,7 +873,7 @@ namespace Mapping
 								state = 0;
 								// These pass through in the order received: F7007, F1131, F3055,
 								// F7006.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C564", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq121_join(closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C564", "http://www.kofax.com/2014/edixml"), new seq121_join(closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 								pos++;
 								return true;
 						}

@@ -42,7 +42,7 @@ namespace Mapping
 								// The CDI is always emitted, whether or not the source holds any
 								// INP. Its children are built lazily by seq231_seq_ from the
 								// values captured in the closure.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CDI", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapToRECADV.seq231_seq_(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CDI", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECADV.seq231_seq_(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -85,7 +85,7 @@ namespace Mapping
 									// F1229, and that order decides the output order. Reordering
 									// these arguments changes which source field lands in which
 									// output element.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INP", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq233_join(var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var8_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INP", "http://www.galtarix.com/2014/edixml"), new seq233_join(var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var8_filter_elements_nodename));
 									
 									pos++;
 									
@@ -256,7 +256,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 								state = 0;
 								// C564 is always emitted, even when all four field sequences are
 								// empty; in that case it has no children.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C564", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq232_join((System.Collections.IEnumerable)closure.var2_filter_elements_nodename, (System.Collections.IEnumerable)closure.var3_filter_elements_nodename, (System.Collections.IEnumerable)closure.var4_filter_elements_nodename, (System.Collections.IEnumerable)closure.var5_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C564", "http://www.galtarix.com/2014/edixml"), new seq232_join((System.Collections.IEnumerable)closure.var2_filter_elements_nodename, (System.Collections.IEnumerable)closure.var3_filter_elements_nodename, (System.Collections.IEnumerable)closure.var4_filter_elements_nodename, (System.Collections.IEnumerable)closure.var5_filter_elements_nodename));
 								pos++;
 								return true;
 						
@@ -577,7 +577,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 								
 								// seq234_join receives the whole C849 sequence, but it reads only
 								// its first node.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C849", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq234_join((System.Collections.IEnumerable)closure.var1_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C849", "http://www.galtarix.com/2014/edixml"), new seq234_join((System.Collections.IEnumerable)closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -595,7 +595,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 								
 								// Same pattern as C849: seq235_join reads only the first source
 								// C522.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C522", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq235_join((System.Collections.IEnumerable)closure.var2_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C522", "http://www.galtarix.com/2014/edixml"), new seq235_join((System.Collections.IEnumerable)closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -612,7 +612,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 								}
 								
 								// Same pattern: seq236_join reads only the first source C850.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C850", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq236_join((System.Collections.IEnumerable)closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C850", "http://www.galtarix.com/2014/edixml"), new seq236_join((System.Collections.IEnumerable)closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -1194,7 +1194,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 								state = 2;
 								// The GIN comes first and does not depend on any SG32, so it is
 								// emitted even for an input without SG32 groups.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GIN", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq238_join(closure.var1_first));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GIN", "http://www.galtarix.com/2014/edixml"), new seq238_join(closure.var1_first));
 								pos++;
 								return true;
 							
@@ -1238,7 +1238,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 									// The arguments are passed as F7007, F1131, F3055, F7006,
 									// which is the field order seq232_join later writes inside
 									// C564. The current SG32 node is passed as well.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG32", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq240_join(var4_first, var7_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, var6_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG32", "http://www.galtarix.com/2014/edixml"), new seq240_join(var4_first, var7_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, var6_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 									
 									pos++;
 									
@@ -1399,7 +1399,7 @@ private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 								
 									// Each C208 is handed to its own seq239_map instance, so the
 									// children of each composite come only from that composite.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C208", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq239_map((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C208", "http://www.galtarix.com/2014/edixml"), new seq239_map((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 									
 									pos++;
 									

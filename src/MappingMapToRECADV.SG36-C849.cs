@@ -162,7 +162,7 @@ namespace Mapping
 			switch (state) {
 		case 1:
 				state = 2;
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GIN", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToRECADV.seq272_join(closure.var1_first));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GIN", "http://www.kofax.com/2014/edixml"), new MappingMapToRECADV.seq272_join(closure.var1_first));
 				pos++;
 				return true;
 		case 2:
@@ -190,7 +190,7 @@ namespace Mapping
 				// The argument order is deliberate. seq274 forwards these sequences to seq276,
 				// which emits them as F7007, F1131, F3055, F7006. Passing var10, var12, var11,
 				// var9 produces that order from the F7006, F7007, F3055, F1131 lookups above.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG37", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToRECADV.seq274_join(var6_first, var10_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename, var9_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG37", "http://www.kofax.com/2014/edixml"), new MappingMapToRECADV.seq274_join(var6_first, var10_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename, var9_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
 				pos++;
 				return true;
 		case 4:
@@ -263,7 +263,7 @@ namespace Mapping
 				if (!var3_filter_elements_nodename.MoveNext()) { state = 4; goto case 4; }
 				// Each C208 gets its own seq273_map over that C208 node, so its F7402 values stay
 				// grouped under the matching output C208.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C208", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToRECADV.seq273_map((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C208", "http://www.kofax.com/2014/edixml"), new MappingMapToRECADV.seq273_map((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 				pos++;
 				return true;
 		case 4:
@@ -379,7 +379,7 @@ namespace Mapping
 				// The CDI content gets the first CDI node plus the four cached C564 field
 				// sequences, already in output order. The same cached sequences are reused if the
 				// CDI content is enumerated again.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CDI", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToRECADV.seq275_seq_(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CDI", "http://www.kofax.com/2014/edixml"), new MappingMapToRECADV.seq275_seq_(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 				pos++;
 				return true;
 		case 2:
@@ -397,7 +397,7 @@ namespace Mapping
 				var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C850", (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 				// The arguments are reordered to var10, var11, var12, var9 so that seq277 emits
 				// C849, C522, C850 and finally F1229.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INP", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToRECADV.seq277_join(var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INP", "http://www.kofax.com/2014/edixml"), new MappingMapToRECADV.seq277_join(var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename));
 				pos++;
 				return true;
 		case 4:
@@ -467,7 +467,7 @@ namespace Mapping
 				// Setting the state to 0 before the second yield means the next MoveNext returns
 				// false.
 				state = 0;
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C564", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToRECADV.seq276_join(closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C564", "http://www.kofax.com/2014/edixml"), new MappingMapToRECADV.seq276_join(closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 				pos++;
 				return true;
 			}
@@ -598,19 +598,19 @@ namespace Mapping
 				if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename)) { state = 4; goto case 4; }
 				// Only the existence of C849 is tested here. The seq278 builder receives the whole
 				// cached sequence to draw its subfields from.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C849", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToRECADV.seq278_join(closure.var1_filter_elements_nodename));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C849", "http://www.kofax.com/2014/edixml"), new MappingMapToRECADV.seq278_join(closure.var1_filter_elements_nodename));
 				pos++;
 				return true;
 		case 4:
 				state = 7;
 				if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 7; goto case 7; }
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C522", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToRECADV.seq279_join(closure.var2_filter_elements_nodename));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C522", "http://www.kofax.com/2014/edixml"), new MappingMapToRECADV.seq279_join(closure.var2_filter_elements_nodename));
 				pos++;
 				return true;
 		case 7:
 				state = 10;
 				if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 10; goto case 10; }
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C850", "http://www.kofax.com/2014/edixml"), (IEnumerable)new MappingMapToRECADV.seq280_join(closure.var3_filter_elements_nodename));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C850", "http://www.kofax.com/2014/edixml"), new MappingMapToRECADV.seq280_join(closure.var3_filter_elements_nodename));
 				pos++;
 				return true;
 		case 10:

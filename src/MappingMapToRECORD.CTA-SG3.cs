@@ -73,7 +73,7 @@ namespace Mapping
 									// The C056 children are built lazily by seq45_join from the
 									// same filtered nodes. Their contents are only read when the
 									// new element's content is enumerated.
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C056", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable) new MappingMapToRECORD.seq45_join(this.closure.var2_filter_elements_nodename));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C056", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq45_join(this.closure.var2_filter_elements_nodename));
 									this.pos++;
 									return true;
 								}
@@ -246,7 +246,7 @@ namespace Mapping
 								{
 									// Each C076 output takes its F3148 and F3155 values from the
 									// child node currently under the iterator.
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C076", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable) new MappingMapToRECORD.seq47_seq_((Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_nodename.Current));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C076", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq47_seq_((Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_nodename.Current));
 									this.pos++;
 									return true;
 								}

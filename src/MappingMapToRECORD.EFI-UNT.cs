@@ -37,7 +37,7 @@ using Functions = Dalnezo.Functions.Core;
 								// Its nested fields are then simply left out, because every
 								// seq219_join step except none is guarded by an existence check.
 								state = 2;
-								current = Functions.CreateElement(Functions.CreateQName("C077", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new MappingMapToRECORD.seq219_join(closure.var1_filter_elements_nodename));
+								current = Functions.CreateElement(Functions.CreateQName("C077", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq219_join(closure.var1_filter_elements_nodename));
 								pos ++;
 								return true;
 							}
@@ -52,7 +52,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 5;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("C099", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new MappingMapToRECORD.seq220_join(closure.var1_filter_elements_nodename));
+								current = Functions.CreateElement(Functions.CreateQName("C099", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq220_join(closure.var1_filter_elements_nodename));
 								pos ++;
 								return true;
 							}
@@ -378,7 +378,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 5;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("C206", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new MappingMapToRECORD.seq222_join(closure.var1_filter_elements_nodename));
+								current = Functions.CreateElement(Functions.CreateQName("C206", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq222_join(closure.var1_filter_elements_nodename));
 								pos ++;
 								return true;
 							}
@@ -390,7 +390,7 @@ using Functions = Dalnezo.Functions.Core;
 									state = 8;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("C082", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new MappingMapToRECORD.seq223_join(closure.var1_filter_elements_nodename));
+								current = Functions.CreateElement(Functions.CreateQName("C082", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq223_join(closure.var1_filter_elements_nodename));
 								pos ++;
 								return true;
 							}
@@ -440,7 +440,7 @@ using Functions = Dalnezo.Functions.Core;
 								}
 								// Each C816 is passed to seq224_join as its own node. Its fields
 								// are read from that occurrence, not from the first C816.
-								current = Functions.CreateElement(Functions.CreateQName("C816", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new MappingMapToRECORD.seq224_join((IMFNode)var2_filter_elements_nodename.Current));
+								current = Functions.CreateElement(Functions.CreateQName("C816", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq224_join((IMFNode)var2_filter_elements_nodename.Current));
 								pos ++;
 								return true;
 							}

@@ -33,7 +33,7 @@ namespace Mapping
 								// missing. The seq76_join child sequence is lazy, so its F3227,
 								// C517, C519, C553 and F5479 fields are read only when LOC's
 								// content is enumerated.
-								current = Core.CreateElement(Core.CreateQName("LOC", "http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq76_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("LOC", "http://www.galtarix.com/2014/edixml"),new MappingMapToRECORD.seq76_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -65,7 +65,7 @@ namespace Mapping
 								// is not the order the caches were built. seq80_join expects its
 								// parameters in this order, so swapping them would put fields
 								// under the wrong output element.
-								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq80_join((IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename, var10_filter_elements_nodename, var9_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"),new MappingMapToRECORD.seq80_join((IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename, var10_filter_elements_nodename, var9_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -83,7 +83,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("ADR", "http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq83_join(closure.var11_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("ADR", "http://www.galtarix.com/2014/edixml"),new MappingMapToRECORD.seq83_join(closure.var11_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -167,7 +167,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Core.CreateElement(Core.CreateQName("C517", "http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq77_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C517", "http://www.galtarix.com/2014/edixml"),new MappingMapToRECORD.seq77_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5:
@@ -180,7 +180,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Core.CreateElement(Core.CreateQName("C519", "http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq78_join(closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C519", "http://www.galtarix.com/2014/edixml"),new MappingMapToRECORD.seq78_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 8:
@@ -190,7 +190,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Core.CreateElement(Core.CreateQName("C553", "http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq79_join(closure.var4_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C553", "http://www.galtarix.com/2014/edixml"),new MappingMapToRECORD.seq79_join(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							case 11:
@@ -508,7 +508,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Core.CreateElement(Core.CreateQName("C502", "http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq81_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C502", "http://www.galtarix.com/2014/edixml"),new MappingMapToRECORD.seq81_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5:
@@ -518,7 +518,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Core.CreateElement(Core.CreateQName("C174", "http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapToRECORD.seq82_join(closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C174", "http://www.galtarix.com/2014/edixml"),new MappingMapToRECORD.seq82_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 8:

@@ -78,7 +78,7 @@ namespace Mapping
 								// The leading element is always emitted, even when every optional
 								// field inside it is absent.
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(closure.@var1_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.@var2_create_qname, (System.Collections.IEnumerable)new seq70_join(closure.@var3_create_qname, closure.@var4_first, closure.@var5_filter_elements_nodename, closure.@var6_filter_elements_nodename, closure.@var7_filter_elements_nodename, closure.@var8_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(closure.@var1_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.@var2_create_qname, new seq70_join(closure.@var3_create_qname, closure.@var4_first, closure.@var5_filter_elements_nodename, closure.@var6_filter_elements_nodename, closure.@var7_filter_elements_nodename, closure.@var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							
@@ -145,7 +145,7 @@ namespace Mapping
 								// A new seq73_join is built for each SG6, so its values belong to
 								// the current group. The three qualified names from the outer
 								// closure are passed through for reuse inside it.
-								current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("SG6", "http://www.kofax.com/2014/edixml")), (System.Collections.IEnumerable)new seq73_join(@var15_first, @var20_filter_elements_nodename, @var21_filter_elements_nodename, @var19_filter_elements_nodename, @var18_filter_elements_nodename, @var17_filter_elements_nodename, @var23_filter_elements_nodename, @var16_filter_elements_nodename, @var22_filter_elements_nodename, @var13_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)@var11_filter_elements_nodename.Current, @var14_filter_elements_nodename, @var12_filter_elements_nodename, closure.@var1_create_qname, closure.@var2_create_qname, closure.@var3_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("SG6", "http://www.kofax.com/2014/edixml")), new seq73_join(@var15_first, @var20_filter_elements_nodename, @var21_filter_elements_nodename, @var19_filter_elements_nodename, @var18_filter_elements_nodename, @var17_filter_elements_nodename, @var23_filter_elements_nodename, @var16_filter_elements_nodename, @var22_filter_elements_nodename, @var13_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)@var11_filter_elements_nodename.Current, @var14_filter_elements_nodename, @var12_filter_elements_nodename, closure.@var1_create_qname, closure.@var2_create_qname, closure.@var3_create_qname));
 								pos++;
 								return true;
 							
@@ -159,7 +159,7 @@ namespace Mapping
 								// PAI is emitted exactly once per group, with no existence check.
 								// Its C534 body is filled from the six sequences the caller
 								// prepared.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PAI", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C534", "http://www.kofax.com/2014/edixml")), (System.Collections.IEnumerable)new seq86_join(closure.@var24_filter_elements_nodename, closure.@var25_filter_elements_nodename, closure.@var26_filter_elements_nodename, closure.@var27_filter_elements_nodename, closure.@var28_filter_elements_nodename, closure.@var29_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PAI", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C534", "http://www.kofax.com/2014/edixml")), new seq86_join(closure.@var24_filter_elements_nodename, closure.@var25_filter_elements_nodename, closure.@var26_filter_elements_nodename, closure.@var27_filter_elements_nodename, closure.@var28_filter_elements_nodename, closure.@var29_filter_elements_nodename))));
 								pos++;
 								return true;
 							
@@ -193,7 +193,7 @@ namespace Mapping
 								// The reference fields go through seq87_join in the order F1154,
 								// F1156, F1056, F1060. This is the reverse of how they were
 								// filtered above.
-								current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml")), (System.Collections.IEnumerable)new seq87_join(@var31_first, @var35_filter_elements_nodename, @var34_filter_elements_nodename, @var33_filter_elements_nodename, @var32_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml")), new seq87_join(@var31_first, @var35_filter_elements_nodename, @var34_filter_elements_nodename, @var33_filter_elements_nodename, @var32_filter_elements_nodename))));
 								pos++;
 								return true;
 							
@@ -220,7 +220,7 @@ namespace Mapping
 								
 								@var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache((Dalnezo.Functions.Core.FilterElements("F2380", (Dalnezo.Mapforce.IMFNode)@var37_first)));
 								@var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache((Dalnezo.Functions.Core.FilterElements("F2379", (Dalnezo.Mapforce.IMFNode)@var37_first)));
-								current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml")), (System.Collections.IEnumerable)new seq88_join(@var37_first, @var38_filter_elements_nodename, @var39_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml")), new seq88_join(@var37_first, @var38_filter_elements_nodename, @var39_filter_elements_nodename))));
 								pos++;
 								return true;
 							
