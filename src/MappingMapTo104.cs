@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using C = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using Dalnezo.Xml;
 using System.Xml;
 using System.Text.RegularExpressions;
@@ -146,7 +146,7 @@ namespace Mapping
 								// Exactly one root Envelope element is produced. Its content comes
 								// from seq1_join, which is enumerated only when the writer
 								// descends into it.
-								current = C.CreateElement(C.CreateQName("Envelope", "http://www.galtarix.com/2014/edixml"), new seq1_join(closure.var1_instance_104));
+								current = Core.CreateElement(Core.CreateQName("Envelope", "http://www.galtarix.com/2014/edixml"), new seq1_join(closure.var1_instance_104));
 								pos++;
 								return true;
 						}
@@ -217,15 +217,15 @@ namespace Mapping
 								// The schemaLocation attribute is always emitted first, with a
 								// fixed value. Attributes must precede child elements for the
 								// writer.
-								current = C.CreateAttribute(C.CreateQName("xsi:schemaLocation", "http://www.w3.org/2001/XMLSchema-instance"), 
-								C.Box("http://www.galtarix.com/2014/edixml D:/EDI/SCHEMAS1/X12.3040/104/104.xsd"));
+								current = Core.CreateAttribute(Core.CreateQName("xsi:schemaLocation", "http://www.w3.org/2001/XMLSchema-instance"), 
+								Core.Box("http://www.galtarix.com/2014/edixml D:/EDI/SCHEMAS1/X12.3040/104/104.xsd"));
 								pos++;
 								return true;
 							case 2:	// move to next input element
 								state = 3;
 								// Only the first Envelope node of the source is used. Every
 								// Interchange under it becomes one output Interchange.
-								var2_filter_elements_nodename = C.FilterElements("Interchange", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("Envelope", closure.var1_instance_104))).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("Interchange", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("Envelope", closure.var1_instance_104))).GetEnumerator();
 								goto case 3;
 							case 3:	// for-each loop
 								state = 3;
@@ -236,9 +236,9 @@ namespace Mapping
 								// SequenceCache holds the filtered IEA and ISA sequences so the
 								// child generator can enumerate them several times, for the Exists
 								// check and then the copy, without filtering the source again.
-								var3_filter_elements_nodename = new C.SequenceCache(C.FilterElements("IEA", (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
-								var4_filter_elements_nodename = new C.SequenceCache(C.FilterElements("ISA", (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
-								current = C.CreateElement(C.CreateQName("Interchange", "http://www.galtarix.com/2014/edixml"), 
+								var3_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("IEA", (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+								var4_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("ISA", (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("Interchange", "http://www.galtarix.com/2014/edixml"), 
 									new seq2_join(var4_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
 								pos++;
 								return true;
@@ -325,17 +325,17 @@ namespace Mapping
 								state = 4;
 								// When the Interchange has no ISA segment, no ISA element is
 								// written and output goes straight to the groups.
-								if (!C.Exists(closure.var1_filter_elements_nodename))
+								if (!Core.Exists(closure.var1_filter_elements_nodename))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("ISA", "http://www.galtarix.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("ISA", "http://www.galtarix.com/2014/edixml"), 
 									new seq3_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:	// move to next input element
 								state = 5;
-								var3_filter_elements_nodename = C.FilterElements("Group", closure.var2_current).GetEnumerator();
+								var3_filter_elements_nodename = Core.FilterElements("Group", closure.var2_current).GetEnumerator();
 								goto case 5;
 							case 5:	// for-each loop
 								state = 5;
@@ -345,9 +345,9 @@ namespace Mapping
 								}
 								// GE and GS are cached per Group, so each Group's header and
 								// trailer come from that Group only.
-								var4_filter_elements_nodename = new C.SequenceCache(C.FilterElements("GE", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-								var5_filter_elements_nodename = new C.SequenceCache(C.FilterElements("GS", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-								current = C.CreateElement(C.CreateQName("Group", "http://www.galtarix.com/2014/edixml"), 
+								var4_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("GE", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+								var5_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("GS", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("Group", "http://www.galtarix.com/2014/edixml"), 
 									new seq4_join(var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
 								pos++;
 								return true;
@@ -357,11 +357,11 @@ namespace Mapping
 								var3_filter_elements_nodename = null;
 								// The IEA trailer is written only when the source Interchange has
 								// one. Otherwise the sequence ends after the last Group.
-								if (!C.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									goto case 7;
 								}
-								current = C.CreateElement(C.CreateQName("IEA", "http://www.galtarix.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("IEA", "http://www.galtarix.com/2014/edixml"), 
 									new seq48_seq_(closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
@@ -437,50 +437,50 @@ namespace Mapping
 								state = 2;
 								// Each field is read from the first ISA node only. Any further ISA
 								// segments in the same Interchange are ignored.
-								current = C.CreateElement(C.CreateQName("FI01", "http://www.galtarix.com/2014/edixml"), 
-								C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("FI01", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI01", "http://www.galtarix.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI01", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = C.CreateElement(C.CreateQName("FI02", "http://www.galtarix.com/2014/edixml"), 
-								C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("FI02", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI02", "http://www.galtarix.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI02", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = C.CreateElement(C.CreateQName("FI03", "http://www.galtarix.com/2014/edixml"), 
-								C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("FI03", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI03", "http://www.galtarix.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI03", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								current = C.CreateElement(C.CreateQName("FI04", "http://www.galtarix.com/2014/edixml"), 
-								C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("FI04", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI04", "http://www.galtarix.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI04", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = C.CreateElement(C.CreateQName("FI05_1", "http://www.galtarix.com/2014/edixml"), 
-								C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("FI05_1", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI05_1", "http://www.galtarix.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI05_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								current = C.CreateElement(C.CreateQName("FI06", "http://www.galtarix.com/2014/edixml"), 
-								C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("FI06", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI06", "http://www.galtarix.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI06", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								current = C.CreateElement(C.CreateQName("FI05_2", "http://www.galtarix.com/2014/edixml"), 
-								C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("FI05_2", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI05_2", "http://www.galtarix.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI05_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								current = C.CreateElement(C.CreateQName("FI07", "http://www.galtarix.com/2014/edixml"), 
-								C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("FI07", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI07", "http://www.galtarix.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI07", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 9:
@@ -488,53 +488,53 @@ namespace Mapping
 								// FI08 is parsed as a date and written back in the runtime's date
 								// format, so its text can differ from the source. A value that
 								// does not parse as a date fails here and ends the run.
-								current = C.CreateElement(C.CreateQName("FI08", "http://www.galtarix.com/2014/edixml"), 
-								C.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("FI08", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("FI08", "http://www.galtarix.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI08", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 10:
 								state = 11;
 								// FI09 goes through the same round trip as a time value.
-								current = C.CreateElement(C.CreateQName("FI09", "http://www.galtarix.com/2014/edixml"), 
-								C.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("FI09", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("FI09", "http://www.galtarix.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI09", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 11:
 								state = 12;
-								current = C.CreateElement(C.CreateQName("FI10", "http://www.galtarix.com/2014/edixml"), 
-								C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("FI10", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI10", "http://www.galtarix.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI10", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 12:
 								state = 13;
-								current = C.CreateElement(C.CreateQName("FI11", "http://www.galtarix.com/2014/edixml"), 
-								C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("FI11", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI11", "http://www.galtarix.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI11", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 13:
 								state = 14;
 								// FI12 is parsed as a decimal and reformatted, so a value such as
 								// "00501" is written in decimal form rather than copied as text.
-								current = C.CreateElement(C.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), 
-								C.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("FI12", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI12", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 14:
 								state = 15;
-								current = C.CreateElement(C.CreateQName("FI13", "http://www.galtarix.com/2014/edixml"), 
-								C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("FI13", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI13", "http://www.galtarix.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI13", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 15:
 								state = 16;
-								current = C.CreateElement(C.CreateQName("FI14", "http://www.galtarix.com/2014/edixml"), 
-								C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("FI14", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI14", "http://www.galtarix.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI14", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 16:
 								state = 0;
-								current = C.CreateElement(C.CreateQName("FI15", "http://www.galtarix.com/2014/edixml"), 
-								C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("FI15", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI15", "http://www.galtarix.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI15", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -626,17 +626,17 @@ namespace Mapping
 								// element per Message_104, then the GE trailer, each skipped when
 								// its source segment is absent.
 								state = 4;
-								if (!C.Exists(closure.var1_filter_elements_nodename))
+								if (!Core.Exists(closure.var1_filter_elements_nodename))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), 
 									new seq5_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:	// move to next input element
 								state = 5;
-								var3_filter_elements_nodename = C.FilterElements("Message_104", closure.var2_current).GetEnumerator();
+								var3_filter_elements_nodename = Core.FilterElements("Message_104", closure.var2_current).GetEnumerator();
 								goto case 5;
 							case 5:	// for-each loop
 								state = 5;
@@ -647,36 +647,36 @@ namespace Mapping
 								// The qualified names are created once per message and handed to
 								// seq6_join, so its children reuse them instead of rebuilding them
 								// for each element.
-								var4_create_qname = C.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml");
-								var5_filter_elements_nodename = new C.SequenceCache(C.FilterElements("L3", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-								var6_create_qname = C.CreateQName("F329", "http://www.galtarix.com/2014/edixml");
-								var7_create_qname = C.CreateQName("N1", "http://www.galtarix.com/2014/edixml");
-								var8_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F9", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-								var9_filter_elements_nodename = new C.SequenceCache(C.FilterElements("PER", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-								var10_filter_elements_nodename = new C.SequenceCache(C.FilterElements("P1", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-								var11_filter_elements_nodename = new C.SequenceCache(C.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-								var12_filter_elements_nodename = new C.SequenceCache(C.FilterElements("N3", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-								var13_filter_elements_nodename = new C.SequenceCache(C.FilterElements("N2", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-								var14_filter_elements_nodename = new C.SequenceCache(C.FilterElements("G47", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+								var4_create_qname = Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml");
+								var5_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("L3", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+								var6_create_qname = Core.CreateQName("F329", "http://www.galtarix.com/2014/edixml");
+								var7_create_qname = Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml");
+								var8_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F9", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+								var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("PER", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+								var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("P1", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+								var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("N3", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("N2", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+								var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("G47", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 								// Only the first N1 of the message is used. The F66, F93, F98_2,
 								// F67 and F706 sequences below are taken from that N1 alone.
-								var15_first = (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("N1", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+								var15_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("N1", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 								// ST and SE are taken as single nodes, the first of each, and not
 								// as cached sequences, because only one of each is read per
 								// message.
-								var16_first = (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("ST", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-								var17_first = (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("SE", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+								var16_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ST", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+								var17_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SE", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 								// Each child sequence is cached so seq6_join can test it for
 								// existence and then read it without filtering again.
-								var18_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F66", var15_first));
-								var19_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F93", var15_first));
-								var20_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F98_2", var15_first));
-								var21_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F67", var15_first));
-								var22_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F706", var15_first));
+								var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", var15_first));
+								var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F93", var15_first));
+								var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F98_2", var15_first));
+								var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", var15_first));
+								var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F706", var15_first));
 								// The argument order must match the seq6_join constructor's
 								// parameter order. Several arguments share a type, so a swap still
 								// compiles but maps the wrong segments.
-								current = C.CreateElement(C.CreateQName("Message_104", "http://www.galtarix.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("Message_104", "http://www.galtarix.com/2014/edixml"), 
 									new seq6_join(var16_first, var6_create_qname, var7_create_qname, var4_create_qname, var15_first, var19_filter_elements_nodename, var18_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, var13_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var9_filter_elements_nodename, var10_filter_elements_nodename, var14_filter_elements_nodename, var8_filter_elements_nodename, var5_filter_elements_nodename, var17_first));
 								pos++;
 								return true;
@@ -688,11 +688,11 @@ namespace Mapping
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var3_filter_elements_nodename);
 								var3_filter_elements_nodename = null;
 								// GE is written only when the Group has one.
-								if (!C.Exists(closure.var23_filter_elements_nodename))
+								if (!Core.Exists(closure.var23_filter_elements_nodename))
 								{
 									goto case 7;
 								}
-								current = C.CreateElement(C.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), 
 									new seq47_seq_(closure.var23_filter_elements_nodename));
 								pos++;
 								return true;

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Xml.Schema;
 using System.Xml.Xsl;
 using Dalnezo.Functions;
-using fn = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -110,7 +110,7 @@ namespace Mapping
             					// F1225 has no Exists check, so this case emits an element on
             					// every enumeration. Its value is the string content of the source
             					// node.
-            					current = fn.CreateElement(fn.CreateQName("F1225", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F1225", (IMFNode)(fn.First(fn.FilterElements("PRT", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))))));
+            					current = Core.CreateElement(Core.CreateQName("F1225", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F1225", (IMFNode)(Core.First(Core.FilterElements("PRT", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
             					pos++;
             					return true;
             				case 2:
@@ -118,11 +118,11 @@ namespace Mapping
             					// Optional field. When it is absent, control jumps straight to the
             					// next case without yielding, so absent fields leave no empty
             					// element in the output.
-            					if (!fn.Exists(fn.FilterElements("F559", (IMFNode)(fn.First(fn.FilterElements("PRT", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))) {
+            					if (!Core.Exists(Core.FilterElements("F559", (IMFNode)(Core.First(Core.FilterElements("PRT", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))) {
             						state = 5;
             						goto case 5;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F559", (IMFNode)(fn.First(fn.FilterElements("PRT", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))))));
+            					current = Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F559", (IMFNode)(Core.First(Core.FilterElements("PRT", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
             					pos++;
             					return true;
             				case 5:
@@ -130,11 +130,11 @@ namespace Mapping
             					// The whole filter chain is re-evaluated from the captured
             					// sequence at each step. Every step therefore reads the first PRT
             					// of the first item, and later PRT children or items are ignored.
-            					if (!fn.Exists(fn.FilterElements("F822", (IMFNode)(fn.First(fn.FilterElements("PRT", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))) {
+            					if (!Core.Exists(Core.FilterElements("F822", (IMFNode)(Core.First(Core.FilterElements("PRT", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))) {
             						state = 8;
             						goto case 8;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F822", (IMFNode)(fn.First(fn.FilterElements("PRT", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))))));
+            					current = Core.CreateElement(Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F822", (IMFNode)(Core.First(Core.FilterElements("PRT", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
             					pos++;
             					return true;
             				// Last field. When it is absent, the sequence ends here instead of
@@ -142,11 +142,11 @@ namespace Mapping
             				// element.
             				case 8:
             					state = 0;
-            					if (!fn.Exists(fn.FilterElements("F1073", (IMFNode)(fn.First(fn.FilterElements("PRT", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))) {
+            					if (!Core.Exists(Core.FilterElements("F1073", (IMFNode)(Core.First(Core.FilterElements("PRT", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))) {
             						state = 0;
             						return false;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F1073", (IMFNode)(fn.First(fn.FilterElements("PRT", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))))));
+            					current = Core.CreateElement(Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F1073", (IMFNode)(Core.First(Core.FilterElements("PRT", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
             					pos++;
             					return true;
             			}
@@ -219,54 +219,54 @@ namespace Mapping
             				// Required field, emitted without an existence check.
             				case 1:
             					state = 2;
-            					current = fn.CreateElement(fn.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F98_1", (IMFNode)(fn.First(fn.FilterElements("N1", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))))));
+            					current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F98_1", (IMFNode)(Core.First(Core.FilterElements("N1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
             					pos++;
             					return true;
             				case 2:
             					state = 5;
-            					if (!fn.Exists(fn.FilterElements("F93", (IMFNode)(fn.First(fn.FilterElements("N1", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))) {
+            					if (!Core.Exists(Core.FilterElements("F93", (IMFNode)(Core.First(Core.FilterElements("N1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))) {
             						state = 5;
             						goto case 5;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F93", (IMFNode)(fn.First(fn.FilterElements("N1", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))))));
+            					current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F93", (IMFNode)(Core.First(Core.FilterElements("N1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
             					pos++;
             					return true;
             				case 5:
             					state = 8;
-            					if (!fn.Exists(fn.FilterElements("F66", (IMFNode)(fn.First(fn.FilterElements("N1", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))) {
+            					if (!Core.Exists(Core.FilterElements("F66", (IMFNode)(Core.First(Core.FilterElements("N1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))) {
             						state = 8;
             						goto case 8;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F66", (IMFNode)(fn.First(fn.FilterElements("N1", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))))));
+            					current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F66", (IMFNode)(Core.First(Core.FilterElements("N1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
             					pos++;
             					return true;
             				case 8:
             					state = 11;
-            					if (!fn.Exists(fn.FilterElements("F67", (IMFNode)(fn.First(fn.FilterElements("N1", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))) {
+            					if (!Core.Exists(Core.FilterElements("F67", (IMFNode)(Core.First(Core.FilterElements("N1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))) {
             						state = 11;
             						goto case 11;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F67", (IMFNode)(fn.First(fn.FilterElements("N1", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))))));
+            					current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F67", (IMFNode)(Core.First(Core.FilterElements("N1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
             					pos++;
             					return true;
             				case 11:
             					state = 14;
-            					if (!fn.Exists(fn.FilterElements("F706", (IMFNode)(fn.First(fn.FilterElements("N1", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))) {
+            					if (!Core.Exists(Core.FilterElements("F706", (IMFNode)(Core.First(Core.FilterElements("N1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))) {
             						state = 14;
             						goto case 14;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F706", (IMFNode)(fn.First(fn.FilterElements("N1", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))))));
+            					current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F706", (IMFNode)(Core.First(Core.FilterElements("N1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
             					pos++;
             					return true;
             				case 14:
             					state = 0;
             					// F98_2 is the final optional field. If it is absent, the sequence
             					// ends without yielding.
-            					if (!fn.Exists(fn.FilterElements("F98_2", (IMFNode)(fn.First(fn.FilterElements("N1", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))) {
+            					if (!Core.Exists(Core.FilterElements("F98_2", (IMFNode)(Core.First(Core.FilterElements("N1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))) {
             						state = 0;
             						return false;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F98_2", (IMFNode)(fn.First(fn.FilterElements("N1", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))))));
+            					current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F98_2", (IMFNode)(Core.First(Core.FilterElements("N1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
             					pos++;
             					return true;
             			}
@@ -336,7 +336,7 @@ namespace Mapping
             					// The child enumerator is created on the first MoveNext rather
             					// than in the constructor. Constructing the sequence therefore
             					// does no work.
-            					var2_filter_elements_nodename = fn.FilterElements("F93", (IMFNode)(closure.var1_current)).GetEnumerator();
+            					var2_filter_elements_nodename = Core.FilterElements("F93", (IMFNode)(closure.var1_current)).GetEnumerator();
             					goto case 2;
             				case 2:
             					// Staying in state 2 makes each later call pull the next child
@@ -349,7 +349,7 @@ namespace Mapping
             						state = 3;
             						continue;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current))));
+            					current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current))));
             					pos++;
             					return true;
             				case 3:
@@ -427,7 +427,7 @@ namespace Mapping
             			{
             				case 1:
             					state = 2;
-            					var2_filter_elements_nodename = fn.FilterElements("F166", (IMFNode)(closure.var1_current)).GetEnumerator();
+            					var2_filter_elements_nodename = Core.FilterElements("F166", (IMFNode)(closure.var1_current)).GetEnumerator();
             					goto case 2;
             				case 2:
             					state = 2;
@@ -436,7 +436,7 @@ namespace Mapping
             						state = 3;
             						continue;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current))));
+            					current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current))));
             					pos++;
             					return true;
             				case 3:
@@ -509,57 +509,57 @@ namespace Mapping
             				// passes straight to F156.
             				case 1:
             					state = 4;
-            					if (!fn.Exists(fn.FilterElements("F19", (IMFNode)(fn.First(fn.FilterElements("N4", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))) {
+            					if (!Core.Exists(Core.FilterElements("F19", (IMFNode)(Core.First(Core.FilterElements("N4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))) {
             						state = 4;
             						goto case 4;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F19", (IMFNode)(fn.First(fn.FilterElements("N4", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))))));
+            					current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F19", (IMFNode)(Core.First(Core.FilterElements("N4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
             					pos++;
             					return true;
             				case 4:
             					state = 7;
-            					if (!fn.Exists(fn.FilterElements("F156", (IMFNode)(fn.First(fn.FilterElements("N4", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))) {
+            					if (!Core.Exists(Core.FilterElements("F156", (IMFNode)(Core.First(Core.FilterElements("N4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))) {
             						state = 7;
             						goto case 7;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F156", (IMFNode)(fn.First(fn.FilterElements("N4", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))))));
+            					current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F156", (IMFNode)(Core.First(Core.FilterElements("N4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
             					pos++;
             					return true;
             				case 7:
             					state = 10;
-            					if (!fn.Exists(fn.FilterElements("F116", (IMFNode)(fn.First(fn.FilterElements("N4", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))) {
+            					if (!Core.Exists(Core.FilterElements("F116", (IMFNode)(Core.First(Core.FilterElements("N4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))) {
             						state = 10;
             						goto case 10;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F116", (IMFNode)(fn.First(fn.FilterElements("N4", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))))));
+            					current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F116", (IMFNode)(Core.First(Core.FilterElements("N4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
             					pos++;
             					return true;
             				case 10:
             					state = 13;
-            					if (!fn.Exists(fn.FilterElements("F26", (IMFNode)(fn.First(fn.FilterElements("N4", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))) {
+            					if (!Core.Exists(Core.FilterElements("F26", (IMFNode)(Core.First(Core.FilterElements("N4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))) {
             						state = 13;
             						goto case 13;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F26", (IMFNode)(fn.First(fn.FilterElements("N4", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))))));
+            					current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F26", (IMFNode)(Core.First(Core.FilterElements("N4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
             					pos++;
             					return true;
             				case 13:
             					state = 16;
-            					if (!fn.Exists(fn.FilterElements("F309", (IMFNode)(fn.First(fn.FilterElements("N4", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))) {
+            					if (!Core.Exists(Core.FilterElements("F309", (IMFNode)(Core.First(Core.FilterElements("N4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))) {
             						state = 16;
             						goto case 16;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F309", (IMFNode)(fn.First(fn.FilterElements("N4", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))))));
+            					current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F309", (IMFNode)(Core.First(Core.FilterElements("N4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
             					pos++;
             					return true;
             				case 16:
             					state = 0;
             					// F310 is the last field. When it is absent, the sequence ends.
-            					if (!fn.Exists(fn.FilterElements("F310", (IMFNode)(fn.First(fn.FilterElements("N4", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))) {
+            					if (!Core.Exists(Core.FilterElements("F310", (IMFNode)(Core.First(Core.FilterElements("N4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))) {
             						state = 0;
             						return false;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F310", (IMFNode)(fn.First(fn.FilterElements("N4", (IMFNode)(fn.First(closure.var1_filter_elements_nodename)))))))))));
+            					current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F310", (IMFNode)(Core.First(Core.FilterElements("N4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
             					pos++;
             					return true;
             			}
@@ -627,27 +627,27 @@ namespace Mapping
             					state = 2;
             					// F128 is emitted unconditionally. F127 and F352 follow only if
             					// present.
-            					current = fn.CreateElement(fn.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F128", (IMFNode)(closure.var1_current)))))));
+            					current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F128", (IMFNode)(closure.var1_current)))))));
             					pos++;
             					return true;
             				case 2:
             					state = 5;
-            					if (!fn.Exists(fn.FilterElements("F127", (IMFNode)(closure.var1_current)))) {
+            					if (!Core.Exists(Core.FilterElements("F127", (IMFNode)(closure.var1_current)))) {
             						state = 5;
             						goto case 5;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F127", (IMFNode)(closure.var1_current)))))));
+            					current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F127", (IMFNode)(closure.var1_current)))))));
             					pos++;
             					return true;
             				case 5:
             					state = 0;
             					// The final check ends the sequence when F352 is missing, so the
             					// output holds one to three elements.
-            					if (!fn.Exists(fn.FilterElements("F352", (IMFNode)(closure.var1_current)))) {
+            					if (!Core.Exists(Core.FilterElements("F352", (IMFNode)(closure.var1_current)))) {
             						state = 0;
             						return false;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F352", (IMFNode)(closure.var1_current)))))));
+            					current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F352", (IMFNode)(closure.var1_current)))))));
             					pos++;
             					return true;
             			}
@@ -715,52 +715,52 @@ namespace Mapping
             					state = 2;
             					// Only the first F366 child is used. Any further F366 children are
             					// not copied.
-            					current = fn.CreateElement(fn.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F366", (IMFNode)(closure.var1_current)))))));
+            					current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F366", (IMFNode)(closure.var1_current)))))));
             					pos++;
             					return true;
             				case 2:
             					state = 5;
-            					if (!fn.Exists(fn.FilterElements("F93", (IMFNode)(closure.var1_current)))) {
+            					if (!Core.Exists(Core.FilterElements("F93", (IMFNode)(closure.var1_current)))) {
             						state = 5;
             						goto case 5;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F93", (IMFNode)(closure.var1_current)))))));
+            					current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F93", (IMFNode)(closure.var1_current)))))));
             					pos++;
             					return true;
             				case 5:
             					state = 8;
-            					if (!fn.Exists(fn.FilterElements("F365_1", (IMFNode)(closure.var1_current)))) {
+            					if (!Core.Exists(Core.FilterElements("F365_1", (IMFNode)(closure.var1_current)))) {
             						state = 8;
             						goto case 8;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F365_1", (IMFNode)(closure.var1_current)))))));
+            					current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F365_1", (IMFNode)(closure.var1_current)))))));
             					pos++;
             					return true;
             				case 8:
             					state = 11;
-            					if (!fn.Exists(fn.FilterElements("F364_1", (IMFNode)(closure.var1_current)))) {
+            					if (!Core.Exists(Core.FilterElements("F364_1", (IMFNode)(closure.var1_current)))) {
             						state = 11;
             						goto case 11;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F364_1", (IMFNode)(closure.var1_current)))))));
+            					current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F364_1", (IMFNode)(closure.var1_current)))))));
             					pos++;
             					return true;
             				case 11:
             					state = 14;
-            					if (!fn.Exists(fn.FilterElements("F365_2", (IMFNode)(closure.var1_current)))) {
+            					if (!Core.Exists(Core.FilterElements("F365_2", (IMFNode)(closure.var1_current)))) {
             						state = 14;
             						goto case 14;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F365_2", (IMFNode)(closure.var1_current)))))));
+            					current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F365_2", (IMFNode)(closure.var1_current)))))));
             					pos++;
             					return true;
             				case 14:
             					state = 0;
-            					if (!fn.Exists(fn.FilterElements("F364_2", (IMFNode)(closure.var1_current)))) {
+            					if (!Core.Exists(Core.FilterElements("F364_2", (IMFNode)(closure.var1_current)))) {
             						state = 0;
             						return false;
             					}
-            					current = fn.CreateElement(fn.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), fn.Box(CoreTypes.NodeToString((IMFNode)(fn.First(fn.FilterElements("F364_2", (IMFNode)(closure.var1_current)))))));
+            					current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F364_2", (IMFNode)(closure.var1_current)))))));
             					pos++;
             					return true;
             			}

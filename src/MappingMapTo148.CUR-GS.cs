@@ -5,7 +5,7 @@ using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using AFC = Dalnezo.Functions.Core;
-using CT = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 using Mapforce = Dalnezo.Mapforce;
 using Types = Dalnezo.Types;
 
@@ -295,7 +295,7 @@ namespace Mapping
 						{
 							case 1: this.state = 2;
 								current = AFC.CreateElement(AFC.CreateQName("F143", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CT.NodeToString(
+									AFC.Box(CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F143", closure.var1_first)))));
 									++pos;
 								return true;
@@ -303,7 +303,7 @@ namespace Mapping
 								// The element name comes from the caller rather than being fixed.
 								// The value is taken from the source field F329.
 								current = AFC.CreateElement(closure.var2_create_qname,
-									AFC.Box(CT.NodeToString(
+									AFC.Box(CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F329", closure.var1_first)))));
 									++pos;
 								return true;
@@ -366,13 +366,13 @@ namespace Mapping
 						{
 							case 1: this.state = 2;
 								current = AFC.CreateElement(AFC.CreateQName("F353", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CT.NodeToString(
+									AFC.Box(CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F353", closure.var1_first)))));
 									++pos;
 								return true;
 							case 2: this.state = 3;
 								current = AFC.CreateElement(AFC.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CT.NodeToString(
+									AFC.Box(CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F127_1", closure.var1_first)))));
 									++pos;
 								return true;
@@ -381,9 +381,9 @@ namespace Mapping
 								// text. The output therefore uses the date type's standard form,
 								// whatever form the source had.
 								current = AFC.CreateElement(AFC.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CT.DateToString(
-									CT.ParseDate(
-									CT.NodeToString(
+									AFC.Box(CoreTypes.DateToString(
+									CoreTypes.ParseDate(
+									CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F373", closure.var1_first)))
 								))));
 									++pos;
@@ -394,9 +394,9 @@ namespace Mapping
 								// one.
 								if (!AFC.Exists(closure.var2_filter_elements_nodename)) goto case 9;
 								current = AFC.CreateElement(AFC.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CT.TimeToString(
-									CT.ParseTime(
-									CT.NodeToString(
+									AFC.Box(CoreTypes.TimeToString(
+									CoreTypes.ParseTime(
+									CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(closure.var2_filter_elements_nodename)))
 								)));
 									++pos;
@@ -404,21 +404,21 @@ namespace Mapping
 							case 9: this.state = 12;
 								if (!AFC.Exists(closure.var3_filter_elements_nodename)) goto case 12;
 								current = AFC.CreateElement(AFC.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CT.NodeToString(
+									AFC.Box(CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(closure.var3_filter_elements_nodename))));
 									++pos;
 								return true;
 							case 12: this.state = 15;
 								if (!AFC.Exists(closure.var4_filter_elements_nodename)) goto case 15;
 								current = AFC.CreateElement(AFC.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CT.NodeToString(
+									AFC.Box(CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(closure.var4_filter_elements_nodename))));
 									++pos;
 								return true;
 							case 15: this.state = 18;
 								if (!AFC.Exists(closure.var5_filter_elements_nodename)) goto case 18;
 								current = AFC.CreateElement(AFC.CreateQName("F640", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CT.NodeToString(
+									AFC.Box(CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(closure.var5_filter_elements_nodename))));
 									++pos;
 								return true;
@@ -427,7 +427,7 @@ namespace Mapping
 							case 18: this.state = 0;
 								if (!AFC.Exists(closure.var6_filter_elements_nodename)) return false;
 								current = AFC.CreateElement(AFC.CreateQName("F306", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CT.NodeToString(
+									AFC.Box(CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(closure.var6_filter_elements_nodename))));
 									++pos;
 								return true;
@@ -458,30 +458,30 @@ namespace Mapping
 						{
 							case 1: this.state = 2;
 								current = AFC.CreateElement(AFC.CreateQName("F479", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CT.NodeToString(
+									AFC.Box(CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F479", 
 									(Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename))))));
 									++pos;
 								return true;
 							case 2: this.state = 3;
 								current = AFC.CreateElement(AFC.CreateQName("F142", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CT.NodeToString(
+									AFC.Box(CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F142", 
 									(Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename))))));
 									++pos;
 								return true;
 							case 3: this.state = 4;
 								current = AFC.CreateElement(AFC.CreateQName("F124", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CT.NodeToString(
+									AFC.Box(CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F124", 
 									(Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename))))));
 									++pos;
 								return true;
 							case 4: this.state = 5;
 								current = AFC.CreateElement(AFC.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CT.DateToString(
-									CT.ParseDate(
-									CT.NodeToString(
+									AFC.Box(CoreTypes.DateToString(
+									CoreTypes.ParseDate(
+									CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F373", 
 									(Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename)))))
 								)));
@@ -489,9 +489,9 @@ namespace Mapping
 								return true;
 							case 5: this.state = 6;
 								current = AFC.CreateElement(AFC.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CT.TimeToString(
-									CT.ParseTime(
-									CT.NodeToString(
+									AFC.Box(CoreTypes.TimeToString(
+									CoreTypes.ParseTime(
+									CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F337", 
 									(Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename)))))
 								)));
@@ -502,9 +502,9 @@ namespace Mapping
 								// text is normalized rather than copied. For example, "10.50" and
 								// "10.5" both come out in the same decimal form.
 								current = AFC.CreateElement(AFC.CreateQName("F28", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CT.DecimalToString(
-									CT.ParseDecimal(
-									CT.NodeToString(
+									AFC.Box(CoreTypes.DecimalToString(
+									CoreTypes.ParseDecimal(
+									CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F28", 
 									(Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename)))))
 								)));
@@ -512,14 +512,14 @@ namespace Mapping
 								return true;
 							case 7: this.state = 8;
 								current = AFC.CreateElement(AFC.CreateQName("F455", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CT.NodeToString(
+									AFC.Box(CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F455", 
 									(Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename))))));
 									++pos;
 								return true;
 							case 8: this.state = 0;
 								current = AFC.CreateElement(AFC.CreateQName("F480", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CT.NodeToString(
+									AFC.Box(CoreTypes.NodeToString(
 									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F480", 
 									(Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename))))));
 									++pos;

@@ -1,6 +1,6 @@
 using System.Collections;
 using Dalnezo.Mapforce;
-using C = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -18,273 +18,273 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								if (!C.Exists(closure.var1_filter_elements_nodename))
+								if (!Core.Exists(closure.var1_filter_elements_nodename))
 								{
 									goto case 2;
 								}
-								current = C.CreateElement(C.CreateQName("F350", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F350", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = C.CreateElement(C.CreateQName("F235_01", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F235_01", closure.var2_first)))));
+								current = Core.CreateElement(Core.CreateQName("F235_01", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235_01", closure.var2_first)))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								current = C.CreateElement(C.CreateQName("F234_01", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F234_01", closure.var2_first)))));
+								current = Core.CreateElement(Core.CreateQName("F234_01", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_01", closure.var2_first)))));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								if (!C.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("F235_02", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_02", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 5:
 								state = 6;
-								if (!C.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									goto case 6;
 								}
-								current = C.CreateElement(C.CreateQName("F234_02", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_02", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 6:
 								state = 7;
-								if (!C.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									goto case 7;
 								}
-								current = C.CreateElement(C.CreateQName("F235_03", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_03", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 7:
 								state = 8;
-								if (!C.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									goto case 8;
 								}
-								current = C.CreateElement(C.CreateQName("F234_03", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_03", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 8:
 								state = 9;
-								if (!C.Exists(closure.var7_filter_elements_nodename))
+								if (!Core.Exists(closure.var7_filter_elements_nodename))
 								{
 									goto case 9;
 								}
-								current = C.CreateElement(C.CreateQName("F235_04", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_04", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 9:
 								state = 10;
-								if (!C.Exists(closure.var8_filter_elements_nodename))
+								if (!Core.Exists(closure.var8_filter_elements_nodename))
 								{
 									goto case 10;
 								}
-								current = C.CreateElement(C.CreateQName("F234_04", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_04", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 10:
 								state = 11;
-								if (!C.Exists(closure.var9_filter_elements_nodename))
+								if (!Core.Exists(closure.var9_filter_elements_nodename))
 								{
 									goto case 11;
 								}
-								current = C.CreateElement(C.CreateQName("F235_05", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_05", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 11:
 								state = 12;
-								if (!C.Exists(closure.var10_filter_elements_nodename))
+								if (!Core.Exists(closure.var10_filter_elements_nodename))
 								{
 									goto case 12;
 								}
-								current = C.CreateElement(C.CreateQName("F234_05", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_05", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 12:
 								state = 13;
-								if (!C.Exists(closure.var11_filter_elements_nodename))
+								if (!Core.Exists(closure.var11_filter_elements_nodename))
 								{
 									goto case 13;
 								}
-								current = C.CreateElement(C.CreateQName("F235_06", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var11_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_06", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 13:
 								state = 14;
-								if (!C.Exists(closure.var12_filter_elements_nodename))
+								if (!Core.Exists(closure.var12_filter_elements_nodename))
 								{
 									goto case 14;
 								}
-								current = C.CreateElement(C.CreateQName("F234_06", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var12_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_06", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 14:
 								state = 15;
-								if (!C.Exists(closure.var13_filter_elements_nodename))
+								if (!Core.Exists(closure.var13_filter_elements_nodename))
 								{
 									goto case 15;
 								}
-								current = C.CreateElement(C.CreateQName("F235_07", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var13_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_07", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 15:
 								state = 16;
-								if (!C.Exists(closure.var14_filter_elements_nodename))
+								if (!Core.Exists(closure.var14_filter_elements_nodename))
 								{
 									goto case 16;
 								}
-								current = C.CreateElement(C.CreateQName("F234_07", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var14_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_07", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 16:
 								state = 17;
-								if (!C.Exists(closure.var15_filter_elements_nodename))
+								if (!Core.Exists(closure.var15_filter_elements_nodename))
 								{
 									goto case 17;
 								}
-								current = C.CreateElement(C.CreateQName("F235_08", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var15_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_08", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var15_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 17:
 								state = 18;
-								if (!C.Exists(closure.var16_filter_elements_nodename))
+								if (!Core.Exists(closure.var16_filter_elements_nodename))
 								{
 									goto case 18;
 								}
-								current = C.CreateElement(C.CreateQName("F234_08", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var16_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_08", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var16_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 18:
 								state = 19;
-								if (!C.Exists(closure.var17_filter_elements_nodename))
+								if (!Core.Exists(closure.var17_filter_elements_nodename))
 								{
 									goto case 19;
 								}
-								current = C.CreateElement(C.CreateQName("F235_09", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var17_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_09", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var17_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 19:
 								state = 20;
-								if (!C.Exists(closure.var18_filter_elements_nodename))
+								if (!Core.Exists(closure.var18_filter_elements_nodename))
 								{
 									goto case 20;
 								}
-								current = C.CreateElement(C.CreateQName("F234_09", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var18_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_09", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var18_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 20:
 								state = 21;
-								if (!C.Exists(closure.var19_filter_elements_nodename))
+								if (!Core.Exists(closure.var19_filter_elements_nodename))
 								{
 									goto case 21;
 								}
-								current = C.CreateElement(C.CreateQName("F235_10", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var19_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_10", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var19_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 21:
 								state = 22;
-								if (!C.Exists(closure.var20_filter_elements_nodename))
+								if (!Core.Exists(closure.var20_filter_elements_nodename))
 								{
 									goto case 22;
 								}
-								current = C.CreateElement(C.CreateQName("F234_10", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var20_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_10", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var20_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 22:
 								state = 23;
-								if (!C.Exists(closure.var21_filter_elements_nodename))
+								if (!Core.Exists(closure.var21_filter_elements_nodename))
 								{
 									goto case 23;
 								}
-								current = C.CreateElement(C.CreateQName("F235_11", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var21_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_11", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var21_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 23:
 								state = 24;
-								if (!C.Exists(closure.var22_filter_elements_nodename))
+								if (!Core.Exists(closure.var22_filter_elements_nodename))
 								{
 									goto case 24;
 								}
-								current = C.CreateElement(C.CreateQName("F234_11", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var22_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_11", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var22_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 24:
 								state = 25;
-								if (!C.Exists(closure.var23_filter_elements_nodename))
+								if (!Core.Exists(closure.var23_filter_elements_nodename))
 								{
 									goto case 25;
 								}
-								current = C.CreateElement(C.CreateQName("F235_12", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var23_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_12", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var23_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 25:
 								state = 26;
-								if (!C.Exists(closure.var24_filter_elements_nodename))
+								if (!Core.Exists(closure.var24_filter_elements_nodename))
 								{
 									goto case 26;
 								}
-								current = C.CreateElement(C.CreateQName("F234_12", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var24_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_12", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var24_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 26:
 								state = 27;
-								if (!C.Exists(closure.var25_filter_elements_nodename))
+								if (!Core.Exists(closure.var25_filter_elements_nodename))
 								{
 									goto case 27;
 								}
-								current = C.CreateElement(C.CreateQName("F235_13", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var25_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_13", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var25_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 27:
 								state = 28;
-								if (!C.Exists(closure.var26_filter_elements_nodename))
+								if (!Core.Exists(closure.var26_filter_elements_nodename))
 								{
 									goto case 28;
 								}
-								current = C.CreateElement(C.CreateQName("F234_13", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var26_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_13", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var26_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 28:
 								state = 29;
-								if (!C.Exists(closure.var27_filter_elements_nodename))
+								if (!Core.Exists(closure.var27_filter_elements_nodename))
 								{
 									goto case 29;
 								}
-								current = C.CreateElement(C.CreateQName("F235_14", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var27_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_14", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var27_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 29:
 								state = 30;
-								if (!C.Exists(closure.var28_filter_elements_nodename))
+								if (!Core.Exists(closure.var28_filter_elements_nodename))
 								{
 									goto case 30;
 								}
-								current = C.CreateElement(C.CreateQName("F234_14", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var28_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_14", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var28_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 30:
 								state = 31;
-								if (!C.Exists(closure.var29_filter_elements_nodename))
+								if (!Core.Exists(closure.var29_filter_elements_nodename))
 								{
 									goto case 31;
 								}
-								current = C.CreateElement(C.CreateQName("F235_15", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var29_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_15", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var29_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 31:
 								state = 32;
-								if (!C.Exists(closure.var30_filter_elements_nodename))
+								if (!Core.Exists(closure.var30_filter_elements_nodename))
 								{
 									goto case 32;
 								}
-								current = C.CreateElement(C.CreateQName("F234_15", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var30_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_15", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var30_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 32:
@@ -349,75 +349,75 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F98", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = C.CreateElement(C.CreateQName("F1065", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1065", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1065", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1065", closure.var1_current)))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F1035", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1035", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								if (!C.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 5:
 								state = 6;
-								if (!C.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									goto case 6;
 								}
-								current = C.CreateElement(C.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 6:
 								state = 7;
-								if (!C.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									goto case 7;
 								}
-								current = C.CreateElement(C.CreateQName("F1038", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1038", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 7:
 								state = 8;
-								if (!C.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									goto case 8;
 								}
-								current = C.CreateElement(C.CreateQName("F1039", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1039", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 8:
 								state = 9;
-								if (!C.Exists(closure.var7_filter_elements_nodename))
+								if (!Core.Exists(closure.var7_filter_elements_nodename))
 								{
 									goto case 9;
 								}
-								current = C.CreateElement(C.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 9:
 								state = 10;
-								if (!C.Exists(closure.var8_filter_elements_nodename))
+								if (!Core.Exists(closure.var8_filter_elements_nodename))
 								{
 									goto case 10;
 								}
-								current = C.CreateElement(C.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 10:
@@ -472,25 +472,25 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 4:
@@ -542,7 +542,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_nodename = C.FilterElements("F166", closure.var1_current).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F166", closure.var1_current).GetEnumerator();
 							goto case 2;
 							case 2:
 								state = 2;
@@ -551,7 +551,7 @@ namespace Mapping
 									state = 3;
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								++pos;
 								return true;
 							case 3:
@@ -609,56 +609,56 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								if (!C.Exists(C.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 2;
 								}
-								current = C.CreateElement(C.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(C.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(C.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								if (!C.Exists(C.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 5:
 								state = 6;
-								if (!C.Exists(C.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 6;
 								}
-								current = C.CreateElement(C.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 6:
 								state = 7;
-								if (!C.Exists(C.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 7;
 								}
-								current = C.CreateElement(C.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 7:
@@ -709,74 +709,74 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								if (!C.Exists(C.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 2;
 								}
-								current = C.CreateElement(C.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(C.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(C.FilterElements("F1068", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F1068", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F1068", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1068", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1068", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1068", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								if (!C.Exists(C.FilterElements("F1067", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F1067", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("F1067", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1067", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1067", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1067", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 5:
 								state = 6;
-								if (!C.Exists(C.FilterElements("F1109", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F1109", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 6;
 								}
-								current = C.CreateElement(C.CreateQName("F1109", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1109", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1109", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1109", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 6:
 								state = 7;
-								if (!C.Exists(C.FilterElements("F1066", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F1066", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 7;
 								}
-								current = C.CreateElement(C.CreateQName("F1066", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1066", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1066", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1066", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 7:
 								state = 8;
-								if (!C.Exists(C.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 8;
 								}
-								current = C.CreateElement(C.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 8:
 								state = 9;
-								if (!C.Exists(C.FilterElements("F659", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F659", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 9;
 								}
-								current = C.CreateElement(C.CreateQName("F659", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F659", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F659", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F659", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 9:
@@ -827,17 +827,17 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F374", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = C.CreateElement(C.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1250", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", closure.var1_current)))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								current = C.CreateElement(C.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1251", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", closure.var1_current)))));
 								++pos;
 								return true;
 							case 4:
@@ -892,35 +892,35 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F1136", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1136", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1136", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1136", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = C.CreateElement(C.CreateQName("F235", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F235", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235", closure.var1_current)))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								current = C.CreateElement(C.CreateQName("F234", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F234", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F234", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234", closure.var1_current)))));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								if (!C.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 5:
 								state = 6;
-								if (!C.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 6;
 								}
-								current = C.CreateElement(C.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 6:
@@ -971,70 +971,70 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F755", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F755", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(C.FilterElements("F756", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F756", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F756", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F756", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F756", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F756", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(C.FilterElements("F757", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F757", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F757", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F757", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F757", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F757", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								if (!C.Exists(C.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 5:
 								state = 6;
-								if (!C.Exists(C.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 6;
 								}
-								current = C.CreateElement(C.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 6:
 								state = 7;
-								if (!C.Exists(C.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 7;
 								}
-								current = C.CreateElement(C.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 7:
 								state = 8;
-								if (!C.Exists(C.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 8;
 								}
-								current = C.CreateElement(C.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 8:
 								state = 9;
-								if (!C.Exists(C.FilterElements("C002", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("C002", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 9;
 								}
-								current = C.CreateElement(C.CreateQName("C002", "http://www.galtarix.com/2014/edixml"), new seq29_map(C.FilterElements("C002", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("C002", "http://www.galtarix.com/2014/edixml"), new seq29_map(Core.FilterElements("C002", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 9:
@@ -1086,7 +1086,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_nodename = C.FilterElements("F704", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F704", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							goto case 2;
 							case 2:
 								state = 2;
@@ -1095,7 +1095,7 @@ namespace Mapping
 									state = 3;
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F704", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F704", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								++pos;
 								return true;
 							case 3:
@@ -1155,16 +1155,16 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F449", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F449", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F449", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F449", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F1333", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1333", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 3:
@@ -1236,12 +1236,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("SPK", "http://www.galtarix.com/2014/edixml"), new seq32_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("SPK", "http://www.galtarix.com/2014/edixml"), new seq32_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								var5_filter_elements_nodename = C.FilterElements("CD2", closure.var4_current).GetEnumerator();
+								var5_filter_elements_nodename = Core.FilterElements("CD2", closure.var4_current).GetEnumerator();
 							goto case 3;
 							case 3:
 								state = 3;
@@ -1250,7 +1250,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("CD2", "http://www.galtarix.com/2014/edixml"), new seq33_join((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("CD2", "http://www.galtarix.com/2014/edixml"), new seq33_join((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
 								++pos;
 								return true;
 							case 4:
@@ -1260,7 +1260,7 @@ namespace Mapping
 							goto case 5;
 							case 5:
 								state = 6;
-								var6_filter_elements_nodename = C.FilterElements("DTP", closure.var4_current).GetEnumerator();
+								var6_filter_elements_nodename = Core.FilterElements("DTP", closure.var4_current).GetEnumerator();
 							goto case 6;
 							case 6:
 								state = 6;
@@ -1269,7 +1269,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = C.CreateElement(C.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq34_seq_((Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq34_seq_((Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
 								++pos;
 								return true;
 							case 7:
@@ -1279,7 +1279,7 @@ namespace Mapping
 							goto case 8;
 							case 8:
 								state = 9;
-								var7_filter_elements_nodename = C.FilterElements("NM1", closure.var4_current).GetEnumerator();
+								var7_filter_elements_nodename = Core.FilterElements("NM1", closure.var4_current).GetEnumerator();
 							goto case 9;
 							case 9:
 								state = 9;
@@ -1288,14 +1288,14 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								var8_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1035", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var9_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1036", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var10_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1037", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var11_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1038", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var12_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1039", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var13_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var14_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								current = C.CreateElement(C.CreateQName("NM1", "http://www.galtarix.com/2014/edixml"), new seq35_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename, var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename));
+								var8_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1035", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1036", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1037", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1038", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1039", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("NM1", "http://www.galtarix.com/2014/edixml"), new seq35_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename, var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename));
 								++pos;
 								return true;
 							case 10:
@@ -1305,7 +1305,7 @@ namespace Mapping
 							goto case 11;
 							case 11:
 								state = 12;
-								var15_filter_elements_nodename = C.FilterElements("REF", closure.var4_current).GetEnumerator();
+								var15_filter_elements_nodename = Core.FilterElements("REF", closure.var4_current).GetEnumerator();
 							goto case 12;
 							case 12:
 								state = 12;
@@ -1314,9 +1314,9 @@ namespace Mapping
 									state = 13;
 									goto case 13;
 								}
-								var16_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-								var17_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-								current = C.CreateElement(C.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq36_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename));
+								var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq36_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename));
 								++pos;
 								return true;
 							case 13:
@@ -1326,7 +1326,7 @@ namespace Mapping
 							goto case 14;
 							case 14:
 								state = 15;
-								var18_filter_elements_nodename = C.FilterElements("K3", closure.var4_current).GetEnumerator();
+								var18_filter_elements_nodename = Core.FilterElements("K3", closure.var4_current).GetEnumerator();
 							goto case 15;
 							case 15:
 								state = 15;
@@ -1335,8 +1335,8 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-								var19_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1333", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
-								current = C.CreateElement(C.CreateQName("K3", "http://www.galtarix.com/2014/edixml"), new seq37_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename));
+								var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1333", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("K3", "http://www.galtarix.com/2014/edixml"), new seq37_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename));
 								++pos;
 								return true;
 							case 16:
@@ -1406,30 +1406,30 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1270", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1270", closure.var1_first)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = C.CreateElement(C.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1271", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1271", closure.var1_first)))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F91", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F91", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								if (!C.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("F408", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F408", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 5:
@@ -1481,17 +1481,17 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F1136", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1136", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1136", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1136", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = C.CreateElement(C.CreateQName("F235", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F235", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235", closure.var1_current)))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								var2_filter_elements_nodename = C.FilterElements("F1137", closure.var1_current).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F1137", closure.var1_current).GetEnumerator();
 							goto case 4;
 							case 4:
 								state = 4;
@@ -1500,7 +1500,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("F1137", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F1137", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								++pos;
 								return true;
 							case 5:
@@ -1558,17 +1558,17 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F374", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = C.CreateElement(C.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1250", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", closure.var1_current)))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								current = C.CreateElement(C.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1251", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", closure.var1_current)))));
 								++pos;
 								return true;
 							case 4:
@@ -1633,75 +1633,75 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F98", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = C.CreateElement(C.CreateQName("F1065", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1065", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1065", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1065", closure.var1_current)))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F1035", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1035", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								if (!C.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 5:
 								state = 6;
-								if (!C.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									goto case 6;
 								}
-								current = C.CreateElement(C.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 6:
 								state = 7;
-								if (!C.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									goto case 7;
 								}
-								current = C.CreateElement(C.CreateQName("F1038", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1038", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 7:
 								state = 8;
-								if (!C.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									goto case 8;
 								}
-								current = C.CreateElement(C.CreateQName("F1039", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1039", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 8:
 								state = 9;
-								if (!C.Exists(closure.var7_filter_elements_nodename))
+								if (!Core.Exists(closure.var7_filter_elements_nodename))
 								{
 									goto case 9;
 								}
-								current = C.CreateElement(C.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 9:
 								state = 10;
-								if (!C.Exists(closure.var8_filter_elements_nodename))
+								if (!Core.Exists(closure.var8_filter_elements_nodename))
 								{
 									goto case 10;
 								}
-								current = C.CreateElement(C.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 10:
@@ -1756,25 +1756,25 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 4:
@@ -1827,16 +1827,16 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F449", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F449", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F449", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F449", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F1333", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1333", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 3:

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Linq;
-using C = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -105,7 +105,7 @@ namespace Mapping
                                 state = 2;
                                 // The LTR element is always emitted first, exactly once, even when
                                 // none of the optional letter fields exist.
-                                current = C.CreateElement(C.CreateQName("LTR", "http://www.galtarix.com/2014/edixml"), new seq39_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("LTR", "http://www.galtarix.com/2014/edixml"), new seq39_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename));
                                 ++pos;
                                 return true;
                             case 2:
@@ -113,7 +113,7 @@ namespace Mapping
                                 // Every CD2 child of the current node is copied, in document
                                 // order. If there are none, no CD2 element is written and control
                                 // goes straight on to DTP.
-                                var13_filter_elements_nodename = C.FilterElements("CD2", closure.var12_current).GetEnumerator();
+                                var13_filter_elements_nodename = Core.FilterElements("CD2", closure.var12_current).GetEnumerator();
                             goto case 3;
                             case 3:
                                 state = 3;
@@ -123,7 +123,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    current = C.CreateElement(C.CreateQName("CD2", "http://www.galtarix.com/2014/edixml"), new seq40_join((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
+                                    current = Core.CreateElement(Core.CreateQName("CD2", "http://www.galtarix.com/2014/edixml"), new seq40_join((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
                                     ++pos;
                                     return true;
                                 }
@@ -137,7 +137,7 @@ namespace Mapping
                                 var13_filter_elements_nodename = null;
                                 // Every DTP child is copied, using seq41_seq_ for its three
                                 // fields.
-                                var14_filter_elements_nodename = C.FilterElements("DTP", closure.var12_current).GetEnumerator();
+                                var14_filter_elements_nodename = Core.FilterElements("DTP", closure.var12_current).GetEnumerator();
                             goto case 6;
                             case 6:
                                 state = 6;
@@ -147,7 +147,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    current = C.CreateElement(C.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq41_seq_((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+                                    current = Core.CreateElement(Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq41_seq_((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
                                     ++pos;
                                     return true;
                                 }
@@ -158,7 +158,7 @@ namespace Mapping
                                 var14_filter_elements_nodename = null;
                                 // Every NM1 child is copied. Its optional fields are prepared
                                 // here, per segment, before the element is created.
-                                var15_filter_elements_nodename = C.FilterElements("NM1", closure.var12_current).GetEnumerator();
+                                var15_filter_elements_nodename = Core.FilterElements("NM1", closure.var12_current).GetEnumerator();
                             goto case 9;
                             case 9:
                                 state = 9;
@@ -173,19 +173,19 @@ namespace Mapping
                                     // item from the same sequence instead of filtering the node
                                     // again. The caches are rebuilt for every NM1 segment, so
                                     // values never carry over from the previous one.
-                                    var16_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1035", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-                                    var17_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-                                    var18_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1036", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-                                    var19_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-                                    var20_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1037", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-                                    var21_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1038", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-                                    var22_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1039", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+                                    var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1035", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+                                    var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+                                    var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1036", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+                                    var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+                                    var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1037", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+                                    var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1038", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+                                    var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1039", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
                                     // The field sequences are passed in the order F1035, F1036,
                                     // F1037, F1038, F1039, F66, F67, not in the order they were
                                     // built. seq42_join's var2 through var8 take them by position,
                                     // so reordering these arguments changes which source field
                                     // fills which output element.
-                                    current = C.CreateElement(C.CreateQName("NM1", "http://www.galtarix.com/2014/edixml"), new seq42_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName("NM1", "http://www.galtarix.com/2014/edixml"), new seq42_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -196,7 +196,7 @@ namespace Mapping
                                 var15_filter_elements_nodename = null;
                                 // Every K3 child is copied. Only its F1333 field is pre-filtered
                                 // and cached.
-                                var23_filter_elements_nodename = C.FilterElements("K3", closure.var12_current).GetEnumerator();
+                                var23_filter_elements_nodename = Core.FilterElements("K3", closure.var12_current).GetEnumerator();
                             goto case 12;
                             case 12:
                                 state = 12;
@@ -208,8 +208,8 @@ namespace Mapping
                                 {
                                     // Cached so that seq43_join can both test for and read F1333
                                     // from one sequence.
-                                    var24_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1333", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-                                    current = C.CreateElement(C.CreateQName("K3", "http://www.galtarix.com/2014/edixml"), new seq43_join((Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current, var24_filter_elements_nodename));
+                                    var24_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1333", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+                                    current = Core.CreateElement(Core.CreateQName("K3", "http://www.galtarix.com/2014/edixml"), new seq43_join((Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current, var24_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -310,12 +310,12 @@ namespace Mapping
                                 // Always emitted. Unlike the optional fields, this field has no
                                 // existence check, so the result depends on the runtime's handling
                                 // of an empty First.
-                                current = C.CreateElement(C.CreateQName("F1270_1", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1270_1", closure.var1_first)))));
+                                current = Core.CreateElement(Core.CreateQName("F1270_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1270_1", closure.var1_first)))));
                                 ++pos;
                                 return true;
                             case 2:
                                 state = 3;
-                                current = C.CreateElement(C.CreateQName("F1271_1", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1271_1", closure.var1_first)))));
+                                current = Core.CreateElement(Core.CreateQName("F1271_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1271_1", closure.var1_first)))));
                                 ++pos;
                                 return true;
                             case 3:
@@ -323,74 +323,74 @@ namespace Mapping
                                 // Setting the state before the check means an absent field skips
                                 // directly to the next field's case within the same call. No empty
                                 // element is written.
-                                if (!C.Exists(closure.var2_filter_elements_nodename)) { state = 6; goto case 6; }
+                                if (!Core.Exists(closure.var2_filter_elements_nodename)) { state = 6; goto case 6; }
                                 // A numeric field is parsed as a decimal and written back as
                                 // decimal text, so its lexical form is normalized rather than
                                 // copied character by character. Text that does not parse as a
                                 // decimal fails here instead of being passed through.
-                                current = C.CreateElement(C.CreateQName("F739", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var2_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F739", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
                                 ++pos;
                                 return true;
                             case 6:
                                 state = 9;
-                                if (!C.Exists(closure.var3_filter_elements_nodename)) { state = 9; goto case 9; }
+                                if (!Core.Exists(closure.var3_filter_elements_nodename)) { state = 9; goto case 9; }
                                 // A plain text field is copied as it stands, with no numeric
                                 // normalization.
-                                current = C.CreateElement(C.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                                 ++pos;
                                 return true;
                             case 9:
                                 state = 12;
-                                if (!C.Exists(closure.var4_filter_elements_nodename)) { state = 12; goto case 12; }
-                                current = C.CreateElement(C.CreateQName("F1270_2", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var4_filter_elements_nodename))));
+                                if (!Core.Exists(closure.var4_filter_elements_nodename)) { state = 12; goto case 12; }
+                                current = Core.CreateElement(Core.CreateQName("F1270_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
                                 ++pos;
                                 return true;
                             case 12:
                                 state = 15;
-                                if (!C.Exists(closure.var5_filter_elements_nodename)) { state = 15; goto case 15; }
-                                current = C.CreateElement(C.CreateQName("F1271_2", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var5_filter_elements_nodename))));
+                                if (!Core.Exists(closure.var5_filter_elements_nodename)) { state = 15; goto case 15; }
+                                current = Core.CreateElement(Core.CreateQName("F1271_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
                                 ++pos;
                                 return true;
                             case 15:
                                 state = 18;
-                                if (!C.Exists(closure.var6_filter_elements_nodename)) { state = 18; goto case 18; }
-                                current = C.CreateElement(C.CreateQName("F157", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var6_filter_elements_nodename))));
+                                if (!Core.Exists(closure.var6_filter_elements_nodename)) { state = 18; goto case 18; }
+                                current = Core.CreateElement(Core.CreateQName("F157", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
                                 ++pos;
                                 return true;
                             case 18:
                                 state = 21;
-                                if (!C.Exists(closure.var7_filter_elements_nodename)) { state = 21; goto case 21; }
+                                if (!Core.Exists(closure.var7_filter_elements_nodename)) { state = 21; goto case 21; }
                                 // A numeric field, normalized the same way as F739.
-                                current = C.CreateElement(C.CreateQName("F740_1", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var7_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F740_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
                                 ++pos;
                                 return true;
                             case 21:
                                 state = 24;
-                                if (!C.Exists(closure.var8_filter_elements_nodename)) { state = 24; goto case 24; }
+                                if (!Core.Exists(closure.var8_filter_elements_nodename)) { state = 24; goto case 24; }
                                 // A numeric field, normalized the same way as F739.
-                                current = C.CreateElement(C.CreateQName("F741_1", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var8_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F741_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
                                 ++pos;
                                 return true;
                             case 24:
                                 state = 27;
-                                if (!C.Exists(closure.var9_filter_elements_nodename)) { state = 27; goto case 27; }
-                                current = C.CreateElement(C.CreateQName("F1068", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var9_filter_elements_nodename))));
+                                if (!Core.Exists(closure.var9_filter_elements_nodename)) { state = 27; goto case 27; }
+                                current = Core.CreateElement(Core.CreateQName("F1068", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
                                 ++pos;
                                 return true;
                             case 27:
                                 state = 30;
-                                if (!C.Exists(closure.var10_filter_elements_nodename)) { state = 30; goto case 30; }
+                                if (!Core.Exists(closure.var10_filter_elements_nodename)) { state = 30; goto case 30; }
                                 // A numeric field, normalized the same way as F739.
-                                current = C.CreateElement(C.CreateQName("F740_2", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var10_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F740_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))))));
                                 ++pos;
                                 return true;
                             case 30:
                                 // This is the last field. State 0 is set first, so whether or not
                                 // F741_2 is written, the following call ends the sequence.
                                 state = 0;
-                                if (!C.Exists(closure.var11_filter_elements_nodename)) { state = 0; return false; }
+                                if (!Core.Exists(closure.var11_filter_elements_nodename)) { state = 0; return false; }
                                 // A numeric field, normalized the same way as F739.
-                                current = C.CreateElement(C.CreateQName("F741_2", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var11_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F741_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
                                 ++pos;
                                 return true;
                         }
@@ -445,12 +445,12 @@ namespace Mapping
                             case 1:
                                 state = 2;
                                 // Required field. Only the first match is used.
-                                current = C.CreateElement(C.CreateQName("F1136", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1136", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F1136", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1136", closure.var1_current)))));
                                 ++pos;
                                 return true;
                             case 2:
                                 state = 3;
-                                current = C.CreateElement(C.CreateQName("F235", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F235", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235", closure.var1_current)))));
                                 ++pos;
                                 return true;
                             case 3:
@@ -458,7 +458,7 @@ namespace Mapping
                                 // F1137 may repeat. Each occurrence becomes its own output
                                 // element, so the count in the output matches the count in the
                                 // source.
-                                var2_filter_elements_nodename = C.FilterElements("F1137", closure.var1_current).GetEnumerator();
+                                var2_filter_elements_nodename = Core.FilterElements("F1137", closure.var1_current).GetEnumerator();
                             goto case 4;
                             case 4:
                                 state = 4;
@@ -468,7 +468,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    current = C.CreateElement(C.CreateQName("F1137", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+                                    current = Core.CreateElement(Core.CreateQName("F1137", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
                                     ++pos;
                                     return true;
                                 }
@@ -535,19 +535,19 @@ namespace Mapping
                         {
                             case 1:
                                 state = 2;
-                                current = C.CreateElement(C.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F374", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
                                 ++pos;
                                 return true;
                             case 2:
                                 state = 3;
-                                current = C.CreateElement(C.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1250", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", closure.var1_current)))));
                                 ++pos;
                                 return true;
                             case 3:
                                 state = 0;
                                 // State 0 is set here, so after this third element the next call
                                 // returns false.
-                                current = C.CreateElement(C.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1251", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", closure.var1_current)))));
                                 ++pos;
                                 return true;
                         }

@@ -1,6 +1,6 @@
 using System.Collections;
 using Dalnezo.Mapforce;
-using C = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -63,17 +63,17 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+								current = Core.CreateElement(Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = C.CreateElement(C.CreateQName("BHT", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("BHT", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								var7_filter_elements_nodename = C.FilterElements("Loop1000", closure.var6_current).GetEnumerator();
+								var7_filter_elements_nodename = Core.FilterElements("Loop1000", closure.var6_current).GetEnumerator();
 							goto case 4;
 							case 4:
 								state = 4;
@@ -82,17 +82,17 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								var8_first = (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("NM1", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var9_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1035", var8_first));
-								var10_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1036", var8_first));
-								var11_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1037", var8_first));
-								var12_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1038", var8_first));
-								var13_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1039", var8_first));
-								var14_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F66", var8_first));
-								var15_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F67", var8_first));
-								var16_filter_elements_nodename = new C.SequenceCache(C.FilterElements("N2", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var17_filter_elements_nodename = new C.SequenceCache(C.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								current = C.CreateElement(C.CreateQName("Loop1000", "http://www.galtarix.com/2014/edixml"), new seq9_join(var8_first, var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, closure.var4_create_qname));
+								var8_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1035", var8_first));
+								var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1036", var8_first));
+								var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1037", var8_first));
+								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1038", var8_first));
+								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1039", var8_first));
+								var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", var8_first));
+								var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", var8_first));
+								var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("N2", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("Loop1000", "http://www.galtarix.com/2014/edixml"), new seq9_join(var8_first, var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, closure.var4_create_qname));
 								++pos;
 								return true;
 							case 5:
@@ -102,7 +102,7 @@ namespace Mapping
 							goto case 6;
 							case 6:
 								state = 7;
-								var18_filter_elements_nodename = C.FilterElements("Loop2000", closure.var6_current).GetEnumerator();
+								var18_filter_elements_nodename = Core.FilterElements("Loop2000", closure.var6_current).GetEnumerator();
 							goto case 7;
 							case 7:
 								state = 7;
@@ -111,11 +111,11 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								var19_first = (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("HL", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
-								var20_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F734", var19_first));
-								var21_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F736", var19_first));
-								var22_filter_elements_nodename = new C.SequenceCache(C.FilterElements("DMG", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
-								current = C.CreateElement(C.CreateQName("Loop2000", "http://www.galtarix.com/2014/edixml"), new seq16_join(var19_first, var20_filter_elements_nodename, var21_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var22_filter_elements_nodename, closure.var4_create_qname));
+								var19_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("HL", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
+								var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F734", var19_first));
+								var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F736", var19_first));
+								var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("DMG", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("Loop2000", "http://www.galtarix.com/2014/edixml"), new seq16_join(var19_first, var20_filter_elements_nodename, var21_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var22_filter_elements_nodename, closure.var4_create_qname));
 								++pos;
 								return true;
 							case 8:
@@ -125,7 +125,7 @@ namespace Mapping
 							goto case 9;
 							case 9:
 								state = 10;
-								current = C.CreateElement(C.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq53_seq_(closure.var28_first, closure.var2_create_qname));
+								current = Core.CreateElement(Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq53_seq_(closure.var28_first, closure.var2_create_qname));
 								++pos;
 								return true;
 							case 10:
@@ -182,12 +182,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F143", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F143", closure.var1_first)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = C.CreateElement(closure.var2_create_qname, C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F329", closure.var1_first)))));
+								current = Core.CreateElement(closure.var2_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F329", closure.var1_first)))));
 								++pos;
 								return true;
 							case 3:
@@ -242,31 +242,31 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F1005", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1005", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F1005", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1005", closure.var1_first)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = C.CreateElement(C.CreateQName("F353", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F353", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F353", closure.var1_first)))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								current = C.CreateElement(closure.var2_create_qname, C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F127", closure.var1_first)))));
+								current = Core.CreateElement(closure.var2_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127", closure.var1_first)))));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								current = C.CreateElement(C.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F373", closure.var1_first)))))));
+								current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F373", closure.var1_first)))))));
 								++pos;
 								return true;
 							case 5:
 								state = 6;
-								if (!C.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 6;
 								}
-								current = C.CreateElement(C.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 6:
@@ -349,21 +349,21 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("NM1", "http://www.galtarix.com/2014/edixml"), new seq10_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("NM1", "http://www.galtarix.com/2014/edixml"), new seq10_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(closure.var10_filter_elements_nodename))
+								if (!Core.Exists(closure.var10_filter_elements_nodename))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq11_map(closure.var10_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq11_map(closure.var10_filter_elements_nodename));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								var13_filter_elements_nodename = C.FilterElements("N3", closure.var9_current).GetEnumerator();
+								var13_filter_elements_nodename = Core.FilterElements("N3", closure.var9_current).GetEnumerator();
 							goto case 4;
 							case 4:
 								state = 4;
@@ -372,7 +372,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq12_map((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq12_map((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
 								++pos;
 								return true;
 							case 5:
@@ -382,16 +382,16 @@ namespace Mapping
 							goto case 6;
 							case 6:
 								state = 7;
-								if (!C.Exists(closure.var11_filter_elements_nodename))
+								if (!Core.Exists(closure.var11_filter_elements_nodename))
 								{
 									goto case 7;
 								}
-								current = C.CreateElement(C.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq13_join(closure.var11_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq13_join(closure.var11_filter_elements_nodename));
 								++pos;
 								return true;
 							case 7:
 								state = 8;
-								var14_filter_elements_nodename = C.FilterElements("REF", closure.var9_current).GetEnumerator();
+								var14_filter_elements_nodename = Core.FilterElements("REF", closure.var9_current).GetEnumerator();
 							goto case 8;
 							case 8:
 								state = 8;
@@ -400,9 +400,9 @@ namespace Mapping
 									state = 9;
 									goto case 9;
 								}
-								var15_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
-								var16_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
-								current = C.CreateElement(C.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq14_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, closure.var12_create_qname, var15_filter_elements_nodename, var16_filter_elements_nodename));
+								var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+								var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq14_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, closure.var12_create_qname, var15_filter_elements_nodename, var16_filter_elements_nodename));
 								++pos;
 								return true;
 							case 9:
@@ -412,7 +412,7 @@ namespace Mapping
 							goto case 10;
 							case 10:
 								state = 11;
-								var17_filter_elements_nodename = C.FilterElements("PER", closure.var9_current).GetEnumerator();
+								var17_filter_elements_nodename = Core.FilterElements("PER", closure.var9_current).GetEnumerator();
 							goto case 11;
 							case 11:
 								state = 11;
@@ -421,12 +421,12 @@ namespace Mapping
 									state = 12;
 									goto case 12;
 								}
-								var18_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
-								var19_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
-								var20_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
-								var21_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
-								var22_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
-								current = C.CreateElement(C.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq15_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename));
+								var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
+								var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
+								var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
+								var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
+								var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq15_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename));
 								++pos;
 								return true;
 							case 12:
@@ -502,75 +502,75 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F98", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98", closure.var1_first)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = C.CreateElement(C.CreateQName("F1065", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1065", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F1065", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1065", closure.var1_first)))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F1035", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1035", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								if (!C.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 5:
 								state = 6;
-								if (!C.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									goto case 6;
 								}
-								current = C.CreateElement(C.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 6:
 								state = 7;
-								if (!C.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									goto case 7;
 								}
-								current = C.CreateElement(C.CreateQName("F1038", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1038", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 7:
 								state = 8;
-								if (!C.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									goto case 8;
 								}
-								current = C.CreateElement(C.CreateQName("F1039", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1039", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 8:
 								state = 9;
-								if (!C.Exists(closure.var7_filter_elements_nodename))
+								if (!Core.Exists(closure.var7_filter_elements_nodename))
 								{
 									goto case 9;
 								}
-								current = C.CreateElement(C.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 9:
 								state = 10;
-								if (!C.Exists(closure.var8_filter_elements_nodename))
+								if (!Core.Exists(closure.var8_filter_elements_nodename))
 								{
 									goto case 10;
 								}
-								current = C.CreateElement(C.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 10:
@@ -622,7 +622,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_nodename = C.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							goto case 2;
 							case 2:
 								state = 2;
@@ -631,7 +631,7 @@ namespace Mapping
 									state = 3;
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								++pos;
 								return true;
 							case 3:
@@ -690,7 +690,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_nodename = C.FilterElements("F166", closure.var1_current).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F166", closure.var1_current).GetEnumerator();
 							goto case 2;
 							case 2:
 								state = 2;
@@ -699,7 +699,7 @@ namespace Mapping
 									state = 3;
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								++pos;
 								return true;
 							case 3:
@@ -757,56 +757,56 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								if (!C.Exists(C.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 2;
 								}
-								current = C.CreateElement(C.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(C.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(C.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								if (!C.Exists(C.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 5:
 								state = 6;
-								if (!C.Exists(C.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 6;
 								}
-								current = C.CreateElement(C.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 6:
 								state = 7;
-								if (!C.Exists(C.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 7;
 								}
-								current = C.CreateElement(C.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 7:
@@ -863,25 +863,25 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(closure.var2_create_qname, C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(closure.var2_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 4:
@@ -942,52 +942,52 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F366", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								if (!C.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 5:
 								state = 6;
-								if (!C.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									goto case 6;
 								}
-								current = C.CreateElement(C.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 6:
 								state = 7;
-								if (!C.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									goto case 7;
 								}
-								current = C.CreateElement(C.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 7:
@@ -1068,12 +1068,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("HL", "http://www.galtarix.com/2014/edixml"), new seq17_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("HL", "http://www.galtarix.com/2014/edixml"), new seq17_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								var7_filter_elements_nodename = C.FilterElements("REF", closure.var4_current).GetEnumerator();
+								var7_filter_elements_nodename = Core.FilterElements("REF", closure.var4_current).GetEnumerator();
 							goto case 3;
 							case 3:
 								state = 3;
@@ -1082,9 +1082,9 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								var8_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var9_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								current = C.CreateElement(C.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq18_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, closure.var6_create_qname, var8_filter_elements_nodename, var9_filter_elements_nodename));
+								var8_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq18_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, closure.var6_create_qname, var8_filter_elements_nodename, var9_filter_elements_nodename));
 								++pos;
 								return true;
 							case 4:
@@ -1094,7 +1094,7 @@ namespace Mapping
 							goto case 5;
 							case 5:
 								state = 6;
-								var10_filter_elements_nodename = C.FilterElements("DTP", closure.var4_current).GetEnumerator();
+								var10_filter_elements_nodename = Core.FilterElements("DTP", closure.var4_current).GetEnumerator();
 							goto case 6;
 							case 6:
 								state = 6;
@@ -1103,7 +1103,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = C.CreateElement(C.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq19_seq_((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq19_seq_((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
 								++pos;
 								return true;
 							case 7:
@@ -1113,7 +1113,7 @@ namespace Mapping
 							goto case 8;
 							case 8:
 								state = 9;
-								var11_filter_elements_nodename = C.FilterElements("AMT", closure.var4_current).GetEnumerator();
+								var11_filter_elements_nodename = Core.FilterElements("AMT", closure.var4_current).GetEnumerator();
 							goto case 9;
 							case 9:
 								state = 9;
@@ -1122,7 +1122,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = C.CreateElement(C.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq20_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq20_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 								++pos;
 								return true;
 							case 10:
@@ -1132,16 +1132,16 @@ namespace Mapping
 							goto case 11;
 							case 11:
 								state = 12;
-								if (!C.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									goto case 12;
 								}
-								current = C.CreateElement(C.CreateQName("DMG", "http://www.galtarix.com/2014/edixml"), new seq21_join(closure.var5_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("DMG", "http://www.galtarix.com/2014/edixml"), new seq21_join(closure.var5_filter_elements_nodename));
 								++pos;
 								return true;
 							case 12:
 								state = 13;
-								var12_filter_elements_nodename = C.FilterElements("Loop2100", closure.var4_current).GetEnumerator();
+								var12_filter_elements_nodename = Core.FilterElements("Loop2100", closure.var4_current).GetEnumerator();
 							goto case 13;
 							case 13:
 								state = 13;
@@ -1150,17 +1150,17 @@ namespace Mapping
 									state = 14;
 									goto case 14;
 								}
-								var13_first = (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("NM1", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
-								var14_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1035", var13_first));
-								var15_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1036", var13_first));
-								var16_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1037", var13_first));
-								var17_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1038", var13_first));
-								var18_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1039", var13_first));
-								var19_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F66", var13_first));
-								var20_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F67", var13_first));
-								var21_filter_elements_nodename = new C.SequenceCache(C.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
-								var22_filter_elements_nodename = new C.SequenceCache(C.FilterElements("PER", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
-								current = C.CreateElement(C.CreateQName("Loop2100", "http://www.galtarix.com/2014/edixml"), new seq22_join(var13_first, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var21_filter_elements_nodename, var22_filter_elements_nodename));
+								var13_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+								var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1035", var13_first));
+								var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1036", var13_first));
+								var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1037", var13_first));
+								var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1038", var13_first));
+								var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1039", var13_first));
+								var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", var13_first));
+								var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", var13_first));
+								var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+								var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("PER", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("Loop2100", "http://www.galtarix.com/2014/edixml"), new seq22_join(var13_first, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var21_filter_elements_nodename, var22_filter_elements_nodename));
 								++pos;
 								return true;
 							case 14:
@@ -1170,7 +1170,7 @@ namespace Mapping
 							goto case 15;
 							case 15:
 								state = 16;
-								var23_filter_elements_nodename = C.FilterElements("Loop2200", closure.var4_current).GetEnumerator();
+								var23_filter_elements_nodename = Core.FilterElements("Loop2200", closure.var4_current).GetEnumerator();
 							goto case 16;
 							case 16:
 								state = 16;
@@ -1179,10 +1179,10 @@ namespace Mapping
 									state = 17;
 									goto case 17;
 								}
-								var24_first = (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("TRN", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-								var25_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F509", var24_first));
-								var26_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F127_2", var24_first));
-								current = C.CreateElement(C.CreateQName("Loop2200", "http://www.galtarix.com/2014/edixml"), new seq27_join(var24_first, var25_filter_elements_nodename, var26_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current, closure.var6_create_qname));
+								var24_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TRN", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+								var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F509", var24_first));
+								var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127_2", var24_first));
+								current = Core.CreateElement(Core.CreateQName("Loop2200", "http://www.galtarix.com/2014/edixml"), new seq27_join(var24_first, var25_filter_elements_nodename, var26_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current, closure.var6_create_qname));
 								++pos;
 								return true;
 							case 17:
@@ -1252,30 +1252,30 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F628", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F628", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F628", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F628", closure.var1_first)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F734", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F734", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								current = C.CreateElement(C.CreateQName("F735", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F735", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F735", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F735", closure.var1_first)))));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								if (!C.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("F736", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F736", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 5:
@@ -1332,25 +1332,25 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(closure.var2_create_qname, C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(closure.var2_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 4:
@@ -1401,17 +1401,17 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F374", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = C.CreateElement(C.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1250", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", closure.var1_current)))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								current = C.CreateElement(C.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1251", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", closure.var1_current)))));
 								++pos;
 								return true;
 							case 4:
@@ -1462,12 +1462,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F522", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F522", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = C.CreateElement(C.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F782", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F782", closure.var1_current)))))));
 								++pos;
 								return true;
 							case 3:
@@ -1524,52 +1524,52 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F366", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F366", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(C.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(C.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								if (!C.Exists(C.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 5:
 								state = 6;
-								if (!C.Exists(C.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 6;
 								}
-								current = C.CreateElement(C.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 6:
 								state = 7;
-								if (!C.Exists(C.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 7;
 								}
-								current = C.CreateElement(C.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 7:
@@ -1689,12 +1689,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("TRN", "http://www.galtarix.com/2014/edixml"), new seq28_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("TRN", "http://www.galtarix.com/2014/edixml"), new seq28_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								var7_filter_elements_nodename = C.FilterElements("STC", closure.var4_current).GetEnumerator();
+								var7_filter_elements_nodename = Core.FilterElements("STC", closure.var4_current).GetEnumerator();
 							goto case 3;
 							case 3:
 								state = 3;
@@ -1703,18 +1703,18 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								var8_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F373_1", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var9_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F306", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var10_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F782_1", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var11_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F782_2", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var12_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F373_2", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var13_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F591", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var14_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F373_3", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var15_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F429", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var16_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1271_2", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var17_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1271_3", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var18_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F933", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								current = C.CreateElement(C.CreateQName("STC", "http://www.galtarix.com/2014/edixml"), new seq29_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename, var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename));
+								var8_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373_1", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F306", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F782_1", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F782_2", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373_2", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F591", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373_3", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F429", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1271_2", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1271_3", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F933", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("STC", "http://www.galtarix.com/2014/edixml"), new seq29_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename, var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename));
 								++pos;
 								return true;
 							case 4:
@@ -1724,7 +1724,7 @@ namespace Mapping
 							goto case 5;
 							case 5:
 								state = 6;
-								var19_filter_elements_nodename = C.FilterElements("REF", closure.var4_current).GetEnumerator();
+								var19_filter_elements_nodename = Core.FilterElements("REF", closure.var4_current).GetEnumerator();
 							goto case 6;
 							case 6:
 								state = 6;
@@ -1733,9 +1733,9 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								var20_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
-								var21_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
-								current = C.CreateElement(C.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq30_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, closure.var6_create_qname, var20_filter_elements_nodename, var21_filter_elements_nodename));
+								var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
+								var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq30_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, closure.var6_create_qname, var20_filter_elements_nodename, var21_filter_elements_nodename));
 								++pos;
 								return true;
 							case 7:
@@ -1745,7 +1745,7 @@ namespace Mapping
 							goto case 8;
 							case 8:
 								state = 9;
-								var22_filter_elements_nodename = C.FilterElements("DTP", closure.var4_current).GetEnumerator();
+								var22_filter_elements_nodename = Core.FilterElements("DTP", closure.var4_current).GetEnumerator();
 							goto case 9;
 							case 9:
 								state = 9;
@@ -1754,7 +1754,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = C.CreateElement(C.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq31_seq_((Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq31_seq_((Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
 								++pos;
 								return true;
 							case 10:
@@ -1764,7 +1764,7 @@ namespace Mapping
 							goto case 11;
 							case 11:
 								state = 12;
-								var23_filter_elements_nodename = C.FilterElements("Loop2210", closure.var4_current).GetEnumerator();
+								var23_filter_elements_nodename = Core.FilterElements("Loop2210", closure.var4_current).GetEnumerator();
 							goto case 12;
 							case 12:
 								state = 12;
@@ -1773,19 +1773,19 @@ namespace Mapping
 									state = 13;
 									goto case 13;
 								}
-								var24_first = (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("PWK", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-								var25_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F756", var24_first));
-								var26_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F757", var24_first));
-								var27_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F98", var24_first));
-								var28_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F66", var24_first));
-								var29_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F67", var24_first));
-								var30_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F352", var24_first));
-								var31_filter_elements_nodename = new C.SequenceCache(C.FilterElements("C002", var24_first));
-								var32_filter_elements_nodename = new C.SequenceCache(C.FilterElements("PER", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-								var33_filter_elements_nodename = new C.SequenceCache(C.FilterElements("N1", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-								var34_filter_elements_nodename = new C.SequenceCache(C.FilterElements("N3", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-								var35_filter_elements_nodename = new C.SequenceCache(C.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-								current = C.CreateElement(C.CreateQName("Loop2210", "http://www.galtarix.com/2014/edixml"), new seq32_join(var24_first, var25_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename));
+								var24_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("PWK", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+								var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F756", var24_first));
+								var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F757", var24_first));
+								var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F98", var24_first));
+								var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", var24_first));
+								var29_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", var24_first));
+								var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", var24_first));
+								var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C002", var24_first));
+								var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("PER", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+								var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("N1", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+								var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("N3", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+								var35_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("Loop2210", "http://www.galtarix.com/2014/edixml"), new seq32_join(var24_first, var25_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename));
 								++pos;
 								return true;
 							case 13:
@@ -1795,7 +1795,7 @@ namespace Mapping
 							goto case 14;
 							case 14:
 								state = 15;
-								var36_filter_elements_nodename = C.FilterElements("Loop2220", closure.var4_current).GetEnumerator();
+								var36_filter_elements_nodename = Core.FilterElements("Loop2220", closure.var4_current).GetEnumerator();
 							goto case 15;
 							case 15:
 								state = 15;
@@ -1804,38 +1804,38 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-								var37_first = (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("SVC", (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
-								var38_first = (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("C003_1", var37_first));
-								var39_first = (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("STC", (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
-								var40_create_qname = C.CreateQName("F235", "http://www.galtarix.com/2014/edixml");
-								var41_create_qname = C.CreateQName("F234", "http://www.galtarix.com/2014/edixml");
-								var42_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1339_1", var38_first));
-								var43_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1339_2", var38_first));
-								var44_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1339_3", var38_first));
-								var45_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1339_4", var38_first));
-								var46_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F352", var38_first));
-								var47_create_qname = C.CreateQName("F782_1", "http://www.galtarix.com/2014/edixml");
-								var48_create_qname = C.CreateQName("F782_2", "http://www.galtarix.com/2014/edixml");
-								var49_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F234", var37_first));
-								var50_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F380_1", var37_first));
-								var51_filter_elements_nodename = new C.SequenceCache(C.FilterElements("C003_2", var37_first));
-								var52_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F380_2", var37_first));
-								var53_create_qname = C.CreateQName("STC", "http://www.galtarix.com/2014/edixml");
-								var54_create_qname = C.CreateQName("F1271_1", "http://www.galtarix.com/2014/edixml");
-								var55_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F373_1", var39_first));
-								var56_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F306", var39_first));
-								var57_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F782_1", var39_first));
-								var58_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F782_2", var39_first));
-								var59_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F373_2", var39_first));
-								var60_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F591", var39_first));
-								var61_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F373_3", var39_first));
-								var62_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F429", var39_first));
-								var63_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1271_2", var39_first));
-								var64_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F1271_3", var39_first));
-								var65_filter_elements_nodename = new C.SequenceCache(C.FilterElements("F933", var39_first));
-								var66_filter_elements_nodename = new C.SequenceCache(C.FilterElements("REF", (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
-								var67_filter_elements_nodename = new C.SequenceCache(C.FilterElements("DTP", (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
-								current = C.CreateElement(C.CreateQName("Loop2220", "http://www.galtarix.com/2014/edixml"), new seq39_join(var40_create_qname, var38_first, var41_create_qname, var42_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename, var46_filter_elements_nodename, var47_create_qname, var37_first, var48_create_qname, var49_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, var52_filter_elements_nodename, var53_create_qname, var54_create_qname, var39_first, var55_filter_elements_nodename, var56_filter_elements_nodename, var57_filter_elements_nodename, var58_filter_elements_nodename, var59_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, var63_filter_elements_nodename, var64_filter_elements_nodename, var65_filter_elements_nodename, var66_filter_elements_nodename, closure.var6_create_qname, var67_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
+								var37_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SVC", (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
+								var38_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003_1", var37_first));
+								var39_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("STC", (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
+								var40_create_qname = Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml");
+								var41_create_qname = Core.CreateQName("F234", "http://www.galtarix.com/2014/edixml");
+								var42_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1339_1", var38_first));
+								var43_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1339_2", var38_first));
+								var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1339_3", var38_first));
+								var45_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1339_4", var38_first));
+								var46_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", var38_first));
+								var47_create_qname = Core.CreateQName("F782_1", "http://www.galtarix.com/2014/edixml");
+								var48_create_qname = Core.CreateQName("F782_2", "http://www.galtarix.com/2014/edixml");
+								var49_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234", var37_first));
+								var50_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F380_1", var37_first));
+								var51_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C003_2", var37_first));
+								var52_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F380_2", var37_first));
+								var53_create_qname = Core.CreateQName("STC", "http://www.galtarix.com/2014/edixml");
+								var54_create_qname = Core.CreateQName("F1271_1", "http://www.galtarix.com/2014/edixml");
+								var55_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373_1", var39_first));
+								var56_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F306", var39_first));
+								var57_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F782_1", var39_first));
+								var58_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F782_2", var39_first));
+								var59_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373_2", var39_first));
+								var60_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F591", var39_first));
+								var61_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373_3", var39_first));
+								var62_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F429", var39_first));
+								var63_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1271_2", var39_first));
+								var64_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1271_3", var39_first));
+								var65_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F933", var39_first));
+								var66_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("REF", (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
+								var67_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("DTP", (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("Loop2220", "http://www.galtarix.com/2014/edixml"), new seq39_join(var40_create_qname, var38_first, var41_create_qname, var42_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename, var46_filter_elements_nodename, var47_create_qname, var37_first, var48_create_qname, var49_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, var52_filter_elements_nodename, var53_create_qname, var54_create_qname, var39_first, var55_filter_elements_nodename, var56_filter_elements_nodename, var57_filter_elements_nodename, var58_filter_elements_nodename, var59_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, var63_filter_elements_nodename, var64_filter_elements_nodename, var65_filter_elements_nodename, var66_filter_elements_nodename, closure.var6_create_qname, var67_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
 								++pos;
 								return true;
 							case 16:
@@ -1905,30 +1905,30 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F481", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F481", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F481", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F481", closure.var1_first)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = C.CreateElement(C.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F127_1", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_1", closure.var1_first)))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F509", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F509", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								if (!C.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 5:
@@ -2001,106 +2001,106 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F1271_1", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1271_1", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1271_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1271_1", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F306", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F306", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								if (!C.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("F782_1", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var4_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F782_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 5:
 								state = 6;
-								if (!C.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									goto case 6;
 								}
-								current = C.CreateElement(C.CreateQName("F782_2", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F782_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 6:
 								state = 7;
-								if (!C.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									goto case 7;
 								}
-								current = C.CreateElement(C.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var6_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 7:
 								state = 8;
-								if (!C.Exists(closure.var7_filter_elements_nodename))
+								if (!Core.Exists(closure.var7_filter_elements_nodename))
 								{
 									goto case 8;
 								}
-								current = C.CreateElement(C.CreateQName("F591", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F591", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 8:
 								state = 9;
-								if (!C.Exists(closure.var8_filter_elements_nodename))
+								if (!Core.Exists(closure.var8_filter_elements_nodename))
 								{
 									goto case 9;
 								}
-								current = C.CreateElement(C.CreateQName("F373_3", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var8_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F373_3", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 9:
 								state = 10;
-								if (!C.Exists(closure.var9_filter_elements_nodename))
+								if (!Core.Exists(closure.var9_filter_elements_nodename))
 								{
 									goto case 10;
 								}
-								current = C.CreateElement(C.CreateQName("F429", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F429", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 10:
 								state = 11;
-								if (!C.Exists(closure.var10_filter_elements_nodename))
+								if (!Core.Exists(closure.var10_filter_elements_nodename))
 								{
 									goto case 11;
 								}
-								current = C.CreateElement(C.CreateQName("F1271_2", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1271_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 11:
 								state = 12;
-								if (!C.Exists(closure.var11_filter_elements_nodename))
+								if (!Core.Exists(closure.var11_filter_elements_nodename))
 								{
 									goto case 12;
 								}
-								current = C.CreateElement(C.CreateQName("F1271_3", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var11_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1271_3", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 12:
 								state = 13;
-								if (!C.Exists(closure.var12_filter_elements_nodename))
+								if (!Core.Exists(closure.var12_filter_elements_nodename))
 								{
 									goto case 13;
 								}
-								current = C.CreateElement(C.CreateQName("F933", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var12_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F933", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 13:
@@ -2157,25 +2157,25 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(closure.var2_create_qname, C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(closure.var2_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 4:
@@ -2226,17 +2226,17 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F374", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = C.CreateElement(C.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1250", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", closure.var1_current)))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								current = C.CreateElement(C.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F1251", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", closure.var1_current)))));
 								++pos;
 								return true;
 							case 4:
@@ -2309,43 +2309,43 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new seq33_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new seq33_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(closure.var9_filter_elements_nodename))
+								if (!Core.Exists(closure.var9_filter_elements_nodename))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq35_join(closure.var9_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq35_join(closure.var9_filter_elements_nodename));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(closure.var10_filter_elements_nodename))
+								if (!Core.Exists(closure.var10_filter_elements_nodename))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq36_join(closure.var10_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq36_join(closure.var10_filter_elements_nodename));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								if (!C.Exists(closure.var11_filter_elements_nodename))
+								if (!Core.Exists(closure.var11_filter_elements_nodename))
 								{
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq37_map(closure.var11_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq37_map(closure.var11_filter_elements_nodename));
 								++pos;
 								return true;
 							case 5:
 								state = 6;
-								if (!C.Exists(closure.var12_filter_elements_nodename))
+								if (!Core.Exists(closure.var12_filter_elements_nodename))
 								{
 									goto case 6;
 								}
-								current = C.CreateElement(C.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq38_join(closure.var12_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq38_join(closure.var12_filter_elements_nodename));
 								++pos;
 								return true;
 							case 6:
@@ -2410,70 +2410,70 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = C.CreateElement(C.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements("F755", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F755", closure.var1_first)))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								if (!C.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F756", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F756", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								if (!C.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 4;
 								}
-								current = C.CreateElement(C.CreateQName("F757", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F757", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								if (!C.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									goto case 5;
 								}
-								current = C.CreateElement(C.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 5:
 								state = 6;
-								if (!C.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									goto case 6;
 								}
-								current = C.CreateElement(C.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 6:
 								state = 7;
-								if (!C.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									goto case 7;
 								}
-								current = C.CreateElement(C.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 7:
 								state = 8;
-								if (!C.Exists(closure.var7_filter_elements_nodename))
+								if (!Core.Exists(closure.var7_filter_elements_nodename))
 								{
 									goto case 8;
 								}
-								current = C.CreateElement(C.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 8:
 								state = 9;
-								if (!C.Exists(closure.var8_filter_elements_nodename))
+								if (!Core.Exists(closure.var8_filter_elements_nodename))
 								{
 									goto case 9;
 								}
-								current = C.CreateElement(C.CreateQName("C002", "http://www.galtarix.com/2014/edixml"), new seq34_map(closure.var8_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C002", "http://www.galtarix.com/2014/edixml"), new seq34_map(closure.var8_filter_elements_nodename));
 								++pos;
 								return true;
 							case 9:
@@ -2525,7 +2525,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_nodename = C.FilterElements("F704", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F704", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							goto case 2;
 							case 2:
 								state = 2;
@@ -2534,7 +2534,7 @@ namespace Mapping
 									state = 3;
 									goto case 3;
 								}
-								current = C.CreateElement(C.CreateQName("F704", "http://www.galtarix.com/2014/edixml"), C.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F704", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								++pos;
 								return true;
 							case 3:

@@ -11,7 +11,7 @@ namespace Mapping
 	using Dalnezo.Mapforce;
 	using Functions = Dalnezo.Functions;
 	using Mapforce = Dalnezo.Mapforce;
-	using CT = Dalnezo.CoreTypes;
+	using CoreTypes = Dalnezo.CoreTypes;
 	
 	public partial class MappingMapTo278_A1 : TraceProvider
 	{
@@ -34,7 +34,7 @@ namespace Mapping
 								// order.
 								state=2; 
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_1", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_1", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_1", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_1", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -47,7 +47,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1369_2", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current)))))) goto case 5;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_2", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_2", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_2", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_2", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -57,7 +57,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1369_3", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current)))))) goto case 8;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_3", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_3", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_3", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_3", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -67,7 +67,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1369_4", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current)))))) goto case 11;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_4", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_4", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_4", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_4", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -80,7 +80,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1369_5", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current)))))) goto default;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_5", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_5", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_5", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_5", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -159,7 +159,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F673", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current)))))) goto case 4;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F673", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F673", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F673", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F673", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -173,7 +173,7 @@ namespace Mapping
 								// number is rewritten in canonical decimal form rather than copied
 								// as text; a value that cannot be parsed as a decimal fails here
 								// instead of being copied.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F380", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F380", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))))));
 								pos++;
 								return true;
 								
@@ -183,7 +183,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F355", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current)))))) goto case 10;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -195,7 +195,7 @@ namespace Mapping
 								
 								// F1167 is normalised through a decimal round trip in the same way
 								// as F380.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1167", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1167", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1167", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1167", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))))));
 								pos++;
 								return true;
 								
@@ -205,7 +205,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F615", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current)))))) goto case 16;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F615", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F615", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F615", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F615", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -217,7 +217,7 @@ namespace Mapping
 								
 								// F616 is normalised through a decimal round trip; the code fields
 								// around it are copied as text.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F616", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F616", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F616", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F616", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))))));
 								pos++;
 								return true;
 								
@@ -227,7 +227,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F678", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current)))))) goto case 22;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F678", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F678", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F678", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F678", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -239,7 +239,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F679", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current)))))) goto default;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F679", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F679", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F679", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F679", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -310,7 +310,7 @@ namespace Mapping
 								// input must carry both.
 								state=2; 
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F755", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F755", closure.var1_current))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F755", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F755", closure.var1_current))))));
 								pos++;
 								return true;
 								
@@ -318,7 +318,7 @@ namespace Mapping
 							case 2:
 								state=3; 
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F756", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F756", closure.var1_current))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F756", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F756", closure.var1_current))))));
 								pos++;
 								return true;
 								
@@ -331,7 +331,7 @@ namespace Mapping
 								// The element name comes from the QName passed to the constructor,
 								// so the source field F66 may be written under a different output
 								// name.
-								current = Functions.Core.CreateElement(closure.@var2_create_qname, Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F66", closure.var1_current))))));
+								current = Functions.Core.CreateElement(closure.@var2_create_qname, Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F66", closure.var1_current))))));
 								pos++;
 								return true;
 								
@@ -341,7 +341,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F67", closure.var1_current)))) goto case 9;
 								
-								current = Functions.Core.CreateElement(closure.@var3_create_qname, Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F67", closure.var1_current))))));
+								current = Functions.Core.CreateElement(closure.@var3_create_qname, Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F67", closure.var1_current))))));
 								pos++;
 								return true;
 								
@@ -351,7 +351,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F352", closure.var1_current)))) goto default;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F352", closure.var1_current))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F352", closure.var1_current))))));
 								pos++;
 								return true;
 								
@@ -579,7 +579,7 @@ namespace Mapping
 								
 								// Only the first NM1 child is read; any further NM1 siblings of
 								// the same node are ignored.
-								current = Functions.Core.CreateElement(closure.@var1_create_qname, Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F98", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
+								current = Functions.Core.CreateElement(closure.@var1_create_qname, Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F98", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
 								pos++;
 								return true;
 								
@@ -589,7 +589,7 @@ namespace Mapping
 								
 								// F1065 is required alongside F98; both are written under the
 								// caller's QNames rather than their source names.
-								current = Functions.Core.CreateElement(closure.@var3_create_qname, Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1065", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
+								current = Functions.Core.CreateElement(closure.@var3_create_qname, Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1065", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
 								pos++;
 								return true;
 								
@@ -599,7 +599,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1035", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current)))))) goto case 6;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1035", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1035", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1035", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1035", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
 								pos++;
 								return true;
 								
@@ -609,7 +609,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1036", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current)))))) goto case 9;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1036", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1036", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1036", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1036", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
 								pos++;
 								return true;
 								
@@ -619,7 +619,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1037", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current)))))) goto case 12;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1037", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1037", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1037", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1037", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
 								pos++;
 								return true;
 								
@@ -629,7 +629,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1038", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current)))))) goto case 15;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1038", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1038", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1038", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1038", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
 								pos++;
 								return true;
 								
@@ -639,7 +639,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1039", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current)))))) goto case 18;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1039", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1039", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1039", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1039", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
 								pos++;
 								return true;
 								
@@ -652,7 +652,7 @@ namespace Mapping
 								// F66 and F67 are written under the caller's QNames, so callers
 								// can give these identifier fields different element names in each
 								// segment.
-								current = Functions.Core.CreateElement(closure.@var4_create_qname, Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F66", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
+								current = Functions.Core.CreateElement(closure.@var4_create_qname, Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F66", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
 								pos++;
 								return true;
 								
@@ -662,7 +662,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F67", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current)))))) goto default;
 								
-								current = Functions.Core.CreateElement(closure.@var5_create_qname, Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F67", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
+								current = Functions.Core.CreateElement(closure.@var5_create_qname, Functions.Core.Box(CoreTypes.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F67", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
 								pos++;
 								return true;
 								

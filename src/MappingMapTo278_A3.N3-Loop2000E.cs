@@ -8,8 +8,8 @@ using Dalnezo;
 using A = Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using F = Dalnezo.Functions.Core;
-using C = Dalnezo.CoreTypes;
+using Core = Dalnezo.Functions.Core;
+using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping
 {
@@ -48,7 +48,7 @@ namespace Mapping
 								// Loop2000D, Loop2010D, N3), so loops or segments after the first
 								// are not read. Every F166 under that one N3 is yielded, and if
 								// there are none, no element is produced.
-								var2_filter_elements_nodename = F.FilterElements("F166", (IMFNode)F.First(F.FilterElements("N3", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename)))))))))).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F166", (IMFNode)Core.First(Core.FilterElements("N3", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))).GetEnumerator();
 								break;
 
 							case 2:
@@ -61,7 +61,7 @@ namespace Mapping
 									break;
 								}
 
-								current = F.CreateElement(F.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 				
 								pos++;
 				
@@ -166,7 +166,7 @@ namespace Mapping
 						
 								// F19 has no existence check, unlike every field after it, so one
 								// element is emitted for it each time.
-								current = F.CreateElement(F.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((IMFNode)F.First(F.FilterElements("F19", (IMFNode)F.First(F.FilterElements("N4", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))))));
 			
 								pos++;
 			
@@ -178,13 +178,13 @@ namespace Mapping
 								state = 5;
 								// Each field walks the path again from the stored input, taking
 								// only the first node at every level.
-								if( !F.Exists(F.FilterElements("F156", (IMFNode)F.First(F.FilterElements("N4", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))))) )
+								if( !Core.Exists(Core.FilterElements("F156", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))) )
 								{
 									state = 5;
 									break;
 								}
 						
-								current = F.CreateElement(F.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((IMFNode)F.First(F.FilterElements("F156", (IMFNode)F.First(F.FilterElements("N4", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))))));
 			
 								pos++;
 			
@@ -192,13 +192,13 @@ namespace Mapping
 
 							case 5:
 								state = 8;
-								if( !F.Exists(F.FilterElements("F116", (IMFNode)F.First(F.FilterElements("N4", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))))) )
+								if( !Core.Exists(Core.FilterElements("F116", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))) )
 								{
 									state = 8;
 									break;
 								}
 						
-								current = F.CreateElement(F.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((IMFNode)F.First(F.FilterElements("F116", (IMFNode)F.First(F.FilterElements("N4", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))))));
 			
 								pos++;
 			
@@ -206,13 +206,13 @@ namespace Mapping
 
 							case 8:
 								state = 11;
-								if( !F.Exists(F.FilterElements("F26", (IMFNode)F.First(F.FilterElements("N4", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))))) )
+								if( !Core.Exists(Core.FilterElements("F26", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))) )
 								{
 									state = 11;
 									break;
 								}
 						
-								current = F.CreateElement(F.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((IMFNode)F.First(F.FilterElements("F26", (IMFNode)F.First(F.FilterElements("N4", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))))));
 			
 								pos++;
 			
@@ -222,13 +222,13 @@ namespace Mapping
 								state = 0;
 								// State is already 0 whether or not F1715 exists, so the sequence
 								// always ends after this step.
-								if( !F.Exists(F.FilterElements("F1715", (IMFNode)F.First(F.FilterElements("N4", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))))) )
+								if( !Core.Exists(Core.FilterElements("F1715", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))) )
 								{
 									state = 0;
 									return false;
 								}
 						
-								current = F.CreateElement(F.CreateQName("F1715", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((IMFNode)F.First(F.FilterElements("F1715", (IMFNode)F.First(F.FilterElements("N4", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F1715", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1715", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))))));
 			
 								pos++;
 			
@@ -316,7 +316,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 						
-								current = F.CreateElement(F.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((IMFNode)F.First(F.FilterElements("F1073", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073", closure.var1_current)))));
 			
 								pos++;
 			
@@ -325,7 +325,7 @@ namespace Mapping
 							case 2:
 								state = 3;
 						
-								current = F.CreateElement(F.CreateQName("F901", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((IMFNode)F.First(F.FilterElements("F901", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F901", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F901", closure.var1_current)))));
 			
 								pos++;
 			
@@ -334,7 +334,7 @@ namespace Mapping
 							case 3:
 								state = 0;
 			
-								current = F.CreateElement(F.CreateQName("F889", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((IMFNode)F.First(F.FilterElements("F889", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F889", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F889", closure.var1_current)))));
 			
 								pos++;
 			
@@ -422,7 +422,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 						
-								current = F.CreateElement(F.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((IMFNode)F.First(F.FilterElements("F1250", (IMFNode)F.First(F.FilterElements("DMG", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250", (IMFNode)Core.First(Core.FilterElements("DMG", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))))));
 			
 								pos++;
 			
@@ -431,7 +431,7 @@ namespace Mapping
 							case 2:
 								state = 3;
 						
-								current = F.CreateElement(F.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((IMFNode)F.First(F.FilterElements("F1251", (IMFNode)F.First(F.FilterElements("DMG", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251", (IMFNode)Core.First(Core.FilterElements("DMG", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))))));
 			
 								pos++;
 			
@@ -439,13 +439,13 @@ namespace Mapping
 
 							case 3:
 								state = 0;
-								if( !F.Exists(F.FilterElements("F1068", (IMFNode)F.First(F.FilterElements("DMG", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))))) )
+								if( !Core.Exists(Core.FilterElements("F1068", (IMFNode)Core.First(Core.FilterElements("DMG", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))) )
 								{
 									state = 0;
 									return false;
 								}
 						
-								current = F.CreateElement(F.CreateQName("F1068", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((IMFNode)F.First(F.FilterElements("F1068", (IMFNode)F.First(F.FilterElements("DMG", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F1068", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1068", (IMFNode)Core.First(Core.FilterElements("DMG", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))))));
 			
 								pos++;
 			
@@ -533,7 +533,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 						
-								current = F.CreateElement(F.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((IMFNode)F.First(F.FilterElements("F1073", (IMFNode)F.First(F.FilterElements("INS", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073", (IMFNode)Core.First(Core.FilterElements("INS", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))))));
 			
 								pos++;
 			
@@ -542,7 +542,7 @@ namespace Mapping
 							case 2:
 								state = 3;
 						
-								current = F.CreateElement(F.CreateQName("F1069", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((IMFNode)F.First(F.FilterElements("F1069", (IMFNode)F.First(F.FilterElements("INS", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F1069", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1069", (IMFNode)Core.First(Core.FilterElements("INS", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))))));
 			
 								pos++;
 			
@@ -550,7 +550,7 @@ namespace Mapping
 
 							case 3:
 								state = 0;
-								if( !F.Exists(F.FilterElements("F1470", (IMFNode)F.First(F.FilterElements("INS", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))))) )
+								if( !Core.Exists(Core.FilterElements("F1470", (IMFNode)Core.First(Core.FilterElements("INS", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))) )
 								{
 									state = 0;
 									return false;
@@ -559,7 +559,7 @@ namespace Mapping
 								// Unlike the other fields, F1470 is parsed as a decimal and
 								// written back from that value, so its text is not copied verbatim
 								// and can differ in form from the input.
-								current = F.CreateElement(F.CreateQName("F1470", "http://www.galtarix.com/2014/edixml"), F.Box(C.DecimalToString(C.ParseDecimal(C.NodeToString((IMFNode)F.First(F.FilterElements("F1470", (IMFNode)F.First(F.FilterElements("INS", (IMFNode)F.First(F.FilterElements("Loop2010D", (IMFNode)F.First(F.FilterElements("Loop2000D", (IMFNode)F.First(F.FilterElements("Loop2000C", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F1470", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1470", (IMFNode)Core.First(Core.FilterElements("INS", (IMFNode)Core.First(Core.FilterElements("Loop2010D", (IMFNode)Core.First(Core.FilterElements("Loop2000D", (IMFNode)Core.First(Core.FilterElements("Loop2000C", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))))))));
 			
 								pos++;
 			

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using CT = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 using Functions = Dalnezo.Functions;
 using Dalnezo.Mapforce;
 
@@ -463,7 +463,7 @@ namespace Mapping
                                 state = 2;
                                 // F355_1 is read with First and no Exists check, so unlike the
                                 // fields that follow it is emitted even when the list is empty.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_1", closure.var1_first)))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_1", closure.var1_first)))));
                                 pos++;
                                 return true;
                     
@@ -473,7 +473,7 @@ namespace Mapping
                                 // string instead of being copied as text. The source value
                                 // therefore has to be decimal text. It is always emitted, with no
                                 // presence check.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F80", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F80", closure.var1_first)))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F80", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F80", closure.var1_first)))))));
                                 pos++;
                                 return true;
 
@@ -487,7 +487,7 @@ namespace Mapping
                                     state = 6; goto case 6;
                                 }
 
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F277", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F277", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
@@ -498,7 +498,7 @@ namespace Mapping
                                     state = 9; goto case 9;
                                 }
 
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F200", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F200", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
@@ -509,7 +509,7 @@ namespace Mapping
                                     state = 12; goto case 12;
                                 }
 
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F22", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F22", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
@@ -520,7 +520,7 @@ namespace Mapping
                                     state = 15; goto case 15;
                                 }
 
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
@@ -533,7 +533,7 @@ namespace Mapping
 
                                 // F380 gets the same decimal parse and rewrite as F80, but it is
                                 // emitted only when its list has an item.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
                                 pos++;
                                 return true;
 
@@ -544,7 +544,7 @@ namespace Mapping
                                     state = 21; goto case 21;
                                 }
 
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F595", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F595", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
@@ -555,7 +555,7 @@ namespace Mapping
                                     state = 24; goto case 24;
                                 }
 
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F665", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F665", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
@@ -566,7 +566,7 @@ namespace Mapping
                                     state = 27; goto case 27;
                                 }
 
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F254", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F254", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
@@ -580,7 +580,7 @@ namespace Mapping
                                     state = 0; return false;
                                 }
 
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1375", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1375", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
                                 pos++;
                                 return true;
 

@@ -4,7 +4,7 @@ using Dalnezo.Xml;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 using RT = Dalnezo.Types;
-using CT = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 using Dalnezo;
 
 namespace Mapping
@@ -43,7 +43,7 @@ namespace Mapping
 
 								// Only the first matching child is copied. Duplicate F83 children
 								// in the source are ignored.
-								current = Core.CreateElement(Core.CreateQName("F83", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F83", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F83", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F83", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 
 								return true;
@@ -55,7 +55,7 @@ namespace Mapping
 								else
 									goto case 7;
 
-								current = Core.CreateElement(Core.CreateQName("F50", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F50", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F50", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F50", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 
 								return true;
@@ -67,7 +67,7 @@ namespace Mapping
 								else
 									goto case 10;
 
-								current = Core.CreateElement(Core.CreateQName("F51", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F51", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F51", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F51", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 
 								return true;
@@ -82,7 +82,7 @@ namespace Mapping
 								// Date fields are parsed and written back out, so the output
 								// always has the runtime's date form. Text that does not parse as
 								// a date fails here rather than being copied through.
-								current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DateToString(CT.ParseDate(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 
 								return true;
@@ -94,7 +94,7 @@ namespace Mapping
 								else
 									goto case 16;
 
-								current = Core.CreateElement(Core.CreateQName("F52", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F52", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F52", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F52", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 
 								return true;
@@ -106,7 +106,7 @@ namespace Mapping
 								else
 									goto case 19;
 
-								current = Core.CreateElement(Core.CreateQName("F48", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F48", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F48", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F48", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 
 								return true;
@@ -118,7 +118,7 @@ namespace Mapping
 								else
 									goto case 22;
 
-								current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 
 								return true;
@@ -130,7 +130,7 @@ namespace Mapping
 								else
 									goto case 25;
 
-								current = Core.CreateElement(Core.CreateQName("F141", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F141", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F141", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F141", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 
 								return true;
@@ -142,7 +142,7 @@ namespace Mapping
 								else
 									goto case 28;
 
-								current = Core.CreateElement(Core.CreateQName("F210", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F210", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F210", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F210", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 
 								return true;
@@ -157,7 +157,7 @@ namespace Mapping
 								// Numeric fields go through a decimal parse and print, which
 								// normalises the text. For example "007.50" may come out as "7.5".
 								// Non-numeric text fails at the parse.
-								current = Core.CreateElement(Core.CreateQName("F80", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F80", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F80", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F80", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 
 								return true;
@@ -169,7 +169,7 @@ namespace Mapping
 								else
 									goto case 34;
 
-								current = Core.CreateElement(Core.CreateQName("F148", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F148", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F148", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F148", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 
 								return true;
@@ -181,7 +181,7 @@ namespace Mapping
 								else
 									goto case 37;
 
-								current = Core.CreateElement(Core.CreateQName("F47", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F47", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F47", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F47", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 
 								return true;
@@ -193,7 +193,7 @@ namespace Mapping
 								else
 									goto case 40;
 
-								current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 
 								return true;
@@ -205,7 +205,7 @@ namespace Mapping
 								else
 									goto case 43;
 
-								current = Core.CreateElement(Core.CreateQName("F212", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F212", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F212", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F212", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 
 								return true;
@@ -219,7 +219,7 @@ namespace Mapping
 								else
 									return false;
 
-								current = Core.CreateElement(Core.CreateQName("F1306", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F1306", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1306", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1306", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 
 								return true;
@@ -289,7 +289,7 @@ namespace Mapping
 								// F70_1 is emitted with no existence check. If var1_current has no
 								// F70_1 child, the value comes from an empty selection rather than
 								// the element being skipped.
-								current = Core.CreateElement(Core.CreateQName("F70_1", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F70_1", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F70_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F70_1", closure.var1_current)))));
 								pos++;
 
 								return true;
@@ -307,7 +307,7 @@ namespace Mapping
 
 								// F69_1 and F68_1 are dates and are normalised through parse and
 								// print, while F70_1 and F70_2 are copied as text.
-								current = Core.CreateElement(Core.CreateQName("F69_1", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DateToString(CT.ParseDate(CT.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F69_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 
 								return true;
@@ -319,7 +319,7 @@ namespace Mapping
 								else
 									goto case 8;
 
-								current = Core.CreateElement(Core.CreateQName("F68_1", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DateToString(CT.ParseDate(CT.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F68_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 								pos++;
 
 								return true;
@@ -331,7 +331,7 @@ namespace Mapping
 								else
 									goto case 11;
 
-								current = Core.CreateElement(Core.CreateQName("F70_2", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F70_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 
 								return true;
@@ -343,7 +343,7 @@ namespace Mapping
 								else
 									goto case 14;
 
-								current = Core.CreateElement(Core.CreateQName("F69_2", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DateToString(CT.ParseDate(CT.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F69_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 
 								return true;
@@ -355,7 +355,7 @@ namespace Mapping
 								else
 									return false;
 
-								current = Core.CreateElement(Core.CreateQName("F68_2", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DateToString(CT.ParseDate(CT.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F68_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 
 								return true;
@@ -441,7 +441,7 @@ namespace Mapping
 								state = 2;
 								// F128 is always emitted, even when var1_current lacks an F128
 								// child.
-								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 
 								return true;
@@ -453,7 +453,7 @@ namespace Mapping
 								else
 									goto case 5;
 
-								current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 
 								return true;
@@ -465,7 +465,7 @@ namespace Mapping
 								else
 									goto case 8;
 
-								current = Core.CreateElement(Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 
 								return true;
@@ -477,7 +477,7 @@ namespace Mapping
 								else
 									goto case 11;
 
-								current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DateToString(CT.ParseDate(CT.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 
 								return true;
@@ -492,7 +492,7 @@ namespace Mapping
 								// A time value is parsed and printed again, so its form follows
 								// the runtime's time formatting. Text that is not a valid time
 								// fails here.
-								current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CT.TimeToString(CT.ParseTime(CT.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 
 								return true;
@@ -504,7 +504,7 @@ namespace Mapping
 								else
 									return false;
 
-								current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 
 								return true;

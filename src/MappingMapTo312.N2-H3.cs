@@ -8,7 +8,7 @@ using Dalnezo;
 using Dalnezo.Xml;
 using System.Linq;
 using Dalnezo.Mapforce; 
-using Functions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -46,7 +46,7 @@ namespace Mapping
 
 						// Only the first node of the closure's sequence is searched. Any further
 						// nodes in that sequence are ignored.
-						var2_filter_elements_nodename = Functions.FilterElements("F93", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+						var2_filter_elements_nodename = Core.FilterElements("F93", (IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 				// Each call after a yield resumes here and pulls the next F93 child.
 				seq19next2:
 						state = 2;
@@ -58,7 +58,7 @@ namespace Mapping
 
 						// Only the node's string value is carried over, wrapped in a new element
 						// with the same local name in the edixml namespace.
-						current = Functions.CreateElement(Functions.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+						current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 						pos++;
 						return true;
 
@@ -145,7 +145,7 @@ namespace Mapping
 						}
 						state = 2;
 
-						var2_filter_elements_nodename = Functions.FilterElements("F166", closure.var1_current).GetEnumerator();
+						var2_filter_elements_nodename = Core.FilterElements("F166", closure.var1_current).GetEnumerator();
 				seq20next2:
 						state = 2;
 						if (!var2_filter_elements_nodename.MoveNext())
@@ -154,7 +154,7 @@ namespace Mapping
 							goto seq20next1;
 						}
 
-						current = Functions.CreateElement(Functions.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+						current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 						pos++;
 						return true;
 
@@ -241,36 +241,36 @@ siwtch:				switch (state)
 		
 		L_21_state2:
 					state = 4; // next state
-					if (! Functions.Exists(Functions.FilterElements("F19", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))) goto siwtch;
-					current = Functions.CreateElement(Functions.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F19", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+					if (! Core.Exists(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto siwtch;
+					current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 		
 		L_21_state5:
 					state = 7; // next state
-					if (! Functions.Exists(Functions.FilterElements("F156", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))) goto siwtch;
-					current = Functions.CreateElement(Functions.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F156", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+					if (! Core.Exists(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto siwtch;
+					current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 		
 		L_21_state8:
 					state = 10; // next state
-					if (! Functions.Exists(Functions.FilterElements("F116", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))) goto siwtch;
-					current = Functions.CreateElement(Functions.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F116", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+					if (! Core.Exists(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto siwtch;
+					current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 		
 		L_21_state11:
 					state = 13; // next state
-					if (! Functions.Exists(Functions.FilterElements("F26", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))) goto siwtch;
-					current = Functions.CreateElement(Functions.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F26", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+					if (! Core.Exists(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto siwtch;
+					current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 		
 		L_21_state14:
 					state = 16; // next state
-					if (! Functions.Exists(Functions.FilterElements("F309", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))) goto siwtch;
-					current = Functions.CreateElement(Functions.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F309", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+					if (! Core.Exists(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto siwtch;
+					current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 		
@@ -278,8 +278,8 @@ siwtch:				switch (state)
 					state = 0; // next state
 					// The last field returns false directly when it is missing, because there is
 					// no next state to jump to.
-					if (! Functions.Exists(Functions.FilterElements("F310", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))) return false; // end join node
-					current = Functions.CreateElement(Functions.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F310", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+					if (! Core.Exists(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false; // end join node
+					current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 				}
@@ -378,7 +378,7 @@ siwtch:				switch (state)
 						state = 3;
 						// The DTM children of var9_current are enumerated only after R4 has been
 						// yielded.
-						var10_filter_elements_nodename = Functions.FilterElements("DTM", closure.var9_current).GetEnumerator();
+						var10_filter_elements_nodename = Core.FilterElements("DTM", closure.var9_current).GetEnumerator();
 		seq22next3:
 						state = 3;
 						if (!var10_filter_elements_nodename.MoveNext())
@@ -388,16 +388,16 @@ siwtch:				switch (state)
 						}
 						// Each field sequence is built once per DTM and then read twice by
 						// seq24_join, once by Exists and once by First.
-						var11_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F624", (IMFNode)var10_filter_elements_nodename.Current));
-						var12_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F337", (IMFNode)var10_filter_elements_nodename.Current));
-						var13_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F623", (IMFNode)var10_filter_elements_nodename.Current));
-						var14_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F1251", (IMFNode)var10_filter_elements_nodename.Current));
-						var15_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F373", (IMFNode)var10_filter_elements_nodename.Current));
-						var16_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F1250", (IMFNode)var10_filter_elements_nodename.Current));
+						var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F624", (IMFNode)var10_filter_elements_nodename.Current));
+						var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F337", (IMFNode)var10_filter_elements_nodename.Current));
+						var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F623", (IMFNode)var10_filter_elements_nodename.Current));
+						var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1251", (IMFNode)var10_filter_elements_nodename.Current));
+						var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", (IMFNode)var10_filter_elements_nodename.Current));
+						var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1250", (IMFNode)var10_filter_elements_nodename.Current));
 						// The argument order sets the output order, which is F373, F337, F623,
 						// F624, F1250, F1251 after F374. It does not follow the order the
 						// sequences were built above.
-						current = Functions.CreateElement(Functions.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new MappingMapTo312.seq24_join((IMFNode)var10_filter_elements_nodename.Current, var15_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename)));
+						current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new MappingMapTo312.seq24_join((IMFNode)var10_filter_elements_nodename.Current, var15_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename)));
 						pos++;
 						return true;
 
@@ -405,7 +405,7 @@ siwtch:				switch (state)
 				L_22_state2:
 						state = 2;
 
-						current = Functions.CreateElement(Functions.CreateQName("R4", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new MappingMapTo312.seq23_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename)));
+						current = Core.CreateElement(Core.CreateQName("R4", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new MappingMapTo312.seq23_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename)));
 						pos++;
 						return true;
 
@@ -483,7 +483,7 @@ siwtch:				switch (state)
 						// first node
 						case 1:
 							state = 2;
-							current = Functions.CreateElement(Functions.CreateQName("F115", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F115", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F115", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F115", closure.var1_first)))));
 							pos++;
 							return true;
 						// node
@@ -493,48 +493,48 @@ siwtch:				switch (state)
 							state = 5; // next state
 							// Only the first item of each sequence is copied, so extra matches are
 							// dropped.
-							if (! Functions.Exists(closure.var2_filter_elements_nodename)) goto siwtch;
-							current = Functions.CreateElement(Functions.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var2_filter_elements_nodename))));
+							if (! Core.Exists(closure.var2_filter_elements_nodename)) goto siwtch;
+							current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 				
 						// node
 						case 5:
 							state = 8; // next state
-							if (! Functions.Exists(closure.var3_filter_elements_nodename)) goto siwtch;
-							current = Functions.CreateElement(Functions.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var3_filter_elements_nodename))));
+							if (! Core.Exists(closure.var3_filter_elements_nodename)) goto siwtch;
+							current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 				
 						// node
 						case 8:
 							state = 11; // next state
-							if (! Functions.Exists(closure.var4_filter_elements_nodename)) goto siwtch;
-							current = Functions.CreateElement(Functions.CreateQName("F114", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var4_filter_elements_nodename))));
+							if (! Core.Exists(closure.var4_filter_elements_nodename)) goto siwtch;
+							current = Core.CreateElement(Core.CreateQName("F114", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 				
 						// node
 						case 11:
 							state = 14; // next state
-							if (! Functions.Exists(closure.var5_filter_elements_nodename)) goto siwtch;
-							current = Functions.CreateElement(Functions.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var5_filter_elements_nodename))));
+							if (! Core.Exists(closure.var5_filter_elements_nodename)) goto siwtch;
+							current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 				
 						// node
 						case 14:
 							state = 17; // next state
-							if (! Functions.Exists(closure.var6_filter_elements_nodename)) goto siwtch;
-							current = Functions.CreateElement(Functions.CreateQName("F174", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var6_filter_elements_nodename))));
+							if (! Core.Exists(closure.var6_filter_elements_nodename)) goto siwtch;
+							current = Core.CreateElement(Core.CreateQName("F174", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 				
 						// node
 						case 17:
 							state = 20; // next state
-							if (! Functions.Exists(closure.var7_filter_elements_nodename)) goto siwtch;
-							current = Functions.CreateElement(Functions.CreateQName("F113", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var7_filter_elements_nodename))));
+							if (! Core.Exists(closure.var7_filter_elements_nodename)) goto siwtch;
+							current = Core.CreateElement(Core.CreateQName("F113", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 				
@@ -542,8 +542,8 @@ siwtch:				switch (state)
 						case 20:
 							state = 0; // next state
 							// The final field ends the join whether or not it exists.
-							if (! Functions.Exists(closure.var8_filter_elements_nodename)) return false; // end join node
-							current = Functions.CreateElement(Functions.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var8_filter_elements_nodename))));
+							if (! Core.Exists(closure.var8_filter_elements_nodename)) return false; // end join node
+							current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 				
@@ -615,52 +615,52 @@ siwtch:				switch (state)
 							state = 2;
 							// F374 is read straight from the DTM node and emitted without an
 							// existence check.
-							current = Functions.CreateElement(Functions.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F374", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 							pos++;
 							return true;
 						// node
 						case 2:
 							state = 5; // next state
-							if (! Functions.Exists(closure.var2_filter_elements_nodename)) goto siwtch;
+							if (! Core.Exists(closure.var2_filter_elements_nodename)) goto siwtch;
 							// F373 is parsed as a date and written back as text, so its output
 							// form comes from CoreTypes rather than from the input text. Any input
 							// that ParseDate rejects fails here.
-							current = Functions.CreateElement(Functions.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 				
 						// node
 						case 5:
 							state = 8; // next state
-							if (! Functions.Exists(closure.var3_filter_elements_nodename)) goto siwtch;
+							if (! Core.Exists(closure.var3_filter_elements_nodename)) goto siwtch;
 							// F337 goes through the same round trip using the time type.
-							current = Functions.CreateElement(Functions.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var3_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 							pos++;
 							return true;
 				
 						// node
 						case 8:
 							state = 11; // next state
-							if (! Functions.Exists(closure.var4_filter_elements_nodename)) goto siwtch;
-							current = Functions.CreateElement(Functions.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var4_filter_elements_nodename))));
+							if (! Core.Exists(closure.var4_filter_elements_nodename)) goto siwtch;
+							current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 				
 						// node
 						case 11:
 							state = 14; // next state
-							if (! Functions.Exists(closure.var5_filter_elements_nodename)) goto siwtch;
+							if (! Core.Exists(closure.var5_filter_elements_nodename)) goto siwtch;
 							// F624 is the only field parsed and re-emitted as a decimal. Every
 							// other field is copied as plain text.
-							current = Functions.CreateElement(Functions.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var5_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 				
 						// node
 						case 14:
 							state = 17; // next state
-							if (! Functions.Exists(closure.var6_filter_elements_nodename)) goto siwtch;
-							current = Functions.CreateElement(Functions.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var6_filter_elements_nodename))));
+							if (! Core.Exists(closure.var6_filter_elements_nodename)) goto siwtch;
+							current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 				
@@ -669,8 +669,8 @@ siwtch:				switch (state)
 							state = 0; // next state
 							// F1251 is the last field, so when it is absent the sequence ends
 							// here.
-							if (! Functions.Exists(closure.var7_filter_elements_nodename)) return false; // end join node
-							current = Functions.CreateElement(Functions.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var7_filter_elements_nodename))));
+							if (! Core.Exists(closure.var7_filter_elements_nodename)) return false; // end join node
+							current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 				

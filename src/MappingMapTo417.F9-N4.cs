@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Types;
-using C = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using D = Dalnezo.CoreTypes;
 
 namespace Mapping
@@ -57,10 +57,10 @@ namespace Mapping
 								// The state is advanced first so that the goto for a missing
 								// F573_1 lands on the next field and the sequence continues.
 								state = 4;
-								if (!(C.Exists(closure.var1_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var1_filter_elements_nodename)))
 									goto case 4; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F573_1",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F573_1",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -72,7 +72,7 @@ namespace Mapping
 								// F19_1 and F156_1 are written with no Exists check, so these two
 								// elements are always emitted. Their values are read from
 								// var3_first.
-								current = C.CreateElement(closure.var2_create_qname,C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F19_1",closure.var3_first)))));
+								current = Core.CreateElement(closure.var2_create_qname,Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F19_1",closure.var3_first)))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -81,7 +81,7 @@ namespace Mapping
 							{
 								state = 6;
 
-								current = C.CreateElement(closure.var4_create_qname,C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F156_1",closure.var3_first)))));
+								current = Core.CreateElement(closure.var4_create_qname,Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F156_1",closure.var3_first)))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -89,10 +89,10 @@ namespace Mapping
 							case ( 6) :
 							{
 								state = 9;
-								if (!(C.Exists(closure.var5_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var5_filter_elements_nodename)))
 									goto case 9; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F26",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F26",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -100,10 +100,10 @@ namespace Mapping
 							case ( 9) :
 							{
 								state = 12;
-								if (!(C.Exists(closure.var6_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var6_filter_elements_nodename)))
 									goto case 12; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F573_2",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F573_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -111,10 +111,10 @@ namespace Mapping
 							case ( 12) :
 							{
 								state = 15;
-								if (!(C.Exists(closure.var7_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var7_filter_elements_nodename)))
 									goto case 15; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F19_2",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F19_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -122,10 +122,10 @@ namespace Mapping
 							case ( 15) :
 							{
 								state = 18;
-								if (!(C.Exists(closure.var8_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var8_filter_elements_nodename)))
 									goto case 18; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F156_2",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F156_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -133,10 +133,10 @@ namespace Mapping
 							case ( 18) :
 							{
 								state = 21;
-								if (!(C.Exists(closure.var9_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var9_filter_elements_nodename)))
 									goto case 21; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F154",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F154",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -146,10 +146,10 @@ namespace Mapping
 								// Every field after F156_1 is optional. Only the first node of
 								// each source sequence is used, so extra matches are ignored.
 								state = 0;
-								if (!(C.Exists(closure.var10_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var10_filter_elements_nodename)))
 									goto default; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F116",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F116",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -262,10 +262,10 @@ namespace Mapping
 								// The state is advanced first so that the goto for a missing
 								// F573_1 lands on the next field and the sequence continues.
 								state = 4;
-								if (!(C.Exists(closure.var1_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var1_filter_elements_nodename)))
 									goto case 4; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F573_1",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F573_1",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								// Position counts the elements yielded so far, one per successful
 								// MoveNext.
 								this.pos = this.pos + 1;
@@ -280,7 +280,7 @@ namespace Mapping
 							{
 								state = 5;
 
-								current = C.CreateElement(closure.var2_create_qname,C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F19_1",closure.var3_first)))));
+								current = Core.CreateElement(closure.var2_create_qname,Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F19_1",closure.var3_first)))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -289,7 +289,7 @@ namespace Mapping
 							{
 								state = 6;
 
-								current = C.CreateElement(closure.var4_create_qname,C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F156_1",closure.var3_first)))));
+								current = Core.CreateElement(closure.var4_create_qname,Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F156_1",closure.var3_first)))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -297,10 +297,10 @@ namespace Mapping
 							case ( 6) :
 							{
 								state = 9;
-								if (!(C.Exists(closure.var5_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var5_filter_elements_nodename)))
 									goto case 9; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F26",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F26",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -308,10 +308,10 @@ namespace Mapping
 							case ( 9) :
 							{
 								state = 12;
-								if (!(C.Exists(closure.var6_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var6_filter_elements_nodename)))
 									goto case 12; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F573_2",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F573_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -319,10 +319,10 @@ namespace Mapping
 							case ( 12) :
 							{
 								state = 15;
-								if (!(C.Exists(closure.var7_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var7_filter_elements_nodename)))
 									goto case 15; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F19_2",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F19_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -330,10 +330,10 @@ namespace Mapping
 							case ( 15) :
 							{
 								state = 18;
-								if (!(C.Exists(closure.var8_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var8_filter_elements_nodename)))
 									goto case 18; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F156_2",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F156_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -341,10 +341,10 @@ namespace Mapping
 							case ( 18) :
 							{
 								state = 21;
-								if (!(C.Exists(closure.var9_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var9_filter_elements_nodename)))
 									goto case 21; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F154",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F154",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -354,10 +354,10 @@ namespace Mapping
 								// Every field after F156_1 is optional. Only the first node of
 								// each source sequence is used, so extra matches are ignored.
 								state = 0;
-								if (!(C.Exists(closure.var10_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var10_filter_elements_nodename)))
 									goto default; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F116",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F116",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -477,7 +477,7 @@ namespace Mapping
 							{
 								state = 2;
 
-								current = C.CreateElement(C.CreateQName(@"N1",@"http://www.galtarix.com/2014/edixml"),new seq40_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"N1",@"http://www.galtarix.com/2014/edixml"),new seq40_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -486,7 +486,7 @@ namespace Mapping
 							case ( 2) :
 							{
 								state = 3;
-								var8_filter_elements_nodename = C.FilterElements(@"N3",closure.var7_current).GetEnumerator();
+								var8_filter_elements_nodename = Core.FilterElements(@"N3",closure.var7_current).GetEnumerator();
 								goto case 3;
 							}
 
@@ -499,7 +499,7 @@ namespace Mapping
 								if(!var8_filter_elements_nodename.MoveNext())
 									goto case 4;
 
-								current = C.CreateElement(C.CreateQName(@"N3",@"http://www.galtarix.com/2014/edixml"),new seq41_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName(@"N3",@"http://www.galtarix.com/2014/edixml"),new seq41_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 
 								this.pos = this.pos + 1;
 								return true;
@@ -514,12 +514,12 @@ namespace Mapping
 								state = 8;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_nodename);
 								var8_filter_elements_nodename = null;
-								if (!(C.Exists(closure.var9_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var9_filter_elements_nodename)))
 								{
 									goto case 8; // output does not exist
 								}
 
-								current = C.CreateElement(C.CreateQName(@"N4",@"http://www.galtarix.com/2014/edixml"),new seq42_join(closure.var9_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"N4",@"http://www.galtarix.com/2014/edixml"),new seq42_join(closure.var9_filter_elements_nodename));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -530,7 +530,7 @@ namespace Mapping
 								state = 9;
 								// PER children are enumerated afresh from var7_current,
 								// independent of the N3 pass.
-								var10_filter_elements_nodename = C.FilterElements(@"PER",closure.var7_current).GetEnumerator();
+								var10_filter_elements_nodename = Core.FilterElements(@"PER",closure.var7_current).GetEnumerator();
 								goto case 9;
 							}
 
@@ -544,16 +544,16 @@ namespace Mapping
 								// the child join checks it with Exists and then reads it with
 								// First. The cache lets the filter be read twice for the same PER
 								// node without running it again.
-								var11_filter_elements_nodename = new C.SequenceCache(C.FilterElements(@"F93",(Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
-								var12_filter_elements_nodename = new C.SequenceCache(C.FilterElements(@"F365_1",(Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
-								var13_filter_elements_nodename = new C.SequenceCache(C.FilterElements(@"F364_2",(Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
-								var14_filter_elements_nodename = new C.SequenceCache(C.FilterElements(@"F365_2",(Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
-								var15_filter_elements_nodename = new C.SequenceCache(C.FilterElements(@"F364_1",(Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
+								var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F93",(Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
+								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F365_1",(Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
+								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F364_2",(Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
+								var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F365_2",(Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
+								var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F364_1",(Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
 
 								// Arguments go by position, not by number: F364_1 (var15) comes
 								// before F365_2 (var14) and F364_2 (var13). Reordering them
 								// changes which source field fills which output element.
-								current = C.CreateElement(C.CreateQName(@"PER",@"http://www.galtarix.com/2014/edixml"),new seq43_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename, var12_filter_elements_nodename, var15_filter_elements_nodename, var14_filter_elements_nodename, var13_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"PER",@"http://www.galtarix.com/2014/edixml"),new seq43_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename, var12_filter_elements_nodename, var15_filter_elements_nodename, var14_filter_elements_nodename, var13_filter_elements_nodename));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -566,12 +566,12 @@ namespace Mapping
 								state = 0;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_nodename);
 								var10_filter_elements_nodename = null;
-								if (!(C.Exists(closure.var16_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var16_filter_elements_nodename)))
 								{
 									goto default; // output does not exist
 								}
 
-								current = C.CreateElement(C.CreateQName(@"BL",@"http://www.galtarix.com/2014/edixml"),new seq44_join(closure.var16_filter_elements_nodename, closure.var17_create_qname, closure.var18_create_qname));
+								current = Core.CreateElement(Core.CreateQName(@"BL",@"http://www.galtarix.com/2014/edixml"),new seq44_join(closure.var16_filter_elements_nodename, closure.var17_create_qname, closure.var18_create_qname));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -678,7 +678,7 @@ namespace Mapping
 								// matching child of var1_first.
 								state = 2;
 
-								current = C.CreateElement(C.CreateQName(@"F98_1",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F98_1",closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName(@"F98_1",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F98_1",closure.var1_first)))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -686,10 +686,10 @@ namespace Mapping
 							case ( 2) :
 							{
 								state = 5;
-								if (!(C.Exists(closure.var2_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var2_filter_elements_nodename)))
 									goto case 5; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F93",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F93",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -697,10 +697,10 @@ namespace Mapping
 							case ( 5) :
 							{
 								state = 8;
-								if (!(C.Exists(closure.var3_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var3_filter_elements_nodename)))
 									goto case 8; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F66",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F66",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -708,10 +708,10 @@ namespace Mapping
 							case ( 8) :
 							{
 								state = 11;
-								if (!(C.Exists(closure.var4_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var4_filter_elements_nodename)))
 									goto case 11; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F67",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F67",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -719,10 +719,10 @@ namespace Mapping
 							case ( 11) :
 							{
 								state = 14;
-								if (!(C.Exists(closure.var5_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var5_filter_elements_nodename)))
 									goto case 14; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F706",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F706",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -731,10 +731,10 @@ namespace Mapping
 							{
 								// State 0 marks the end, so later calls return false.
 								state = 0;
-								if (!(C.Exists(closure.var6_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var6_filter_elements_nodename)))
 									goto default; // output does not exist
 
-								current = C.CreateElement(C.CreateQName(@"F98_2",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F98_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -821,7 +821,7 @@ namespace Mapping
 							case ( 1) :
 							{
 								state = 2;
-								var2_filter_elements_nodename = C.FilterElements(@"F166",closure.var1_current).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements(@"F166",closure.var1_current).GetEnumerator();
 								goto case 2;
 							}
 
@@ -833,7 +833,7 @@ namespace Mapping
 								if(!var2_filter_elements_nodename.MoveNext())
 									goto case 3;
 
-								current = C.CreateElement(C.CreateQName(@"F166",@"http://www.galtarix.com/2014/edixml"),C.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName(@"F166",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 
 								this.pos = this.pos + 1;
 								return true;

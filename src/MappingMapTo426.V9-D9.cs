@@ -7,7 +7,7 @@ namespace Mapping
 	using DalnezoXML = Dalnezo.Xml;
 	using Dalnezo;
 	using Dalnezo.Mapforce;
-	using F = Dalnezo.Functions.Core;
+	using Core = Dalnezo.Functions.Core;
 	
 	public partial class MappingMapTo426 : TraceProvider
 	{	
@@ -31,7 +31,7 @@ namespace Mapping
 							// first item, and Position is 1 after the first successful call.
 							state = 2;
 							// no filter found, no need to filter ''
-							this.current = F.CreateElement(F.CreateQName("F304", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F304", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F304", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F304", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 						case 2:
@@ -40,17 +40,17 @@ namespace Mapping
 							// yielding anything. Position counts only the elements actually
 							// produced, so skipped fields leave it unchanged.
 							state = 5;
-							if (!F.Exists(F.FilterElements("F106", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F106", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 5;
 								continue;
 							}
-							this.current = F.CreateElement(F.CreateQName("F106", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F106", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F106", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F106", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 						case 5:
 							state = 8;
-							if (!F.Exists(F.FilterElements("F373", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F373", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 8;
 								continue;
@@ -58,99 +58,99 @@ namespace Mapping
 							// F373 is parsed as a date and written back from the parsed value. The
 							// target gets the runtime's date text form rather than the source
 							// spelling.
-							this.current = F.CreateElement(F.CreateQName("F373", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F373", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 							++(this.pos);
 							return true;
 						case 8:
 							state = 11;
-							if (!F.Exists(F.FilterElements("F337_1", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F337_1", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 11;
 								continue;
 							}
 							// F337_1 is parsed as a time and rewritten from the parsed value, the
 							// same way F337_2 is further down.
-							this.current = F.CreateElement(F.CreateQName("F337_1", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F337_1", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F337_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337_1", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 							++(this.pos);
 							return true;
 						case 11:
 							state = 14;
-							if (!F.Exists(F.FilterElements("F19", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F19", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 14;
 								continue;
 							}
-							this.current = F.CreateElement(F.CreateQName("F19", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F19", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 						case 14:
 							state = 17;
-							if (!F.Exists(F.FilterElements("F156", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F156", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 17;
 								continue;
 							}
-							this.current = F.CreateElement(F.CreateQName("F156", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F156", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 						case 17:
 							state = 20;
-							if (!F.Exists(F.FilterElements("F26", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F26", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 20;
 								continue;
 							}
-							this.current = F.CreateElement(F.CreateQName("F26", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F26", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 						case 20:
 							state = 23;
-							if (!F.Exists(F.FilterElements("F641", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F641", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 23;
 								continue;
 							}
-							this.current = F.CreateElement(F.CreateQName("F641", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F641", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F641", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F641", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 						case 23:
 							state = 26;
-							if (!F.Exists(F.FilterElements("F154", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F154", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 26;
 								continue;
 							}
-							this.current = F.CreateElement(F.CreateQName("F154", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F154", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F154", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F154", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 						case 26:
 							state = 29;
-							if (!F.Exists(F.FilterElements("F337_2", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F337_2", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 29;
 								continue;
 							}
-							this.current = F.CreateElement(F.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F337_2", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337_2", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 							++(this.pos);
 							return true;
 						case 29:
 							state = 32;
-							if (!F.Exists(F.FilterElements("F1274", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F1274", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 32;
 								continue;
 							}
-							this.current = F.CreateElement(F.CreateQName("F1274", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F1274", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F1274", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1274", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 						case 32:
 							state = 35;
-							if (!F.Exists(F.FilterElements("F61", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F61", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 35;
 								continue;
 							}
-							this.current = F.CreateElement(F.CreateQName("F61", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F61", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F61", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F61", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 						case 35:
@@ -158,12 +158,12 @@ namespace Mapping
 							// enumeration ends here whether or not F623 exists. When F623 is
 							// absent, MoveNext returns false at once instead of looping.
 							state = 0;
-							if (!F.Exists(F.FilterElements("F623", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F623", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 0;
 								return false;
 							}
-							this.current = F.CreateElement(F.CreateQName("F623", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F623", (IMFNode)F.First(F.FilterElements("V9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F623", (IMFNode)Core.First(Core.FilterElements("V9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 					}
@@ -188,7 +188,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 			/// <summary>
-			/// Stored as given and not evaluated here. Every step applies F.First to it again, so
+			/// Stored as given and not evaluated here. Every step applies Core.First to it again, so
 			/// only its first node is ever read.
 			/// </summary>
 			private System.Collections.IEnumerable var1_filter_elements_nodename;
@@ -242,12 +242,12 @@ namespace Mapping
 							// F573_1 is optional. F19_1 and F156_1, in the next two states, have
 							// no existence check, so both are produced on every complete pass.
 							state = 4;
-							if (!F.Exists(F.FilterElements("F573_1", (IMFNode)F.First(F.FilterElements("F9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F573_1", (IMFNode)Core.First(Core.FilterElements("F9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 4;
 								continue;
 							}
-							this.current = F.CreateElement(F.CreateQName("F573_1", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F573_1", (IMFNode)F.First(F.FilterElements("F9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F573_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F573_1", (IMFNode)Core.First(Core.FilterElements("F9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 						case 4:
@@ -255,75 +255,75 @@ namespace Mapping
 							// This state has no Exists guard, unlike the optional fields around
 							// it, so an F19_1 element is produced whenever enumeration gets this
 							// far.
-							this.current = F.CreateElement(F.CreateQName("F19_1", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F19_1", (IMFNode)F.First(F.FilterElements("F9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F19_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19_1", (IMFNode)Core.First(Core.FilterElements("F9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 						case 5:
 							state = 6;
 							// no filter found, no need to filter ''
-							this.current = F.CreateElement(F.CreateQName("F156_1", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F156_1", (IMFNode)F.First(F.FilterElements("F9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F156_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156_1", (IMFNode)Core.First(Core.FilterElements("F9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 						case 6:
 							state = 9;
-							if (!F.Exists(F.FilterElements("F26", (IMFNode)F.First(F.FilterElements("F9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F26", (IMFNode)Core.First(Core.FilterElements("F9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 9;
 								continue;
 							}
-							this.current = F.CreateElement(F.CreateQName("F26", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F26", (IMFNode)F.First(F.FilterElements("F9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(Core.FilterElements("F9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 						case 9:
 							state = 12;
-							if (!F.Exists(F.FilterElements("F573_2", (IMFNode)F.First(F.FilterElements("F9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F573_2", (IMFNode)Core.First(Core.FilterElements("F9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 12;
 								continue;
 							}
-							this.current = F.CreateElement(F.CreateQName("F573_2", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F573_2", (IMFNode)F.First(F.FilterElements("F9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F573_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F573_2", (IMFNode)Core.First(Core.FilterElements("F9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 						case 12:
 							state = 15;
-							if (!F.Exists(F.FilterElements("F19_2", (IMFNode)F.First(F.FilterElements("F9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F19_2", (IMFNode)Core.First(Core.FilterElements("F9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 15;
 								continue;
 							}
-							this.current = F.CreateElement(F.CreateQName("F19_2", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F19_2", (IMFNode)F.First(F.FilterElements("F9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F19_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19_2", (IMFNode)Core.First(Core.FilterElements("F9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 						case 15:
 							state = 18;
-							if (!F.Exists(F.FilterElements("F156_2", (IMFNode)F.First(F.FilterElements("F9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F156_2", (IMFNode)Core.First(Core.FilterElements("F9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 18;
 								continue;
 							}
-							this.current = F.CreateElement(F.CreateQName("F156_2", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F156_2", (IMFNode)F.First(F.FilterElements("F9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F156_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156_2", (IMFNode)Core.First(Core.FilterElements("F9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 						case 18:
 							state = 21;
-							if (!F.Exists(F.FilterElements("F154", (IMFNode)F.First(F.FilterElements("F9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F154", (IMFNode)Core.First(Core.FilterElements("F9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 21;
 								continue;
 							}
-							this.current = F.CreateElement(F.CreateQName("F154", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F154", (IMFNode)F.First(F.FilterElements("F9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F154", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F154", (IMFNode)Core.First(Core.FilterElements("F9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 						case 21:
 							// F116 is the last field. State 0 ends the enumeration whether or not
 							// F116 is present.
 							state = 0;
-							if (!F.Exists(F.FilterElements("F116", (IMFNode)F.First(F.FilterElements("F9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))
+							if (!Core.Exists(Core.FilterElements("F116", (IMFNode)Core.First(Core.FilterElements("F9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 0;
 								return false;
 							}
-							this.current = F.CreateElement(F.CreateQName("F116", "http://www.kofax.com/2014/edixml"), F.Box(CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F116", (IMFNode)F.First(F.FilterElements("F9", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							this.current = Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(Core.FilterElements("F9", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							++(this.pos);
 							return true;
 					}

@@ -9,7 +9,7 @@ using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using M = Dalnezo.CoreTypes;
-using F = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -72,15 +72,15 @@ namespace Mapping
 							// first; only F934 is optional. Every element here shares one
 							// namespace literal repeated at each call, so a change to it must be
 							// made at every call or the output mixes namespaces.
-							current = F.CreateElement(F.CreateQName("F933", @"http://www.galtarix.com/2014/edixml"), F.Box(M.NodeToString((IMFNode)F.First(F.FilterElements("F933", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F933", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F933", closure.var1_current)))));
 							// pos counts the elements yielded so far, so Position is 1 while the
 							// first element is current.
 							pos++;
 							return true;
 						case 2:	// func-call: core:create-element / <xsl:call-template>
 							state = 0;
-							if (!F.Exists(closure.var2_filter_elements_nodename)) { state = 0; return false; }
-							current = F.CreateElement(F.CreateQName("F934", @"http://www.galtarix.com/2014/edixml"), F.Box(M.NodeToString((IMFNode)F.First(closure.var2_filter_elements_nodename))));
+							if (!Core.Exists(closure.var2_filter_elements_nodename)) { state = 0; return false; }
+							current = Core.CreateElement(Core.CreateQName("F934", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -162,71 +162,71 @@ namespace Mapping
 							// within the same MoveNext call. Each call therefore yields the next
 							// present field or ends, and an absent field never produces an empty
 							// element.
-							if (!F.Exists(closure.var1_filter_elements_nodename)) { state = 4; goto case 4; }
+							if (!Core.Exists(closure.var1_filter_elements_nodename)) { state = 4; goto case 4; }
 							// Only the first node of each filter is used; repeated source elements
 							// after the first are not emitted.
-							current = F.CreateElement(F.CreateQName("F737", @"http://www.galtarix.com/2014/edixml"), F.Box(M.NodeToString((IMFNode)F.First(closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F737", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:	// func-call: core:exists / <xsl:call-template>
 							state = 7;
-							if (!F.Exists(closure.var2_filter_elements_nodename)) { state = 7; goto case 7; }
-							current = F.CreateElement(F.CreateQName("F738", @"http://www.galtarix.com/2014/edixml"), F.Box(M.NodeToString((IMFNode)F.First(closure.var2_filter_elements_nodename))));
+							if (!Core.Exists(closure.var2_filter_elements_nodename)) { state = 7; goto case 7; }
+							current = Core.CreateElement(Core.CreateQName("F738", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 7:	// func-call: core:exists / <xsl:call-template>
 							state = 10;
-							if (!F.Exists(closure.var3_filter_elements_nodename)) { state = 10; goto case 10; }
+							if (!Core.Exists(closure.var3_filter_elements_nodename)) { state = 10; goto case 10; }
 							// F739 goes through a decimal parse and back to text rather than being
 							// copied, so its source text must parse as a decimal. The same holds
 							// for F740 and F741.
-							current = F.CreateElement(F.CreateQName("F739", @"http://www.galtarix.com/2014/edixml"), F.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)F.First(closure.var3_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F739", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 10:	// func-call: core:exists / <xsl:call-template>
 							state = 13;
-							if (!F.Exists(closure.var4_filter_elements_nodename)) { state = 13; goto case 13; }
+							if (!Core.Exists(closure.var4_filter_elements_nodename)) { state = 13; goto case 13; }
 							// The content of C001 is a seq25_join over the same filter. The whole
 							// composite is skipped when no source group exists.
-							current = F.CreateElement(F.CreateQName("C001", @"http://www.galtarix.com/2014/edixml"), new seq25_join(closure.var4_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C001", @"http://www.galtarix.com/2014/edixml"), new seq25_join(closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 						case 13:	// func-call: core:exists / <xsl:call-template>
 							state = 16;
-							if (!F.Exists(closure.var5_filter_elements_nodename)) { state = 16; goto case 16; }
-							current = F.CreateElement(F.CreateQName("F740", @"http://www.galtarix.com/2014/edixml"), F.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)F.First(closure.var5_filter_elements_nodename))))));
+							if (!Core.Exists(closure.var5_filter_elements_nodename)) { state = 16; goto case 16; }
+							current = Core.CreateElement(Core.CreateQName("F740", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 16:	// func-call: core:exists / <xsl:call-template>
 							state = 19;
-							if (!F.Exists(closure.var6_filter_elements_nodename)) { state = 19; goto case 19; }
-							current = F.CreateElement(F.CreateQName("F741", @"http://www.galtarix.com/2014/edixml"), F.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)F.First(closure.var6_filter_elements_nodename))))));
+							if (!Core.Exists(closure.var6_filter_elements_nodename)) { state = 19; goto case 19; }
+							current = Core.CreateElement(Core.CreateQName("F741", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 19:	// func-call: core:exists / <xsl:call-template>
 							state = 22;
-							if (!F.Exists(closure.var7_filter_elements_nodename)) { state = 22; goto case 22; }
-							current = F.CreateElement(F.CreateQName("F935", @"http://www.galtarix.com/2014/edixml"), F.Box(M.NodeToString((IMFNode)F.First(closure.var7_filter_elements_nodename))));
+							if (!Core.Exists(closure.var7_filter_elements_nodename)) { state = 22; goto case 22; }
+							current = Core.CreateElement(Core.CreateQName("F935", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 22:	// func-call: core:exists / <xsl:call-template>
 							state = 25;
-							if (!F.Exists(closure.var8_filter_elements_nodename)) { state = 25; goto case 25; }
-							current = F.CreateElement(F.CreateQName("F936", @"http://www.galtarix.com/2014/edixml"), F.Box(M.NodeToString((IMFNode)F.First(closure.var8_filter_elements_nodename))));
+							if (!Core.Exists(closure.var8_filter_elements_nodename)) { state = 25; goto case 25; }
+							current = Core.CreateElement(Core.CreateQName("F936", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 25:	// func-call: core:exists / <xsl:call-template>
 							state = 28;
-							if (!F.Exists(closure.var9_filter_elements_nodename)) { state = 28; goto case 28; }
-							current = F.CreateElement(F.CreateQName("F752", @"http://www.galtarix.com/2014/edixml"), F.Box(M.NodeToString((IMFNode)F.First(closure.var9_filter_elements_nodename))));
+							if (!Core.Exists(closure.var9_filter_elements_nodename)) { state = 28; goto case 28; }
+							current = Core.CreateElement(Core.CreateQName("F752", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 28:	// func-call: core:create-element / <xsl:call-template>
 							state = 0;
 							// Last field: the enumeration ends here whether F1373 is present or
 							// not, and state is already 0 so any later MoveNext returns false.
-							if (!F.Exists(closure.var10_filter_elements_nodename)) { state = 0; return false; }
-							current = F.CreateElement(F.CreateQName("F1373", @"http://www.galtarix.com/2014/edixml"), F.Box(M.NodeToString((IMFNode)F.First(closure.var10_filter_elements_nodename))));
+							if (!Core.Exists(closure.var10_filter_elements_nodename)) { state = 0; return false; }
+							current = Core.CreateElement(Core.CreateQName("F1373", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -286,7 +286,7 @@ namespace Mapping
 							// F355_1 is always emitted and always first. The rest follows in
 							// triples F355_n, F1018_n, F649_n for n = 1 to 5, each present only
 							// when the source has it.
-							current = F.CreateElement(F.CreateQName("F355_1", @"http://www.galtarix.com/2014/edixml"), F.Box(M.NodeToString((IMFNode)F.First(F.FilterElements("F355_1", (IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F355_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:	// func-call: core:exists / <xsl:call-template>
@@ -294,90 +294,90 @@ namespace Mapping
 							// Every step takes the first node of the filter again, so only the
 							// first matching source group feeds C001 and any further groups are
 							// ignored.
-							if (!F.Exists(F.FilterElements("F1018_1", (IMFNode)F.First(closure.var1_filter_elements_nodename)))) { state = 5; goto case 5; }
+							if (!Core.Exists(Core.FilterElements("F1018_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 5; goto case 5; }
 							// F1018_n and F649_n are parsed as decimals and written back as text,
 							// so their source text must be numeric; F355_n is copied as text.
-							current = F.CreateElement(F.CreateQName("F1018_1", @"http://www.galtarix.com/2014/edixml"), F.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)F.First(F.FilterElements("F1018_1", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F1018_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 5:	// func-call: core:exists / <xsl:call-template>
 							state = 8;
-							if (!F.Exists(F.FilterElements("F649_1", (IMFNode)F.First(closure.var1_filter_elements_nodename)))) { state = 8; goto case 8; }
-							current = F.CreateElement(F.CreateQName("F649_1", @"http://www.galtarix.com/2014/edixml"), F.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)F.First(F.FilterElements("F649_1", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							if (!Core.Exists(Core.FilterElements("F649_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 8; goto case 8; }
+							current = Core.CreateElement(Core.CreateQName("F649_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 8:	// func-call: core:exists / <xsl:call-template>
 							state = 11;
-							if (!F.Exists(F.FilterElements("F355_2", (IMFNode)F.First(closure.var1_filter_elements_nodename)))) { state = 11; goto case 11; }
-							current = F.CreateElement(F.CreateQName("F355_2", @"http://www.galtarix.com/2014/edixml"), F.Box(M.NodeToString((IMFNode)F.First(F.FilterElements("F355_2", (IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+							if (!Core.Exists(Core.FilterElements("F355_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 11; goto case 11; }
+							current = Core.CreateElement(Core.CreateQName("F355_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 11:	// func-call: core:exists / <xsl:call-template>
 							state = 14;
-							if (!F.Exists(F.FilterElements("F1018_2", (IMFNode)F.First(closure.var1_filter_elements_nodename)))) { state = 14; goto case 14; }
-							current = F.CreateElement(F.CreateQName("F1018_2", @"http://www.galtarix.com/2014/edixml"), F.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)F.First(F.FilterElements("F1018_2", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							if (!Core.Exists(Core.FilterElements("F1018_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 14; goto case 14; }
+							current = Core.CreateElement(Core.CreateQName("F1018_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 14:	// func-call: core:exists / <xsl:call-template>
 							state = 17;
-							if (!F.Exists(F.FilterElements("F649_2", (IMFNode)F.First(closure.var1_filter_elements_nodename)))) { state = 17; goto case 17; }
-							current = F.CreateElement(F.CreateQName("F649_2", @"http://www.galtarix.com/2014/edixml"), F.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)F.First(F.FilterElements("F649_2", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							if (!Core.Exists(Core.FilterElements("F649_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 17; goto case 17; }
+							current = Core.CreateElement(Core.CreateQName("F649_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 17:	// func-call: core:exists / <xsl:call-template>
 							state = 20;
-							if (!F.Exists(F.FilterElements("F355_3", (IMFNode)F.First(closure.var1_filter_elements_nodename)))) { state = 20; goto case 20; }
-							current = F.CreateElement(F.CreateQName("F355_3", @"http://www.galtarix.com/2014/edixml"), F.Box(M.NodeToString((IMFNode)F.First(F.FilterElements("F355_3", (IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+							if (!Core.Exists(Core.FilterElements("F355_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 20; goto case 20; }
+							current = Core.CreateElement(Core.CreateQName("F355_3", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 20:	// func-call: core:exists / <xsl:call-template>
 							state = 23;
-							if (!F.Exists(F.FilterElements("F1018_3", (IMFNode)F.First(closure.var1_filter_elements_nodename)))) { state = 23; goto case 23; }
-							current = F.CreateElement(F.CreateQName("F1018_3", @"http://www.galtarix.com/2014/edixml"), F.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)F.First(F.FilterElements("F1018_3", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							if (!Core.Exists(Core.FilterElements("F1018_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 23; goto case 23; }
+							current = Core.CreateElement(Core.CreateQName("F1018_3", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 23:	// func-call: core:exists / <xsl:call-template>
 							state = 26;
-							if (!F.Exists(F.FilterElements("F649_3", (IMFNode)F.First(closure.var1_filter_elements_nodename)))) { state = 26; goto case 26; }
-							current = F.CreateElement(F.CreateQName("F649_3", @"http://www.galtarix.com/2014/edixml"), F.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)F.First(F.FilterElements("F649_3", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							if (!Core.Exists(Core.FilterElements("F649_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 26; goto case 26; }
+							current = Core.CreateElement(Core.CreateQName("F649_3", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 26:	// func-call: core:exists / <xsl:call-template>
 							state = 29;
-							if (!F.Exists(F.FilterElements("F355_4", (IMFNode)F.First(closure.var1_filter_elements_nodename)))) { state = 29; goto case 29; }
-							current = F.CreateElement(F.CreateQName("F355_4", @"http://www.galtarix.com/2014/edixml"), F.Box(M.NodeToString((IMFNode)F.First(F.FilterElements("F355_4", (IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+							if (!Core.Exists(Core.FilterElements("F355_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 29; goto case 29; }
+							current = Core.CreateElement(Core.CreateQName("F355_4", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 29:	// func-call: core:exists / <xsl:call-template>
 							state = 32;
-							if (!F.Exists(F.FilterElements("F1018_4", (IMFNode)F.First(closure.var1_filter_elements_nodename)))) { state = 32; goto case 32; }
-							current = F.CreateElement(F.CreateQName("F1018_4", @"http://www.galtarix.com/2014/edixml"), F.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)F.First(F.FilterElements("F1018_4", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							if (!Core.Exists(Core.FilterElements("F1018_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 32; goto case 32; }
+							current = Core.CreateElement(Core.CreateQName("F1018_4", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 32:	// func-call: core:exists / <xsl:call-template>
 							state = 35;
-							if (!F.Exists(F.FilterElements("F649_4", (IMFNode)F.First(closure.var1_filter_elements_nodename)))) { state = 35; goto case 35; }
-							current = F.CreateElement(F.CreateQName("F649_4", @"http://www.galtarix.com/2014/edixml"), F.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)F.First(F.FilterElements("F649_4", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							if (!Core.Exists(Core.FilterElements("F649_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 35; goto case 35; }
+							current = Core.CreateElement(Core.CreateQName("F649_4", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 35:	// func-call: core:exists / <xsl:call-template>
 							state = 38;
-							if (!F.Exists(F.FilterElements("F355_5", (IMFNode)F.First(closure.var1_filter_elements_nodename)))) { state = 38; goto case 38; }
-							current = F.CreateElement(F.CreateQName("F355_5", @"http://www.galtarix.com/2014/edixml"), F.Box(M.NodeToString((IMFNode)F.First(F.FilterElements("F355_5", (IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+							if (!Core.Exists(Core.FilterElements("F355_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 38; goto case 38; }
+							current = Core.CreateElement(Core.CreateQName("F355_5", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 38:	// func-call: core:exists / <xsl:call-template>
 							state = 41;
-							if (!F.Exists(F.FilterElements("F1018_5", (IMFNode)F.First(closure.var1_filter_elements_nodename)))) { state = 41; goto case 41; }
-							current = F.CreateElement(F.CreateQName("F1018_5", @"http://www.galtarix.com/2014/edixml"), F.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)F.First(F.FilterElements("F1018_5", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							if (!Core.Exists(Core.FilterElements("F1018_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 41; goto case 41; }
+							current = Core.CreateElement(Core.CreateQName("F1018_5", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 41:	// func-call: core:create-element / <xsl:call-template>
 							state = 0;
 							// F649_5 is the last field, and the enumerator ends after this state
 							// whether or not it is present.
-							if (!F.Exists(F.FilterElements("F649_5", (IMFNode)F.First(closure.var1_filter_elements_nodename)))) { state = 0; return false; }
-							current = F.CreateElement(F.CreateQName("F649_5", @"http://www.galtarix.com/2014/edixml"), F.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)F.First(F.FilterElements("F649_5", (IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+							if (!Core.Exists(Core.FilterElements("F649_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 0; return false; }
+							current = Core.CreateElement(Core.CreateQName("F649_5", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 					}

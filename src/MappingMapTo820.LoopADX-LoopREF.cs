@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Functions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping
@@ -25,9 +25,9 @@ namespace Mapping
 					switch(state)
                     {
 						case 1:
-							state = 2; current = Functions.CreateElement(Functions.CreateQName("ADX","http://www.kofax.com/2014/edixml"), new seq31_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename)); pos++; return true;
+							state = 2; current = Core.CreateElement(Core.CreateQName("ADX","http://www.kofax.com/2014/edixml"), new seq31_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename)); pos++; return true;
 						case 2:
-							state = 3; var6_filter_elements_nodename = Functions.FilterElements("NTE", closure.var5_current).GetEnumerator();
+							state = 3; var6_filter_elements_nodename = Core.FilterElements("NTE", closure.var5_current).GetEnumerator();
 							continue;
 						case 3:
 							state = 3;
@@ -41,14 +41,14 @@ namespace Mapping
 								// The F363 lookup is wrapped in a SequenceCache so that seq32_join
 								// can test Exists and then take First without filtering the NTE
 								// node twice.
-								var7_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F363", (IMFNode)var6_filter_elements_nodename.Current));
-								current = Functions.CreateElement(Functions.CreateQName("NTE","http://www.kofax.com/2014/edixml"), new seq32_join(var7_filter_elements_nodename, (IMFNode)var6_filter_elements_nodename.Current)); pos++; return true;
+								var7_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F363", (IMFNode)var6_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("NTE","http://www.kofax.com/2014/edixml"), new seq32_join(var7_filter_elements_nodename, (IMFNode)var6_filter_elements_nodename.Current)); pos++; return true;
 							}
 						case 4:
 							// The NTE enumerator is disposed and nulled before the PER enumerator
 							// is opened, so at most one source enumerator is live at a time and
 							// Dispose can safely release whichever remains.
-							state = 6; MFEnumerator.Dispose(var6_filter_elements_nodename); var6_filter_elements_nodename = null; var8_filter_elements_nodename = Functions.FilterElements("PER", closure.var5_current).GetEnumerator();
+							state = 6; MFEnumerator.Dispose(var6_filter_elements_nodename); var6_filter_elements_nodename = null; var8_filter_elements_nodename = Core.FilterElements("PER", closure.var5_current).GetEnumerator();
 							continue;
 						case 6:
 							state = 6;
@@ -63,25 +63,25 @@ namespace Mapping
 								// seq33_join. The constructor order is F93, F365_1, F364_1,
 								// F365_2, F364_2, which is the output order, not the order of
 								// these lines.
-								var9_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F93", (IMFNode)var8_filter_elements_nodename.Current));
-								var10_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F365_1", (IMFNode)var8_filter_elements_nodename.Current));
-								var11_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F364_2", (IMFNode)var8_filter_elements_nodename.Current));
-								var12_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F365_2", (IMFNode)var8_filter_elements_nodename.Current));
-								var13_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F364_1", (IMFNode)var8_filter_elements_nodename.Current));
-								current = Functions.CreateElement(Functions.CreateQName("PER","http://www.kofax.com/2014/edixml"), new seq33_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var10_filter_elements_nodename, var13_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename)); pos++; return true;
+								var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F93", (IMFNode)var8_filter_elements_nodename.Current));
+								var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_1", (IMFNode)var8_filter_elements_nodename.Current));
+								var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_2", (IMFNode)var8_filter_elements_nodename.Current));
+								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_2", (IMFNode)var8_filter_elements_nodename.Current));
+								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_1", (IMFNode)var8_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("PER","http://www.kofax.com/2014/edixml"), new seq33_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var10_filter_elements_nodename, var13_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename)); pos++; return true;
 							}
 						case 7:
 							state = 11; MFEnumerator.Dispose(var8_filter_elements_nodename); var8_filter_elements_nodename = null;
 							// DTM is optional. When the filtered sequence is empty the state has
 							// already advanced to 11, so continue moves straight on to the
 							// reference loops and no empty DTM element is produced.
-							if(!Functions.Exists(closure.var14_filter_elements_nodename))
+							if(!Core.Exists(closure.var14_filter_elements_nodename))
 								continue;
 							// Only one DTM element is emitted even if several source DTM nodes
 							// exist; seq34_join reads only the first of them.
-							current = Functions.CreateElement(Functions.CreateQName("DTM","http://www.kofax.com/2014/edixml"), new seq34_join(closure.var14_filter_elements_nodename)); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("DTM","http://www.kofax.com/2014/edixml"), new seq34_join(closure.var14_filter_elements_nodename)); pos++; return true;
 						case 11:
-							state = 12; var15_filter_elements_nodename = Functions.FilterElements("LoopREF", closure.var5_current).GetEnumerator();
+							state = 12; var15_filter_elements_nodename = Core.FilterElements("LoopREF", closure.var5_current).GetEnumerator();
 							continue;
 						case 12:
 							state = 12;
@@ -95,13 +95,13 @@ namespace Mapping
 								// Only the first REF inside each LoopREF is used. If none exists,
 								// var16_first is whatever First returns for an empty sequence, and
 								// the F127 and F352 filters run against that.
-								var16_first = (IMFNode)Functions.First(Functions.FilterElements("REF", (IMFNode)var15_filter_elements_nodename.Current));
-								var17_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F127", var16_first));
-								var18_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F352", var16_first));
-								current = Functions.CreateElement(Functions.CreateQName("LoopREF","http://www.kofax.com/2014/edixml"), new seq35_join(var16_first, var17_filter_elements_nodename, var18_filter_elements_nodename, (IMFNode)var15_filter_elements_nodename.Current)); pos++; return true;
+								var16_first = (IMFNode)Core.First(Core.FilterElements("REF", (IMFNode)var15_filter_elements_nodename.Current));
+								var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", var16_first));
+								var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", var16_first));
+								current = Core.CreateElement(Core.CreateQName("LoopREF","http://www.kofax.com/2014/edixml"), new seq35_join(var16_first, var17_filter_elements_nodename, var18_filter_elements_nodename, (IMFNode)var15_filter_elements_nodename.Current)); pos++; return true;
 							}
 						case 13:
-							state = 15; MFEnumerator.Dispose(var15_filter_elements_nodename); var15_filter_elements_nodename = null; var19_filter_elements_nodename = Functions.FilterElements("LoopIT1", closure.var5_current).GetEnumerator();
+							state = 15; MFEnumerator.Dispose(var15_filter_elements_nodename); var15_filter_elements_nodename = null; var19_filter_elements_nodename = Core.FilterElements("LoopIT1", closure.var5_current).GetEnumerator();
 							continue;
 						case 15:
 							state = 15;
@@ -114,36 +114,36 @@ namespace Mapping
                             {
 								// The F212 and F355 names are built fresh for each LoopIT1 and
 								// passed down so that seq38_join can name those elements.
-								var20_create_qname = Functions.CreateQName("F212","http://www.kofax.com/2014/edixml");
-								var21_create_qname = Functions.CreateQName("F355","http://www.kofax.com/2014/edixml");
+								var20_create_qname = Core.CreateQName("F212","http://www.kofax.com/2014/edixml");
+								var21_create_qname = Core.CreateQName("F355","http://www.kofax.com/2014/edixml");
 								// All IT1 fields come from the first IT1 of the loop. The 22
 								// cached filters are passed to seq38_join in an order that does
 								// not match their numbering here, so any change must follow the
 								// constructor's parameter order.
-								var22_first = (IMFNode)Functions.First(Functions.FilterElements("IT1", (IMFNode)var19_filter_elements_nodename.Current));
-								var23_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F235_07", var22_first));
-								var24_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F235_05", var22_first));
-								var25_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F235_03", var22_first));
-								var26_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F235_01", var22_first));
-								var27_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F350", var22_first));
-								var28_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F234_06", var22_first));
-								var29_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F234_04", var22_first));
-								var30_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F234_02", var22_first));
-								var31_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F234_07", var22_first));
-								var32_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F234_05", var22_first));
-								var33_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F234_03", var22_first));
-								var34_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F234_01", var22_first));
-								var35_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F234_09", var22_first));
-								var36_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F639", var22_first));
-								var37_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F235_06", var22_first));
-								var38_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F235_04", var22_first));
-								var39_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F235_02", var22_first));
-								var40_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F235_10", var22_first));
-								var41_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F235_08", var22_first));
-								var42_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F234_08", var22_first));
-								var43_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F235_09", var22_first));
-								var44_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F234_10", var22_first));
-								current = Functions.CreateElement(Functions.CreateQName("LoopIT1","http://www.kofax.com/2014/edixml"), new seq38_join(var27_filter_elements_nodename, var22_first, var21_create_qname, var20_create_qname, var36_filter_elements_nodename, var26_filter_elements_nodename, var34_filter_elements_nodename, var39_filter_elements_nodename, var30_filter_elements_nodename, var25_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var29_filter_elements_nodename, var24_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename, var28_filter_elements_nodename, var23_filter_elements_nodename, var31_filter_elements_nodename, var41_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename, (IMFNode)var19_filter_elements_nodename.Current, closure.var1_create_qname)); pos++; return true;
+								var22_first = (IMFNode)Core.First(Core.FilterElements("IT1", (IMFNode)var19_filter_elements_nodename.Current));
+								var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_07", var22_first));
+								var24_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_05", var22_first));
+								var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_03", var22_first));
+								var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_01", var22_first));
+								var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F350", var22_first));
+								var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_06", var22_first));
+								var29_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_04", var22_first));
+								var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_02", var22_first));
+								var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_07", var22_first));
+								var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_05", var22_first));
+								var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_03", var22_first));
+								var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_01", var22_first));
+								var35_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_09", var22_first));
+								var36_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F639", var22_first));
+								var37_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_06", var22_first));
+								var38_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_04", var22_first));
+								var39_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_02", var22_first));
+								var40_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_10", var22_first));
+								var41_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_08", var22_first));
+								var42_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_08", var22_first));
+								var43_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_09", var22_first));
+								var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_10", var22_first));
+								current = Core.CreateElement(Core.CreateQName("LoopIT1","http://www.kofax.com/2014/edixml"), new seq38_join(var27_filter_elements_nodename, var22_first, var21_create_qname, var20_create_qname, var36_filter_elements_nodename, var26_filter_elements_nodename, var34_filter_elements_nodename, var39_filter_elements_nodename, var30_filter_elements_nodename, var25_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var29_filter_elements_nodename, var24_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename, var28_filter_elements_nodename, var23_filter_elements_nodename, var31_filter_elements_nodename, var41_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename, (IMFNode)var19_filter_elements_nodename.Current, closure.var1_create_qname)); pos++; return true;
 							}
 						case 16:
 							// Reaching state 0 ends the sequence. Later MoveNext calls return
@@ -215,25 +215,25 @@ namespace Mapping
 							// F782 is parsed as a decimal and written back, so a value such as
 							// "0100.50" is normalised to its canonical decimal text. Input that
 							// cannot be parsed fails here, before any later child is produced.
-							state = 2; current = Functions.CreateElement(closure.var1_create_qname, Functions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F782", closure.var2_first))))))); pos++; return true;
+							state = 2; current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", closure.var2_first))))))); pos++; return true;
 						case 2:
 							// F426 is copied without any existence check, so it is always emitted,
 							// even when the source field is absent.
-							state = 3; current = Functions.CreateElement(Functions.CreateQName("F426","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F426", closure.var2_first))))); pos++; return true;
+							state = 3; current = Core.CreateElement(Core.CreateQName("F426","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F426", closure.var2_first))))); pos++; return true;
 						case 3:
 							state = 6;
 							// An absent F128 is skipped. Jumping to state 6 still gives F127 its
 							// own check.
-							if(!Functions.Exists(closure.var3_filter_elements_nodename))
+							if(!Core.Exists(closure.var3_filter_elements_nodename))
 								continue;
-							current = Functions.CreateElement(Functions.CreateQName("F128","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var3_filter_elements_nodename)))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F128","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++; return true;
 						case 6:
 							// The state is cleared before the last check, so the sequence ends
 							// whether or not F127 is emitted.
 							state = 0;
-							if(!Functions.Exists(closure.var4_filter_elements_nodename))
+							if(!Core.Exists(closure.var4_filter_elements_nodename))
 								return false;
-							current = Functions.CreateElement(Functions.CreateQName("F127","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var4_filter_elements_nodename)))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F127","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))); pos++; return true;
                         }
                     }
 				
@@ -282,13 +282,13 @@ namespace Mapping
                     {
 						case 1:
 							state = 4;
-							if(!Functions.Exists(closure.var1_filter_elements_nodename))
+							if(!Core.Exists(closure.var1_filter_elements_nodename))
 								continue;
-							current = Functions.CreateElement(Functions.CreateQName("F363","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var1_filter_elements_nodename)))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F363","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename)))); pos++; return true;
 						case 4:
 							// F3 has no Exists guard, so every NTE output contains an F3 element
 							// even when the source node lacks one.
-							state = 0; current = Functions.CreateElement(Functions.CreateQName("F3","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3", closure.var2_current))))); pos++; return true;
+							state = 0; current = Core.CreateElement(Core.CreateQName("F3","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3", closure.var2_current))))); pos++; return true;
                         }
                     }
 				
@@ -347,32 +347,32 @@ namespace Mapping
 						case 1:
 							// F366 is read straight from the PER node rather than from a cached
 							// sequence, because it is unconditional and read only once.
-							state = 2; current = Functions.CreateElement(Functions.CreateQName("F366","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F366", closure.var1_current))))); pos++; return true;
+							state = 2; current = Core.CreateElement(Core.CreateQName("F366","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current))))); pos++; return true;
 						case 2:
 							state = 5;
-							if(!Functions.Exists(closure.var2_filter_elements_nodename))
+							if(!Core.Exists(closure.var2_filter_elements_nodename))
 								continue;
-							current = Functions.CreateElement(Functions.CreateQName("F93","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var2_filter_elements_nodename)))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F93","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))); pos++; return true;
 						case 5:
 							state = 8;
-							if(!Functions.Exists(closure.var3_filter_elements_nodename))
+							if(!Core.Exists(closure.var3_filter_elements_nodename))
 								continue;
-							current = Functions.CreateElement(Functions.CreateQName("F365_1","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var3_filter_elements_nodename)))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F365_1","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++; return true;
 						case 8:
 							state = 11;
-							if(!Functions.Exists(closure.var4_filter_elements_nodename))
+							if(!Core.Exists(closure.var4_filter_elements_nodename))
 								continue;
-							current = Functions.CreateElement(Functions.CreateQName("F364_1","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var4_filter_elements_nodename)))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F364_1","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))); pos++; return true;
 						case 11:
 							state = 14;
-							if(!Functions.Exists(closure.var5_filter_elements_nodename))
+							if(!Core.Exists(closure.var5_filter_elements_nodename))
 								continue;
-							current = Functions.CreateElement(Functions.CreateQName("F365_2","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var5_filter_elements_nodename)))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F365_2","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))); pos++; return true;
 						case 14:
 							state = 0;
-							if(!Functions.Exists(closure.var6_filter_elements_nodename))
+							if(!Core.Exists(closure.var6_filter_elements_nodename))
 								return false;
-							current = Functions.CreateElement(Functions.CreateQName("F364_2","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var6_filter_elements_nodename)))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F364_2","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))); pos++; return true;
                         }
                     }
 				
@@ -420,48 +420,48 @@ namespace Mapping
                     {
 						case 1:
 							// F374 has no existence check and is always emitted.
-							state = 2; current = Functions.CreateElement(Functions.CreateQName("F374","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F374", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+							state = 2; current = Core.CreateElement(Core.CreateQName("F374","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++; return true;
 						case 2:
 							state = 5;
-							if(!Functions.Exists(Functions.FilterElements("F373", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))
+							if(!Core.Exists(Core.FilterElements("F373", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								continue;
 							// F373 is round-tripped through ParseDate and DateToString, so the
 							// output holds the runtime's canonical date text, not the raw source
 							// text. A value that cannot be parsed throws here.
-							current = Functions.CreateElement(Functions.CreateQName("F373","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F373", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F373","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++; return true;
 						case 5:
 							state = 8;
-							if(!Functions.Exists(Functions.FilterElements("F337", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))
+							if(!Core.Exists(Core.FilterElements("F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								continue;
 							// F337 is normalised the same way through the time parser.
-							current = Functions.CreateElement(Functions.CreateQName("F337","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F337", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))))))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F337","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))); pos++; return true;
 						case 8:
 							state = 11;
-							if(!Functions.Exists(Functions.FilterElements("F623", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))
+							if(!Core.Exists(Core.FilterElements("F623", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								continue;
-							current = Functions.CreateElement(Functions.CreateQName("F623","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F623", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F623","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F623", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
 						case 11:
 							state = 14;
-							if(!Functions.Exists(Functions.FilterElements("F624", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))
+							if(!Core.Exists(Core.FilterElements("F624", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								continue;
 							// F624 is normalised as a decimal. For example, "+5.0" becomes the
 							// runtime's canonical decimal text.
-							current = Functions.CreateElement(Functions.CreateQName("F624","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F624", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F624","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F624", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++; return true;
 						case 14:
 							state = 17;
-							if(!Functions.Exists(Functions.FilterElements("F1250", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))
+							if(!Core.Exists(Core.FilterElements("F1250", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								continue;
-							current = Functions.CreateElement(Functions.CreateQName("F1250","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1250", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F1250","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
 						case 17:
 							// F1251 is the last optional field. Clearing the state first ends the
 							// sequence whichever branch is taken.
 							state = 0;
-							if(!Functions.Exists(Functions.FilterElements("F1251", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))
+							if(!Core.Exists(Core.FilterElements("F1251", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								return false;
-							current = Functions.CreateElement(Functions.CreateQName("F1251","http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1251", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F1251","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
                         }
                     }
 				

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Functions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -114,7 +114,7 @@ namespace Mapping
 								// REA is always the first child. It is built from a lazy
 								// seq42_join, so its own children are produced only when the
 								// caller walks this element.
-								current = Functions.CreateElement(Functions.CreateQName("REA", "http://www.galtarix.com/2014/edixml"), new seq42_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_create_qname, closure.var9_filter_elements_nodename, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename)) ;
+								current = Core.CreateElement(Core.CreateQName("REA", "http://www.galtarix.com/2014/edixml"), new seq42_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_create_qname, closure.var9_filter_elements_nodename, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename)) ;
 								pos++;
 								return true ;
 		
@@ -124,12 +124,12 @@ namespace Mapping
 								state = 5 ;
 								// FPT is written only when its source set is non-empty. An empty
 								// set skips straight to the AIN loop.
-								if (!Functions.Exists(closure.var14_filter_elements_nodename))
+								if (!Core.Exists(closure.var14_filter_elements_nodename))
 								{
 									state = 5;
 									break;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("FPT", "http://www.galtarix.com/2014/edixml"), new seq43_join(closure.var14_filter_elements_nodename)) ;
+								current = Core.CreateElement(Core.CreateQName("FPT", "http://www.galtarix.com/2014/edixml"), new seq43_join(closure.var14_filter_elements_nodename)) ;
 								pos++;
 								return true ;
 		
@@ -138,7 +138,7 @@ namespace Mapping
 								state = 6;
 								// The AIN enumerator is held in a field because the loop spans
 								// several MoveNext calls, one per element.
-								var16_filter_elements_nodename = Functions.FilterElements("AIN", closure.var15_current).GetEnumerator() ;
+								var16_filter_elements_nodename = Core.FilterElements("AIN", closure.var15_current).GetEnumerator() ;
 								goto case 6;
 		
 							case 6:
@@ -151,11 +151,11 @@ namespace Mapping
 								// Each F380 and F1073 set is wrapped in a SequenceCache because
 								// seq44_join first tests it with Exists and then reads it with
 								// First. The cache lets both use the same evaluated sequence.
-								var17_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F380", (IMFNode)var16_filter_elements_nodename.Current)) ;
-								var18_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F1073", (IMFNode)var16_filter_elements_nodename.Current)) ;
+								var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F380", (IMFNode)var16_filter_elements_nodename.Current)) ;
+								var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1073", (IMFNode)var16_filter_elements_nodename.Current)) ;
 								// Each source AIN node yields one output AIN, so the counts match,
 								// including zero when there are none.
-								current = Functions.CreateElement(Functions.CreateQName("AIN", "http://www.galtarix.com/2014/edixml"), new seq44_join((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename)) ;
+								current = Core.CreateElement(Core.CreateQName("AIN", "http://www.galtarix.com/2014/edixml"), new seq44_join((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename)) ;
 								pos++;
 								return true ;
 		
@@ -168,12 +168,12 @@ namespace Mapping
 		
 								// NX1 appears at most once, however many source nodes match.
 								// seq45_map then reads only the first of them.
-								if (!Functions.Exists(closure.var19_filter_elements_nodename))
+								if (!Core.Exists(closure.var19_filter_elements_nodename))
 								{
 									state = 11;
 									break;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("NX1", "http://www.galtarix.com/2014/edixml"), new seq45_map(closure.var19_filter_elements_nodename)) ;
+								current = Core.CreateElement(Core.CreateQName("NX1", "http://www.galtarix.com/2014/edixml"), new seq45_map(closure.var19_filter_elements_nodename)) ;
 								pos++;
 								return true ;
 		
@@ -182,7 +182,7 @@ namespace Mapping
 								state = 12;
 								// NX2 follows the same one-output-per-source pattern as AIN, read
 								// from the same var15_current node.
-								var20_filter_elements_nodename = Functions.FilterElements("NX2", closure.var15_current).GetEnumerator() ;
+								var20_filter_elements_nodename = Core.FilterElements("NX2", closure.var15_current).GetEnumerator() ;
 								goto case 12;
 		
 							case 12:
@@ -192,7 +192,7 @@ namespace Mapping
 									state = 13;
 									break;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("NX2", "http://www.galtarix.com/2014/edixml"), new seq46_seq_((IMFNode)var20_filter_elements_nodename.Current)) ;
+								current = Core.CreateElement(Core.CreateQName("NX2", "http://www.galtarix.com/2014/edixml"), new seq46_seq_((IMFNode)var20_filter_elements_nodename.Current)) ;
 								pos++;
 								return true ;
 		
@@ -308,13 +308,13 @@ namespace Mapping
 								// Unlike the later fields, F1074 has no existence check. It is
 								// filtered directly from var1_first instead of taken from a
 								// precomputed set.
-								current = Functions.CreateElement(Functions.CreateQName("F1074", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1074", closure.var1_first))))) ;
+								current = Core.CreateElement(Core.CreateQName("F1074", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1074", closure.var1_first))))) ;
 								pos++;
 								return true ;
 		
 							case 2:	// if
 								state = 5 ;
-								if (!Functions.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 5;
 									break;
@@ -322,63 +322,63 @@ namespace Mapping
 								// The amount goes through ParseDecimal and then DecimalToString,
 								// so the output holds the library's normalised decimal form and
 								// not the raw source text.
-								current = Functions.CreateElement(Functions.CreateQName("F380_1", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var2_filter_elements_nodename)))))) ;
+								current = Core.CreateElement(Core.CreateQName("F380_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))))) ;
 								pos++;
 								return true ;
 		
 							case 5:	// if
 								state = 8 ;
-								if (!Functions.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 8;
 									break;
 								}
 								// Dates go through ParseDate and then DateToString, so the output
 								// uses the normalised date form and not the input spelling.
-								current = Functions.CreateElement(Functions.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var3_filter_elements_nodename)))))) ;
+								current = Core.CreateElement(Core.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))))) ;
 								pos++;
 								return true ;
 		
 							case 8:	// if
 								state = 11 ;
-								if (!Functions.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									state = 11;
 									break;
 								}
 								// Text fields such as this one are copied as the string value of
 								// the first matching node, without conversion.
-								current = Functions.CreateElement(Functions.CreateQName("F1078", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var4_filter_elements_nodename)))) ;
+								current = Core.CreateElement(Core.CreateQName("F1078", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))) ;
 								pos++;
 								return true ;
 		
 							case 11:	// if
 								state = 14 ;
-								if (!Functions.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									state = 14;
 									break;
 								}
 								// Same date normalisation as F373_1, applied to a separate source
 								// set.
-								current = Functions.CreateElement(Functions.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var5_filter_elements_nodename)))))) ;
+								current = Core.CreateElement(Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))))) ;
 								pos++;
 								return true ;
 		
 							case 14:	// if
 								state = 17 ;
-								if (!Functions.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									state = 17;
 									break;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1075", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var6_filter_elements_nodename)))) ;
+								current = Core.CreateElement(Core.CreateQName("F1075", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))) ;
 								pos++;
 								return true ;
 		
 							case 17:	// if
 								state = 20 ;
-								if (!Functions.Exists(closure.var7_filter_elements_nodename))
+								if (!Core.Exists(closure.var7_filter_elements_nodename))
 								{
 									state = 20;
 									break;
@@ -386,42 +386,42 @@ namespace Mapping
 								// The element name comes from var8_create_qname, which the caller
 								// supplies, and is not a literal here. A change of name belongs
 								// where that QName is created.
-								current = Functions.CreateElement(closure.var8_create_qname, Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var7_filter_elements_nodename)))) ;
+								current = Core.CreateElement(closure.var8_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename)))) ;
 								pos++;
 								return true ;
 		
 							case 20:	// if
 								state = 23 ;
-								if (!Functions.Exists(closure.var9_filter_elements_nodename))
+								if (!Core.Exists(closure.var9_filter_elements_nodename))
 								{
 									state = 23;
 									break;
 								}
 								// As above, the name is taken from var10_create_qname.
-								current = Functions.CreateElement(closure.var10_create_qname, Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var9_filter_elements_nodename)))) ;
+								current = Core.CreateElement(closure.var10_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename)))) ;
 								pos++;
 								return true ;
 		
 							case 23:	// if
 								state = 26 ;
-								if (!Functions.Exists(closure.var11_filter_elements_nodename))
+								if (!Core.Exists(closure.var11_filter_elements_nodename))
 								{
 									state = 26;
 									break;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var11_filter_elements_nodename)))) ;
+								current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename)))) ;
 								pos++;
 								return true ;
 		
 							case 26:	// if
 								state = 29 ;
-								if (!Functions.Exists(closure.var12_filter_elements_nodename))
+								if (!Core.Exists(closure.var12_filter_elements_nodename))
 								{
 									state = 29;
 									break;
 								}
 								// Same decimal normalisation as F380_1.
-								current = Functions.CreateElement(Functions.CreateQName("F380_2", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var12_filter_elements_nodename)))))) ;
+								current = Core.CreateElement(Core.CreateQName("F380_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename)))))) ;
 								pos++;
 								return true ;
 		
@@ -429,12 +429,12 @@ namespace Mapping
 								// This is the last REA field, so the next state is 0 whether or
 								// not F309 is written.
 								state = 0 ;
-								if (!Functions.Exists(closure.var13_filter_elements_nodename))
+								if (!Core.Exists(closure.var13_filter_elements_nodename))
 								{
 									state = 0;
 									break;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var13_filter_elements_nodename)))) ;
+								current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename)))) ;
 								pos++;
 								return true ;
 		
@@ -507,7 +507,7 @@ namespace Mapping
 								state = 2 ;
 								// F1187 is written unconditionally, from the first F1187 under the
 								// first FPT node.
-								current = Functions.CreateElement(Functions.CreateQName("F1187", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1187", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1187", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1187", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true ;
 		
@@ -515,14 +515,14 @@ namespace Mapping
 								state = 0 ;
 								// F954 is optional. The same filter is evaluated again for the
 								// value, so the test and the read see the same first node.
-								if (!Functions.Exists(Functions.FilterElements("F954", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F954", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 0;
 									break;
 								}
 								// The F954 amount is normalised through ParseDecimal and
 								// DecimalToString.
-								current = Functions.CreateElement(Functions.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F954", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))))))) ;
+								current = Core.CreateElement(Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F954", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))) ;
 								pos++;
 								return true ;
 		
@@ -599,13 +599,13 @@ namespace Mapping
 								state = 2 ;
 								// There is no existence check on F1186, F594 or F782. Only the
 								// first match of each under var1_current is used.
-								current = Functions.CreateElement(Functions.CreateQName("F1186", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1186", closure.var1_current))))) ;
+								current = Core.CreateElement(Core.CreateQName("F1186", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1186", closure.var1_current))))) ;
 								pos++;
 								return true ;
 		
 							case 2:	// seq
 								state = 3 ;
-								current = Functions.CreateElement(Functions.CreateQName("F594", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F594", closure.var1_current))))) ;
+								current = Core.CreateElement(Core.CreateQName("F594", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F594", closure.var1_current))))) ;
 								pos++;
 								return true ;
 		
@@ -613,7 +613,7 @@ namespace Mapping
 								state = 4 ;
 								// F782 is normalised as a decimal. The text fields around it are
 								// copied unchanged.
-								current = Functions.CreateElement(Functions.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F782", closure.var1_current))))))) ;
+								current = Core.CreateElement(Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", closure.var1_current))))))) ;
 								pos++;
 								return true ;
 		
@@ -621,24 +621,24 @@ namespace Mapping
 								state = 7 ;
 								// This uses the cached F380 set that the caller built for this
 								// particular AIN node.
-								if (!Functions.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 7;
 									break;
 								}
 								// Same decimal normalisation as F782.
-								current = Functions.CreateElement(Functions.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var2_filter_elements_nodename)))))) ;
+								current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))))) ;
 								pos++;
 								return true ;
 		
 							case 7:	// if
 								state = 0 ;
-								if (!Functions.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 0;
 									break;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var3_filter_elements_nodename)))) ;
+								current = Core.CreateElement(Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))) ;
 								pos++;
 								return true ;
 		
@@ -713,7 +713,7 @@ namespace Mapping
 								state = 2;
 								// Only the first NX1 source node is searched. F98 elements under
 								// any other matching nodes are not emitted.
-								var2_filter_elements_nodename = Functions.FilterElements("F98", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)).GetEnumerator() ;
+								var2_filter_elements_nodename = Core.FilterElements("F98", (IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator() ;
 								goto case 2;
 		
 							case 2:
@@ -724,7 +724,7 @@ namespace Mapping
 									break;
 								}
 								// Each F98 is copied as text, without conversion.
-								current = Functions.CreateElement(Functions.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current))) ;
+								current = Core.CreateElement(Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current))) ;
 								pos++;
 								return true ;
 		
@@ -806,7 +806,7 @@ namespace Mapping
 						{
 							case 1:	// init
 								state = 2 ;
-								current = Functions.CreateElement(Functions.CreateQName("F1106", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1106", closure.var1_current))))) ;
+								current = Core.CreateElement(Core.CreateQName("F1106", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1106", closure.var1_current))))) ;
 								pos++;
 								return true ;
 		
@@ -814,7 +814,7 @@ namespace Mapping
 								// F166 is the final child, so the machine ends right after
 								// yielding it.
 								state = 0 ;
-								current = Functions.CreateElement(Functions.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F166", closure.var1_current))))) ;
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F166", closure.var1_current))))) ;
 								pos++;
 								return true ;
 		

@@ -1,5 +1,5 @@
-using C = Dalnezo.CoreTypes;
-using F = Dalnezo.Functions.Core;
+using CoreTypes = Dalnezo.CoreTypes;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -18,38 +18,38 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								if (!F.Exists(closure.var1_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))));
+								if (!Core.Exists(closure.var1_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								if (!F.Exists(closure.var2_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var2_filter_elements_nodename))));
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								if (!F.Exists(closure.var3_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var3_filter_elements_nodename))));
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								if (!F.Exists(closure.var4_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var4_filter_elements_nodename))));
+								if (!Core.Exists(closure.var4_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								if (!F.Exists(closure.var5_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var5_filter_elements_nodename))));
+								if (!Core.Exists(closure.var5_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 6:
 								state = 0;
-								if (!F.Exists(closure.var6_filter_elements_nodename)) return false;
-								current = F.CreateElement(F.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var6_filter_elements_nodename))));
+								if (!Core.Exists(closure.var6_filter_elements_nodename)) return false;
+								current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -108,7 +108,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_nodename = F.FilterElements("F166", closure.var1_current).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F166", closure.var1_current).GetEnumerator();
 								continue;
 							case 2:
 								if (!var2_filter_elements_nodename.MoveNext())
@@ -116,7 +116,7 @@ namespace Mapping
 									state = 3;
 									continue;
 								}
-								current = F.CreateElement(F.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							case 3:
@@ -207,18 +207,18 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("CRO", "http://www.galtarix.com/2014/edixml"), new seq18_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_create_qname, closure.var5_create_qname));
+								current = Core.CreateElement(Core.CreateQName("CRO", "http://www.galtarix.com/2014/edixml"), new seq18_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_create_qname, closure.var5_create_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								if (!F.Exists(closure.var7_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("LN1", "http://www.galtarix.com/2014/edixml"), new seq21_join(closure.var7_filter_elements_nodename, closure.var1_create_qname));
+								if (!Core.Exists(closure.var7_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("LN1", "http://www.galtarix.com/2014/edixml"), new seq21_join(closure.var7_filter_elements_nodename, closure.var1_create_qname));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								var9_filter_elements_nodename = F.FilterElements("LoopN1", closure.var6_current).GetEnumerator();
+								var9_filter_elements_nodename = Core.FilterElements("LoopN1", closure.var6_current).GetEnumerator();
 								continue;
 							case 4:
 								if (!var9_filter_elements_nodename.MoveNext())
@@ -226,22 +226,22 @@ namespace Mapping
 									state = 5;
 									continue;
 								}
-								var10_first = (Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("N1", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
-								var11_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F93", var10_first));
-								var12_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F66", var10_first));
-								var13_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F67", var10_first));
-								var14_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F706", var10_first));
-								var15_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F98_2", var10_first));
-								var16_filter_elements_nodename = new F.SequenceCache(F.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
-								var17_filter_elements_nodename = new F.SequenceCache(F.FilterElements("PWK", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
-								current = F.CreateElement(F.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq22_join(var10_first, var11_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename));
+								var10_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("N1", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
+								var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F93", var10_first));
+								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", var10_first));
+								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", var10_first));
+								var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F706", var10_first));
+								var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F98_2", var10_first));
+								var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
+								var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("PWK", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq22_join(var10_first, var11_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5:
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter_elements_nodename);
 								var9_filter_elements_nodename = null;
 								state = 6;
-								var18_filter_elements_nodename = F.FilterElements("LoopNX1", closure.var6_current).GetEnumerator();
+								var18_filter_elements_nodename = Core.FilterElements("LoopNX1", closure.var6_current).GetEnumerator();
 								continue;
 							case 6:
 								if (!var18_filter_elements_nodename.MoveNext())
@@ -249,14 +249,14 @@ namespace Mapping
 									state = 7;
 									continue;
 								}
-								current = F.CreateElement(F.CreateQName("LoopNX1", "http://www.galtarix.com/2014/edixml"), new seq31_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("LoopNX1", "http://www.galtarix.com/2014/edixml"), new seq31_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 7:
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var18_filter_elements_nodename);
 								var18_filter_elements_nodename = null;
 								state = 8;
-								var19_filter_elements_nodename = F.FilterElements("LoopLX", closure.var6_current).GetEnumerator();
+								var19_filter_elements_nodename = Core.FilterElements("LoopLX", closure.var6_current).GetEnumerator();
 								continue;
 							case 8:
 								if (!var19_filter_elements_nodename.MoveNext())
@@ -264,7 +264,7 @@ namespace Mapping
 									state = 9;
 									continue;
 								}
-								current = F.CreateElement(F.CreateQName("LoopLX", "http://www.galtarix.com/2014/edixml"), new seq34_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, closure.var1_create_qname, closure.var3_create_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var8_create_qname));
+								current = Core.CreateElement(Core.CreateQName("LoopLX", "http://www.galtarix.com/2014/edixml"), new seq34_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, closure.var1_create_qname, closure.var3_create_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var8_create_qname));
 								pos++;
 								return true;
 							case 9:
@@ -342,26 +342,26 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								if (!F.Exists(F.FilterElements("F1250", closure.var2_first))) continue;
-								current = F.CreateElement(closure.var1_create_qname, F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F1250", closure.var2_first)))));
+								if (!Core.Exists(Core.FilterElements("F1250", closure.var2_first))) continue;
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", closure.var2_first)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								if (!F.Exists(F.FilterElements("F1251", closure.var2_first))) continue;
-								current = F.CreateElement(closure.var3_create_qname, F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F1251", closure.var2_first)))));
+								if (!Core.Exists(Core.FilterElements("F1251", closure.var2_first))) continue;
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", closure.var2_first)))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								if (!F.Exists(F.FilterElements("F235", closure.var2_first))) continue;
-								current = F.CreateElement(closure.var4_create_qname, F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F235", closure.var2_first)))));
+								if (!Core.Exists(Core.FilterElements("F235", closure.var2_first))) continue;
+								current = Core.CreateElement(closure.var4_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235", closure.var2_first)))));
 								pos++;
 								return true;
 							case 4:
 								state = 0;
-								if (!F.Exists(F.FilterElements("F234", closure.var2_first))) return false;
-								current = F.CreateElement(closure.var5_create_qname, F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F234", closure.var2_first)))));
+								if (!Core.Exists(Core.FilterElements("F234", closure.var2_first))) return false;
+								current = Core.CreateElement(closure.var5_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234", closure.var2_first)))));
 								pos++;
 								return true;
 						}
@@ -423,37 +423,37 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F98_1", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								if (!F.Exists(closure.var2_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var2_filter_elements_nodename))));
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								if (!F.Exists(closure.var3_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var3_filter_elements_nodename))));
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								if (!F.Exists(closure.var4_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var4_filter_elements_nodename))));
+								if (!Core.Exists(closure.var4_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								if (!F.Exists(closure.var5_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var5_filter_elements_nodename))));
+								if (!Core.Exists(closure.var5_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 6:
 								state = 0;
-								if (!F.Exists(closure.var6_filter_elements_nodename)) return false;
-								current = F.CreateElement(F.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var6_filter_elements_nodename))));
+								if (!Core.Exists(closure.var6_filter_elements_nodename)) return false;
+								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -512,7 +512,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_nodename = F.FilterElements("F93", closure.var1_current).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F93", closure.var1_current).GetEnumerator();
 								continue;
 							case 2:
 								if (!var2_filter_elements_nodename.MoveNext())
@@ -520,7 +520,7 @@ namespace Mapping
 									state = 3;
 									continue;
 								}
-								current = F.CreateElement(F.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							case 3:
@@ -586,7 +586,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_nodename = F.FilterElements("F166", closure.var1_current).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F166", closure.var1_current).GetEnumerator();
 								continue;
 							case 2:
 								if (!var2_filter_elements_nodename.MoveNext())
@@ -594,7 +594,7 @@ namespace Mapping
 									state = 3;
 									continue;
 								}
-								current = F.CreateElement(F.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							case 3:
@@ -659,38 +659,38 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								if (!F.Exists(F.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								if (!F.Exists(F.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								if (!F.Exists(F.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								if (!F.Exists(F.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								if (!F.Exists(F.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 6:
 								state = 0;
-								if (!F.Exists(F.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) return false;
-								current = F.CreateElement(F.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
+								current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -752,19 +752,19 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								if (!F.Exists(closure.var2_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var2_filter_elements_nodename))));
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								if (!F.Exists(closure.var3_filter_elements_nodename)) return false;
-								current = F.CreateElement(F.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var3_filter_elements_nodename))));
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) return false;
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -832,37 +832,37 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F366", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								if (!F.Exists(closure.var2_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var2_filter_elements_nodename))));
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								if (!F.Exists(closure.var3_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var3_filter_elements_nodename))));
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								if (!F.Exists(closure.var4_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var4_filter_elements_nodename))));
+								if (!Core.Exists(closure.var4_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								if (!F.Exists(closure.var5_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var5_filter_elements_nodename))));
+								if (!Core.Exists(closure.var5_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 6:
 								state = 0;
-								if (!F.Exists(closure.var6_filter_elements_nodename)) return false;
-								current = F.CreateElement(F.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var6_filter_elements_nodename))));
+								if (!Core.Exists(closure.var6_filter_elements_nodename)) return false;
+								current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -955,18 +955,18 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("EMP", "http://www.galtarix.com/2014/edixml"), new seq65_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("EMP", "http://www.galtarix.com/2014/edixml"), new seq65_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								if (!F.Exists(closure.var12_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq66_seq_(closure.var12_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
+								if (!Core.Exists(closure.var12_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq66_seq_(closure.var12_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								var16_filter_elements_nodename = F.FilterElements("LoopEMS", closure.var15_current).GetEnumerator();
+								var16_filter_elements_nodename = Core.FilterElements("LoopEMS", closure.var15_current).GetEnumerator();
 								continue;
 							case 4:
 								if (!var16_filter_elements_nodename.MoveNext())
@@ -974,13 +974,13 @@ namespace Mapping
 									state = 5;
 									continue;
 								}
-								var17_first = (Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("EMS", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
-								var18_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F1149", var17_first));
-								var19_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F584", var17_first));
-								var20_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F128", var17_first));
-								var21_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F127", var17_first));
-								var22_filter_elements_nodename = new F.SequenceCache(F.FilterElements("DTP", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
-								current = F.CreateElement(F.CreateQName("LoopEMS", "http://www.galtarix.com/2014/edixml"), new seq67_join(var17_first, var18_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
+								var17_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("EMS", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
+								var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1149", var17_first));
+								var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F584", var17_first));
+								var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F128", var17_first));
+								var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", var17_first));
+								var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("DTP", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("LoopEMS", "http://www.galtarix.com/2014/edixml"), new seq67_join(var17_first, var18_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 5:

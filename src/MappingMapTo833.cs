@@ -1,6 +1,6 @@
 namespace Mapping
 {
-	using Functions = Dalnezo.Functions.Core;
+	using Core = Dalnezo.Functions.Core;
 
 	public partial class MappingMapTo833 : Dalnezo.TraceProvider
 	{
@@ -138,7 +138,7 @@ namespace Mapping
 							case 2:
 							{
 								state = 0;
-								current = Functions.CreateElement(Functions.CreateQName("Envelope", "http://www.galtarix.com/2014/edixml"), new seq1_join(closure.var1_instance_833));
+								current = Core.CreateElement(Core.CreateQName("Envelope", "http://www.galtarix.com/2014/edixml"), new seq1_join(closure.var1_instance_833));
 								pos++;
 								return true;
 							}
@@ -215,7 +215,7 @@ namespace Mapping
 								state = 2;
 								// The attribute must come before any child element, so this state
 								// runs first.
-								current = Functions.CreateAttribute(Functions.CreateQName("xsi:schemaLocation", "http://www.w3.org/2001/XMLSchema-instance"), Functions.Box("http://www.galtarix.com/2014/edixml D:/EDI/SCHEMAS1/X12.3040/833/833.xsd"));
+								current = Core.CreateAttribute(Core.CreateQName("xsi:schemaLocation", "http://www.w3.org/2001/XMLSchema-instance"), Core.Box("http://www.galtarix.com/2014/edixml D:/EDI/SCHEMAS1/X12.3040/833/833.xsd"));
 								pos++;
 								return true;
 							}
@@ -224,7 +224,7 @@ namespace Mapping
 								state = 3;
 								// Only the first input Envelope is read; any further Envelope
 								// siblings are ignored.
-								var2_filter_elements_nodename = Functions.FilterElements("Interchange", (Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("Envelope", closure.var1_instance_833))).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("Interchange", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("Envelope", closure.var1_instance_833))).GetEnumerator();
 								break;
 							}
 							case 3:
@@ -238,9 +238,9 @@ namespace Mapping
 								// The IEA and ISA sequences are wrapped in SequenceCache because
 								// seq2_join reads them more than once (Exists, then First), and
 								// the cache avoids filtering the node again each time.
-								var3_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("IEA", (Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current));
-								var4_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("ISA", (Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current));
-								current = Functions.CreateElement(Functions.CreateQName("Interchange", "http://www.galtarix.com/2014/edixml"), new seq2_join(var4_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
+								var3_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("IEA", (Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current));
+								var4_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("ISA", (Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("Interchange", "http://www.galtarix.com/2014/edixml"), new seq2_join(var4_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -330,16 +330,16 @@ namespace Mapping
 								state = 4;
 								// When the input has no ISA, the state has already moved to 4 and
 								// the loop goes straight on to the groups.
-								if (!Functions.Exists(closure.var1_filter_elements_nodename))
+								if (!Core.Exists(closure.var1_filter_elements_nodename))
 									break;
-								current = Functions.CreateElement(Functions.CreateQName("ISA", "http://www.galtarix.com/2014/edixml"), new seq3_seq_(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("ISA", "http://www.galtarix.com/2014/edixml"), new seq3_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							}
 							case 4:
 							{
 								state = 5;
-								var3_filter_elements_nodename = Functions.FilterElements("Group", closure.var2_current).GetEnumerator();
+								var3_filter_elements_nodename = Core.FilterElements("Group", closure.var2_current).GetEnumerator();
 								break;
 							}
 							case 5:
@@ -350,9 +350,9 @@ namespace Mapping
 									state = 6;
 									break;
 								}
-								var4_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("GE", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
-								var5_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("GS", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
-								current = Functions.CreateElement(Functions.CreateQName("Group", "http://www.galtarix.com/2014/edixml"), new seq4_join(var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
+								var4_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("GE", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
+								var5_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("GS", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("Group", "http://www.galtarix.com/2014/edixml"), new seq4_join(var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -363,9 +363,9 @@ namespace Mapping
 								var3_filter_elements_nodename = null;
 								// IEA is produced after the last Group, which keeps the trailer
 								// after the groups as the envelope order requires.
-								if (!Functions.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 									return false;
-								current = Functions.CreateElement(Functions.CreateQName("IEA", "http://www.galtarix.com/2014/edixml"), new seq89_seq_(closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("IEA", "http://www.galtarix.com/2014/edixml"), new seq89_seq_(closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -440,28 +440,28 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = Functions.CreateElement(Functions.CreateQName("FI01", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("FI01", (Dalnezo.Mapforce.IMFNode) Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI01", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI01", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							case 2:
 							{
 								state = 3;
-								current = Functions.CreateElement(Functions.CreateQName("FI02", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("FI02", (Dalnezo.Mapforce.IMFNode) Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI02", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI02", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							case 3:
 							{
 								state = 4;
-								current = Functions.CreateElement(Functions.CreateQName("FI03", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("FI03", (Dalnezo.Mapforce.IMFNode) Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI03", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI03", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							case 4:
 							{
 								state = 5;
-								current = Functions.CreateElement(Functions.CreateQName("FI04", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("FI04", (Dalnezo.Mapforce.IMFNode) Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI04", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI04", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -471,28 +471,28 @@ namespace Mapping
 								// FI05_1/FI06 and FI05_2/FI07 are each a qualifier followed by its
 								// ID, so this interleaved order must stay as it is and not be
 								// sorted by name.
-								current = Functions.CreateElement(Functions.CreateQName("FI05_1", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("FI05_1", (Dalnezo.Mapforce.IMFNode) Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI05_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI05_1", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							case 6:
 							{
 								state = 7;
-								current = Functions.CreateElement(Functions.CreateQName("FI06", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("FI06", (Dalnezo.Mapforce.IMFNode) Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI06", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI06", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							case 7:
 							{
 								state = 8;
-								current = Functions.CreateElement(Functions.CreateQName("FI05_2", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("FI05_2", (Dalnezo.Mapforce.IMFNode) Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI05_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI05_2", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							case 8:
 							{
 								state = 9;
-								current = Functions.CreateElement(Functions.CreateQName("FI07", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("FI07", (Dalnezo.Mapforce.IMFNode) Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI07", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI07", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -502,7 +502,7 @@ namespace Mapping
 								// FI08 is parsed as a date and written back in the runtime's
 								// canonical date form; text that ParseDate cannot read makes the
 								// conversion fail here rather than pass through unchanged.
-								current = Functions.CreateElement(Functions.CreateQName("FI08", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("FI08", (Dalnezo.Mapforce.IMFNode) Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("FI08", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI08", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -511,21 +511,21 @@ namespace Mapping
 								state = 11;
 								// FI09 is normalised the same way through ParseTime and
 								// TimeToString.
-								current = Functions.CreateElement(Functions.CreateQName("FI09", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("FI09", (Dalnezo.Mapforce.IMFNode) Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("FI09", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI09", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
 							case 11:
 							{
 								state = 12;
-								current = Functions.CreateElement(Functions.CreateQName("FI10", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("FI10", (Dalnezo.Mapforce.IMFNode) Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI10", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI10", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							case 12:
 							{
 								state = 13;
-								current = Functions.CreateElement(Functions.CreateQName("FI11", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("FI11", (Dalnezo.Mapforce.IMFNode) Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI11", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI11", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -535,21 +535,21 @@ namespace Mapping
 								// FI12 is parsed as a decimal and reformatted, which drops the
 								// leading zeros of a fixed-width field. For example "00401"
 								// becomes "401".
-								current = Functions.CreateElement(Functions.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("FI12", (Dalnezo.Mapforce.IMFNode) Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI12", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
 							case 14:
 							{
 								state = 15;
-								current = Functions.CreateElement(Functions.CreateQName("FI13", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("FI13", (Dalnezo.Mapforce.IMFNode) Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI13", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI13", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							case 15:
 							{
 								state = 16;
-								current = Functions.CreateElement(Functions.CreateQName("FI14", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("FI14", (Dalnezo.Mapforce.IMFNode) Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI14", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI14", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -557,7 +557,7 @@ namespace Mapping
 							{
 								state = 0;
 								// FI15 is the last field, so the state goes straight to 0.
-								current = Functions.CreateElement(Functions.CreateQName("FI15", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("FI15", (Dalnezo.Mapforce.IMFNode) Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("FI15", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI15", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -644,16 +644,16 @@ namespace Mapping
 							case 1:
 							{
 								state = 4;
-								if (!Functions.Exists(closure.var1_filter_elements_nodename))
+								if (!Core.Exists(closure.var1_filter_elements_nodename))
 									break;
-								current = Functions.CreateElement(Functions.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							}
 							case 4:
 							{
 								state = 5;
-								var3_filter_elements_nodename = Functions.FilterElements("Message_833", closure.var2_current).GetEnumerator();
+								var3_filter_elements_nodename = Core.FilterElements("Message_833", closure.var2_current).GetEnumerator();
 								break;
 							}
 							case 5:
@@ -667,22 +667,22 @@ namespace Mapping
 								// The QNames and the first BGN, SE and ST nodes are computed once
 								// per message and passed to seq6_join, so its states need not
 								// filter the message again.
-								var4_create_qname = Functions.CreateQName("F373", "http://www.galtarix.com/2014/edixml");
-								var5_create_qname = Functions.CreateQName("F329", "http://www.galtarix.com/2014/edixml");
+								var4_create_qname = Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml");
+								var5_create_qname = Core.CreateQName("F329", "http://www.galtarix.com/2014/edixml");
 								// When a message has no BGN, var6_first is the result of First on
 								// an empty sequence, and the BGN field filters below run against
 								// that value.
-								var6_first = (Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("BGN", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
-								var7_first = (Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("SE", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
-								var8_first = (Dalnezo.Mapforce.IMFNode) Functions.First(Functions.FilterElements("ST", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
+								var6_first = (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("BGN", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
+								var7_first = (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("SE", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
+								var8_first = (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("ST", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
 								// BGN field sequences are cached because seq6_join reads each one
 								// more than once.
-								var9_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F127_2", var6_first));
-								var10_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F306", var6_first));
-								var11_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F640", var6_first));
-								var12_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F337", var6_first));
-								var13_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F623", var6_first));
-								current = Functions.CreateElement(Functions.CreateQName("Message_833", "http://www.galtarix.com/2014/edixml"), new seq6_join(var8_first, var5_create_qname, var6_first, var4_create_qname, var12_filter_elements_nodename, var13_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename, var10_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current, var7_first));
+								var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127_2", var6_first));
+								var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F306", var6_first));
+								var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F640", var6_first));
+								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F337", var6_first));
+								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F623", var6_first));
+								current = Core.CreateElement(Core.CreateQName("Message_833", "http://www.galtarix.com/2014/edixml"), new seq6_join(var8_first, var5_create_qname, var6_first, var4_create_qname, var12_filter_elements_nodename, var13_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename, var10_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current, var7_first));
 								pos++;
 								return true;
 							}
@@ -693,9 +693,9 @@ namespace Mapping
 								var3_filter_elements_nodename = null;
 								// GE follows the last message only when the group has a GE
 								// segment.
-								if (!Functions.Exists(closure.var14_filter_elements_nodename))
+								if (!Core.Exists(closure.var14_filter_elements_nodename))
 									return false;
-								current = Functions.CreateElement(Functions.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), new seq88_seq_(closure.var14_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), new seq88_seq_(closure.var14_filter_elements_nodename));
 								pos++;
 								return true;
 							}

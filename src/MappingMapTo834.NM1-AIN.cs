@@ -1,5 +1,5 @@
-using C = Dalnezo.CoreTypes;
-using F = Dalnezo.Functions.Core;
+using CoreTypes = Dalnezo.CoreTypes;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -18,54 +18,54 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = F.CreateElement(F.CreateQName("F1065", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F1065", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1065", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1065", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								if (!F.Exists(F.FilterElements("F1035", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F1035", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F1035", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F1035", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F1035", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1035", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								if (!F.Exists(F.FilterElements("F1036", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F1036", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F1036", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1036", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								if (!F.Exists(F.FilterElements("F1037", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F1037", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F1037", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1037", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								if (!F.Exists(F.FilterElements("F1038", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F1038", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F1038", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F1038", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F1038", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1038", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								if (!F.Exists(F.FilterElements("F1039", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F1039", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F1039", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F1039", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F1039", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1039", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								if (!F.Exists(F.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 9:
 								state = 0;
-								if (!F.Exists(F.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) return false;
-								current = F.CreateElement(F.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -123,37 +123,37 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F98_1", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								if (!F.Exists(F.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								if (!F.Exists(F.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								if (!F.Exists(F.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								if (!F.Exists(F.FilterElements("F706", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F706", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F706", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F706", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 6:
 								state = 0;
-								if (!F.Exists(F.FilterElements("F98_2", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) return false;
-								current = F.CreateElement(F.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F98_2", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F98_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
+								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -212,7 +212,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_nodename = F.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 								continue;
 							case 2:
 								if (!var2_filter_elements_nodename.MoveNext())
@@ -220,7 +220,7 @@ namespace Mapping
 									state = 3;
 									continue;
 								}
-								current = F.CreateElement(F.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							case 3:
@@ -286,7 +286,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_nodename = F.FilterElements("F166", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F166", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 								continue;
 							case 2:
 								if (!var2_filter_elements_nodename.MoveNext())
@@ -294,7 +294,7 @@ namespace Mapping
 									state = 3;
 									continue;
 								}
-								current = F.CreateElement(F.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							case 3:
@@ -359,38 +359,38 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								if (!F.Exists(F.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								if (!F.Exists(F.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								if (!F.Exists(F.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								if (!F.Exists(F.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								if (!F.Exists(F.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 6:
 								state = 0;
-								if (!F.Exists(F.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) return false;
-								current = F.CreateElement(F.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
+								current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -448,50 +448,50 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								if (!F.Exists(F.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								if (!F.Exists(F.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								if (!F.Exists(F.FilterElements("F1068", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F1068", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F1068", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F1068", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F1068", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1068", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								if (!F.Exists(F.FilterElements("F1067", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F1067", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F1067", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F1067", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F1067", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1067", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								if (!F.Exists(F.FilterElements("F1109", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F1109", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F1109", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F1109", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F1109", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1109", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								if (!F.Exists(F.FilterElements("F1066", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F1066", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F1066", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F1066", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F1066", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1066", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								if (!F.Exists(F.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
 								state = 0;
-								if (!F.Exists(F.FilterElements("F659", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) return false;
-								current = F.CreateElement(F.CreateQName("F659", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F659", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F659", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
+								current = Core.CreateElement(Core.CreateQName("F659", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F659", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -538,43 +538,43 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("F352_1", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F352_1", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352_1", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								if (!F.Exists(closure.var2_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), F.Box(C.DecimalToString(C.ParseDecimal(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var2_filter_elements_nodename))))));
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								if (!F.Exists(closure.var3_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F782_1", "http://www.galtarix.com/2014/edixml"), F.Box(C.DecimalToString(C.ParseDecimal(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var3_filter_elements_nodename))))));
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F782_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								if (!F.Exists(closure.var4_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), F.Box(C.DecimalToString(C.ParseDecimal(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var4_filter_elements_nodename))))));
+								if (!Core.Exists(closure.var4_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								if (!F.Exists(closure.var5_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var5_filter_elements_nodename))));
+								if (!Core.Exists(closure.var5_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								if (!F.Exists(closure.var6_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F352_2", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var6_filter_elements_nodename))));
+								if (!Core.Exists(closure.var6_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 7:
 								state = 0;
-								if (!F.Exists(closure.var7_filter_elements_nodename)) return false;
-								current = F.CreateElement(F.CreateQName("F782_2", "http://www.galtarix.com/2014/edixml"), F.Box(C.DecimalToString(C.ParseDecimal(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var7_filter_elements_nodename))))));
+								if (!Core.Exists(closure.var7_filter_elements_nodename)) return false;
+								current = Core.CreateElement(Core.CreateQName("F782_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -632,17 +632,17 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F374", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = F.CreateElement(F.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F1250", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", closure.var1_current)))));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								current = F.CreateElement(F.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F1251", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", closure.var1_current)))));
 								pos++;
 								return true;
 						}
@@ -702,18 +702,18 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F673", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F673", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = F.CreateElement(F.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), F.Box(C.DecimalToString(C.ParseDecimal(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F380", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F380", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								if (!F.Exists(closure.var2_filter_elements_nodename)) return false;
-								current = F.CreateElement(F.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var2_filter_elements_nodename))));
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) return false;
+								current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -787,56 +787,56 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								if (!F.Exists(closure.var1_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F554", "http://www.galtarix.com/2014/edixml"), F.Box(C.DecimalToString(C.ParseDecimal(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(closure.var1_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								if (!F.Exists(closure.var2_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var2_filter_elements_nodename))));
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								if (!F.Exists(closure.var3_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F66_1", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var3_filter_elements_nodename))));
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F66_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								if (!F.Exists(closure.var4_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F67_1", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var4_filter_elements_nodename))));
+								if (!Core.Exists(closure.var4_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F67_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								if (!F.Exists(closure.var5_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var5_filter_elements_nodename))));
+								if (!Core.Exists(closure.var5_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								if (!F.Exists(closure.var6_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F66_2", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var6_filter_elements_nodename))));
+								if (!Core.Exists(closure.var6_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F66_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								if (!F.Exists(closure.var7_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F67_2", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var7_filter_elements_nodename))));
+								if (!Core.Exists(closure.var7_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F67_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								if (!F.Exists(closure.var8_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var8_filter_elements_nodename))));
+								if (!Core.Exists(closure.var8_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 9:
 								state = 0;
-								if (!F.Exists(closure.var9_filter_elements_nodename)) return false;
-								current = F.CreateElement(F.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var9_filter_elements_nodename))));
+								if (!Core.Exists(closure.var9_filter_elements_nodename)) return false;
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -898,19 +898,19 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								if (!F.Exists(closure.var2_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var2_filter_elements_nodename))));
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								if (!F.Exists(closure.var3_filter_elements_nodename)) return false;
-								current = F.CreateElement(F.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var3_filter_elements_nodename))));
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) return false;
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -968,12 +968,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F522", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F522", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = F.CreateElement(F.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), F.Box(C.DecimalToString(C.ParseDecimal(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F782", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F782", closure.var1_current)))))));
 								pos++;
 								return true;
 						}
@@ -1033,13 +1033,13 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("F449", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F449", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F449", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F449", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								if (!F.Exists(closure.var2_filter_elements_nodename)) return false;
-								current = F.CreateElement(F.CreateQName("F1333", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var2_filter_elements_nodename))));
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) return false;
+								current = Core.CreateElement(Core.CreateQName("F1333", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -1106,12 +1106,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("AIN", "http://www.galtarix.com/2014/edixml"), new seq123_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("AIN", "http://www.galtarix.com/2014/edixml"), new seq123_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								var5_filter_elements_nodename = F.FilterElements("QTY", closure.var4_current).GetEnumerator();
+								var5_filter_elements_nodename = Core.FilterElements("QTY", closure.var4_current).GetEnumerator();
 								continue;
 							case 3:
 								if (!var5_filter_elements_nodename.MoveNext())
@@ -1119,15 +1119,15 @@ namespace Mapping
 									state = 4;
 									continue;
 								}
-								var6_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
-								current = F.CreateElement(F.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq124_join((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename));
+								var6_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq124_join((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
 								state = 6;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter_elements_nodename);
 								var5_filter_elements_nodename = null;
-								var7_filter_elements_nodename = F.FilterElements("DTP", closure.var4_current).GetEnumerator();
+								var7_filter_elements_nodename = Core.FilterElements("DTP", closure.var4_current).GetEnumerator();
 								continue;
 							case 6:
 								if (!var7_filter_elements_nodename.MoveNext())
@@ -1135,7 +1135,7 @@ namespace Mapping
 									state = 7;
 									continue;
 								}
-								current = F.CreateElement(F.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq125_seq_((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq125_seq_((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 7:

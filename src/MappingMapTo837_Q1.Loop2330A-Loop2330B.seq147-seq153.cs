@@ -6,8 +6,8 @@ using System.Linq;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using A = Dalnezo.Functions.Core;
-using C = Dalnezo.CoreTypes;
+using Core = Dalnezo.Functions.Core;
+using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping
 {
@@ -96,28 +96,28 @@ namespace Mapping
 							// children come from a seq148_join that is passed in but not
 							// enumerated here; its fields are read only when the consumer walks
 							// this element's content.
-							current = A.CreateElement(closure.var1_create_qname, new MappingMapTo837_Q1.seq148_join(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_create_qname, closure.var10_create_qname));
+							current = Core.CreateElement(closure.var1_create_qname, new MappingMapTo837_Q1.seq148_join(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_create_qname, closure.var10_create_qname));
 							pos++; return true;
 						case 2:
 							// The next state is set before the existence test. That way, if the
 							// segment is skipped by the goto, or returned, the following call
 							// still resumes at the next step and never repeats this one.
 							state = 5;
-							if(!A.Exists(closure.var11_filter_elements_nodename)) goto case 5;
-							current = A.CreateElement(closure.var12_create_qname, new MappingMapTo837_Q1.seq149_join(closure.var11_filter_elements_nodename));
+							if(!Core.Exists(closure.var11_filter_elements_nodename)) goto case 5;
+							current = Core.CreateElement(closure.var12_create_qname, new MappingMapTo837_Q1.seq149_join(closure.var11_filter_elements_nodename));
 							pos++; return true;
 						case 5:
 							state = 8;
-							if(!A.Exists(closure.var13_filter_elements_nodename)) goto case 8;
-							current = A.CreateElement(closure.var14_create_qname, new MappingMapTo837_Q1.seq150_join(closure.var15_create_qname, closure.var13_filter_elements_nodename));
+							if(!Core.Exists(closure.var13_filter_elements_nodename)) goto case 8;
+							current = Core.CreateElement(closure.var14_create_qname, new MappingMapTo837_Q1.seq150_join(closure.var15_create_qname, closure.var13_filter_elements_nodename));
 							pos++; return true;
 						case 8:
 							state = 0;
 							// This is the last step. With state already 0, a missing var16 ends
 							// the sequence here. Otherwise the REF element is the final item and
 							// the next call returns false.
-							if(!A.Exists(closure.var16_filter_elements_nodename)) return false;
-							current = A.CreateElement(A.CreateQName("REF","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq151_seq_(closure.var17_create_qname, closure.var16_filter_elements_nodename, closure.var18_create_qname));
+							if(!Core.Exists(closure.var16_filter_elements_nodename)) return false;
+							current = Core.CreateElement(Core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq151_seq_(closure.var17_create_qname, closure.var16_filter_elements_nodename, closure.var18_create_qname));
 							pos++; return true;
 						}
 					}
@@ -196,43 +196,43 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = A.CreateElement(closure.var1_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F98",closure.var2_first)))));
+							current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98",closure.var2_first)))));
 							pos++; return true;
 						case 2:
 							state = 3;
-							current = A.CreateElement(closure.var3_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F1065",closure.var2_first)))));
+							current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1065",closure.var2_first)))));
 							pos++; return true;
 						case 3:
 							state = 4;
-							current = A.CreateElement(closure.var4_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F1035",closure.var2_first)))));
+							current = Core.CreateElement(closure.var4_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1035",closure.var2_first)))));
 							pos++; return true;
 						case 4:
 							// The state jumps (4 to 7 to 10 to 13) skip unused numbers. Only the
 							// values named in case labels matter, so a new step needs its own
 							// label and must be wired into the previous step's state and goto.
 							state = 7;
-							if(!A.Exists(closure.var5_filter_elements_nodename)) goto case 7;
+							if(!Core.Exists(closure.var5_filter_elements_nodename)) goto case 7;
 							// Only the first node of an optional sequence is used. Any later
 							// duplicates in the source are ignored.
-							current = A.CreateElement(A.CreateQName("F1036","http://www.kofax.com/2014/edixml"), A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1036","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							pos++; return true;
 						case 7:
 							state = 10;
-							if(!A.Exists(closure.var6_filter_elements_nodename)) goto case 10;
-							current = A.CreateElement(A.CreateQName("F1037","http://www.kofax.com/2014/edixml"), A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(closure.var6_filter_elements_nodename))));
+							if(!Core.Exists(closure.var6_filter_elements_nodename)) goto case 10;
+							current = Core.CreateElement(Core.CreateQName("F1037","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++; return true;
 						case 10:
 							state = 13;
-							if(!A.Exists(closure.var7_filter_elements_nodename)) goto case 13;
-							current = A.CreateElement(A.CreateQName("F1039","http://www.kofax.com/2014/edixml"), A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(closure.var7_filter_elements_nodename))));
+							if(!Core.Exists(closure.var7_filter_elements_nodename)) goto case 13;
+							current = Core.CreateElement(Core.CreateQName("F1039","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							pos++; return true;
 						case 13:
 							state = 14;
-							current = A.CreateElement(closure.var8_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F66",closure.var2_first)))));
+							current = Core.CreateElement(closure.var8_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F66",closure.var2_first)))));
 							pos++; return true;
 						case 14:
 							state = 0;
-							current = A.CreateElement(closure.var9_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F67",closure.var2_first)))));
+							current = Core.CreateElement(closure.var9_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F67",closure.var2_first)))));
 							pos++; return true;
 						}
 					}
@@ -290,15 +290,15 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = A.CreateElement(A.CreateQName("F166_1","http://www.kofax.com/2014/edixml"), A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F166_1",(Dalnezo.Mapforce.IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F166_1","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F166_1",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++; return true;
 						case 2:
 							state = 0;
 							// The existence test and the value read each re-run FilterElements and
 							// First on the same node. Both see the same source, so the check and
 							// the read agree.
-							if(!A.Exists(A.FilterElements("F166_2",(Dalnezo.Mapforce.IMFNode)A.First(closure.var1_filter_elements_nodename)))) return false;
-							current = A.CreateElement(A.CreateQName("F166_2","http://www.kofax.com/2014/edixml"), A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F166_2",(Dalnezo.Mapforce.IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+							if(!Core.Exists(Core.FilterElements("F166_2",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
+							current = Core.CreateElement(Core.CreateQName("F166_2","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F166_2",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++; return true;
 						}
 					}
@@ -357,27 +357,27 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = A.CreateElement(closure.var1_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F19",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F19",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						case 2:
 							state = 5;
-							if(!A.Exists(A.FilterElements("F156",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename)))) goto case 5;
-							current = A.CreateElement(A.CreateQName("F156","http://www.kofax.com/2014/edixml"), A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F156",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							if(!Core.Exists(Core.FilterElements("F156",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))) goto case 5;
+							current = Core.CreateElement(Core.CreateQName("F156","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F156",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						case 5:
 							state = 8;
-							if(!A.Exists(A.FilterElements("F116",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename)))) goto case 8;
-							current = A.CreateElement(A.CreateQName("F116","http://www.kofax.com/2014/edixml"), A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F116",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							if(!Core.Exists(Core.FilterElements("F116",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))) goto case 8;
+							current = Core.CreateElement(Core.CreateQName("F116","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F116",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						case 8:
 							state = 11;
-							if(!A.Exists(A.FilterElements("F26",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename)))) goto case 11;
-							current = A.CreateElement(A.CreateQName("F26","http://www.kofax.com/2014/edixml"), A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F26",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							if(!Core.Exists(Core.FilterElements("F26",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))) goto case 11;
+							current = Core.CreateElement(Core.CreateQName("F26","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F26",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						case 11:
 							state = 0;
-							if(!A.Exists(A.FilterElements("F1715",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename)))) return false;
-							current = A.CreateElement(A.CreateQName("F1715","http://www.kofax.com/2014/edixml"), A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F1715",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							if(!Core.Exists(Core.FilterElements("F1715",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))) return false;
+							current = Core.CreateElement(Core.CreateQName("F1715","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1715",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						}
 					}
@@ -438,11 +438,11 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = A.CreateElement(closure.var1_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F128",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						case 2:
 							state = 0;
-							current = A.CreateElement(closure.var3_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F127",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						}
 					}
@@ -548,30 +548,30 @@ namespace Mapping
 							state = 2;
 							// The first child is built from var3_first and the QNames passed on,
 							// and it is always present.
-							current = A.CreateElement(closure.var1_create_qname, new MappingMapTo837_Q1.seq153_seq_(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname));
+							current = Core.CreateElement(closure.var1_create_qname, new MappingMapTo837_Q1.seq153_seq_(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname));
 							pos++; return true;
 						case 2:
 							state = 5;
-							if(!A.Exists(closure.var8_filter_elements_nodename)) goto case 5;
-							current = A.CreateElement(closure.var9_create_qname, new MappingMapTo837_Q1.seq154_map(closure.var8_filter_elements_nodename));
+							if(!Core.Exists(closure.var8_filter_elements_nodename)) goto case 5;
+							current = Core.CreateElement(closure.var9_create_qname, new MappingMapTo837_Q1.seq154_map(closure.var8_filter_elements_nodename));
 							pos++; return true;
 						case 5:
 							state = 8;
-							if(!A.Exists(closure.var10_filter_elements_nodename)) goto case 8;
-							current = A.CreateElement(closure.var11_create_qname, new MappingMapTo837_Q1.seq155_join(closure.var12_create_qname, closure.var10_filter_elements_nodename));
+							if(!Core.Exists(closure.var10_filter_elements_nodename)) goto case 8;
+							current = Core.CreateElement(closure.var11_create_qname, new MappingMapTo837_Q1.seq155_join(closure.var12_create_qname, closure.var10_filter_elements_nodename));
 							pos++; return true;
 						case 8:
 							state = 11;
-							if(!A.Exists(closure.var13_filter_elements_nodename)) goto case 11;
+							if(!Core.Exists(closure.var13_filter_elements_nodename)) goto case 11;
 							// The DTP children come only from var13's sequence, so no QNames are
 							// passed along.
-							current = A.CreateElement(A.CreateQName("DTP","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq156_seq_(closure.var13_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("DTP","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq156_seq_(closure.var13_filter_elements_nodename));
 							pos++; return true;
 						case 11:
 							state = 12;
 							// This opens the REF_1 iteration once, then falls straight into the
 							// loop step, so the first match is handled in this same call.
-							var15_filter_elements_nodename = A.FilterElements("REF_1",closure.var14_first).GetEnumerator();
+							var15_filter_elements_nodename = Core.FilterElements("REF_1",closure.var14_first).GetEnumerator();
 							goto case 12;
 						case 12:
 							// The state stays at 12, so every later call returns to the loop and
@@ -579,7 +579,7 @@ namespace Mapping
 							// appear and control moves on to case 13.
 							state = 12;
 							if(!var15_filter_elements_nodename.MoveNext()) { state = 13; goto case 13; }
-							current = A.CreateElement(closure.var16_create_qname, new MappingMapTo837_Q1.seq157_seq_(closure.var17_create_qname, (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, closure.var18_create_qname));
+							current = Core.CreateElement(closure.var16_create_qname, new MappingMapTo837_Q1.seq157_seq_(closure.var17_create_qname, (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, closure.var18_create_qname));
 							pos++; return true;
 						case 13:
 							state = 17;
@@ -587,23 +587,23 @@ namespace Mapping
 							// the optional REF segments go on. Setting the field to null stops
 							// Dispose from releasing it a second time.
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_nodename); var15_filter_elements_nodename = null;
-							if(!A.Exists(closure.var19_filter_elements_nodename)) goto case 17;
-							current = A.CreateElement(A.CreateQName("REF_2","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq158_seq_(closure.var17_create_qname, closure.var19_filter_elements_nodename, closure.var18_create_qname));
+							if(!Core.Exists(closure.var19_filter_elements_nodename)) goto case 17;
+							current = Core.CreateElement(Core.CreateQName("REF_2","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq158_seq_(closure.var17_create_qname, closure.var19_filter_elements_nodename, closure.var18_create_qname));
 							pos++; return true;
 						case 17:
 							state = 20;
-							if(!A.Exists(closure.var20_filter_elements_nodename)) goto case 20;
-							current = A.CreateElement(A.CreateQName("REF_3","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq159_seq_(closure.var17_create_qname, closure.var20_filter_elements_nodename, closure.var18_create_qname));
+							if(!Core.Exists(closure.var20_filter_elements_nodename)) goto case 20;
+							current = Core.CreateElement(Core.CreateQName("REF_3","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq159_seq_(closure.var17_create_qname, closure.var20_filter_elements_nodename, closure.var18_create_qname));
 							pos++; return true;
 						case 20:
 							state = 23;
-							if(!A.Exists(closure.var21_filter_elements_nodename)) goto case 23;
-							current = A.CreateElement(A.CreateQName("REF_4","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq160_seq_(closure.var17_create_qname, closure.var21_filter_elements_nodename, closure.var18_create_qname));
+							if(!Core.Exists(closure.var21_filter_elements_nodename)) goto case 23;
+							current = Core.CreateElement(Core.CreateQName("REF_4","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq160_seq_(closure.var17_create_qname, closure.var21_filter_elements_nodename, closure.var18_create_qname));
 							pos++; return true;
 						case 23:
 							state = 0;
-							if(!A.Exists(closure.var22_filter_elements_nodename)) return false;
-							current = A.CreateElement(A.CreateQName("REF_5","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq161_seq_(closure.var17_create_qname, closure.var22_filter_elements_nodename, closure.var18_create_qname));
+							if(!Core.Exists(closure.var22_filter_elements_nodename)) return false;
+							current = Core.CreateElement(Core.CreateQName("REF_5","http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq161_seq_(closure.var17_create_qname, closure.var22_filter_elements_nodename, closure.var18_create_qname));
 							pos++; return true;
 						}
 					}

@@ -6,8 +6,8 @@ using System.Linq;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using A = Dalnezo.Functions.Core;
-using C = Dalnezo.CoreTypes;
+using Core = Dalnezo.Functions.Core;
+using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping
 {
@@ -57,12 +57,12 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							var2_filter_elements_nodename = A.FilterElements("F166",(Dalnezo.Mapforce.IMFNode)A.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+							var2_filter_elements_nodename = Core.FilterElements("F166",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							goto case 2;
 						case 2:
 							state = 2;
 							if(!var2_filter_elements_nodename.MoveNext()) { state = 3; goto case 3; }
-							current = A.CreateElement(A.CreateQName("F166","http://www.kofax.com/2014/edixml"), A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+							current = Core.CreateElement(Core.CreateQName("F166","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 							pos++; return true;
 						case 3:
 							state = 0;
@@ -121,27 +121,27 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = A.CreateElement(closure.var1_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F19",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F19",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						case 2:
 							state = 5;
-							if(!A.Exists(A.FilterElements("F156",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename)))) goto case 5;
-							current = A.CreateElement(A.CreateQName("F156","http://www.kofax.com/2014/edixml"), A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F156",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							if(!Core.Exists(Core.FilterElements("F156",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))) goto case 5;
+							current = Core.CreateElement(Core.CreateQName("F156","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F156",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						case 5:
 							state = 8;
-							if(!A.Exists(A.FilterElements("F116",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename)))) goto case 8;
-							current = A.CreateElement(A.CreateQName("F116","http://www.kofax.com/2014/edixml"), A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F116",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							if(!Core.Exists(Core.FilterElements("F116",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))) goto case 8;
+							current = Core.CreateElement(Core.CreateQName("F116","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F116",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						case 8:
 							state = 11;
-							if(!A.Exists(A.FilterElements("F26",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename)))) goto case 11;
-							current = A.CreateElement(A.CreateQName("F26","http://www.kofax.com/2014/edixml"), A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F26",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							if(!Core.Exists(Core.FilterElements("F26",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))) goto case 11;
+							current = Core.CreateElement(Core.CreateQName("F26","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F26",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						case 11:
 							state = 0;
-							if(!A.Exists(A.FilterElements("F1715",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename)))) return false;
-							current = A.CreateElement(A.CreateQName("F1715","http://www.kofax.com/2014/edixml"), A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F1715",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							if(!Core.Exists(Core.FilterElements("F1715",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))) return false;
+							current = Core.CreateElement(Core.CreateQName("F1715","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1715",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						}
 					}
@@ -194,15 +194,15 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = A.CreateElement(A.CreateQName("F374","http://www.kofax.com/2014/edixml"), A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F374",(Dalnezo.Mapforce.IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F374","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++; return true;
 						case 2:
 							state = 3;
-							current = A.CreateElement(A.CreateQName("F1250","http://www.kofax.com/2014/edixml"), A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F1250",(Dalnezo.Mapforce.IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1250","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++; return true;
 						case 3:
 							state = 0;
-							current = A.CreateElement(A.CreateQName("F1251","http://www.kofax.com/2014/edixml"), A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F1251",(Dalnezo.Mapforce.IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1251","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++; return true;
 						}
 					}
@@ -259,11 +259,11 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = A.CreateElement(closure.var1_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F128",closure.var2_current)))));
+							current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128",closure.var2_current)))));
 							pos++; return true;
 						case 2:
 							state = 0;
-							current = A.CreateElement(closure.var3_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F127",closure.var2_current)))));
+							current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127",closure.var2_current)))));
 							pos++; return true;
 						}
 					}
@@ -320,11 +320,11 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = A.CreateElement(closure.var1_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F128",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						case 2:
 							state = 0;
-							current = A.CreateElement(closure.var3_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F127",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						}
 					}
@@ -381,11 +381,11 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = A.CreateElement(closure.var1_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F128",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						case 2:
 							state = 0;
-							current = A.CreateElement(closure.var3_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F127",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						}
 					}
@@ -442,11 +442,11 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = A.CreateElement(closure.var1_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F128",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						case 2:
 							state = 0;
-							current = A.CreateElement(closure.var3_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F127",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						}
 					}
@@ -503,11 +503,11 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = A.CreateElement(closure.var1_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F128",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						case 2:
 							state = 0;
-							current = A.CreateElement(closure.var3_create_qname, A.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)A.First(A.FilterElements("F127",(Dalnezo.Mapforce.IMFNode)A.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						}
 					}

@@ -6,8 +6,8 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using C = Dalnezo.CoreTypes;
-using F = Dalnezo.Functions.Core;
+using CoreTypes = Dalnezo.CoreTypes;
+using Core = Dalnezo.Functions.Core;
 using GC = System.Globalization.CultureInfo;
 #pragma warning disable
  
@@ -35,10 +35,10 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(
-									F.CreateQName("F628", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F628", closure.var1_first)))
+								current = Core.CreateElement(
+									Core.CreateQName("F628", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F628", closure.var1_first)))
 									)
 								);
 								pos++;
@@ -47,22 +47,22 @@ namespace Mapping
 								state = 5;
 								// The state has already moved past this field. When F734 is
 								// missing, `continue` goes straight to F735.
-								if (!F.Exists(closure.var2_filter_elements_nodename)) continue;
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) continue;
 								
-								current = F.CreateElement(
-									F.CreateQName("F734", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var2_filter_elements_nodename))
+								current = Core.CreateElement(
+									Core.CreateQName("F734", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))
 									)
 								);
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = F.CreateElement(
-									F.CreateQName("F735", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F735", closure.var1_first)))
+								current = Core.CreateElement(
+									Core.CreateQName("F735", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F735", closure.var1_first)))
 									)
 								);
 								pos++;
@@ -71,12 +71,12 @@ namespace Mapping
 								// The state is set to 0 before the test, so the sequence ends here
 								// whether or not F736 is present.
 								state = 0;
-								if (!F.Exists(closure.var3_filter_elements_nodename)) return false;
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) return false;
 								
-								current = F.CreateElement(
-									F.CreateQName("F736", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var3_filter_elements_nodename))
+								current = Core.CreateElement(
+									Core.CreateQName("F736", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))
 									)
 								);
 								pos++;
@@ -183,8 +183,8 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(
-									F.CreateQName("SPI", "http://www.galtarix.com/2014/edixml"),
+								current = Core.CreateElement(
+									Core.CreateQName("SPI", "http://www.galtarix.com/2014/edixml"),
 									new seq30_join(closure.var1_first,closure.var2_filter_elements_nodename,closure.var3_filter_elements_nodename,closure.var4_filter_elements_nodename,closure.var5_filter_elements_nodename,closure.var6_filter_elements_nodename,closure.var7_filter_elements_nodename,closure.var8_filter_elements_nodename,closure.var9_filter_elements_nodename,closure.var10_filter_elements_nodename,closure.var11_filter_elements_nodename,closure.var12_filter_elements_nodename)
 								);
 								pos++;
@@ -193,7 +193,7 @@ namespace Mapping
 								state = 3;
 								// The RDT enumerator is held in a field so it outlives this call.
 								// It is released in state 4 or in Dispose, whichever comes first.
-								var14_filter_elements_nodename = F.FilterElements("RDT", closure.var13_current).GetEnumerator();
+								var14_filter_elements_nodename = Core.FilterElements("RDT", closure.var13_current).GetEnumerator();
 								continue;
 							case 3:
 								// The state stays 3 so that each call emits one RDT. Only when the
@@ -206,18 +206,18 @@ namespace Mapping
 								// Each child sequence is wrapped in a SequenceCache. The same
 								// filtered sequence then feeds both the Exists test and First
 								// inside seq31_join.
-								var15_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
-								var16_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
-								var17_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
-								var18_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
-								var19_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F796", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
-								var20_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F795", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+								var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+								var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+								var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+								var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+								var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F796", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+								var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F795", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 								
 								// The argument order sets the output order, not the order in which
 								// the caches were built above. F795 comes first and F623 last, as
 								// seq31_join reads var1 to var6.
-								current = F.CreateElement(
-									F.CreateQName("RDT", "http://www.galtarix.com/2014/edixml"),
+								current = Core.CreateElement(
+									Core.CreateQName("RDT", "http://www.galtarix.com/2014/edixml"),
 									new seq31_join(var20_filter_elements_nodename,var19_filter_elements_nodename,var15_filter_elements_nodename,var17_filter_elements_nodename,var18_filter_elements_nodename,var16_filter_elements_nodename)
 								);
 								pos++;
@@ -230,10 +230,10 @@ namespace Mapping
 								// keeps the later Dispose from releasing it a second time.
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_nodename);
 								var14_filter_elements_nodename = null;
-								if (!F.Exists(closure.var21_filter_elements_nodename)) continue;
+								if (!Core.Exists(closure.var21_filter_elements_nodename)) continue;
 								
-								current = F.CreateElement(
-									F.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"),
+								current = Core.CreateElement(
+									Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"),
 									new seq32_join(closure.var21_filter_elements_nodename)
 								);
 								pos++;
@@ -243,7 +243,7 @@ namespace Mapping
 								// The N1 and MSG loops read from var13_current, not from
 								// var1_first. Repeating groups come from that node, while the SPI
 								// fields come from var1_first.
-								var22_filter_elements_nodename = F.FilterElements("N1", closure.var13_current).GetEnumerator();
+								var22_filter_elements_nodename = Core.FilterElements("N1", closure.var13_current).GetEnumerator();
 								continue;
 							case 9:
 								state = 9;
@@ -251,17 +251,17 @@ namespace Mapping
 								{
 									state = 10; continue;
 								}
-								var23_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
-								var24_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
-								var25_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
-								var26_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F706", (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
-								var27_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F98_2", (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
+								var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
+								var24_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
+								var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
+								var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F706", (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
+								var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F98_2", (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
 								
 								// seq33_join also gets the N1 node itself, besides the cached
 								// child sequences, so it can read further fields from that node
 								// directly.
-								current = F.CreateElement(
-									F.CreateQName("N1", "http://www.galtarix.com/2014/edixml"),
+								current = Core.CreateElement(
+									Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"),
 									new seq33_join((Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current,var23_filter_elements_nodename,var25_filter_elements_nodename,var24_filter_elements_nodename,var26_filter_elements_nodename,var27_filter_elements_nodename)
 								);
 								pos++;
@@ -270,7 +270,7 @@ namespace Mapping
 								state = 12;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var22_filter_elements_nodename);
 								var22_filter_elements_nodename = null;
-								var28_filter_elements_nodename = F.FilterElements("MSG", closure.var13_current).GetEnumerator();
+								var28_filter_elements_nodename = Core.FilterElements("MSG", closure.var13_current).GetEnumerator();
 								continue;
 							case 12:
 								state = 12;
@@ -278,10 +278,10 @@ namespace Mapping
 								{
 									state = 13; continue;
 								}
-								var29_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F934", (Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current));
+								var29_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F934", (Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current));
 								
-								current = F.CreateElement(
-									F.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"),
+								current = Core.CreateElement(
+									Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"),
 									new seq34_join((Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current,var29_filter_elements_nodename)
 								);
 								pos++;
@@ -384,150 +384,150 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(
-									F.CreateQName("F786_1", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F786_1", closure.var1_first)))
+								current = Core.CreateElement(
+									Core.CreateQName("F786_1", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F786_1", closure.var1_first)))
 									)
 								);
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = F.CreateElement(
-									F.CreateQName("F128", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F128", closure.var1_first)))
+								current = Core.CreateElement(
+									Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_first)))
 									)
 								);
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = F.CreateElement(
-									F.CreateQName("F127", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F127", closure.var1_first)))
+								current = Core.CreateElement(
+									Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127", closure.var1_first)))
 									)
 								);
 								pos++;
 								return true;
 							case 4:
 								state = 7;
-								if (!F.Exists(closure.var2_filter_elements_nodename)) continue;
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) continue;
 								
-								current = F.CreateElement(
-									F.CreateQName("F790", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var2_filter_elements_nodename))
+								current = Core.CreateElement(
+									Core.CreateQName("F790", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))
 									)
 								);
 								pos++;
 								return true;
 							case 7:
 								state = 10;
-								if (!F.Exists(closure.var3_filter_elements_nodename)) continue;
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) continue;
 								
-								current = F.CreateElement(
-									F.CreateQName("F791", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var3_filter_elements_nodename))
+								current = Core.CreateElement(
+									Core.CreateQName("F791", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))
 									)
 								);
 								pos++;
 								return true;
 							case 10:
 								state = 13;
-								if (!F.Exists(closure.var4_filter_elements_nodename)) continue;
+								if (!Core.Exists(closure.var4_filter_elements_nodename)) continue;
 								
-								current = F.CreateElement(
-									F.CreateQName("F792", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var4_filter_elements_nodename))
+								current = Core.CreateElement(
+									Core.CreateQName("F792", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))
 									)
 								);
 								pos++;
 								return true;
 							case 13:
 								state = 16;
-								if (!F.Exists(closure.var5_filter_elements_nodename)) continue;
+								if (!Core.Exists(closure.var5_filter_elements_nodename)) continue;
 								
-								current = F.CreateElement(
-									F.CreateQName("F353", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var5_filter_elements_nodename))
+								current = Core.CreateElement(
+									Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))
 									)
 								);
 								pos++;
 								return true;
 							case 16:
 								state = 19;
-								if (!F.Exists(closure.var6_filter_elements_nodename)) continue;
+								if (!Core.Exists(closure.var6_filter_elements_nodename)) continue;
 								
-								current = F.CreateElement(
-									F.CreateQName("F755", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var6_filter_elements_nodename))
+								current = Core.CreateElement(
+									Core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))
 									)
 								);
 								pos++;
 								return true;
 							case 19:
 								state = 22;
-								if (!F.Exists(closure.var7_filter_elements_nodename)) continue;
+								if (!Core.Exists(closure.var7_filter_elements_nodename)) continue;
 								
-								current = F.CreateElement(
-									F.CreateQName("F786_2", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var7_filter_elements_nodename))
+								current = Core.CreateElement(
+									Core.CreateQName("F786_2", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))
 									)
 								);
 								pos++;
 								return true;
 							case 22:
 								state = 25;
-								if (!F.Exists(closure.var8_filter_elements_nodename)) continue;
+								if (!Core.Exists(closure.var8_filter_elements_nodename)) continue;
 								
-								current = F.CreateElement(
-									F.CreateQName("F559", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var8_filter_elements_nodename))
+								current = Core.CreateElement(
+									Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))
 									)
 								);
 								pos++;
 								return true;
 							case 25:
 								state = 28;
-								if (!F.Exists(closure.var9_filter_elements_nodename)) continue;
+								if (!Core.Exists(closure.var9_filter_elements_nodename)) continue;
 								
-								current = F.CreateElement(
-									F.CreateQName("F822", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var9_filter_elements_nodename))
+								current = Core.CreateElement(
+									Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))
 									)
 								);
 								pos++;
 								return true;
 							case 28:
 								state = 31;
-								if (!F.Exists(closure.var10_filter_elements_nodename)) continue;
+								if (!Core.Exists(closure.var10_filter_elements_nodename)) continue;
 								
-								current = F.CreateElement(
-									F.CreateQName("F554", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.DecimalToString(C.ParseDecimal(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var10_filter_elements_nodename))))
+								current = Core.CreateElement(
+									Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))))
 									)
 								);
 								pos++;
 								return true;
 							case 31:
 								state = 34;
-								if (!F.Exists(closure.var11_filter_elements_nodename)) continue;
+								if (!Core.Exists(closure.var11_filter_elements_nodename)) continue;
 								
-								current = F.CreateElement(
-									F.CreateQName("F1322", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var11_filter_elements_nodename))
+								current = Core.CreateElement(
+									Core.CreateQName("F1322", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))
 									)
 								);
 								pos++;
@@ -536,12 +536,12 @@ namespace Mapping
 								// This is the last optional field. The state is set to 0 first, so
 								// a missing F1401 ends the sequence.
 								state = 0;
-								if (!F.Exists(closure.var12_filter_elements_nodename)) return false;
+								if (!Core.Exists(closure.var12_filter_elements_nodename)) return false;
 								
-								current = F.CreateElement(
-									F.CreateQName("F1401", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var12_filter_elements_nodename))
+								current = Core.CreateElement(
+									Core.CreateQName("F1401", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))
 									)
 								);
 								pos++;
@@ -609,60 +609,60 @@ namespace Mapping
 						{
 							case 1:
 								state = 4;
-								if (!F.Exists(closure.var1_filter_elements_nodename)) continue;
+								if (!Core.Exists(closure.var1_filter_elements_nodename)) continue;
 								
-								current = F.CreateElement(
-									F.CreateQName("F795", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))
+								current = Core.CreateElement(
+									Core.CreateQName("F795", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))
 									)
 								);
 								pos++;
 								return true;
 							case 4:
 								state = 7;
-								if (!F.Exists(closure.var2_filter_elements_nodename)) continue;
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) continue;
 								
-								current = F.CreateElement(
-									F.CreateQName("F796", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var2_filter_elements_nodename))
+								current = Core.CreateElement(
+									Core.CreateQName("F796", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))
 									)
 								);
 								pos++;
 								return true;
 							case 7:
 								state = 10;
-								if (!F.Exists(closure.var3_filter_elements_nodename)) continue;
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) continue;
 								
-								current = F.CreateElement(
-									F.CreateQName("F374", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var3_filter_elements_nodename))
+								current = Core.CreateElement(
+									Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))
 									)
 								);
 								pos++;
 								return true;
 							case 10:
 								state = 13;
-								if (!F.Exists(closure.var4_filter_elements_nodename)) continue;
+								if (!Core.Exists(closure.var4_filter_elements_nodename)) continue;
 								
-								current = F.CreateElement(
-									F.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.DateToString(C.ParseDate(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var4_filter_elements_nodename))))
+								current = Core.CreateElement(
+									Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))))
 									)
 								);
 								pos++;
 								return true;
 							case 13:
 								state = 16;
-								if (!F.Exists(closure.var5_filter_elements_nodename)) continue;
+								if (!Core.Exists(closure.var5_filter_elements_nodename)) continue;
 								
-								current = F.CreateElement(
-									F.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.TimeToString(C.ParseTime(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var5_filter_elements_nodename))))
+								current = Core.CreateElement(
+									Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))
 									)
 								);
 								pos++;
@@ -671,12 +671,12 @@ namespace Mapping
 								// This is the last step. The state is set to 0 first, so a missing
 								// F623 ends the sequence instead of looping.
 								state = 0;
-								if (!F.Exists(closure.var6_filter_elements_nodename)) return false;
+								if (!Core.Exists(closure.var6_filter_elements_nodename)) return false;
 								
-								current = F.CreateElement(
-									F.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
-									F.Box(
-										C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var6_filter_elements_nodename))
+								current = Core.CreateElement(
+									Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))
 									)
 								);
 								pos++;

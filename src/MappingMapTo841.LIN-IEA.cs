@@ -1,5 +1,5 @@
-using C = Dalnezo.CoreTypes;
-using F = Dalnezo.Functions.Core;
+using CoreTypes = Dalnezo.CoreTypes;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -21,186 +21,186 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								if (!F.Exists(F.FilterElements("F350", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F350", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F350", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F350", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F350", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F350", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = F.CreateElement(F.CreateQName("F235_01", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F235_01", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F235_01", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235_01", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = F.CreateElement(F.CreateQName("F234_01", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F234_01", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F234_01", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_01", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								if (!F.Exists(F.FilterElements("F235_02", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F235_02", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F235_02", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F235_02", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F235_02", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235_02", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								if (!F.Exists(F.FilterElements("F234_02", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F234_02", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F234_02", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F234_02", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F234_02", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_02", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								if (!F.Exists(F.FilterElements("F235_03", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F235_03", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F235_03", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F235_03", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F235_03", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235_03", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								if (!F.Exists(F.FilterElements("F234_03", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F234_03", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F234_03", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F234_03", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F234_03", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_03", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								if (!F.Exists(F.FilterElements("F235_04", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F235_04", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F235_04", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F235_04", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F235_04", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235_04", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 9:
 								state = 10;
-								if (!F.Exists(F.FilterElements("F234_04", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F234_04", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F234_04", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F234_04", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F234_04", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_04", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
 								state = 11;
-								if (!F.Exists(F.FilterElements("F235_05", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F235_05", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F235_05", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F235_05", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F235_05", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235_05", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 11:
 								state = 12;
-								if (!F.Exists(F.FilterElements("F234_05", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F234_05", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F234_05", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F234_05", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F234_05", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_05", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 12:
 								state = 13;
-								if (!F.Exists(F.FilterElements("F235_06", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F235_06", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F235_06", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F235_06", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F235_06", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235_06", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 13:
 								state = 14;
-								if (!F.Exists(F.FilterElements("F234_06", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F234_06", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F234_06", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F234_06", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F234_06", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_06", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 14:
 								state = 15;
-								if (!F.Exists(F.FilterElements("F235_07", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F235_07", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F235_07", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F235_07", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F235_07", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235_07", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 15:
 								state = 16;
-								if (!F.Exists(F.FilterElements("F234_07", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F234_07", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F234_07", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F234_07", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F234_07", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_07", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 16:
 								state = 17;
-								if (!F.Exists(F.FilterElements("F235_08", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F235_08", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F235_08", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F235_08", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F235_08", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235_08", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 17:
 								state = 18;
-								if (!F.Exists(F.FilterElements("F234_08", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F234_08", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F234_08", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F234_08", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F234_08", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_08", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 18:
 								state = 19;
-								if (!F.Exists(F.FilterElements("F235_09", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F235_09", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F235_09", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F235_09", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F235_09", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235_09", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 19:
 								state = 20;
-								if (!F.Exists(F.FilterElements("F234_09", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F234_09", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F234_09", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F234_09", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F234_09", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_09", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 20:
 								state = 21;
-								if (!F.Exists(F.FilterElements("F235_10", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F235_10", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F235_10", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F235_10", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F235_10", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235_10", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 21:
 								state = 22;
-								if (!F.Exists(F.FilterElements("F234_10", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F234_10", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F234_10", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F234_10", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F234_10", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_10", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 22:
 								state = 23;
-								if (!F.Exists(F.FilterElements("F235_11", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F235_11", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F235_11", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F235_11", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F235_11", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235_11", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 23:
 								state = 24;
-								if (!F.Exists(F.FilterElements("F234_11", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F234_11", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F234_11", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F234_11", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F234_11", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_11", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 24:
 								state = 25;
-								if (!F.Exists(F.FilterElements("F235_12", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F235_12", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F235_12", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F235_12", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F235_12", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235_12", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 25:
 								state = 26;
-								if (!F.Exists(F.FilterElements("F234_12", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F234_12", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F234_12", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F234_12", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F234_12", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_12", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 26:
 								state = 27;
-								if (!F.Exists(F.FilterElements("F235_13", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F235_13", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F235_13", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F235_13", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F235_13", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235_13", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 27:
 								state = 28;
-								if (!F.Exists(F.FilterElements("F234_13", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F234_13", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F234_13", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F234_13", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F234_13", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_13", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 28:
 								state = 29;
-								if (!F.Exists(F.FilterElements("F235_14", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F235_14", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F235_14", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F235_14", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F235_14", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235_14", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 29:
 								state = 30;
-								if (!F.Exists(F.FilterElements("F234_14", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F234_14", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F234_14", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F234_14", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F234_14", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_14", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 30:
 								state = 31;
-								if (!F.Exists(F.FilterElements("F235_15", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) continue;
-								current = F.CreateElement(F.CreateQName("F235_15", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F235_15", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F235_15", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
+								current = Core.CreateElement(Core.CreateQName("F235_15", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235_15", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 31:
 								state = 0;
-								if (!F.Exists(F.FilterElements("F234_15", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename)))) return false;
-								current = F.CreateElement(F.CreateQName("F234_15", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F234_15", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F234_15", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
+								current = Core.CreateElement(Core.CreateQName("F234_15", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_15", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -269,37 +269,37 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F98_1", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								if (!F.Exists(closure.var2_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var2_filter_elements_nodename))));
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								if (!F.Exists(closure.var3_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var3_filter_elements_nodename))));
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								if (!F.Exists(closure.var4_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var4_filter_elements_nodename))));
+								if (!Core.Exists(closure.var4_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								if (!F.Exists(closure.var5_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var5_filter_elements_nodename))));
+								if (!Core.Exists(closure.var5_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 6:
 								state = 0;
-								if (!F.Exists(closure.var6_filter_elements_nodename)) return false;
-								current = F.CreateElement(F.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var6_filter_elements_nodename))));
+								if (!Core.Exists(closure.var6_filter_elements_nodename)) return false;
+								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -409,85 +409,85 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("F786", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F786", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F786", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F786", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								if (!F.Exists(closure.var2_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F933", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var2_filter_elements_nodename))));
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F933", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								if (!F.Exists(closure.var3_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F797", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var3_filter_elements_nodename))));
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F797", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								if (!F.Exists(closure.var4_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F799_1", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var4_filter_elements_nodename))));
+								if (!Core.Exists(closure.var4_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F799_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								if (!F.Exists(closure.var5_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F802", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var5_filter_elements_nodename))));
+								if (!Core.Exists(closure.var5_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F802", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								if (!F.Exists(closure.var6_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F799_2", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var6_filter_elements_nodename))));
+								if (!Core.Exists(closure.var6_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F799_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								if (!F.Exists(closure.var7_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F801", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var7_filter_elements_nodename))));
+								if (!Core.Exists(closure.var7_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F801", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								if (!F.Exists(closure.var8_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F799_3", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var8_filter_elements_nodename))));
+								if (!Core.Exists(closure.var8_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F799_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 9:
 								state = 10;
-								if (!F.Exists(closure.var9_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F800", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var9_filter_elements_nodename))));
+								if (!Core.Exists(closure.var9_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F800", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 10:
 								state = 11;
-								if (!F.Exists(closure.var10_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F789", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var10_filter_elements_nodename))));
+								if (!Core.Exists(closure.var10_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F789", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
 								state = 12;
-								if (!F.Exists(closure.var11_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F803", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var11_filter_elements_nodename))));
+								if (!Core.Exists(closure.var11_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F803", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 12:
 								state = 13;
-								if (!F.Exists(closure.var12_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F804", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var12_filter_elements_nodename))));
+								if (!Core.Exists(closure.var12_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F804", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 13:
 								state = 14;
-								if (!F.Exists(closure.var13_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F787", "http://www.galtarix.com/2014/edixml"), F.Box(C.DecimalToString(C.ParseDecimal(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var13_filter_elements_nodename))))));
+								if (!Core.Exists(closure.var13_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F787", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 14:
 								state = 0;
-								if (!F.Exists(closure.var14_filter_elements_nodename)) return false;
-								current = F.CreateElement(F.CreateQName("F788", "http://www.galtarix.com/2014/edixml"), F.Box(C.DecimalToString(C.ParseDecimal(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var14_filter_elements_nodename))))));
+								if (!Core.Exists(closure.var14_filter_elements_nodename)) return false;
+								current = Core.CreateElement(Core.CreateQName("F788", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -550,19 +550,19 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F559", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F559", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								if (!F.Exists(closure.var2_filter_elements_nodename)) continue;
-								current = F.CreateElement(F.CreateQName("F793", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var2_filter_elements_nodename))));
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) continue;
+								current = Core.CreateElement(Core.CreateQName("F793", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								if (!F.Exists(closure.var3_filter_elements_nodename)) return false;
-								current = F.CreateElement(F.CreateQName("F794", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(closure.var3_filter_elements_nodename))));
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) return false;
+								current = Core.CreateElement(Core.CreateQName("F794", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -620,12 +620,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("F784", "http://www.galtarix.com/2014/edixml"), F.Box(C.DecimalToString(C.ParseDecimal(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F784", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F784", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F784", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = F.CreateElement(F.CreateQName("F785", "http://www.galtarix.com/2014/edixml"), F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F785", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F785", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F785", closure.var1_current)))));
 								pos++;
 								return true;
 						}
@@ -685,12 +685,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("F96", "http://www.galtarix.com/2014/edixml"), F.Box(C.DecimalToString(C.ParseDecimal(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F96", closure.var1_first)))))));
+								current = Core.CreateElement(Core.CreateQName("F96", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F96", closure.var1_first)))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = F.CreateElement(closure.var2_create_qname, F.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F329", closure.var1_first)))));
+								current = Core.CreateElement(closure.var2_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F329", closure.var1_first)))));
 								pos++;
 								return true;
 						}
@@ -748,12 +748,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("F97", "http://www.galtarix.com/2014/edixml"), F.Box(C.DecimalToString(C.ParseDecimal(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F97", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F97", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F97", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = F.CreateElement(F.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), F.Box(C.DecimalToString(C.ParseDecimal(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -811,12 +811,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = F.CreateElement(F.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"), F.Box(C.DecimalToString(C.ParseDecimal(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("FI16", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI16", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = F.CreateElement(F.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), F.Box(C.DecimalToString(C.ParseDecimal(C.NodeToString((Dalnezo.Mapforce.IMFNode)F.First(F.FilterElements("FI12", (Dalnezo.Mapforce.IMFNode)F.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI12", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}

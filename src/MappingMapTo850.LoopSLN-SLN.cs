@@ -1,5 +1,5 @@
-using xs = Dalnezo.Types;
-using op = Dalnezo.Mapforce;
+using Types = Dalnezo.Types;
+using Mapforce = Dalnezo.Mapforce;
 using Dalnezo;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,7 +11,7 @@ namespace Mapping
 	{
 		private partial class seq116_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : op.IMFEnumerator
+			private partial class Enumerator : Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Advances the output sequence for one order line. The order is fixed: one SLN,
@@ -80,29 +80,29 @@ namespace Mapping
 							// The field sequences are cached per segment so that the join receives
 							// a fixed sequence for each field rather than a live filter over the
 							// node.
-							var30_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_07",           (op.IMFNode)var29_filter_elements_nodename.Current));
-							var31_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_03",           (op.IMFNode)var29_filter_elements_nodename.Current));
-							var32_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_02",           (op.IMFNode)var29_filter_elements_nodename.Current));
-							var33_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_10",            (op.IMFNode)var29_filter_elements_nodename.Current));
-							var34_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_08",            (op.IMFNode)var29_filter_elements_nodename.Current));
-							var35_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_06",            (op.IMFNode)var29_filter_elements_nodename.Current));
-							var36_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_04",            (op.IMFNode)var29_filter_elements_nodename.Current));
-							var37_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_02",            (op.IMFNode)var29_filter_elements_nodename.Current));
-							var38_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_10",           (op.IMFNode)var29_filter_elements_nodename.Current));
-							var39_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_06",           (op.IMFNode)var29_filter_elements_nodename.Current));
-							var40_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_09",           (op.IMFNode)var29_filter_elements_nodename.Current));
-							var41_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_05",           (op.IMFNode)var29_filter_elements_nodename.Current));
-							var42_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_08",           (op.IMFNode)var29_filter_elements_nodename.Current));
-							var43_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_04",           (op.IMFNode)var29_filter_elements_nodename.Current));
-							var44_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_09",            (op.IMFNode)var29_filter_elements_nodename.Current));
-							var45_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_07",            (op.IMFNode)var29_filter_elements_nodename.Current));
-							var46_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_05",            (op.IMFNode)var29_filter_elements_nodename.Current));
-							var47_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_03",            (op.IMFNode)var29_filter_elements_nodename.Current));
+							var30_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_07",           (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							var31_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_03",           (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							var32_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_02",           (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							var33_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_10",            (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							var34_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_08",            (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							var35_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_06",            (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							var36_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_04",            (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							var37_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_02",            (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							var38_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_10",           (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							var39_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_06",           (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							var40_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_09",           (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							var41_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_05",           (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							var42_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_08",           (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							var43_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_04",           (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							var44_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_09",            (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							var45_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_07",            (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							var46_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_05",            (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							var47_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_03",            (Mapforce.IMFNode)var29_filter_elements_nodename.Current));
 
 						// The seq118_join arguments are not in field-name order. Their position
 						// must match that constructor's parameters, so reordering them would map
 						// values into the wrong output fields.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SI", "http://www.kofax.com/2014/edixml"),new seq118_join((op.IMFNode)var29_filter_elements_nodename.Current, var32_filter_elements_nodename, var37_filter_elements_nodename, var31_filter_elements_nodename, var47_filter_elements_nodename, var43_filter_elements_nodename, var36_filter_elements_nodename, var41_filter_elements_nodename, var46_filter_elements_nodename, var39_filter_elements_nodename, var35_filter_elements_nodename, var30_filter_elements_nodename, var45_filter_elements_nodename, var42_filter_elements_nodename, var34_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename, var38_filter_elements_nodename, var33_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SI", "http://www.kofax.com/2014/edixml"),new seq118_join((Mapforce.IMFNode)var29_filter_elements_nodename.Current, var32_filter_elements_nodename, var37_filter_elements_nodename, var31_filter_elements_nodename, var47_filter_elements_nodename, var43_filter_elements_nodename, var36_filter_elements_nodename, var41_filter_elements_nodename, var46_filter_elements_nodename, var39_filter_elements_nodename, var35_filter_elements_nodename, var30_filter_elements_nodename, var45_filter_elements_nodename, var42_filter_elements_nodename, var34_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename, var38_filter_elements_nodename, var33_filter_elements_nodename));
 						pos++;
 						return true;
 						}
@@ -112,7 +112,7 @@ namespace Mapping
 						state = 6;
 						// The finished stage's enumerator is released before the next stage opens,
 						// so at most one stage enumerator stays live during normal progress.
-						op.MFEnumerator.Dispose(var29_filter_elements_nodename);
+						Mapforce.MFEnumerator.Dispose(var29_filter_elements_nodename);
 						var29_filter_elements_nodename = null;
 
 							// PID follows the same pattern as SI: it opens once, and state 6
@@ -127,17 +127,17 @@ namespace Mapping
 						}
 						else
 						{
-							var49_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F752",               (op.IMFNode)var48_filter_elements_nodename.Current));
-							var50_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F750",               (op.IMFNode)var48_filter_elements_nodename.Current));
-							var51_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F559",               (op.IMFNode)var48_filter_elements_nodename.Current));
-							var52_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822",               (op.IMFNode)var48_filter_elements_nodename.Current));
-							var53_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1073",              (op.IMFNode)var48_filter_elements_nodename.Current));
-							var54_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352",               (op.IMFNode)var48_filter_elements_nodename.Current));
-							var55_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F751",               (op.IMFNode)var48_filter_elements_nodename.Current));
+							var49_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F752",               (Mapforce.IMFNode)var48_filter_elements_nodename.Current));
+							var50_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F750",               (Mapforce.IMFNode)var48_filter_elements_nodename.Current));
+							var51_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F559",               (Mapforce.IMFNode)var48_filter_elements_nodename.Current));
+							var52_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822",               (Mapforce.IMFNode)var48_filter_elements_nodename.Current));
+							var53_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1073",              (Mapforce.IMFNode)var48_filter_elements_nodename.Current));
+							var54_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352",               (Mapforce.IMFNode)var48_filter_elements_nodename.Current));
+							var55_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F751",               (Mapforce.IMFNode)var48_filter_elements_nodename.Current));
 
 						// The argument order is positional for seq119_join and differs from the
 						// order in which the fields were filtered above.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"),new seq119_join((op.IMFNode)var48_filter_elements_nodename.Current, var50_filter_elements_nodename, var51_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, var49_filter_elements_nodename, var52_filter_elements_nodename, var53_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"),new seq119_join((Mapforce.IMFNode)var48_filter_elements_nodename.Current, var50_filter_elements_nodename, var51_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, var49_filter_elements_nodename, var52_filter_elements_nodename, var53_filter_elements_nodename));
 						pos++;
 						return true;
 						}
@@ -145,7 +145,7 @@ namespace Mapping
 						default15:
 
 						state = 9;
-						op.MFEnumerator.Dispose(var48_filter_elements_nodename);
+						Mapforce.MFEnumerator.Dispose(var48_filter_elements_nodename);
 						var48_filter_elements_nodename = null;
 
 							// PO3 segments are emitted after all PID segments, and states 9 and 10
@@ -160,15 +160,15 @@ namespace Mapping
 						}
 						else
 						{
-							var57_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F212",               (op.IMFNode)var56_filter_elements_nodename.Current));
-							var58_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373",               (op.IMFNode)var56_filter_elements_nodename.Current));
-							var59_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352",               (op.IMFNode)var56_filter_elements_nodename.Current));
-							var60_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F236",               (op.IMFNode)var56_filter_elements_nodename.Current));
-							var61_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F639",               (op.IMFNode)var56_filter_elements_nodename.Current));
+							var57_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F212",               (Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+							var58_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373",               (Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+							var59_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352",               (Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+							var60_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F236",               (Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+							var61_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F639",               (Mapforce.IMFNode)var56_filter_elements_nodename.Current));
 
 						// Besides the PO3 fields, this join receives the two shared qualified
 						// names from the closure, in the positions that seq120_join expects.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO3", "http://www.kofax.com/2014/edixml"),new seq120_join((op.IMFNode)var56_filter_elements_nodename.Current, var58_filter_elements_nodename, var60_filter_elements_nodename, var57_filter_elements_nodename, var61_filter_elements_nodename, closure.var3_create_qname, closure.var4_create_qname, var59_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO3", "http://www.kofax.com/2014/edixml"),new seq120_join((Mapforce.IMFNode)var56_filter_elements_nodename.Current, var58_filter_elements_nodename, var60_filter_elements_nodename, var57_filter_elements_nodename, var61_filter_elements_nodename, closure.var3_create_qname, closure.var4_create_qname, var59_filter_elements_nodename));
 						pos++;
 						return true;
 						}
@@ -176,7 +176,7 @@ namespace Mapping
 						default19:
 
 						state = 12;
-						op.MFEnumerator.Dispose(var56_filter_elements_nodename);
+						Mapforce.MFEnumerator.Dispose(var56_filter_elements_nodename);
 						var56_filter_elements_nodename = null;
 
 							// TC2 needs no per-field caches, because seq121_seq_ receives only the
@@ -192,7 +192,7 @@ namespace Mapping
 						else
 						{
 
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TC2", "http://www.kofax.com/2014/edixml"),new seq121_seq_((op.IMFNode)var62_filter_elements_nodename.Current));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TC2", "http://www.kofax.com/2014/edixml"),new seq121_seq_((Mapforce.IMFNode)var62_filter_elements_nodename.Current));
 						pos++;
 						return true;
 						}
@@ -200,7 +200,7 @@ namespace Mapping
 						default23:
 
 						state = 15;
-						op.MFEnumerator.Dispose(var62_filter_elements_nodename);
+						Mapforce.MFEnumerator.Dispose(var62_filter_elements_nodename);
 						var62_filter_elements_nodename = null;
 
 							// SAC segments are handled in states 15 and 16.
@@ -214,22 +214,22 @@ namespace Mapping
 						}
 						else
 						{
-							var64_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F770",               (op.IMFNode)var63_filter_elements_nodename.Current));
-							var65_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1300",              (op.IMFNode)var63_filter_elements_nodename.Current));
-							var66_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355",               (op.IMFNode)var63_filter_elements_nodename.Current));
-							var67_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F332",               (op.IMFNode)var63_filter_elements_nodename.Current));
-							var68_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1301",              (op.IMFNode)var63_filter_elements_nodename.Current));
-							var69_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F559",               (op.IMFNode)var63_filter_elements_nodename.Current));
-							var70_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352",               (op.IMFNode)var63_filter_elements_nodename.Current));
-							var71_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F378",               (op.IMFNode)var63_filter_elements_nodename.Current));
-							var72_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F331",               (op.IMFNode)var63_filter_elements_nodename.Current));
-							var73_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F359",               (op.IMFNode)var63_filter_elements_nodename.Current));
-							var74_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F610",               (op.IMFNode)var63_filter_elements_nodename.Current));
-							var75_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127",               (op.IMFNode)var63_filter_elements_nodename.Current));
+							var64_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F770",               (Mapforce.IMFNode)var63_filter_elements_nodename.Current));
+							var65_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1300",              (Mapforce.IMFNode)var63_filter_elements_nodename.Current));
+							var66_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355",               (Mapforce.IMFNode)var63_filter_elements_nodename.Current));
+							var67_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F332",               (Mapforce.IMFNode)var63_filter_elements_nodename.Current));
+							var68_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1301",              (Mapforce.IMFNode)var63_filter_elements_nodename.Current));
+							var69_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F559",               (Mapforce.IMFNode)var63_filter_elements_nodename.Current));
+							var70_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352",               (Mapforce.IMFNode)var63_filter_elements_nodename.Current));
+							var71_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F378",               (Mapforce.IMFNode)var63_filter_elements_nodename.Current));
+							var72_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F331",               (Mapforce.IMFNode)var63_filter_elements_nodename.Current));
+							var73_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F359",               (Mapforce.IMFNode)var63_filter_elements_nodename.Current));
+							var74_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F610",               (Mapforce.IMFNode)var63_filter_elements_nodename.Current));
+							var75_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127",               (Mapforce.IMFNode)var63_filter_elements_nodename.Current));
 
 						// The shared qualified name var4 sits between the field sequences here.
 						// Its position must stay aligned with the seq122_join parameters.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.kofax.com/2014/edixml"),new seq122_join((op.IMFNode)var63_filter_elements_nodename.Current, var65_filter_elements_nodename, var69_filter_elements_nodename, var68_filter_elements_nodename, var74_filter_elements_nodename, var71_filter_elements_nodename, var67_filter_elements_nodename, var73_filter_elements_nodename, var66_filter_elements_nodename, closure.var4_create_qname, var72_filter_elements_nodename, var75_filter_elements_nodename, var64_filter_elements_nodename, var70_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.kofax.com/2014/edixml"),new seq122_join((Mapforce.IMFNode)var63_filter_elements_nodename.Current, var65_filter_elements_nodename, var69_filter_elements_nodename, var68_filter_elements_nodename, var74_filter_elements_nodename, var71_filter_elements_nodename, var67_filter_elements_nodename, var73_filter_elements_nodename, var66_filter_elements_nodename, closure.var4_create_qname, var72_filter_elements_nodename, var75_filter_elements_nodename, var64_filter_elements_nodename, var70_filter_elements_nodename));
 						pos++;
 						return true;
 						}
@@ -237,7 +237,7 @@ namespace Mapping
 						default27:
 
 						state = 18;
-						op.MFEnumerator.Dispose(var63_filter_elements_nodename);
+						Mapforce.MFEnumerator.Dispose(var63_filter_elements_nodename);
 						var63_filter_elements_nodename = null;
 
 							// DTM segments are handled in states 18 and 19.
@@ -251,15 +251,15 @@ namespace Mapping
 						}
 						else
 						{
-							var77_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1251",              (op.IMFNode)var76_filter_elements_nodename.Current));
-							var78_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623",               (op.IMFNode)var76_filter_elements_nodename.Current));
-							var79_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F624",               (op.IMFNode)var76_filter_elements_nodename.Current));
-							var80_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337",               (op.IMFNode)var76_filter_elements_nodename.Current));
-							var81_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373",               (op.IMFNode)var76_filter_elements_nodename.Current));
-							var82_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1250",              (op.IMFNode)var76_filter_elements_nodename.Current));
+							var77_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1251",              (Mapforce.IMFNode)var76_filter_elements_nodename.Current));
+							var78_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623",               (Mapforce.IMFNode)var76_filter_elements_nodename.Current));
+							var79_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F624",               (Mapforce.IMFNode)var76_filter_elements_nodename.Current));
+							var80_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337",               (Mapforce.IMFNode)var76_filter_elements_nodename.Current));
+							var81_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373",               (Mapforce.IMFNode)var76_filter_elements_nodename.Current));
+							var82_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1250",              (Mapforce.IMFNode)var76_filter_elements_nodename.Current));
 
 						// The argument order for seq123_join is positional.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"),new seq123_join((op.IMFNode)var76_filter_elements_nodename.Current, var81_filter_elements_nodename, var80_filter_elements_nodename, var78_filter_elements_nodename, var79_filter_elements_nodename, var82_filter_elements_nodename, var77_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"),new seq123_join((Mapforce.IMFNode)var76_filter_elements_nodename.Current, var81_filter_elements_nodename, var80_filter_elements_nodename, var78_filter_elements_nodename, var79_filter_elements_nodename, var82_filter_elements_nodename, var77_filter_elements_nodename));
 						pos++;
 						return true;
 						}
@@ -267,7 +267,7 @@ namespace Mapping
 						default31:
 
 						state = 21;
-						op.MFEnumerator.Dispose(var76_filter_elements_nodename);
+						Mapforce.MFEnumerator.Dispose(var76_filter_elements_nodename);
 						var76_filter_elements_nodename = null;
 
 							// CTP segments are handled in states 21 and 22.
@@ -281,15 +281,15 @@ namespace Mapping
 						}
 						else
 						{
-							var84_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F782",               (op.IMFNode)var83_filter_elements_nodename.Current));
-							var85_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355",               (op.IMFNode)var83_filter_elements_nodename.Current));
-							var86_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F212",               (op.IMFNode)var83_filter_elements_nodename.Current));
-							var87_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F236",               (op.IMFNode)var83_filter_elements_nodename.Current));
-							var88_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F687",               (op.IMFNode)var83_filter_elements_nodename.Current));
-							var89_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F648",               (op.IMFNode)var83_filter_elements_nodename.Current));
-							var90_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F639",               (op.IMFNode)var83_filter_elements_nodename.Current));
-							var91_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F649",               (op.IMFNode)var83_filter_elements_nodename.Current));
-							var92_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F380",               (op.IMFNode)var83_filter_elements_nodename.Current));
+							var84_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F782",               (Mapforce.IMFNode)var83_filter_elements_nodename.Current));
+							var85_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355",               (Mapforce.IMFNode)var83_filter_elements_nodename.Current));
+							var86_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F212",               (Mapforce.IMFNode)var83_filter_elements_nodename.Current));
+							var87_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F236",               (Mapforce.IMFNode)var83_filter_elements_nodename.Current));
+							var88_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F687",               (Mapforce.IMFNode)var83_filter_elements_nodename.Current));
+							var89_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F648",               (Mapforce.IMFNode)var83_filter_elements_nodename.Current));
+							var90_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F639",               (Mapforce.IMFNode)var83_filter_elements_nodename.Current));
+							var91_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F649",               (Mapforce.IMFNode)var83_filter_elements_nodename.Current));
+							var92_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F380",               (Mapforce.IMFNode)var83_filter_elements_nodename.Current));
 
 						// Unlike the other joins, seq124_join receives only the cached fields and
 						// the shared names, not the CTP node itself.
@@ -301,7 +301,7 @@ namespace Mapping
 						default35:
 
 						state = 26;
-						op.MFEnumerator.Dispose(var83_filter_elements_nodename);
+						Mapforce.MFEnumerator.Dispose(var83_filter_elements_nodename);
 						var83_filter_elements_nodename = null;
 
 						// PO4 is not iterated. It is emitted once if the precomputed closure
@@ -334,10 +334,10 @@ namespace Mapping
 						}
 						else
 						{
-							var95_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("N4",                 (op.IMFNode)var94_filter_elements_nodename.Current));
+							var95_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("N4",                 (Mapforce.IMFNode)var94_filter_elements_nodename.Current));
 							// Only the first N1 inside each LoopN1 feeds the party fields below.
 							// Any further N1 in the same group is not read here.
-							var96_first = (op.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", (op.IMFNode)var94_filter_elements_nodename.Current));
+							var96_first = (Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", (Mapforce.IMFNode)var94_filter_elements_nodename.Current));
 							// These five field sequences are taken from the first N1, not from the
 							// LoopN1 node. N4 above is taken from the group itself.
 							var97_filter_elements_nodename           = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66",                var96_first));
@@ -348,7 +348,7 @@ namespace Mapping
 
 						// The group node and its N4 cache are passed alongside the N1 data, so the
 						// join can reach other children of the group.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"),new seq126_join(var96_first, var100_filter_elements_nodename, var97_filter_elements_nodename, var98_filter_elements_nodename, var101_filter_elements_nodename, var99_filter_elements_nodename, (op.IMFNode)var94_filter_elements_nodename.Current, var95_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"),new seq126_join(var96_first, var100_filter_elements_nodename, var97_filter_elements_nodename, var98_filter_elements_nodename, var101_filter_elements_nodename, var99_filter_elements_nodename, (Mapforce.IMFNode)var94_filter_elements_nodename.Current, var95_filter_elements_nodename));
 						pos++;
 						return true;
 						}
@@ -356,7 +356,7 @@ namespace Mapping
 						default41:
 
 						state = 0; // terminal!
-						op.MFEnumerator.Dispose(var94_filter_elements_nodename);
+						Mapforce.MFEnumerator.Dispose(var94_filter_elements_nodename);
 						var94_filter_elements_nodename = null;
 						return false;
 					}
@@ -371,21 +371,21 @@ namespace Mapping
 				/// </summary>
 				public void Dispose()
 				{
-					op.MFEnumerator.Dispose(var29_filter_elements_nodename);
+					Mapforce.MFEnumerator.Dispose(var29_filter_elements_nodename);
 					var29_filter_elements_nodename = null;
-					op.MFEnumerator.Dispose(var48_filter_elements_nodename);
+					Mapforce.MFEnumerator.Dispose(var48_filter_elements_nodename);
 					var48_filter_elements_nodename = null;
-					op.MFEnumerator.Dispose(var56_filter_elements_nodename);
+					Mapforce.MFEnumerator.Dispose(var56_filter_elements_nodename);
 					var56_filter_elements_nodename = null;
-					op.MFEnumerator.Dispose(var62_filter_elements_nodename);
+					Mapforce.MFEnumerator.Dispose(var62_filter_elements_nodename);
 					var62_filter_elements_nodename = null;
-					op.MFEnumerator.Dispose(var63_filter_elements_nodename);
+					Mapforce.MFEnumerator.Dispose(var63_filter_elements_nodename);
 					var63_filter_elements_nodename = null;
-					op.MFEnumerator.Dispose(var76_filter_elements_nodename);
+					Mapforce.MFEnumerator.Dispose(var76_filter_elements_nodename);
 					var76_filter_elements_nodename = null;
-					op.MFEnumerator.Dispose(var83_filter_elements_nodename);
+					Mapforce.MFEnumerator.Dispose(var83_filter_elements_nodename);
 					var83_filter_elements_nodename = null;
-					op.MFEnumerator.Dispose(var94_filter_elements_nodename);
+					Mapforce.MFEnumerator.Dispose(var94_filter_elements_nodename);
 					var94_filter_elements_nodename = null;
 				}
 			}
@@ -398,10 +398,10 @@ namespace Mapping
 			/// These fields hold the inputs for one SLN element. They are captured once and shared
 			/// by every enumerator created from this instance.
 			/// </summary>
-			private op.IMFNode var1_first;
+			private Mapforce.IMFNode var1_first;
 			private System.Collections.IEnumerable var2_filter_elements_nodename;
-			private xs.QName var3_create_qname;
-			private xs.QName var4_create_qname;
+			private Types.QName var3_create_qname;
+			private Types.QName var4_create_qname;
 			private System.Collections.IEnumerable var5_filter_elements_nodename;
 			private System.Collections.IEnumerable var6_filter_elements_nodename;
 			private System.Collections.IEnumerable var7_filter_elements_nodename;
@@ -430,7 +430,7 @@ namespace Mapping
 			/// The constructor only stores references, so the sequences it receives are read later,
 			/// when an enumerator is run.
 			/// </summary>
-			public seq117_join(op.IMFNode var1_first, System.Collections.IEnumerable var2_filter_elements_nodename, xs.QName var3_create_qname, xs.QName var4_create_qname, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename, System.Collections.IEnumerable var7_filter_elements_nodename, System.Collections.IEnumerable var8_filter_elements_nodename, System.Collections.IEnumerable var9_filter_elements_nodename, System.Collections.IEnumerable var10_filter_elements_nodename, System.Collections.IEnumerable var11_filter_elements_nodename, System.Collections.IEnumerable var12_filter_elements_nodename, System.Collections.IEnumerable var13_filter_elements_nodename, System.Collections.IEnumerable var14_filter_elements_nodename, System.Collections.IEnumerable var15_filter_elements_nodename, System.Collections.IEnumerable var16_filter_elements_nodename, System.Collections.IEnumerable var17_filter_elements_nodename, System.Collections.IEnumerable var18_filter_elements_nodename, System.Collections.IEnumerable var19_filter_elements_nodename, System.Collections.IEnumerable var20_filter_elements_nodename, System.Collections.IEnumerable var21_filter_elements_nodename, System.Collections.IEnumerable var22_filter_elements_nodename, System.Collections.IEnumerable var23_filter_elements_nodename, System.Collections.IEnumerable var24_filter_elements_nodename, System.Collections.IEnumerable var25_filter_elements_nodename, System.Collections.IEnumerable var26_filter_elements_nodename, System.Collections.IEnumerable var27_filter_elements_nodename)
+			public seq117_join(Mapforce.IMFNode var1_first, System.Collections.IEnumerable var2_filter_elements_nodename, Types.QName var3_create_qname, Types.QName var4_create_qname, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename, System.Collections.IEnumerable var7_filter_elements_nodename, System.Collections.IEnumerable var8_filter_elements_nodename, System.Collections.IEnumerable var9_filter_elements_nodename, System.Collections.IEnumerable var10_filter_elements_nodename, System.Collections.IEnumerable var11_filter_elements_nodename, System.Collections.IEnumerable var12_filter_elements_nodename, System.Collections.IEnumerable var13_filter_elements_nodename, System.Collections.IEnumerable var14_filter_elements_nodename, System.Collections.IEnumerable var15_filter_elements_nodename, System.Collections.IEnumerable var16_filter_elements_nodename, System.Collections.IEnumerable var17_filter_elements_nodename, System.Collections.IEnumerable var18_filter_elements_nodename, System.Collections.IEnumerable var19_filter_elements_nodename, System.Collections.IEnumerable var20_filter_elements_nodename, System.Collections.IEnumerable var21_filter_elements_nodename, System.Collections.IEnumerable var22_filter_elements_nodename, System.Collections.IEnumerable var23_filter_elements_nodename, System.Collections.IEnumerable var24_filter_elements_nodename, System.Collections.IEnumerable var25_filter_elements_nodename, System.Collections.IEnumerable var26_filter_elements_nodename, System.Collections.IEnumerable var27_filter_elements_nodename)
 			{
 				this.var1_first = var1_first;
 				this.var2_filter_elements_nodename = var2_filter_elements_nodename;
@@ -470,7 +470,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			private partial class Enumerator : op.IMFEnumerator
+			private partial class Enumerator : Mapforce.IMFEnumerator
 			{
 				private object current;
 				/// <summary>

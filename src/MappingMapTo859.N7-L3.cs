@@ -7,7 +7,7 @@ using Dalnezo.Mapforce;
 
 using Dalnezo.Functions;
 using Functions = Dalnezo.Functions;
-using C = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping {
   public partial class MappingMapTo859 : Dalnezo.TraceProvider {
@@ -30,7 +30,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var1_filter_elements_nodename)) { state = 4; goto case 4; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F206", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var1_filter_elements_nodename)))
               );
@@ -44,7 +44,7 @@ namespace Mapping {
               // created every time enumeration reaches this state.
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F207", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     Functions.Core.FilterElements("F207",
                          closure.var2_current
@@ -60,9 +60,9 @@ namespace Mapping {
               // The same round trip applies to F167, F232, F205, F183, F567, F761, F65 and F189.
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.DecimalToString(
-                  C.ParseDecimal(
-                  C.NodeToString(
+                Functions.Core.Box(CoreTypes.DecimalToString(
+                  CoreTypes.ParseDecimal(
+                  CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var3_filter_elements_nodename))))
               ));
@@ -73,7 +73,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var4_filter_elements_nodename)))
               );
@@ -84,9 +84,9 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var5_filter_elements_nodename)) { state = 14; goto case 14; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F167", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.DecimalToString(
-                  C.ParseDecimal(
-                  C.NodeToString(
+                Functions.Core.Box(CoreTypes.DecimalToString(
+                  CoreTypes.ParseDecimal(
+                  CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var5_filter_elements_nodename))))
               ));
@@ -97,9 +97,9 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 17; goto case 17; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F232", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.DecimalToString(
-                  C.ParseDecimal(
-                  C.NodeToString(
+                Functions.Core.Box(CoreTypes.DecimalToString(
+                  CoreTypes.ParseDecimal(
+                  CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var6_filter_elements_nodename))))
               ));
@@ -110,9 +110,9 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var7_filter_elements_nodename)) { state = 20; goto case 20; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F205", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.DecimalToString(
-                  C.ParseDecimal(
-                  C.NodeToString(
+                Functions.Core.Box(CoreTypes.DecimalToString(
+                  CoreTypes.ParseDecimal(
+                  CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var7_filter_elements_nodename))))
               ));
@@ -123,9 +123,9 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var8_filter_elements_nodename)) { state = 23; goto case 23; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.DecimalToString(
-                  C.ParseDecimal(
-                  C.NodeToString(
+                Functions.Core.Box(CoreTypes.DecimalToString(
+                  CoreTypes.ParseDecimal(
+                  CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var8_filter_elements_nodename))))
               ));
@@ -136,7 +136,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var9_filter_elements_nodename)) { state = 26; goto case 26; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F184", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var9_filter_elements_nodename)))
               );
@@ -147,7 +147,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var10_filter_elements_nodename)) { state = 29; goto case 29; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F102", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var10_filter_elements_nodename)))
               );
@@ -158,7 +158,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var11_filter_elements_nodename)) { state = 32; goto case 32; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F40", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var11_filter_elements_nodename)))
               );
@@ -169,7 +169,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var12_filter_elements_nodename)) { state = 35; goto case 35; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F140_1", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var12_filter_elements_nodename)))
               );
@@ -180,7 +180,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var13_filter_elements_nodename)) { state = 38; goto case 38; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F319", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var13_filter_elements_nodename)))
               );
@@ -191,7 +191,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var14_filter_elements_nodename)) { state = 41; goto case 41; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F219", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var14_filter_elements_nodename)))
               );
@@ -202,9 +202,9 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var15_filter_elements_nodename)) { state = 44; goto case 44; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F567", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.DecimalToString(
-                  C.ParseDecimal(
-                  C.NodeToString(
+                Functions.Core.Box(CoreTypes.DecimalToString(
+                  CoreTypes.ParseDecimal(
+                  CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var15_filter_elements_nodename))))
               ));
@@ -215,7 +215,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var16_filter_elements_nodename)) { state = 47; goto case 47; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F571", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var16_filter_elements_nodename)))
               );
@@ -226,7 +226,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var17_filter_elements_nodename)) { state = 50; goto case 50; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var17_filter_elements_nodename)))
               );
@@ -237,9 +237,9 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var18_filter_elements_nodename)) { state = 53; goto case 53; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F761", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.DecimalToString(
-                  C.ParseDecimal(
-                  C.NodeToString(
+                Functions.Core.Box(CoreTypes.DecimalToString(
+                  CoreTypes.ParseDecimal(
+                  CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var18_filter_elements_nodename))))
               ));
@@ -250,7 +250,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var19_filter_elements_nodename)) { state = 56; goto case 56; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F56", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var19_filter_elements_nodename)))
               );
@@ -261,9 +261,9 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var20_filter_elements_nodename)) { state = 59; goto case 59; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F65", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.DecimalToString(
-                  C.ParseDecimal(
-                  C.NodeToString(
+                Functions.Core.Box(CoreTypes.DecimalToString(
+                  CoreTypes.ParseDecimal(
+                  CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var20_filter_elements_nodename))))
               ));
@@ -274,9 +274,9 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var21_filter_elements_nodename)) { state = 62; goto case 62; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F189", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.DecimalToString(
-                  C.ParseDecimal(
-                  C.NodeToString(
+                Functions.Core.Box(CoreTypes.DecimalToString(
+                  CoreTypes.ParseDecimal(
+                  CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var21_filter_elements_nodename))))
               ));
@@ -287,7 +287,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var22_filter_elements_nodename)) { state = 65; goto case 65; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F24", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var22_filter_elements_nodename)))
               );
@@ -300,7 +300,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var23_filter_elements_nodename)) { state = 0; return false; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F140_2", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var23_filter_elements_nodename)))
               );
@@ -464,7 +464,7 @@ namespace Mapping {
               // from a prefiltered sequence.
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F62", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     Functions.Core.FilterElements("F62",
                          closure.var1_first
@@ -477,7 +477,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F209", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var2_filter_elements_nodename)))
               );
@@ -488,7 +488,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F208", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var3_filter_elements_nodename)))
               );
@@ -499,7 +499,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F64", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var4_filter_elements_nodename)))
               );
@@ -510,7 +510,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var5_filter_elements_nodename)) { state = 14; goto case 14; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F63", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var5_filter_elements_nodename)))
               );
@@ -521,7 +521,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 17; goto case 17; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F200", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var6_filter_elements_nodename)))
               );
@@ -534,9 +534,9 @@ namespace Mapping {
               // copied as text.
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F77", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.DecimalToString(
-                  C.ParseDecimal(
-                  C.NodeToString(
+                Functions.Core.Box(CoreTypes.DecimalToString(
+                  CoreTypes.ParseDecimal(
+                  CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var7_filter_elements_nodename))))
               ));
@@ -549,7 +549,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var8_filter_elements_nodename)) { state = 0; return false; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var8_filter_elements_nodename)))
               );
@@ -591,7 +591,7 @@ namespace Mapping {
               // F64 has no Exists guard, unlike F274 below.
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F64", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     Functions.Core.FilterElements("F64",
                          closure.var1_current
@@ -605,7 +605,7 @@ namespace Mapping {
               if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 0; return false; }
               current = Functions.Core.CreateElement(
                 Functions.Core.CreateQName("F274", "http://www.kofax.com/2014/edixml"),
-                Functions.Core.Box(C.NodeToString(
+                Functions.Core.Box(CoreTypes.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var2_filter_elements_nodename)))
               );

@@ -5,7 +5,7 @@ namespace Mapping {
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
-	using F = Dalnezo.Functions.Core;
+	using Core = Dalnezo.Functions.Core;
 	using M = Dalnezo.Mapforce;
 	
 	public partial class MappingMapTo940 : Dalnezo.TraceProvider {
@@ -20,41 +20,41 @@ namespace Mapping {
 				/// The logic of the sequence-filter function is written as a coroutine.
 				/// </summary>
 				IEnumerable<bool> sequence_filter_coroutine() {
-					// F128 is written without an F.Exists check, so it is the one required member
+					// F128 is written without an Core.Exists check, so it is the one required member
 					// of this group. Every element below is written only when its input is
 					// present.
-					current = (object)F.CreateElement(F.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F128", closure.var1_current)))));
+					current = (object)Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 					pos++;
 					yield return true;
-					if ( F.Exists(closure.var2_filter_elements_nodename) ) {
-						current = (object)F.CreateElement(F.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var2_filter_elements_nodename))));
+					if ( Core.Exists(closure.var2_filter_elements_nodename) ) {
+						current = (object)Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 						pos++;
 						yield return true;
 					}
-					if ( F.Exists(closure.var3_filter_elements_nodename) ) {
-						current = (object)F.CreateElement(F.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var3_filter_elements_nodename))));
+					if ( Core.Exists(closure.var3_filter_elements_nodename) ) {
+						current = (object)Core.CreateElement(Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 						pos++;
 						yield return true;
 					}
-					if ( F.Exists(closure.var4_filter_elements_nodename) ) {
+					if ( Core.Exists(closure.var4_filter_elements_nodename) ) {
 						// The date is parsed and written back with DateToString, so the output
 						// carries the normalized date form rather than the source text.
-						current = (object)F.CreateElement(F.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var4_filter_elements_nodename))))));
+						current = (object)Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 						pos++;
 						yield return true;
 					}
-					if ( F.Exists(closure.var5_filter_elements_nodename) ) {
+					if ( Core.Exists(closure.var5_filter_elements_nodename) ) {
 						// The time is parsed and re-serialized in the same way, so only the
 						// normalized time form reaches the output.
-						current = (object)F.CreateElement(F.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var5_filter_elements_nodename))))));
+						current = (object)Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 						pos++;
 						yield return true;
 					}
 					// Stopping with yield break when F623 is absent has the same effect as
 					// guarding it like the fields above. The yields run in the order F128, F127,
 					// F369, F373, F337, F623.
-					if ( !F.Exists(closure.var6_filter_elements_nodename) ) yield break;
-					current = (object)F.CreateElement(F.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var6_filter_elements_nodename))));
+					if ( !Core.Exists(closure.var6_filter_elements_nodename) ) yield break;
+					current = (object)Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 					pos++;
 					yield return true;
 				}
@@ -122,35 +122,35 @@ namespace Mapping {
 				/// The logic of the sequence-filter function is written as a coroutine.
 				/// </summary>
 				IEnumerable<bool> sequence_filter_coroutine() {
-					if ( F.Exists(closure.var1_filter_elements_nodename) ) {
-						current = (object)F.CreateElement(F.CreateQName("F432", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var1_filter_elements_nodename))));
+					if ( Core.Exists(closure.var1_filter_elements_nodename) ) {
+						current = (object)Core.CreateElement(Core.CreateQName("F432", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 						pos++;
 						yield return true;
 					}
-					if ( F.Exists(closure.var2_filter_elements_nodename) ) {
-						current = (object)F.CreateElement(F.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var2_filter_elements_nodename))))));
+					if ( Core.Exists(closure.var2_filter_elements_nodename) ) {
+						current = (object)Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 						pos++;
 						yield return true;
 					}
-					if ( F.Exists(closure.var3_filter_elements_nodename) ) {
-						current = (object)F.CreateElement(F.CreateQName("F176", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var3_filter_elements_nodename))));
+					if ( Core.Exists(closure.var3_filter_elements_nodename) ) {
+						current = (object)Core.CreateElement(Core.CreateQName("F176", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 						pos++;
 						yield return true;
 					}
-					if ( F.Exists(closure.var4_filter_elements_nodename) ) {
-						current = (object)F.CreateElement(F.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var4_filter_elements_nodename))))));
+					if ( Core.Exists(closure.var4_filter_elements_nodename) ) {
+						current = (object)Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 						pos++;
 						yield return true;
 					}
-					if ( F.Exists(closure.var5_filter_elements_nodename) ) {
-						current = (object)F.CreateElement(F.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var5_filter_elements_nodename))));
+					if ( Core.Exists(closure.var5_filter_elements_nodename) ) {
+						current = (object)Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 						pos++;
 						yield return true;
 					}
-					if ( F.Exists(closure.var6_filter_elements_nodename) ) {
+					if ( Core.Exists(closure.var6_filter_elements_nodename) ) {
 						// The amount goes through ParseDecimal and DecimalToString, so it is
 						// written in normalized decimal form rather than as the source text.
-						current = (object)F.CreateElement(F.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var6_filter_elements_nodename))))));
+						current = (object)Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 						pos++;
 						yield return true;
 					}
@@ -236,35 +236,35 @@ namespace Mapping {
 	
 					// This is evaluated once, on the first MoveNext, and every child lookup below
 					// reads from this same node.
-					var1_first = (IMFNode)F.First(closure.var1_filter_elements_nodename);
+					var1_first = (IMFNode)Core.First(closure.var1_filter_elements_nodename);
 	
 					// F98_1 is required and always written. F93, F66, F67, F706 and F98_2 are
 					// written only when present, in that order.
-					current = (object)F.CreateElement(F.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F98_1", var1_first)))));
+					current = (object)Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", var1_first)))));
 					pos++;
 					yield return true;
-					if ( F.Exists(F.FilterElements("F93", var1_first)) ) {
-						current = (object)F.CreateElement(F.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F93", var1_first)))));
+					if ( Core.Exists(Core.FilterElements("F93", var1_first)) ) {
+						current = (object)Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", var1_first)))));
 						pos++;
 						yield return true;
 					}
-					if ( F.Exists(F.FilterElements("F66", var1_first)) ) {
-						current = (object)F.CreateElement(F.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F66", var1_first)))));
+					if ( Core.Exists(Core.FilterElements("F66", var1_first)) ) {
+						current = (object)Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F66", var1_first)))));
 						pos++;
 						yield return true;
 					}
-					if ( F.Exists(F.FilterElements("F67", var1_first)) ) {
-						current = (object)F.CreateElement(F.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F67", var1_first)))));
+					if ( Core.Exists(Core.FilterElements("F67", var1_first)) ) {
+						current = (object)Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F67", var1_first)))));
 						pos++;
 						yield return true;
 					}
-					if ( F.Exists(F.FilterElements("F706", var1_first)) ) {
-						current = (object)F.CreateElement(F.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F706", var1_first)))));
+					if ( Core.Exists(Core.FilterElements("F706", var1_first)) ) {
+						current = (object)Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F706", var1_first)))));
 						pos++;
 						yield return true;
 					}
-					if ( !F.Exists(F.FilterElements("F98_2", var1_first)) ) yield break;
-					current = (object)F.CreateElement(F.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F98_2", var1_first)))));
+					if ( !Core.Exists(Core.FilterElements("F98_2", var1_first)) ) yield break;
+					current = (object)Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_2", var1_first)))));
 					pos++;
 					yield return true;
 				}
@@ -341,23 +341,23 @@ namespace Mapping {
 					IEnumerable var5_filter_elements_nodename = null;
 					IEnumerable var6_filter_elements_nodename = null;
 	
-					current = (object)F.CreateElement(F.CreateQName("LM", "http://www.galtarix.com/2014/edixml"), new seq42_join(closure.var1_first, closure.var2_filter_elements_nodename));
+					current = (object)Core.CreateElement(Core.CreateQName("LM", "http://www.galtarix.com/2014/edixml"), new seq42_join(closure.var1_first, closure.var2_filter_elements_nodename));
 					pos++;
 					yield return true;
 					// The finally below disposes this enumerator both when the loop ends normally
 					// and when the outer enumerator is disposed in the middle of the loop.
-					var4_filter_elements_nodename = F.FilterElements("LQ", closure.var3_current).GetEnumerator();
+					var4_filter_elements_nodename = Core.FilterElements("LQ", closure.var3_current).GetEnumerator();
 					try {
 						while (var4_filter_elements_nodename.MoveNext()) {
-							// Both child sequences are wrapped in F.SequenceCache because
-							// seq43_join reads each of them twice, once through F.Exists and once
-							// through F.First.
-							var5_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F1271", (IMFNode)var4_filter_elements_nodename.Current));
-							var6_filter_elements_nodename = new F.SequenceCache(F.FilterElements("F1270", (IMFNode)var4_filter_elements_nodename.Current));
+							// Both child sequences are wrapped in Core.SequenceCache because
+							// seq43_join reads each of them twice, once through Core.Exists and once
+							// through Core.First.
+							var5_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1271", (IMFNode)var4_filter_elements_nodename.Current));
+							var6_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1270", (IMFNode)var4_filter_elements_nodename.Current));
 							// The arguments go in the order F1270, then F1271, to match
 							// seq43_join, whose first input becomes F1270. Swapping them would
 							// swap the element names on the values.
-							current = (object)F.CreateElement(F.CreateQName("LQ", "http://www.galtarix.com/2014/edixml"), new seq43_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
+							current = (object)Core.CreateElement(Core.CreateQName("LQ", "http://www.galtarix.com/2014/edixml"), new seq43_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
 							pos++;
 							yield return true;
 						}
@@ -437,11 +437,11 @@ namespace Mapping {
 				/// The logic of the sequence-filter function is written as a coroutine.
 				/// </summary>
 				IEnumerable<bool> sequence_filter_coroutine() {
-					current = (object)F.CreateElement(F.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F559", closure.var1_first)))));
+					current = (object)Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F559", closure.var1_first)))));
 					pos++;
 					yield return true;
-					if ( !F.Exists(closure.var2_filter_elements_nodename) ) yield break;
-					current = (object)F.CreateElement(F.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var2_filter_elements_nodename))));
+					if ( !Core.Exists(closure.var2_filter_elements_nodename) ) yield break;
+					current = (object)Core.CreateElement(Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 					pos++;
 					yield return true;
 				}
@@ -512,13 +512,13 @@ namespace Mapping {
 				/// The logic of the sequence-filter function is written as a coroutine.
 				/// </summary>
 				IEnumerable<bool> sequence_filter_coroutine() {
-					if ( F.Exists(closure.var1_filter_elements_nodename) ) {
-						current = (object)F.CreateElement(F.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var1_filter_elements_nodename))));
+					if ( Core.Exists(closure.var1_filter_elements_nodename) ) {
+						current = (object)Core.CreateElement(Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 						pos++;
 						yield return true;
 					}
-					if ( !F.Exists(closure.var2_filter_elements_nodename) ) yield break;
-					current = (object)F.CreateElement(F.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var2_filter_elements_nodename))));
+					if ( !Core.Exists(closure.var2_filter_elements_nodename) ) yield break;
+					current = (object)Core.CreateElement(Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 					pos++;
 					yield return true;
 				}
@@ -589,33 +589,33 @@ namespace Mapping {
 				IEnumerable<bool> sequence_filter_coroutine() {
 					IMFNode var1_first = null;
 	
-					var1_first = (IMFNode)F.First(closure.var1_filter_elements_nodename);
+					var1_first = (IMFNode)Core.First(closure.var1_filter_elements_nodename);
 	
-					current = (object)F.CreateElement(F.CreateQName("F330", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F330", var1_first)))))));
+					current = (object)Core.CreateElement(Core.CreateQName("F330", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F330", var1_first)))))));
 					pos++;
 					yield return true;
-					if ( F.Exists(F.FilterElements("F81", var1_first)) ) {
-						current = (object)F.CreateElement(F.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F81", var1_first)))))));
+					if ( Core.Exists(Core.FilterElements("F81", var1_first)) ) {
+						current = (object)Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F81", var1_first)))))));
 						pos++;
 						yield return true;
 					}
-					if ( F.Exists(F.FilterElements("F355_1", var1_first)) ) {
-						current = (object)F.CreateElement(F.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F355_1", var1_first)))));
+					if ( Core.Exists(Core.FilterElements("F355_1", var1_first)) ) {
+						current = (object)Core.CreateElement(Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_1", var1_first)))));
 						pos++;
 						yield return true;
 					}
-					if ( F.Exists(F.FilterElements("F183", var1_first)) ) {
-						current = (object)F.CreateElement(F.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F183", var1_first)))))));
+					if ( Core.Exists(Core.FilterElements("F183", var1_first)) ) {
+						current = (object)Core.CreateElement(Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F183", var1_first)))))));
 						pos++;
 						yield return true;
 					}
-					if ( F.Exists(F.FilterElements("F355_2", var1_first)) ) {
-						current = (object)F.CreateElement(F.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F355_2", var1_first)))));
+					if ( Core.Exists(Core.FilterElements("F355_2", var1_first)) ) {
+						current = (object)Core.CreateElement(Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_2", var1_first)))));
 						pos++;
 						yield return true;
 					}
-					if ( !F.Exists(F.FilterElements("F398", var1_first)) ) yield break;
-					current = (object)F.CreateElement(F.CreateQName("F398", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F398", var1_first)))))));
+					if ( !Core.Exists(Core.FilterElements("F398", var1_first)) ) yield break;
+					current = (object)Core.CreateElement(Core.CreateQName("F398", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F398", var1_first)))))));
 					pos++;
 					yield return true;
 				}
@@ -686,12 +686,12 @@ namespace Mapping {
 				/// The logic of the sequence-filter function is written as a coroutine.
 				/// </summary>
 				IEnumerable<bool> sequence_filter_coroutine() {
-					current = (object)F.CreateElement(F.CreateQName("F96", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F96", closure.var1_first)))))));
+					current = (object)Core.CreateElement(Core.CreateQName("F96", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F96", closure.var1_first)))))));
 					pos++;
 					yield return true;
-					// No F.Exists check guards this element, unlike the optional fields elsewhere,
+					// No Core.Exists check guards this element, unlike the optional fields elsewhere,
 					// so it is written on every pass.
-					current = (object)F.CreateElement(closure.var2_create_qname, F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F329", closure.var1_first)))));
+					current = (object)Core.CreateElement(closure.var2_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F329", closure.var1_first)))));
 					pos++;
 					yield return true;
 				}

@@ -3,7 +3,7 @@ using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using A = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping
 {
@@ -838,7 +838,7 @@ namespace Mapping
 						{
 							case 1: state = 2;
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6311", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6311",closure.var1_first)))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6311",closure.var1_first)))));
 								pos++; return true;
 							case 2: state = 5;
 							if(!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
@@ -863,7 +863,7 @@ namespace Mapping
 							 return false;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F7383", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++; return true;							
 						}
 					}

@@ -11,7 +11,7 @@ using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 
-using A = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 using System.Data.OleDb;
 using System.Data.Odbc;
 
@@ -71,7 +71,7 @@ namespace Mapping
 							 continue;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F5389", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F5389",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F5389",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 4: state = 7;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1131",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -80,7 +80,7 @@ namespace Mapping
 							 continue;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 7: state = 10;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F3055",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -89,7 +89,7 @@ namespace Mapping
 							 continue;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							// This is the last field, so a missing F5388 ends the sequence with
 							// false instead of continuing. State 0 also makes any later MoveNext
@@ -101,7 +101,7 @@ namespace Mapping
 							 return false;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F5388", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F5388",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F5388",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;							
 						}
 					}
@@ -256,7 +256,7 @@ namespace Mapping
 							// child of var1_first, even when the source lacks one.
 							case 1: state = 2;
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6311", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6311",closure.var1_first)))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6311",closure.var1_first)))));
 								pos++; return true;
 							case 2: state = 5;
 							// C502 is written only when var2 has at least one node. Its content is
@@ -286,7 +286,7 @@ namespace Mapping
 							 return false;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F7383", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++; return true;							
 						}
 					}
@@ -361,7 +361,7 @@ namespace Mapping
 							 continue;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6313", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6313",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6313",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 4: state = 7;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F6321",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -370,7 +370,7 @@ namespace Mapping
 							 continue;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6321", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6321",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6321",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 7: state = 10;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F6155",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -379,7 +379,7 @@ namespace Mapping
 							 continue;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6155", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6155",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6155",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 10: state = 0;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F6154",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -388,7 +388,7 @@ namespace Mapping
 							 return false;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6154", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6154",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6154",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;							
 						}
 					}
@@ -452,7 +452,7 @@ namespace Mapping
 							// F6411 has no Exists check and is always emitted, like F6311 in MEA.
 							case 1: state = 2;
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6411",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6411",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 2: state = 5;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F6314",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -461,7 +461,7 @@ namespace Mapping
 							 continue;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6314", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6314",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6314",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 5: state = 8;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F6162",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -474,7 +474,7 @@ namespace Mapping
 							// and DecimalToString, not the source characters. The text must parse
 							// as a decimal for this step to produce a value.
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6162", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.DecimalToString(A.ParseDecimal(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6162",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6162",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++; return true;
 							case 8: state = 11;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F6152",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -484,7 +484,7 @@ namespace Mapping
 							}
 							// Same decimal round trip as F6162.
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6152", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.DecimalToString(A.ParseDecimal(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6152",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6152",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++; return true;
 							case 11: state = 0;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F6432",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -495,7 +495,7 @@ namespace Mapping
 							// Same decimal round trip. Because this is the last field, a missing
 							// F6432 ends the sequence.
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6432", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.DecimalToString(A.ParseDecimal(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6432",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6432",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++; return true;							
 						}
 					}
@@ -567,7 +567,7 @@ namespace Mapping
 							// F6350 is normalised through a decimal parse, so its text must be
 							// numeric. F6353 below is copied unchanged.
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6350", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.DecimalToString(A.ParseDecimal(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6350",(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C523",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6350",(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C523",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++; return true;
 							case 4: state = 0;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F6353",(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C523",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))
@@ -576,7 +576,7 @@ namespace Mapping
 							 return false;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6353", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6353",(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C523",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6353",(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C523",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++; return true;							
 						}
 					}
@@ -733,7 +733,7 @@ namespace Mapping
 							// Takes the first F6145 child of var1_first even when none exists, so
 							// DIM always carries this element.
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6145", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6145",closure.var1_first)))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6145",closure.var1_first)))));
 								pos++; return true;
 							case 2: state = 0;
 							// C211 gets its content lazily from seq528_join. Its MoveNext is

@@ -3,7 +3,7 @@ using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using A = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 using Mapforce = Dalnezo.Mapforce;
 
 namespace Mapping
@@ -1659,7 +1659,7 @@ namespace Mapping
 							 continue;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F5389", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F5389",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F5389",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 4: state = 7;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1131",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -1668,7 +1668,7 @@ namespace Mapping
 							 continue;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 7: state = 10;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F3055",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -1677,7 +1677,7 @@ namespace Mapping
 							 continue;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 10: state = 0;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F5388",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -1686,7 +1686,7 @@ namespace Mapping
 							 return false;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F5388", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F5388",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F5388",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;							
 						}
 					}
@@ -2496,7 +2496,7 @@ namespace Mapping
 							 continue;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6313", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6313",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6313",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 4: state = 7;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F6321",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -2505,7 +2505,7 @@ namespace Mapping
 							 continue;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6321", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6321",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6321",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 7: state = 10;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F6155",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -2514,7 +2514,7 @@ namespace Mapping
 							 continue;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6155", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6155",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6155",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 10: state = 0;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F6154",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -2523,7 +2523,7 @@ namespace Mapping
 							 return false;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6154", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6154",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6154",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;							
 						}
 					}
@@ -2583,7 +2583,7 @@ namespace Mapping
 						{
 							case 1: state = 2;
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6411",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6411",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 2: state = 5;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F6314",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -2592,7 +2592,7 @@ namespace Mapping
 							 continue;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6314", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6314",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6314",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 5: state = 8;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F6162",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -2601,7 +2601,7 @@ namespace Mapping
 							 continue;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6162", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.DecimalToString(A.ParseDecimal(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6162",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6162",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++; return true;
 							case 8: state = 11;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F6152",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -2610,7 +2610,7 @@ namespace Mapping
 							 continue;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6152", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.DecimalToString(A.ParseDecimal(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6152",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6152",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++; return true;
 							case 11: state = 0;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F6432",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
@@ -2619,7 +2619,7 @@ namespace Mapping
 							 return false;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6432", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.DecimalToString(A.ParseDecimal(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6432",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6432",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++; return true;							
 						}
 					}
@@ -2684,7 +2684,7 @@ namespace Mapping
 							 continue;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6350", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.DecimalToString(A.ParseDecimal(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6350",(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C523",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6350",(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C523",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++; return true;
 							case 4: state = 0;
 							if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F6353",(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C523",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))
@@ -2693,7 +2693,7 @@ namespace Mapping
 							 return false;
 							}
 							current = (Object) Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6353", "http://www.kofax.com/2014/edixml"), 
-								Dalnezo.Functions.Core.Box(A.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6353",(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C523",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6353",(IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C523",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++; return true;							
 						}
 					}

@@ -11,7 +11,7 @@ using System.Linq;
 using System.Xml.XPath;
 using System.Security;
 using System.Windows;
-using Functions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 		public partial class MappingMapToRECORD : TraceProvider
 		{
@@ -37,7 +37,7 @@ using Functions = Dalnezo.Functions.Core;
 								// Its nested fields are then simply left out, because every
 								// seq219_join step except none is guarded by an existence check.
 								state = 2;
-								current = Functions.CreateElement(Functions.CreateQName("C077", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq219_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C077", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq219_join(closure.var1_filter_elements_nodename));
 								pos ++;
 								return true;
 							}
@@ -47,12 +47,12 @@ using Functions = Dalnezo.Functions.Core;
 								// Every optional step sets the next state before testing for
 								// presence, so a missing child falls through with continue to the
 								// next step rather than ending the sequence early.
-								if (!Functions.Exists(Functions.FilterElements("C099", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("C099", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 5;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("C099", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq220_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C099", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq220_join(closure.var1_filter_elements_nodename));
 								pos ++;
 								return true;
 							}
@@ -61,12 +61,12 @@ using Functions = Dalnezo.Functions.Core;
 								state = 8;
 								// The lookup always works on the first node of the input sequence.
 								// Any later nodes in that sequence are never read here.
-								if (!Functions.Exists(Functions.FilterElements("F1050", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F1050", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 8;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1050", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1050", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1050", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1050", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos ++;
 								return true;
 							}
@@ -76,12 +76,12 @@ using Functions = Dalnezo.Functions.Core;
 								// missing F9450 ends the sequence, and a present one is returned
 								// once and then ends it on the following call.
 								state = 0;
-								if (!Functions.Exists(Functions.FilterElements("F9450", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F9450", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 0;
 									return false;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F9450", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F9450", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F9450", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9450", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos ++;
 								return true;
 							}
@@ -162,24 +162,24 @@ using Functions = Dalnezo.Functions.Core;
 							case 1:
 							{
 								state = 4;
-								if (!Functions.Exists(Functions.FilterElements("F1508", (IMFNode)Functions.First(Functions.FilterElements("C077", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F1508", (IMFNode)Core.First(Core.FilterElements("C077", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 4;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1508", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1508", (IMFNode)Functions.First(Functions.FilterElements("C077", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1508", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1508", (IMFNode)Core.First(Core.FilterElements("C077", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
 							case 4:
 							{
 								state = 0;
-								if (!Functions.Exists(Functions.FilterElements("F7008", (IMFNode)Functions.First(Functions.FilterElements("C077", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F7008", (IMFNode)Core.First(Core.FilterElements("C077", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 0;
 									return false;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F7008", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F7008", (IMFNode)Functions.First(Functions.FilterElements("C077", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F7008", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7008", (IMFNode)Core.First(Core.FilterElements("C077", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
@@ -253,43 +253,43 @@ using Functions = Dalnezo.Functions.Core;
 								// NodeToString is given whatever First returns for an empty
 								// sequence, and the element is still emitted.
 								state = 2;
-								current = Functions.CreateElement(Functions.CreateQName("F1516", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1516", (IMFNode)Functions.First(Functions.FilterElements("C099", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1516", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1516", (IMFNode)Core.First(Core.FilterElements("C099", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
 							case 2:
 							{
 								state = 5;
-								if (!Functions.Exists(Functions.FilterElements("F1056", (IMFNode)Functions.First(Functions.FilterElements("C099", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F1056", (IMFNode)Core.First(Core.FilterElements("C099", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 5;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1056", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1056", (IMFNode)Functions.First(Functions.FilterElements("C099", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1056", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1056", (IMFNode)Core.First(Core.FilterElements("C099", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
 							case 5:
 							{
 								state = 8;
-								if (!Functions.Exists(Functions.FilterElements("F1503", (IMFNode)Functions.First(Functions.FilterElements("C099", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F1503", (IMFNode)Core.First(Core.FilterElements("C099", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 8;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1503", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1503", (IMFNode)Functions.First(Functions.FilterElements("C099", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1503", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1503", (IMFNode)Core.First(Core.FilterElements("C099", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
 							case 8:
 							{
 								state = 0;
-								if (!Functions.Exists(Functions.FilterElements("F1502", (IMFNode)Functions.First(Functions.FilterElements("C099", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F1502", (IMFNode)Core.First(Core.FilterElements("C099", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 0;
 									return false;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1502", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1502", (IMFNode)Functions.First(Functions.FilterElements("C099", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1502", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1502", (IMFNode)Core.First(Core.FilterElements("C099", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
@@ -366,55 +366,55 @@ using Functions = Dalnezo.Functions.Core;
 							case 1:
 							{
 								state = 2;
-								current = Functions.CreateElement(Functions.CreateQName("F3035", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3035", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3035", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3035", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos ++;
 								return true;
 							}
 							case 2:
 							{
 								state = 5;
-								if (!Functions.Exists(Functions.FilterElements("C206", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("C206", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 5;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("C206", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq222_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C206", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq222_join(closure.var1_filter_elements_nodename));
 								pos ++;
 								return true;
 							}
 							case 5:
 							{
 								state = 8;
-								if (!Functions.Exists(Functions.FilterElements("C082", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("C082", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 8;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("C082", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq223_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C082", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq223_join(closure.var1_filter_elements_nodename));
 								pos ++;
 								return true;
 							}
 							case 8:
 							{
 								state = 11;
-								if (!Functions.Exists(Functions.FilterElements("F3403", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F3403", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 11;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F3403", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3403", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3403", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3403", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos ++;
 								return true;
 							}
 							case 11:
 							{
 								state = 14;
-								if (!Functions.Exists(Functions.FilterElements("F3397", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F3397", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 14;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F3397", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3397", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3397", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3397", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos ++;
 								return true;
 							}
@@ -424,7 +424,7 @@ using Functions = Dalnezo.Functions.Core;
 								// The C816 node set is read only once, here, and the enumerator is
 								// stored. State 15 then loops over it without running the query
 								// again.
-								var2_filter_elements_nodename = Functions.FilterElements("C816", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("C816", (IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 								continue;
 							}
 							case 15:
@@ -440,7 +440,7 @@ using Functions = Dalnezo.Functions.Core;
 								}
 								// Each C816 is passed to seq224_join as its own node. Its fields
 								// are read from that occurrence, not from the first C816.
-								current = Functions.CreateElement(Functions.CreateQName("C816", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq224_join((IMFNode)var2_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("C816", "http://www.galtarix.com/2014/edixml"), new MappingMapToRECORD.seq224_join((IMFNode)var2_filter_elements_nodename.Current));
 								pos ++;
 								return true;
 							}
@@ -452,12 +452,12 @@ using Functions = Dalnezo.Functions.Core;
 								// right after.
 								MFEnumerator.Dispose(var2_filter_elements_nodename);
 								var2_filter_elements_nodename = null;
-								if (!Functions.Exists(Functions.FilterElements("F1229", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F1229", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 0;
 									return false;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1229", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1229", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1229", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1229", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos ++;
 								return true;
 							}
@@ -541,31 +541,31 @@ using Functions = Dalnezo.Functions.Core;
 							case 1:
 							{
 								state = 2;
-								current = Functions.CreateElement(Functions.CreateQName("F7402", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F7402", (IMFNode)Functions.First(Functions.FilterElements("C206", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F7402", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7402", (IMFNode)Core.First(Core.FilterElements("C206", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
 							case 2:
 							{
 								state = 5;
-								if (!Functions.Exists(Functions.FilterElements("F7405", (IMFNode)Functions.First(Functions.FilterElements("C206", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F7405", (IMFNode)Core.First(Core.FilterElements("C206", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 5;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F7405", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F7405", (IMFNode)Functions.First(Functions.FilterElements("C206", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F7405", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7405", (IMFNode)Core.First(Core.FilterElements("C206", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
 							case 5:
 							{
 								state = 0;
-								if (!Functions.Exists(Functions.FilterElements("F4405", (IMFNode)Functions.First(Functions.FilterElements("C206", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F4405", (IMFNode)Core.First(Core.FilterElements("C206", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 0;
 									return false;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F4405", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F4405", (IMFNode)Functions.First(Functions.FilterElements("C206", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F4405", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4405", (IMFNode)Core.First(Core.FilterElements("C206", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
@@ -636,31 +636,31 @@ using Functions = Dalnezo.Functions.Core;
 							case 1:
 							{
 								state = 2;
-								current = Functions.CreateElement(Functions.CreateQName("F3039", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3039", (IMFNode)Functions.First(Functions.FilterElements("C082", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F3039", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3039", (IMFNode)Core.First(Core.FilterElements("C082", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
 							case 2:
 							{
 								state = 5;
-								if (!Functions.Exists(Functions.FilterElements("F1131", (IMFNode)Functions.First(Functions.FilterElements("C082", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C082", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 5;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1131", (IMFNode)Functions.First(Functions.FilterElements("C082", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C082", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
 							case 5:
 							{
 								state = 0;
-								if (!Functions.Exists(Functions.FilterElements("F3055", (IMFNode)Functions.First(Functions.FilterElements("C082", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C082", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 0;
 									return false;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3055", (IMFNode)Functions.First(Functions.FilterElements("C082", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C082", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos ++;
 								return true;
 							}
@@ -731,43 +731,43 @@ using Functions = Dalnezo.Functions.Core;
 							case 1:
 							{
 								state = 2;
-								current = Functions.CreateElement(Functions.CreateQName("F3405", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3405", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F3405", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3405", closure.var1_current)))));
 								pos ++;
 								return true;
 							}
 							case 2:
 							{
 								state = 5;
-								if (!Functions.Exists(Functions.FilterElements("F3398", closure.var1_current)))
+								if (!Core.Exists(Core.FilterElements("F3398", closure.var1_current)))
 								{
 									state = 5;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F3398", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3398", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F3398", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3398", closure.var1_current)))));
 								pos ++;
 								return true;
 							}
 							case 5:
 							{
 								state = 8;
-								if (!Functions.Exists(Functions.FilterElements("F3401", closure.var1_current)))
+								if (!Core.Exists(Core.FilterElements("F3401", closure.var1_current)))
 								{
 									state = 8;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F3401", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3401", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F3401", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3401", closure.var1_current)))));
 								pos ++;
 								return true;
 							}
 							case 8:
 							{
 								state = 0;
-								if (!Functions.Exists(Functions.FilterElements("F3295", closure.var1_current)))
+								if (!Core.Exists(Core.FilterElements("F3295", closure.var1_current)))
 								{
 									state = 0;
 									return false;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F3295", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F3295", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F3295", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3295", closure.var1_current)))));
 								pos ++;
 								return true;
 							}
@@ -843,7 +843,7 @@ using Functions = Dalnezo.Functions.Core;
 							case 1:
 							{
 								state = 2;
-								current = Functions.CreateElement(Functions.CreateQName("F2005", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F2005", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F2005", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F2005", closure.var1_first)))));
 								pos ++;
 								return true;
 							}
@@ -853,24 +853,24 @@ using Functions = Dalnezo.Functions.Core;
 								// When the sequence passed in is empty, F2380 is left out and the
 								// next step still runs. Only the first node is turned into text,
 								// so extra matches are ignored.
-								if (!Functions.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 5;
 									continue;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F2380", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F2380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos ++;
 								return true;
 							}
 							case 5:
 							{
 								state = 0;
-								if (!Functions.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F2379", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F2379", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos ++;
 								return true;
 							}
