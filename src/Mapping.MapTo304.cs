@@ -4,7 +4,7 @@ using System.Xml.XPath;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
-using AF = Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {

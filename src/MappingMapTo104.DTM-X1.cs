@@ -1,6 +1,6 @@
 namespace Mapping {
 	using Functions = Dalnezo.Functions;
-	using CoreFunctions = Dalnezo.CoreTypes;
+	using CoreTypes = Dalnezo.CoreTypes;
 	
 	
 	/// <summary>
@@ -23,7 +23,7 @@ namespace Mapping {
 							state = 2;
 							// The first field is emitted without an Exists check, so this group
 							// always yields it on the first call.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 						case 2:
@@ -33,20 +33,20 @@ namespace Mapping {
 							if (!Functions.Core.Exists(Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 5; goto case 5; }
 							// The text is parsed as a date and written out again, so the output
 							// holds the library's date form rather than the raw input text.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.DateToString(CoreFunctions.ParseDate(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 						case 5:
 							state = 8;
 							if (!Functions.Core.Exists(Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 8; goto case 8; }
 							// Same parse-and-format round trip, for a time value.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.TimeToString(CoreFunctions.ParseTime(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 						case 8:
 							state = 11;
 							if (!Functions.Core.Exists(Functions.Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 11; goto case 11; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 						case 11:
@@ -54,13 +54,13 @@ namespace Mapping {
 							if (!Functions.Core.Exists(Functions.Core.FilterElements("F624", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 14; goto case 14; }
 							// Amounts go through ParseDecimal and DecimalToString instead of being
 							// copied as text.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.DecimalToString(CoreFunctions.ParseDecimal(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F624", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F624", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 						case 14:
 							state = 17;
 							if (!Functions.Core.Exists(Functions.Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 17; goto case 17; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 						case 17:
@@ -68,7 +68,7 @@ namespace Mapping {
 							// or not, the next call ends the sequence.
 							state = 0;
 							if (!Functions.Core.Exists(Functions.Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 0; return false; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 					}
@@ -144,7 +144,7 @@ namespace Mapping {
 					case 1:
 						state = 2;
 						// Required field, emitted without an existence check.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						++pos;
 						return true;
 					case 2:
@@ -152,13 +152,13 @@ namespace Mapping {
 						if (!Functions.Core.Exists(Functions.Core.FilterElements("F14", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 5; goto case 5; }
 						// Optional decimal. When F14 is absent the enumerator moves straight on to
 						// F74 in the same call.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F14", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.DecimalToString(CoreFunctions.ParseDecimal(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F14", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F14", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F14", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						++pos;
 						return true;
 					case 5:
 						state = 8;
 						if (!Functions.Core.Exists(Functions.Core.FilterElements("F74", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 8; goto case 8; }
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F74", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.DecimalToString(CoreFunctions.ParseDecimal(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F74", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F74", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F74", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						++pos;
 						return true;
 					case 8:
@@ -166,49 +166,49 @@ namespace Mapping {
 						// F122_1 and F122_2 are separate source elements, each copied only when
 						// present.
 						if (!Functions.Core.Exists(Functions.Core.FilterElements("F122_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 11; goto case 11; }
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F122_1", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F122_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F122_1", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F122_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						++pos;
 						return true;
 					case 11:
 						state = 14;
 						if (!Functions.Core.Exists(Functions.Core.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 14; goto case 14; }
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						++pos;
 						return true;
 					case 14:
 						state = 17;
 						if (!Functions.Core.Exists(Functions.Core.FilterElements("F61", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 17; goto case 17; }
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F61", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F61", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F61", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F61", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						++pos;
 						return true;
 					case 17:
 						state = 20;
 						if (!Functions.Core.Exists(Functions.Core.FilterElements("F122_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 20; goto case 20; }
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F122_2", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F122_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F122_2", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F122_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						++pos;
 						return true;
 					case 20:
 						state = 23;
 						if (!Functions.Core.Exists(Functions.Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 23; goto case 23; }
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.DecimalToString(CoreFunctions.ParseDecimal(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						++pos;
 						return true;
 					case 23:
 						state = 26;
 						if (!Functions.Core.Exists(Functions.Core.FilterElements("F1004_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 26; goto case 26; }
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1004_1", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1004_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1004_1", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1004_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						++pos;
 						return true;
 					case 26:
 						state = 29;
 						if (!Functions.Core.Exists(Functions.Core.FilterElements("F954_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 29; goto case 29; }
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954_1", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.DecimalToString(CoreFunctions.ParseDecimal(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F954_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954_1", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F954_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						++pos;
 						return true;
 					case 29:
 						state = 32;
 						if (!Functions.Core.Exists(Functions.Core.FilterElements("F1004_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 32; goto case 32; }
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1004_2", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1004_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1004_2", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1004_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						++pos;
 						return true;
 					case 32:
@@ -216,7 +216,7 @@ namespace Mapping {
 						// Same end rule as the other joins: state 0 is set first, so the sequence
 						// stops after this field either way.
 						if (!Functions.Core.Exists(Functions.Core.FilterElements("F954_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 0; return false; }
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954_2", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.DecimalToString(CoreFunctions.ParseDecimal(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F954_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954_2", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F954_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						++pos;
 						return true;
 					}
@@ -265,13 +265,13 @@ namespace Mapping {
 					switch (state) {
 					case 1:
 						state = 2;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F100_1", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F100_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F100_1", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F100_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						++pos;
 						return true;
 					case 2:
 						state = 5;
 						if (!Functions.Core.Exists(Functions.Core.FilterElements("F280", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 5; goto case 5; }
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F280", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.DecimalToString(CoreFunctions.ParseDecimal(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F280", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F280", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F280", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						++pos;
 						return true;
 					case 5:
@@ -279,7 +279,7 @@ namespace Mapping {
 						// F100_2.
 						state = 0;
 						if (!Functions.Core.Exists(Functions.Core.FilterElements("F100_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 0; return false; }
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F100_2", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreFunctions.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F100_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F100_2", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F100_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						++pos;
 						return true;
 					}

@@ -5,7 +5,7 @@ using System.Web;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using DalnezoCoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping {
 public partial class MappingMapTo104: Dalnezo.TraceProvider {
@@ -24,27 +24,27 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 						case 1:
 							state = 2;
 							current = 
-								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F479", "http://www.galtarix.com/2014/edixml"),
-									DalnezoCoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename)))))
+								Core.CreateElement(
+									Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
 							return true;
 						case 2:
 							state = 3;
 							current = 
-								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F142", "http://www.galtarix.com/2014/edixml"),
-									DalnezoCoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename)))))
+								Core.CreateElement(
+									Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
 							return true;
 						case 3:
 							state = 4;
 							current = 
-								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F124", "http://www.galtarix.com/2014/edixml"),
-									DalnezoCoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename)))))
+								Core.CreateElement(
+									Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
 							return true;
@@ -53,18 +53,18 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 						case 4:
 							state = 5;
 							current = 
-								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
-									DalnezoCoreFunctions.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename)))))))
+								Core.CreateElement(
+									Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 								);
 							pos++;
 							return true;
 						case 5:
 							state = 6;
 							current = 
-								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
-									DalnezoCoreFunctions.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename)))))))
+								Core.CreateElement(
+									Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 								);
 							pos++;
 							return true;
@@ -73,27 +73,27 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 						case 6:
 							state = 7;
 							current = 
-								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F28", "http://www.galtarix.com/2014/edixml"),
-									DalnezoCoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename)))))))
+								Core.CreateElement(
+									Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 								);
 							pos++;
 							return true;
 						case 7:
 							state = 8;
 							current = 
-								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F455", "http://www.galtarix.com/2014/edixml"),
-									DalnezoCoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename)))))
+								Core.CreateElement(
+									Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
 							return true;
 						case 8:
 							state = 0;
 							current = 
-								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F480", "http://www.galtarix.com/2014/edixml"),
-									DalnezoCoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename)))))
+								Core.CreateElement(
+									Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
 							return true;
@@ -244,8 +244,8 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 						case 1:
 							state = 2;
 							current = 
-								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("ST", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateElement(
+									Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"),
 									new MappingMapTo104.seq7_seq_(closure.var1_first, closure.var2_create_qname)
 								);
 							pos++;
@@ -253,7 +253,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 						case 2:
 							state = 3;
 							current = 
-								DalnezoCoreFunctions.CreateElement(
+								Core.CreateElement(
 									closure.var3_create_qname,
 									new MappingMapTo104.seq8_join(closure.var4_create_qname, closure.var5_first, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename)
 								);
@@ -264,14 +264,14 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 						// exactly one N2 is yielded, even if the filter matches more than one
 						// element; seq9_map receives the whole sequence.
 						case 3:
-							if (!DalnezoCoreFunctions.Exists(closure.var11_filter_elements_nodename))
+							if (!Core.Exists(closure.var11_filter_elements_nodename))
 								state = 6;
 							else {
 								state = 4;
 							
 								current = 
-									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("N2", "http://www.galtarix.com/2014/edixml"),
+									Core.CreateElement(
+										Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq9_map(closure.var11_filter_elements_nodename)
 									);
 								pos++;
@@ -287,14 +287,14 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							state = 6;
 							break;
 						case 6:
-							if (!DalnezoCoreFunctions.Exists(closure.var12_filter_elements_nodename))
+							if (!Core.Exists(closure.var12_filter_elements_nodename))
 								state = 9;
 							else {
 								state = 7;
 							
 								current = 
-									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("N3", "http://www.galtarix.com/2014/edixml"),
+									Core.CreateElement(
+										Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq10_map(closure.var12_filter_elements_nodename)
 									);
 								pos++;
@@ -308,14 +308,14 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							state = 9;
 							break;
 						case 9:
-							if (!DalnezoCoreFunctions.Exists(closure.var13_filter_elements_nodename))
+							if (!Core.Exists(closure.var13_filter_elements_nodename))
 								state = 12;
 							else {
 								state = 10;
 							
 								current = 
-									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("N4", "http://www.galtarix.com/2014/edixml"),
+									Core.CreateElement(
+										Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq11_join(closure.var13_filter_elements_nodename)
 									);
 								pos++;
@@ -333,7 +333,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 						// N9 on the following call.
 						case 12:
 							state = 13;
-							var15_filter_elements_nodename = DalnezoCoreFunctions.FilterElements("N9", closure.var14_current).GetEnumerator();
+							var15_filter_elements_nodename = Core.FilterElements("N9", closure.var14_current).GetEnumerator();
 							break;
 						// state stays 13 so the next call advances the same enumerator. One N9 is
 						// yielded for each input N9, and none when the input has none.
@@ -347,15 +347,15 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 								// can read each one more than once without filtering the input N9
 								// again. Note the argument order: F623 (var18) is passed last,
 								// after F373 and F337.
-								var16_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-								var17_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F369", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-								var18_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-								var19_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-								var20_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F369", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
 								
 								current = 
-									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("N9", "http://www.galtarix.com/2014/edixml"),
+									Core.CreateElement(
+										Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq12_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename, var18_filter_elements_nodename)
 									);
 								pos++;
@@ -372,14 +372,14 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							var15_filter_elements_nodename = null;
 							break;
 						case 18:
-							if (!DalnezoCoreFunctions.Exists(closure.var21_filter_elements_nodename))
+							if (!Core.Exists(closure.var21_filter_elements_nodename))
 								state = 21;
 							else {
 								state = 19;
 							
 								current = 
-									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("PER", "http://www.galtarix.com/2014/edixml"),
+									Core.CreateElement(
+										Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq13_join(closure.var21_filter_elements_nodename)
 									);
 								pos++;
@@ -393,14 +393,14 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							state = 21;
 							break;
 						case 21:
-							if (!DalnezoCoreFunctions.Exists(closure.var22_filter_elements_nodename))
+							if (!Core.Exists(closure.var22_filter_elements_nodename))
 								state = 24;
 							else {
 								state = 22;
 							
 								current = 
-									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("P1", "http://www.galtarix.com/2014/edixml"),
+									Core.CreateElement(
+										Core.CreateQName("P1", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq14_join(closure.var22_filter_elements_nodename)
 									);
 								pos++;
@@ -414,14 +414,14 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							state = 24;
 							break;
 						case 24:
-							if (!DalnezoCoreFunctions.Exists(closure.var23_filter_elements_nodename))
+							if (!Core.Exists(closure.var23_filter_elements_nodename))
 								state = 27;
 							else {
 								state = 25;
 							
 								current = 
-									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("G47", "http://www.galtarix.com/2014/edixml"),
+									Core.CreateElement(
+										Core.CreateQName("G47", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq15_seq_(closure.var23_filter_elements_nodename)
 									);
 								pos++;
@@ -435,14 +435,14 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							state = 27;
 							break;
 						case 27:
-							if (!DalnezoCoreFunctions.Exists(closure.var24_filter_elements_nodename))
+							if (!Core.Exists(closure.var24_filter_elements_nodename))
 								state = 30;
 							else {
 								state = 28;
 							
 								current = 
-									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("F9", "http://www.galtarix.com/2014/edixml"),
+									Core.CreateElement(
+										Core.CreateQName("F9", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq16_join(closure.var24_filter_elements_nodename)
 									);
 								pos++;
@@ -459,7 +459,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 						// enumerator in a field between calls.
 						case 30:
 							state = 31;
-							var25_filter_elements_nodename = DalnezoCoreFunctions.FilterElements("LoopFOB", closure.var14_current).GetEnumerator();
+							var25_filter_elements_nodename = Core.FilterElements("LoopFOB", closure.var14_current).GetEnumerator();
 							break;
 						case 31:
 							if (!var25_filter_elements_nodename.MoveNext())
@@ -467,48 +467,48 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							else {
 								state = 31;
 							
-								var26_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("M1", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
-								var27_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("C3", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
+								var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("M1", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
+								var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C3", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
 								// The F146 QName is built again for every loop iteration and then
 								// passed to seq17_join.
-								var28_create_qname = DalnezoCoreFunctions.CreateQName("F146", "http://www.galtarix.com/2014/edixml");
-								var29_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("H3", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
-								var30_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("X1", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
-								var31_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("H2", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
-								var32_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("X2", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
-								var33_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("H1", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
-								var34_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("DTM", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
+								var28_create_qname = Core.CreateQName("F146", "http://www.galtarix.com/2014/edixml");
+								var29_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("H3", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
+								var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("X1", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
+								var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("H2", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
+								var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("X2", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
+								var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("H1", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
+								var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("DTM", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
 								// Only the first FOB and the first SL1 in each loop are used.
 								// Every F-field below is filtered from one of those two nodes, so
 								// any later FOB or SL1 in the same loop is ignored. If a loop has
 								// no FOB or no SL1, First returns no node, and the filters on that
 								// node receive it as it is.
-								var35_first = (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("FOB", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
-								var36_first = (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("SL1", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
-								var37_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F284_2", var36_first));
-								var38_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F22", var36_first));
-								var39_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F335", var35_first));
-								var40_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F171", var36_first));
-								var41_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F352_3", var35_first));
-								var42_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F309_2", var35_first));
-								var43_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F334", var35_first));
-								var44_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F54", var35_first));
-								var45_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F146", var36_first));
-								var46_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F320", var36_first));
-								var47_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F309_1", var35_first));
-								var48_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F352_1", var35_first));
-								var49_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F352_2", var35_first));
-								var50_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F210", var36_first));
-								var51_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F982", var36_first));
-								var52_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F373", var36_first));
+								var35_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FOB", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
+								var36_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SL1", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
+								var37_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F284_2", var36_first));
+								var38_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F22", var36_first));
+								var39_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F335", var35_first));
+								var40_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F171", var36_first));
+								var41_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352_3", var35_first));
+								var42_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F309_2", var35_first));
+								var43_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F334", var35_first));
+								var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F54", var35_first));
+								var45_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F146", var36_first));
+								var46_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F320", var36_first));
+								var47_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F309_1", var35_first));
+								var48_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352_1", var35_first));
+								var49_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352_2", var35_first));
+								var50_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F210", var36_first));
+								var51_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F982", var36_first));
+								var52_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", var36_first));
 								
 								// seq17_join takes its arguments by position and in no particular
 								// grouping. FOB and SL1 fields are mixed together, and the two
 								// QNames from the enclosing closure come last. Any edit here has
 								// to match that constructor's parameter order exactly.
 								current = 
-									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("LoopFOB", "http://www.galtarix.com/2014/edixml"),
+									Core.CreateElement(
+										Core.CreateQName("LoopFOB", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq17_join(var28_create_qname, var35_first, var47_filter_elements_nodename, var48_filter_elements_nodename, var43_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var49_filter_elements_nodename, var44_filter_elements_nodename, var41_filter_elements_nodename, var36_first, var40_filter_elements_nodename, var38_filter_elements_nodename, var46_filter_elements_nodename, var52_filter_elements_nodename, var37_filter_elements_nodename, var45_filter_elements_nodename, var51_filter_elements_nodename, var50_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var33_filter_elements_nodename, var31_filter_elements_nodename, var29_filter_elements_nodename, var34_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, closure.var3_create_qname, closure.var4_create_qname)
 									);
 								pos++;
@@ -523,14 +523,14 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 						// Both branches set state to 34, so this segment does not need the extra
 						// pass-through states. At most one L3 is yielded.
 						case 33:
-							if (!DalnezoCoreFunctions.Exists(closure.var53_filter_elements_nodename))
+							if (!Core.Exists(closure.var53_filter_elements_nodename))
 								state = 34;
 							else {
 								state = 34;
 							
 								current = 
-									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("L3", "http://www.galtarix.com/2014/edixml"),
+									Core.CreateElement(
+										Core.CreateQName("L3", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq44_join(closure.var53_filter_elements_nodename)
 									);
 								pos++;
@@ -541,7 +541,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 						// input order.
 						case 34:
 							state = 35;
-							var54_filter_elements_nodename = DalnezoCoreFunctions.FilterElements("NTE", closure.var14_current).GetEnumerator();
+							var54_filter_elements_nodename = Core.FilterElements("NTE", closure.var14_current).GetEnumerator();
 							break;
 						case 35:
 							if (!var54_filter_elements_nodename.MoveNext())
@@ -549,11 +549,11 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							else {
 								state = 35;
 							
-								var55_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("F363", (Dalnezo.Mapforce.IMFNode)var54_filter_elements_nodename.Current));
+								var55_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F363", (Dalnezo.Mapforce.IMFNode)var54_filter_elements_nodename.Current));
 								
 								current = 
-									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"),
+									Core.CreateElement(
+										Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq45_join(var55_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var54_filter_elements_nodename.Current)
 									);
 								pos++;
@@ -571,8 +571,8 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 						case 37:
 							state = 0;
 							current = 
-								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("SE", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateElement(
+									Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"),
 									new MappingMapTo104.seq46_seq_(closure.var56_first, closure.var2_create_qname)
 								);
 							pos++;
@@ -634,18 +634,18 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 						case 1:
 							state = 2;
 							current = 
-								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F143", "http://www.galtarix.com/2014/edixml"),
-									DalnezoCoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F143", closure.var1_first))))
+								Core.CreateElement(
+									Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F143", closure.var1_first))))
 								);
 							pos++;
 							return true;
 						case 2:
 							state = 3;
 							current = 
-								DalnezoCoreFunctions.CreateElement(
+								Core.CreateElement(
 									closure.var2_create_qname,
-									DalnezoCoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F329", closure.var1_first))))
+									Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F329", closure.var1_first))))
 								);
 							pos++;
 							return true;

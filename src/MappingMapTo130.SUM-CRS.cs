@@ -6,8 +6,8 @@ using Dalnezo; // runtime library
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using f = Dalnezo.Functions;
-using c = Dalnezo.CoreTypes;
+using Functions = Dalnezo.Functions;
+using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping
 {
@@ -35,17 +35,17 @@ namespace Mapping
 								// Every field is optional in the output; an element is written
 								// only when the source has at least one matching node, and only
 								// the first match is used.
-								if (f.Core.Exists(closure.var1_filter_elements_nodename))
+								if (Functions.Core.Exists(closure.var1_filter_elements_nodename))
 									return Emit(TextElement("F1141", closure.var1_filter_elements_nodename));
 								break;
 							case 4:
 								state = 7;
-								if (f.Core.Exists(closure.var2_filter_elements_nodename))
+								if (Functions.Core.Exists(closure.var2_filter_elements_nodename))
 									return Emit(TextElement("F1142", closure.var2_filter_elements_nodename));
 								break;
 							case 7:
 								state = 10;
-								if (f.Core.Exists(closure.var3_filter_elements_nodename))
+								if (Functions.Core.Exists(closure.var3_filter_elements_nodename))
 									return Emit(TextElement("F1073_1", closure.var3_filter_elements_nodename));
 								break;
 							case 10:
@@ -54,72 +54,72 @@ namespace Mapping
 								// written again in normalised form, so the text of the output can
 								// differ from the source; text that is not a decimal makes the
 								// parse fail for the whole record.
-								if (f.Core.Exists(closure.var4_filter_elements_nodename))
+								if (Functions.Core.Exists(closure.var4_filter_elements_nodename))
 									return Emit(DecimalElement("F380_1", closure.var4_filter_elements_nodename));
 								break;
 							case 13:
 								state = 16;
-								if (f.Core.Exists(closure.var5_filter_elements_nodename))
+								if (Functions.Core.Exists(closure.var5_filter_elements_nodename))
 									return Emit(DecimalElement("F380_2", closure.var5_filter_elements_nodename));
 								break;
 							case 16:
 								state = 19;
-								if (f.Core.Exists(closure.var6_filter_elements_nodename))
+								if (Functions.Core.Exists(closure.var6_filter_elements_nodename))
 									return Emit(DecimalElement("F380_3", closure.var6_filter_elements_nodename));
 								break;
 							case 19:
 								state = 22;
-								if (f.Core.Exists(closure.var7_filter_elements_nodename))
+								if (Functions.Core.Exists(closure.var7_filter_elements_nodename))
 									return Emit(DecimalElement("F740", closure.var7_filter_elements_nodename));
 								break;
 							case 22:
 								state = 25;
-								if (f.Core.Exists(closure.var8_filter_elements_nodename))
+								if (Functions.Core.Exists(closure.var8_filter_elements_nodename))
 									return Emit(DecimalElement("F741", closure.var8_filter_elements_nodename));
 								break;
 							case 25:
 								state = 28;
-								if (f.Core.Exists(closure.var9_filter_elements_nodename))
+								if (Functions.Core.Exists(closure.var9_filter_elements_nodename))
 									return Emit(DecimalElement("F1144", closure.var9_filter_elements_nodename));
 								break;
 							case 28:
 								state = 31;
-								if (f.Core.Exists(closure.var10_filter_elements_nodename))
+								if (Functions.Core.Exists(closure.var10_filter_elements_nodename))
 									return Emit(TextElement("F1073_2", closure.var10_filter_elements_nodename));
 								break;
 							case 31:
 								state = 34;
-								if (f.Core.Exists(closure.var11_filter_elements_nodename))
+								if (Functions.Core.Exists(closure.var11_filter_elements_nodename))
 									return Emit(DecimalElement("F1145", closure.var11_filter_elements_nodename));
 								break;
 							case 34:
 								state = 37;
-								if (f.Core.Exists(closure.var12_filter_elements_nodename))
+								if (Functions.Core.Exists(closure.var12_filter_elements_nodename))
 									return Emit(DecimalElement("F380_4", closure.var12_filter_elements_nodename));
 								break;
 							case 37:
 								state = 40;
-								if (f.Core.Exists(closure.var13_filter_elements_nodename))
+								if (Functions.Core.Exists(closure.var13_filter_elements_nodename))
 									return Emit(TextElement("F1250", closure.var13_filter_elements_nodename));
 								break;
 							case 40:
 								state = 43;
-								if (f.Core.Exists(closure.var14_filter_elements_nodename))
+								if (Functions.Core.Exists(closure.var14_filter_elements_nodename))
 									return Emit(TextElement("F1251", closure.var14_filter_elements_nodename));
 								break;
 							case 43:
 								state = 46;
-								if (f.Core.Exists(closure.var15_filter_elements_nodename))
+								if (Functions.Core.Exists(closure.var15_filter_elements_nodename))
 									return Emit(DecimalElement("F380_5", closure.var15_filter_elements_nodename));
 								break;
 							case 46:
 								state = 49;
-								if (f.Core.Exists(closure.var16_filter_elements_nodename))
+								if (Functions.Core.Exists(closure.var16_filter_elements_nodename))
 									return Emit(DecimalElement("F380_6", closure.var16_filter_elements_nodename));
 								break;
 							case 49:
 								state = 0;
-								if (f.Core.Exists(closure.var17_filter_elements_nodename))
+								if (Functions.Core.Exists(closure.var17_filter_elements_nodename))
 									return Emit(DecimalElement("F380_7", closure.var17_filter_elements_nodename));
 								break;
 						}
@@ -146,14 +146,14 @@ namespace Mapping
 				{
 					// Copies the first node's string value as is, with no numeric handling, into
 					// an element in the EDI XML namespace.
-					return f.Core.CreateElement(f.Core.CreateQName(localName, EdiXmlNamespace), f.Core.Box(c.NodeToString((IMFNode) f.Core.First(nodes))));
+					return Functions.Core.CreateElement(Functions.Core.CreateQName(localName, EdiXmlNamespace), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(nodes))));
 				}
 
 				private static object DecimalElement(string localName, System.Collections.IEnumerable nodes)
 				{
 					// Same as TextElement, but round-trips the value through a decimal parse so
 					// that numeric fields come out in one uniform form.
-					return f.Core.CreateElement(f.Core.CreateQName(localName, EdiXmlNamespace), f.Core.Box(c.DecimalToString(c.ParseDecimal(c.NodeToString((IMFNode) f.Core.First(nodes))))));
+					return Functions.Core.CreateElement(Functions.Core.CreateQName(localName, EdiXmlNamespace), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(nodes))))));
 				}
 			}
 		}
@@ -217,15 +217,15 @@ namespace Mapping
 						{
 							case 1:
 								state = 4;
-								if (f.Core.Exists(closure.var1_filter_elements_nodename))
-									return Emit(f.Core.CreateElement(f.Core.CreateQName("F363", EdiXmlNamespace), f.Core.Box(c.NodeToString((IMFNode) f.Core.First(closure.var1_filter_elements_nodename)))));
+								if (Functions.Core.Exists(closure.var1_filter_elements_nodename))
+									return Emit(Functions.Core.CreateElement(Functions.Core.CreateQName("F363", EdiXmlNamespace), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename)))));
 								break;
 							case 4:
 								state = 0;
 								// F3 is emitted with no existence check, so a source record
 								// without an F3 child cannot be mapped here; First has no node to
 								// give.
-								return Emit(f.Core.CreateElement(f.Core.CreateQName("F3", EdiXmlNamespace), f.Core.Box(c.NodeToString((IMFNode) f.Core.First(f.Core.FilterElements("F3", closure.var2_current))))));
+								return Emit(Functions.Core.CreateElement(Functions.Core.CreateQName("F3", EdiXmlNamespace), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F3", closure.var2_current))))));
 						}
 					}
 					return false;
@@ -315,12 +315,12 @@ namespace Mapping
 								state = 2;
 								// The CRS element is always written first, even when the source
 								// has no other children.
-								return Emit(f.Core.CreateElement(f.Core.CreateQName("CRS", EdiXmlNamespace), new seq76_join(closure.var1_current, closure.var2_create_qname)));
+								return Emit(Functions.Core.CreateElement(Functions.Core.CreateQName("CRS", EdiXmlNamespace), new seq76_join(closure.var1_current, closure.var2_create_qname)));
 							case 2:
 								state = 3;
 								// The enumerator is held in a field so the loop in state 3 can
 								// resume from the next REF on each call to MoveNext.
-								var3_filter_elements_nodename = f.Core.FilterElements("REF", closure.var1_current).GetEnumerator();
+								var3_filter_elements_nodename = Functions.Core.FilterElements("REF", closure.var1_current).GetEnumerator();
 								break;
 							case 3:
 								if (!var3_filter_elements_nodename.MoveNext())
@@ -330,21 +330,21 @@ namespace Mapping
 								}
 								// The F127 and F352 lists are cached so that the child sequence
 								// can read them more than once without filtering again.
-								var4_filter_elements_nodename = new f.Core.SequenceCache(f.Core.FilterElements("F127", (IMFNode) var3_filter_elements_nodename.Current));
-								var5_filter_elements_nodename = new f.Core.SequenceCache(f.Core.FilterElements("F352", (IMFNode) var3_filter_elements_nodename.Current));
-								return Emit(f.Core.CreateElement(f.Core.CreateQName("REF", EdiXmlNamespace), new seq77_join((IMFNode) var3_filter_elements_nodename.Current, var4_filter_elements_nodename, var5_filter_elements_nodename)));
+								var4_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F127", (IMFNode) var3_filter_elements_nodename.Current));
+								var5_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F352", (IMFNode) var3_filter_elements_nodename.Current));
+								return Emit(Functions.Core.CreateElement(Functions.Core.CreateQName("REF", EdiXmlNamespace), new seq77_join((IMFNode) var3_filter_elements_nodename.Current, var4_filter_elements_nodename, var5_filter_elements_nodename)));
 							case 4:
 								state = 8;
 								// The REF enumerator is disposed and cleared when the loop ends,
 								// so that Dispose does not release it a second time.
 								MFEnumerator.Dispose(var3_filter_elements_nodename);
 								var3_filter_elements_nodename = null;
-								if (f.Core.Exists(f.Core.FilterElements("CSU", closure.var1_current)))
-									return Emit(f.Core.CreateElement(f.Core.CreateQName("CSU", EdiXmlNamespace), new seq78_join(closure.var1_current)));
+								if (Functions.Core.Exists(Functions.Core.FilterElements("CSU", closure.var1_current)))
+									return Emit(Functions.Core.CreateElement(Functions.Core.CreateQName("CSU", EdiXmlNamespace), new seq78_join(closure.var1_current)));
 								break;
 							case 8:
 								state = 9;
-								var6_filter_elements_nodename = f.Core.FilterElements("RAP", closure.var1_current).GetEnumerator();
+								var6_filter_elements_nodename = Functions.Core.FilterElements("RAP", closure.var1_current).GetEnumerator();
 								break;
 							case 9:
 								if (!var6_filter_elements_nodename.MoveNext())
@@ -355,18 +355,18 @@ namespace Mapping
 								// Each RAP child list is cached once per RAP node and handed to
 								// seq79_join; the argument order there differs from the order in
 								// which they are built here, so keep both in step when editing.
-								var7_filter_elements_nodename = new f.Core.SequenceCache(f.Core.FilterElements("F1250", (IMFNode) var6_filter_elements_nodename.Current));
-								var8_filter_elements_nodename = new f.Core.SequenceCache(f.Core.FilterElements("F1251", (IMFNode) var6_filter_elements_nodename.Current));
-								var9_filter_elements_nodename = new f.Core.SequenceCache(f.Core.FilterElements("F93_2", (IMFNode) var6_filter_elements_nodename.Current));
-								var10_filter_elements_nodename = new f.Core.SequenceCache(f.Core.FilterElements("F93_1", (IMFNode) var6_filter_elements_nodename.Current));
-								var11_filter_elements_nodename = new f.Core.SequenceCache(f.Core.FilterElements("F1073", (IMFNode) var6_filter_elements_nodename.Current));
-								var12_filter_elements_nodename = new f.Core.SequenceCache(f.Core.FilterElements("F1413", (IMFNode) var6_filter_elements_nodename.Current));
-								return Emit(f.Core.CreateElement(f.Core.CreateQName("RAP", EdiXmlNamespace), new seq79_join((IMFNode) var6_filter_elements_nodename.Current, var10_filter_elements_nodename, var9_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename)));
+								var7_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F1250", (IMFNode) var6_filter_elements_nodename.Current));
+								var8_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F1251", (IMFNode) var6_filter_elements_nodename.Current));
+								var9_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F93_2", (IMFNode) var6_filter_elements_nodename.Current));
+								var10_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F93_1", (IMFNode) var6_filter_elements_nodename.Current));
+								var11_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F1073", (IMFNode) var6_filter_elements_nodename.Current));
+								var12_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F1413", (IMFNode) var6_filter_elements_nodename.Current));
+								return Emit(Functions.Core.CreateElement(Functions.Core.CreateQName("RAP", EdiXmlNamespace), new seq79_join((IMFNode) var6_filter_elements_nodename.Current, var10_filter_elements_nodename, var9_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename)));
 							case 10:
 								state = 12;
 								MFEnumerator.Dispose(var6_filter_elements_nodename);
 								var6_filter_elements_nodename = null;
-								var13_filter_elements_nodename = f.Core.FilterElements("NTE", closure.var1_current).GetEnumerator();
+								var13_filter_elements_nodename = Functions.Core.FilterElements("NTE", closure.var1_current).GetEnumerator();
 								break;
 							case 12:
 								if (!var13_filter_elements_nodename.MoveNext())
@@ -374,23 +374,23 @@ namespace Mapping
 									state = 13;
 									break;
 								}
-								var14_filter_elements_nodename = new f.Core.SequenceCache(f.Core.FilterElements("F363", (IMFNode) var13_filter_elements_nodename.Current));
-								return Emit(f.Core.CreateElement(f.Core.CreateQName("NTE", EdiXmlNamespace), new seq80_join(var14_filter_elements_nodename, (IMFNode) var13_filter_elements_nodename.Current)));
+								var14_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F363", (IMFNode) var13_filter_elements_nodename.Current));
+								return Emit(Functions.Core.CreateElement(Functions.Core.CreateQName("NTE", EdiXmlNamespace), new seq80_join(var14_filter_elements_nodename, (IMFNode) var13_filter_elements_nodename.Current)));
 							case 13:
 								state = 17;
 								// Each loop's enumerator is released as soon as that loop
 								// finishes, leaving only the live one for Dispose to clean up.
 								MFEnumerator.Dispose(var13_filter_elements_nodename);
 								var13_filter_elements_nodename = null;
-								if (f.Core.Exists(f.Core.FilterElements("N1", closure.var1_current)))
-									return Emit(f.Core.CreateElement(f.Core.CreateQName("N1", EdiXmlNamespace), new seq81_join(closure.var1_current)));
+								if (Functions.Core.Exists(Functions.Core.FilterElements("N1", closure.var1_current)))
+									return Emit(Functions.Core.CreateElement(Functions.Core.CreateQName("N1", EdiXmlNamespace), new seq81_join(closure.var1_current)));
 								break;
 							case 17:
 								// N4 is the last step, so state is set to 0 before the test and
 								// the sequence ends whether or not N4 exists.
 								state = 0;
-								if (f.Core.Exists(f.Core.FilterElements("N4", closure.var1_current)))
-									return Emit(f.Core.CreateElement(f.Core.CreateQName("N4", EdiXmlNamespace), new seq82_join(closure.var1_current)));
+								if (Functions.Core.Exists(Functions.Core.FilterElements("N4", closure.var1_current)))
+									return Emit(Functions.Core.CreateElement(Functions.Core.CreateQName("N4", EdiXmlNamespace), new seq82_join(closure.var1_current)));
 								break;
 						}
 					}

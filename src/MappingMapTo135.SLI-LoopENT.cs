@@ -3,7 +3,7 @@ using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using System.Collections.Generic;
 using msxsl = System.Xml.Xsl;
-using MF_fn = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 	{
@@ -116,7 +116,7 @@ namespace Mapping
 						// not the source node holds a matching child.
 						case 1:
 							state = 2;
-							current = MF_fn.CreateElement(closure.var1_create_qname, MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1262", closure.var2_first)))));
+							current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1262", closure.var2_first)))));
 							pos++;
 							return true;
 						// Amounts go through ParseDecimal and DecimalToString. The output
@@ -124,17 +124,17 @@ namespace Mapping
 						// they appeared in the source.
 						case 2:
 							state = 3;
-							current = MF_fn.CreateElement(closure.var3_create_qname, MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F782_1", closure.var2_first)))))));
+							current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F782_1", closure.var2_first)))))));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = MF_fn.CreateElement(closure.var4_create_qname, MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F782_2", closure.var2_first)))))));
+							current = Core.CreateElement(closure.var4_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F782_2", closure.var2_first)))))));
 							pos++;
 							return true;
 						case 4:
 							state = 5;
-							current = MF_fn.CreateElement(closure.var5_create_qname, MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F953", closure.var2_first)))))));
+							current = Core.CreateElement(closure.var5_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F953", closure.var2_first)))))));
 							pos++;
 							return true;
 						case 5:
@@ -142,17 +142,17 @@ namespace Mapping
 							// This element's name is built inline, unlike the neighbouring fields,
 							// whose names arrive through the constructor. Its value is still read
 							// from the same source node.
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1086", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1086", closure.var2_first)))));
+							current = Core.CreateElement(Core.CreateQName("F1086", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1086", closure.var2_first)))));
 							pos++;
 							return true;
 						case 6:
 							state = 7;
-							current = MF_fn.CreateElement(closure.var6_create_qname, MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1250_1", closure.var2_first)))));
+							current = Core.CreateElement(closure.var6_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250_1", closure.var2_first)))));
 							pos++;
 							return true;
 						case 7:
 							state = 8;
-							current = MF_fn.CreateElement(closure.var7_create_qname, MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1251_1", closure.var2_first)))));
+							current = Core.CreateElement(closure.var7_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251_1", closure.var2_first)))));
 							pos++;
 							return true;
 						// From here on the fields are optional. The state is set to the next case
@@ -163,112 +163,112 @@ namespace Mapping
 							// An empty sequence writes no element and does not advance pos.
 							// Control falls through to the next optional field in the same call,
 							// so one call can skip several absent fields.
-							if(!MF_fn.Exists(closure.var8_filter_elements_nodename)) 
+							if(!Core.Exists(closure.var8_filter_elements_nodename)) 
 							{
 								state = 11;
 								goto case 11;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 11:
 							state = 14;
-							if(!MF_fn.Exists(closure.var9_filter_elements_nodename)) 
+							if(!Core.Exists(closure.var9_filter_elements_nodename)) 
 							{
 								state = 14;
 								goto case 14;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1073_1", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var9_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1073_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 14:
 							state = 17;
-							if(!MF_fn.Exists(closure.var10_filter_elements_nodename)) 
+							if(!Core.Exists(closure.var10_filter_elements_nodename)) 
 							{
 								state = 17;
 								goto case 17;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1250_2", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var10_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1250_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 17:
 							state = 20;
-							if(!MF_fn.Exists(closure.var11_filter_elements_nodename)) 
+							if(!Core.Exists(closure.var11_filter_elements_nodename)) 
 							{
 								state = 20;
 								goto case 20;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1251_2", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var11_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1251_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 20:
 							state = 23;
-							if(!MF_fn.Exists(closure.var12_filter_elements_nodename)) 
+							if(!Core.Exists(closure.var12_filter_elements_nodename)) 
 							{
 								state = 23;
 								goto case 23;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1250_3", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var12_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1250_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 23:
 							state = 26;
-							if(!MF_fn.Exists(closure.var13_filter_elements_nodename)) 
+							if(!Core.Exists(closure.var13_filter_elements_nodename)) 
 							{
 								state = 26;
 								goto case 26;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1251_3", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var13_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1251_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 26:
 							state = 29;
-							if(!MF_fn.Exists(closure.var14_filter_elements_nodename)) 
+							if(!Core.Exists(closure.var14_filter_elements_nodename)) 
 							{
 								state = 29;
 								goto case 29;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F782_3", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var14_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F782_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 29:
 							state = 32;
-							if(!MF_fn.Exists(closure.var15_filter_elements_nodename)) 
+							if(!Core.Exists(closure.var15_filter_elements_nodename)) 
 							{
 								state = 32;
 								goto case 32;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F380_1", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var15_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F380_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var15_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 32:
 							state = 35;
-							if(!MF_fn.Exists(closure.var16_filter_elements_nodename)) 
+							if(!Core.Exists(closure.var16_filter_elements_nodename)) 
 							{
 								state = 35;
 								goto case 35;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F380_2", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var16_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F380_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var16_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 35:
 							state = 38;
-							if(!MF_fn.Exists(closure.var17_filter_elements_nodename)) 
+							if(!Core.Exists(closure.var17_filter_elements_nodename)) 
 							{
 								state = 38;
 								goto case 38;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F380_3", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var17_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F380_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var17_filter_elements_nodename))))));
 							pos++;
 							return true;
 						// This is the last optional field. If it is absent, the sequence ends in
@@ -277,13 +277,13 @@ namespace Mapping
 							// State 0 marks the end, so later calls to MoveNext return false at
 							// once.
 							state = 0;
-							if(!MF_fn.Exists(closure.var18_filter_elements_nodename)) 
+							if(!Core.Exists(closure.var18_filter_elements_nodename)) 
 							{
 								state = 0;
 								return false;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1073_2", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var18_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1073_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var18_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -372,54 +372,54 @@ namespace Mapping
 						// constructor. All three are emitted on every pass.
 						case 1:
 							state = 2;
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1250", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1251", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", closure.var1_current)))));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = MF_fn.CreateElement(closure.var2_create_qname, MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F782_1", closure.var1_current)))))));
+							current = Core.CreateElement(closure.var2_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F782_1", closure.var1_current)))))));
 							pos++;
 							return true;
 						// Optional amount. When it is present, the first node's text is re-read as
 						// a decimal before it is written.
 						case 4:
 							state = 7;
-							if(!MF_fn.Exists(closure.var3_filter_elements_nodename)) 
+							if(!Core.Exists(closure.var3_filter_elements_nodename)) 
 							{
 								state = 7;
 								goto case 7;
 							}
 
-							current = MF_fn.CreateElement(closure.var4_create_qname, MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var3_filter_elements_nodename))))));
+							current = Core.CreateElement(closure.var4_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
 							state = 10;
-							if(!MF_fn.Exists(closure.var5_filter_elements_nodename)) 
+							if(!Core.Exists(closure.var5_filter_elements_nodename)) 
 							{
 								state = 10;
 								goto case 10;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F782_3", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var5_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F782_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 						// This is the last optional field. When it is absent the sequence finishes
 						// here without yielding.
 						case 10:
 							state = 0;
-							if(!MF_fn.Exists(closure.var6_filter_elements_nodename)) 
+							if(!Core.Exists(closure.var6_filter_elements_nodename)) 
 							{
 								state = 0;
 								return false;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -492,17 +492,17 @@ namespace Mapping
 						// yields the same first item each time it is enumerated.
 						case 1:
 							state = 2;
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1264", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1264", (Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1264", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1264", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						// Only the last field is tested for presence. The three before it are
@@ -512,13 +512,13 @@ namespace Mapping
 							// The presence test and the value read repeat the same filter, so the
 							// element is written from the first matching child that the test
 							// found.
-							if(!MF_fn.Exists(MF_fn.FilterElements("F1265", (Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var1_filter_elements_nodename)))) 
+							if(!Core.Exists(Core.FilterElements("F1265", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 							{
 								state = 0;
 								return false;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1265", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1265", (Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1265", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1265", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -587,19 +587,19 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F374", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1250", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", closure.var1_current)))));
 							pos++;
 							return true;
 						// The state is set to 0 before the return, so this third element is the
 						// last one and the next call returns false.
 						case 3:
 							state = 0;
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1251", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", closure.var1_current)))));
 							pos++;
 							return true;
 						}

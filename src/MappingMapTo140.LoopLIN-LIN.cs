@@ -2,9 +2,9 @@ using System;
 using System.Collections;
 using System.Linq;
 using Dalnezo.Types;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using Dalnezo.Mapforce;
-using StandardXmlns = Dalnezo.Xml;
+using DalnezoXML = Dalnezo.Xml;
 
 namespace Mapping
 {
@@ -39,7 +39,7 @@ namespace Mapping
 								// The 32 closure values must be passed in exactly the order of the
 								// seq31_join constructor parameters. Several of them share a type,
 								// so a swap would still compile but map the wrong fields.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new seq31_join(closure.var1_filter_elements_nodename, closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new seq31_join(closure.var1_filter_elements_nodename, closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename));
 								// pos counts how many elements have been yielded so far.
 								pos++;
 								return true;
@@ -47,7 +47,7 @@ namespace Mapping
 								state = 3;
 								// Opens the enumerator over the PID children. It is kept in a
 								// field so the next calls resume where this one stopped.
-								var34_filter_elements_nodename = CoreFunctions.FilterElements("PID", closure.var33_current).GetEnumerator();
+								var34_filter_elements_nodename = Core.FilterElements("PID", closure.var33_current).GetEnumerator();
 								break;
 							case 3:
 								// The state stays at 3 so each call yields the next PID. When the
@@ -61,17 +61,17 @@ namespace Mapping
 									// SequenceCache before it is handed to seq32_join, which
 									// receives the finished sequences rather than the moving PID
 									// enumerator.
-									var35_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F750", (IMFNode)var34_filter_elements_nodename.Current));
-									var36_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F1073", (IMFNode)var34_filter_elements_nodename.Current));
-									var37_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F559", (IMFNode)var34_filter_elements_nodename.Current));
-									var38_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F352", (IMFNode)var34_filter_elements_nodename.Current));
-									var39_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F822", (IMFNode)var34_filter_elements_nodename.Current));
-									var40_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F752", (IMFNode)var34_filter_elements_nodename.Current));
-									var41_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F751", (IMFNode)var34_filter_elements_nodename.Current));
+									var35_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F750", (IMFNode)var34_filter_elements_nodename.Current));
+									var36_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1073", (IMFNode)var34_filter_elements_nodename.Current));
+									var37_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F559", (IMFNode)var34_filter_elements_nodename.Current));
+									var38_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode)var34_filter_elements_nodename.Current));
+									var39_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F822", (IMFNode)var34_filter_elements_nodename.Current));
+									var40_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F752", (IMFNode)var34_filter_elements_nodename.Current));
+									var41_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F751", (IMFNode)var34_filter_elements_nodename.Current));
 									// The current node is cast and passed by value here. The
 									// enumerator keeps advancing after this call, so the join must
 									// not read var34 itself.
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new seq32_join((IMFNode)var34_filter_elements_nodename.Current, var35_filter_elements_nodename, var37_filter_elements_nodename, var41_filter_elements_nodename, var38_filter_elements_nodename, var40_filter_elements_nodename, var39_filter_elements_nodename, var36_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new seq32_join((IMFNode)var34_filter_elements_nodename.Current, var35_filter_elements_nodename, var37_filter_elements_nodename, var41_filter_elements_nodename, var38_filter_elements_nodename, var40_filter_elements_nodename, var39_filter_elements_nodename, var36_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -89,18 +89,18 @@ namespace Mapping
 								// QTY comes from a closure sequence rather than from a child walk
 								// of var33_current, and it is written only when that sequence is
 								// non-empty.
-								if (!CoreFunctions.Exists(closure.var42_filter_elements_nodename))
+								if (!Core.Exists(closure.var42_filter_elements_nodename))
 									state = 8;
 								else
 								{
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq33_join(closure.var42_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq33_join(closure.var42_filter_elements_nodename));
 									pos++;
 									return true;
 								}
 								break;
 							case 8:
 								state = 9;
-								var43_filter_elements_nodename = CoreFunctions.FilterElements("DTM", closure.var33_current).GetEnumerator();
+								var43_filter_elements_nodename = Core.FilterElements("DTM", closure.var33_current).GetEnumerator();
 								break;
 							case 9:
 								state = 9;
@@ -108,15 +108,15 @@ namespace Mapping
 									state = 10;
 								else
 								{
-									var44_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F337", (IMFNode)var43_filter_elements_nodename.Current));
-									var45_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F1250", (IMFNode)var43_filter_elements_nodename.Current));
-									var46_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F1251", (IMFNode)var43_filter_elements_nodename.Current));
-									var47_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F623", (IMFNode)var43_filter_elements_nodename.Current));
-									var48_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F373", (IMFNode)var43_filter_elements_nodename.Current));
-									var49_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F624", (IMFNode)var43_filter_elements_nodename.Current));
+									var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F337", (IMFNode)var43_filter_elements_nodename.Current));
+									var45_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1250", (IMFNode)var43_filter_elements_nodename.Current));
+									var46_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1251", (IMFNode)var43_filter_elements_nodename.Current));
+									var47_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F623", (IMFNode)var43_filter_elements_nodename.Current));
+									var48_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", (IMFNode)var43_filter_elements_nodename.Current));
+									var49_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F624", (IMFNode)var43_filter_elements_nodename.Current));
 									// closure.var50_create_qname is passed in here, the same QName
 									// used by the LoopPSC and LoopSLN joins.
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq34_join((IMFNode)var43_filter_elements_nodename.Current, var48_filter_elements_nodename, closure.var50_create_qname, var44_filter_elements_nodename, var47_filter_elements_nodename, var49_filter_elements_nodename, var45_filter_elements_nodename, var46_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq34_join((IMFNode)var43_filter_elements_nodename.Current, var48_filter_elements_nodename, closure.var50_create_qname, var44_filter_elements_nodename, var47_filter_elements_nodename, var49_filter_elements_nodename, var45_filter_elements_nodename, var46_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -128,7 +128,7 @@ namespace Mapping
 								// the same step.
 								MFEnumerator.Dispose(var43_filter_elements_nodename);
 								var43_filter_elements_nodename = null;
-								var51_filter_elements_nodename = CoreFunctions.FilterElements("REF", closure.var33_current).GetEnumerator();
+								var51_filter_elements_nodename = Core.FilterElements("REF", closure.var33_current).GetEnumerator();
 								break;
 							case 12:
 								state = 12;
@@ -136,11 +136,11 @@ namespace Mapping
 									state = 13;
 								else
 								{
-									var52_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F127", (IMFNode)var51_filter_elements_nodename.Current));
-									var53_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F352", (IMFNode)var51_filter_elements_nodename.Current));
+									var52_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (IMFNode)var51_filter_elements_nodename.Current));
+									var53_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode)var51_filter_elements_nodename.Current));
 									// F352 is also read under PID and PSC. Each read filters its
 									// own parent node, so the values do not mix.
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq35_join((IMFNode)var51_filter_elements_nodename.Current, var52_filter_elements_nodename, var53_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq35_join((IMFNode)var51_filter_elements_nodename.Current, var52_filter_elements_nodename, var53_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -149,7 +149,7 @@ namespace Mapping
 								state = 15;
 								MFEnumerator.Dispose(var51_filter_elements_nodename);
 								var51_filter_elements_nodename = null;
-								var54_filter_elements_nodename = CoreFunctions.FilterElements("LoopN1", closure.var33_current).GetEnumerator();
+								var54_filter_elements_nodename = Core.FilterElements("LoopN1", closure.var33_current).GetEnumerator();
 								break;
 							case 15:
 								state = 15;
@@ -157,20 +157,20 @@ namespace Mapping
 									state = 16;
 								else
 								{
-									var55_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("N4", (IMFNode)var54_filter_elements_nodename.Current));
+									var55_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("N4", (IMFNode)var54_filter_elements_nodename.Current));
 									// Only the first N1 inside each LoopN1 is mapped; any other N1
 									// siblings are ignored. All the F fields below are read from
 									// that single node.
-									var56_first = (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("N1", (IMFNode)var54_filter_elements_nodename.Current));
-									var57_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F98_2", var56_first));
-									var58_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F67", var56_first));
-									var59_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F66", var56_first));
-									var60_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F93", var56_first));
-									var61_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F706", var56_first));
+									var56_first = (IMFNode)Core.First(Core.FilterElements("N1", (IMFNode)var54_filter_elements_nodename.Current));
+									var57_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F98_2", var56_first));
+									var58_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", var56_first));
+									var59_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", var56_first));
+									var60_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F93", var56_first));
+									var61_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F706", var56_first));
 									// Both the N1 node and the enclosing LoopN1 node are passed,
 									// so seq36_join can read N1 fields and the N4 children of the
 									// loop.
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq36_join(var56_first, var60_filter_elements_nodename, var59_filter_elements_nodename, var58_filter_elements_nodename, var61_filter_elements_nodename, var57_filter_elements_nodename, (IMFNode)var54_filter_elements_nodename.Current, var55_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq36_join(var56_first, var60_filter_elements_nodename, var59_filter_elements_nodename, var58_filter_elements_nodename, var61_filter_elements_nodename, var57_filter_elements_nodename, (IMFNode)var54_filter_elements_nodename.Current, var55_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -179,7 +179,7 @@ namespace Mapping
 								state = 18;
 								MFEnumerator.Dispose(var54_filter_elements_nodename);
 								var54_filter_elements_nodename = null;
-								var62_filter_elements_nodename = CoreFunctions.FilterElements("LoopPSC", closure.var33_current).GetEnumerator();
+								var62_filter_elements_nodename = Core.FilterElements("LoopPSC", closure.var33_current).GetEnumerator();
 								break;
 							case 18:
 								state = 18;
@@ -187,40 +187,40 @@ namespace Mapping
 									state = 19;
 								else
 								{
-									var63_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("CUR", (IMFNode)var62_filter_elements_nodename.Current));
-									var64_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("ITD", (IMFNode)var62_filter_elements_nodename.Current));
-									var65_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("TXI", (IMFNode)var62_filter_elements_nodename.Current));
-									var66_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("ITA", (IMFNode)var62_filter_elements_nodename.Current));
+									var63_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("CUR", (IMFNode)var62_filter_elements_nodename.Current));
+									var64_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("ITD", (IMFNode)var62_filter_elements_nodename.Current));
+									var65_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("TXI", (IMFNode)var62_filter_elements_nodename.Current));
+									var66_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("ITA", (IMFNode)var62_filter_elements_nodename.Current));
 									// Only the first PSC of each LoopPSC is used. The CUR, ITD,
 									// TXI and ITA sequences above come from the loop node itself,
 									// not from PSC.
-									var67_first = (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("PSC", (IMFNode)var62_filter_elements_nodename.Current));
-									var68_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F373_1", var67_first));
-									var69_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F1079", var67_first));
-									var70_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F355_1", var67_first));
-									var71_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F352", var67_first));
-									var72_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F559", var67_first));
-									var73_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F954", var67_first));
-									var74_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F355_2", var67_first));
-									var75_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F98", var67_first));
-									var76_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F373_2", var67_first));
-									var77_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F1231", var67_first));
-									var78_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F374", var67_first));
-									var79_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F835", var67_first));
-									var80_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F367", var67_first));
-									var81_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F560", var67_first));
-									var82_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F306", var67_first));
-									var83_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F740", var67_first));
-									var84_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F609", var67_first));
-									var85_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F212", var67_first));
-									var86_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F822", var67_first));
-									var87_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F739", var67_first));
-									var88_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F741", var67_first));
-									var89_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F127", var67_first));
+									var67_first = (IMFNode)Core.First(Core.FilterElements("PSC", (IMFNode)var62_filter_elements_nodename.Current));
+									var68_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373_1", var67_first));
+									var69_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1079", var67_first));
+									var70_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F355_1", var67_first));
+									var71_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", var67_first));
+									var72_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F559", var67_first));
+									var73_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F954", var67_first));
+									var74_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F355_2", var67_first));
+									var75_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F98", var67_first));
+									var76_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373_2", var67_first));
+									var77_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1231", var67_first));
+									var78_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F374", var67_first));
+									var79_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F835", var67_first));
+									var80_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F367", var67_first));
+									var81_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F560", var67_first));
+									var82_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F306", var67_first));
+									var83_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F740", var67_first));
+									var84_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F609", var67_first));
+									var85_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F212", var67_first));
+									var86_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F822", var67_first));
+									var87_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F739", var67_first));
+									var88_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F741", var67_first));
+									var89_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", var67_first));
 									// The argument order follows the seq42_join constructor, not
 									// the order of the filters above. Check it against that
 									// constructor whenever a field is added.
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("LoopPSC", "http://www.galtarix.com/2014/edixml"), new seq42_join(var67_first, var89_filter_elements_nodename, var75_filter_elements_nodename, var80_filter_elements_nodename, var70_filter_elements_nodename, var84_filter_elements_nodename, var78_filter_elements_nodename, var68_filter_elements_nodename, var76_filter_elements_nodename, var74_filter_elements_nodename, var88_filter_elements_nodename, var83_filter_elements_nodename, var87_filter_elements_nodename, var82_filter_elements_nodename, var73_filter_elements_nodename, var72_filter_elements_nodename, var86_filter_elements_nodename, var77_filter_elements_nodename, var81_filter_elements_nodename, var71_filter_elements_nodename, var85_filter_elements_nodename, var79_filter_elements_nodename, var69_filter_elements_nodename, (IMFNode)var62_filter_elements_nodename.Current, var63_filter_elements_nodename, var66_filter_elements_nodename, var65_filter_elements_nodename, var64_filter_elements_nodename, closure.var50_create_qname));
+									current = Core.CreateElement(Core.CreateQName("LoopPSC", "http://www.galtarix.com/2014/edixml"), new seq42_join(var67_first, var89_filter_elements_nodename, var75_filter_elements_nodename, var80_filter_elements_nodename, var70_filter_elements_nodename, var84_filter_elements_nodename, var78_filter_elements_nodename, var68_filter_elements_nodename, var76_filter_elements_nodename, var74_filter_elements_nodename, var88_filter_elements_nodename, var83_filter_elements_nodename, var87_filter_elements_nodename, var82_filter_elements_nodename, var73_filter_elements_nodename, var72_filter_elements_nodename, var86_filter_elements_nodename, var77_filter_elements_nodename, var81_filter_elements_nodename, var71_filter_elements_nodename, var85_filter_elements_nodename, var79_filter_elements_nodename, var69_filter_elements_nodename, (IMFNode)var62_filter_elements_nodename.Current, var63_filter_elements_nodename, var66_filter_elements_nodename, var65_filter_elements_nodename, var64_filter_elements_nodename, closure.var50_create_qname));
 									pos++;
 									return true;
 								}
@@ -229,7 +229,7 @@ namespace Mapping
 								state = 21;
 								MFEnumerator.Dispose(var62_filter_elements_nodename);
 								var62_filter_elements_nodename = null;
-								var90_filter_elements_nodename = CoreFunctions.FilterElements("LoopSLN", closure.var33_current).GetEnumerator();
+								var90_filter_elements_nodename = Core.FilterElements("LoopSLN", closure.var33_current).GetEnumerator();
 								break;
 							case 21:
 								state = 21;
@@ -237,43 +237,43 @@ namespace Mapping
 									state = 22;
 								else
 								{
-									var91_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("QTY", (IMFNode)var90_filter_elements_nodename.Current));
+									var91_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("QTY", (IMFNode)var90_filter_elements_nodename.Current));
 									// These two QNames are created again for every LoopSLN item
 									// and passed to seq51_join together with the shared closure
 									// QNames var2 and var4.
-									var92_create_qname = CoreFunctions.CreateQName("F355", "http://www.galtarix.com/2014/edixml");
-									var93_create_qname = CoreFunctions.CreateQName("F380", "http://www.galtarix.com/2014/edixml");
+									var92_create_qname = Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml");
+									var93_create_qname = Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml");
 									// Only the first SLN in each LoopSLN is mapped. The QTY
 									// children are taken from the loop node, not from SLN.
-									var94_first = (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("SLN", (IMFNode)var90_filter_elements_nodename.Current));
-									var95_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_05", var94_first));
-									var96_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_09", var94_first));
-									var97_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_03", var94_first));
-									var98_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_01", var94_first));
-									var99_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F350_2", var94_first));
-									var100_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_04", var94_first));
-									var101_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_06", var94_first));
-									var102_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_02", var94_first));
-									var103_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F639", var94_first));
-									var104_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_10", var94_first));
-									var105_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_08", var94_first));
-									var106_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_10", var94_first));
-									var107_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_04", var94_first));
-									var108_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_02", var94_first));
-									var109_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F662", var94_first));
-									var110_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_08", var94_first));
-									var111_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_07", var94_first));
-									var112_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_03", var94_first));
-									var113_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_01", var94_first));
-									var114_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_05", var94_first));
-									var115_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F212", var94_first));
-									var116_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_06", var94_first));
-									var117_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_07", var94_first));
-									var118_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_09", var94_first));
+									var94_first = (IMFNode)Core.First(Core.FilterElements("SLN", (IMFNode)var90_filter_elements_nodename.Current));
+									var95_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_05", var94_first));
+									var96_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_09", var94_first));
+									var97_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_03", var94_first));
+									var98_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_01", var94_first));
+									var99_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F350_2", var94_first));
+									var100_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_04", var94_first));
+									var101_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_06", var94_first));
+									var102_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_02", var94_first));
+									var103_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F639", var94_first));
+									var104_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_10", var94_first));
+									var105_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_08", var94_first));
+									var106_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_10", var94_first));
+									var107_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_04", var94_first));
+									var108_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_02", var94_first));
+									var109_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F662", var94_first));
+									var110_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_08", var94_first));
+									var111_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_07", var94_first));
+									var112_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_03", var94_first));
+									var113_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_01", var94_first));
+									var114_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_05", var94_first));
+									var115_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F212", var94_first));
+									var116_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_06", var94_first));
+									var117_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_07", var94_first));
+									var118_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_09", var94_first));
 									// The F234_nn and F235_nn sequences are passed interleaved, in
 									// the parameter order of seq51_join. Keep each suffix paired
 									// with its slot.
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("LoopSLN", "http://www.galtarix.com/2014/edixml"), new seq51_join(var94_first, var99_filter_elements_nodename, var93_create_qname, var92_create_qname, var115_filter_elements_nodename, var103_filter_elements_nodename, var109_filter_elements_nodename, var98_filter_elements_nodename, closure.var2_create_qname, var113_filter_elements_nodename, closure.var4_create_qname, var102_filter_elements_nodename, var108_filter_elements_nodename, var97_filter_elements_nodename, var112_filter_elements_nodename, var100_filter_elements_nodename, var107_filter_elements_nodename, var95_filter_elements_nodename, var114_filter_elements_nodename, var101_filter_elements_nodename, var116_filter_elements_nodename, var117_filter_elements_nodename, var111_filter_elements_nodename, var105_filter_elements_nodename, var110_filter_elements_nodename, var96_filter_elements_nodename, var118_filter_elements_nodename, var104_filter_elements_nodename, var106_filter_elements_nodename, (IMFNode)var90_filter_elements_nodename.Current, var91_filter_elements_nodename, closure.var50_create_qname));
+									current = Core.CreateElement(Core.CreateQName("LoopSLN", "http://www.galtarix.com/2014/edixml"), new seq51_join(var94_first, var99_filter_elements_nodename, var93_create_qname, var92_create_qname, var115_filter_elements_nodename, var103_filter_elements_nodename, var109_filter_elements_nodename, var98_filter_elements_nodename, closure.var2_create_qname, var113_filter_elements_nodename, closure.var4_create_qname, var102_filter_elements_nodename, var108_filter_elements_nodename, var97_filter_elements_nodename, var112_filter_elements_nodename, var100_filter_elements_nodename, var107_filter_elements_nodename, var95_filter_elements_nodename, var114_filter_elements_nodename, var101_filter_elements_nodename, var116_filter_elements_nodename, var117_filter_elements_nodename, var111_filter_elements_nodename, var105_filter_elements_nodename, var110_filter_elements_nodename, var96_filter_elements_nodename, var118_filter_elements_nodename, var104_filter_elements_nodename, var106_filter_elements_nodename, (IMFNode)var90_filter_elements_nodename.Current, var91_filter_elements_nodename, closure.var50_create_qname));
 									pos++;
 									return true;
 								}
@@ -282,7 +282,7 @@ namespace Mapping
 								state = 24;
 								MFEnumerator.Dispose(var90_filter_elements_nodename);
 								var90_filter_elements_nodename = null;
-								var119_filter_elements_nodename = CoreFunctions.FilterElements("LoopLM", closure.var33_current).GetEnumerator();
+								var119_filter_elements_nodename = Core.FilterElements("LoopLM", closure.var33_current).GetEnumerator();
 								break;
 							case 24:
 								state = 24;
@@ -292,9 +292,9 @@ namespace Mapping
 								{
 									// Only the first LM of each LoopLM is used, and only its F822
 									// children are passed on.
-									var120_first = (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("LM", (IMFNode)var119_filter_elements_nodename.Current));
-									var121_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F822", var120_first));
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("LoopLM", "http://www.galtarix.com/2014/edixml"), new seq72_join(var120_first, var121_filter_elements_nodename, (IMFNode)var119_filter_elements_nodename.Current));
+									var120_first = (IMFNode)Core.First(Core.FilterElements("LM", (IMFNode)var119_filter_elements_nodename.Current));
+									var121_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F822", var120_first));
+									current = Core.CreateElement(Core.CreateQName("LoopLM", "http://www.galtarix.com/2014/edixml"), new seq72_join(var120_first, var121_filter_elements_nodename, (IMFNode)var119_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}

@@ -5,7 +5,7 @@ using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Xml;
 
-using AlFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {

@@ -1,7 +1,7 @@
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Stylus = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using Dalnezo.Functions;
 
 namespace Mapping
@@ -200,7 +200,7 @@ namespace Mapping
 							state = 3;
 							// The PID enumerator is opened in a separate state so that opening it
 							// never yields. The next state does the stepping.
-							var32_filter_elements_nodename = Stylus.FilterElements("PID", closure.var31_current).GetEnumerator();
+							var32_filter_elements_nodename = Core.FilterElements("PID", closure.var31_current).GetEnumerator();
 							break;
 							case 3:
 							// Staying in state 3 makes each MoveNext call emit one PID per source
@@ -215,13 +215,13 @@ namespace Mapping
 							{
 								// The child filters are rebuilt for every PID segment, so one
 								// segment's fields never carry over into the next.
-								var33_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F750", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
-								var34_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F1073", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
-								var35_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F559", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
-								var36_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F752", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
-								var37_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F751", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
-								var38_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F822", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
-								var39_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
+								var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F750", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
+								var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1073", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
+								var35_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F559", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
+								var36_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F752", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
+								var37_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F751", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
+								var38_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F822", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
+								var39_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
 								// seq21_join takes the cached children in its own parameter order,
 								// not in the order they are created above. Keep this argument list
 								// aligned with that constructor.
@@ -272,7 +272,7 @@ namespace Mapping
 							state = 12;
 							// DTM segments are filtered from the line-item node itself, unlike LOC
 							// and QTY, so every DTM child produces its own element.
-							var43_filter_elements_nodename = Stylus.FilterElements("DTM", closure.var31_current).GetEnumerator();
+							var43_filter_elements_nodename = Core.FilterElements("DTM", closure.var31_current).GetEnumerator();
 							break;
 							case 12:
 							state = 12;
@@ -282,12 +282,12 @@ namespace Mapping
 							}
 							else
 							{
-								var44_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
-								var45_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F624", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
-								var46_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
-								var47_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
-								var48_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
-								var49_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
+								var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
+								var45_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F624", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
+								var46_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
+								var47_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
+								var48_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
+								var49_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
 								// Only DTM receives a shared prebuilt name, var50. The same QName
 								// instance is passed for every DTM segment.
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq24_join((Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current, var47_filter_elements_nodename, closure.var50_create_qname, var44_filter_elements_nodename, var46_filter_elements_nodename, var45_filter_elements_nodename, var48_filter_elements_nodename, var49_filter_elements_nodename));
@@ -301,7 +301,7 @@ namespace Mapping
 							state = 15;
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var43_filter_elements_nodename);
 							var43_filter_elements_nodename = null;
-							var51_filter_elements_nodename = Stylus.FilterElements("REF", closure.var31_current).GetEnumerator();
+							var51_filter_elements_nodename = Core.FilterElements("REF", closure.var31_current).GetEnumerator();
 							break;
 							case 15:
 							state = 15;
@@ -311,8 +311,8 @@ namespace Mapping
 							}
 							else
 							{
-								var52_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current));
-								var53_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current));
+								var52_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current));
+								var53_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current));
 								// seq25_join takes the shared var54 name first and the segment
 								// node second, which differs from the other repeating groups. Keep
 								// this order when changing the call.
@@ -343,7 +343,7 @@ namespace Mapping
 							// PSC is the widest segment: twenty-two child fields are filtered per
 							// occurrence. The suffixed names such as F373_1 and F373_2 are
 							// distinct elements and must not be merged.
-							var56_filter_elements_nodename = Stylus.FilterElements("PSC", closure.var31_current).GetEnumerator();
+							var56_filter_elements_nodename = Core.FilterElements("PSC", closure.var31_current).GetEnumerator();
 							break;
 							case 21:
 							state = 21;
@@ -353,30 +353,30 @@ namespace Mapping
 							}
 							else
 							{
-								var57_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F1079", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var57_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1079", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
 								// F352 is read in PID, REF, PSC and SSS. Each read filters only
 								// the current segment's node, so values stay separate per segment.
-								var58_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var59_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F559", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var60_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F373_2", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var61_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F212", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var62_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F822", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var63_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F306", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var64_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F740", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var65_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var66_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F367", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var67_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var68_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F835", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var69_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F560", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var70_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F739", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var71_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F741", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var72_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F609", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var73_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F1231", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var74_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F954", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var75_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F355_2", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var76_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F373_1", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var77_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F355_1", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-								var78_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var58_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var59_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F559", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var60_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373_2", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var61_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F212", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var62_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F822", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var63_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F306", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var64_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F740", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var65_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var66_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F367", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var67_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var68_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F835", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var69_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F560", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var70_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F739", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var71_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F741", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var72_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F609", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var73_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1231", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var74_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F954", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var75_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F355_2", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var76_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373_1", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var77_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F355_1", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								var78_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
 								// Twenty-three arguments share one type here, so this list has to
 								// follow the seq27_join parameter order exactly. A mismatch
 								// compiles without error and silently misplaces fields.
@@ -391,7 +391,7 @@ namespace Mapping
 							state = 24;
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter_elements_nodename);
 							var56_filter_elements_nodename = null;
-							var79_filter_elements_nodename = Stylus.FilterElements("SSS", closure.var31_current).GetEnumerator();
+							var79_filter_elements_nodename = Core.FilterElements("SSS", closure.var31_current).GetEnumerator();
 							break;
 							case 24:
 							state = 24;
@@ -401,12 +401,12 @@ namespace Mapping
 							}
 							else
 							{
-								var80_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F561", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
-								var81_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F822", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
-								var82_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
-								var83_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F359", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
-								var84_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F360", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
-								var85_filter_elements_nodename = new Stylus.SequenceCache(Stylus.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
+								var80_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F561", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
+								var81_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F822", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
+								var82_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
+								var83_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F359", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
+								var84_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F360", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
+								var85_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
 								// seq28_join receives its children in constructor order, for
 								// example F359 and F360 ahead of F352, not in the order they are
 								// created above.

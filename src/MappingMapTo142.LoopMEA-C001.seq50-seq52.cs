@@ -10,9 +10,9 @@ using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
 
-using p = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
-using y = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping
 {
@@ -30,8 +30,8 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = p.CreateElement(
-									p.CreateQName("MEA","http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(
+									Core.CreateQName("MEA","http://www.galtarix.com/2014/edixml")
 									, new seq51_join(
 										closure.var1_filter_elements_nodename
 										,
@@ -57,13 +57,13 @@ namespace Mapping
 								return true;
 							case 2:
 								state = 5;
-								if (!p.Exists(closure.var11_filter_elements_nodename))
+								if (!Core.Exists(closure.var11_filter_elements_nodename))
 								{
 									state = 5;
 									continue;
 								}
-								current = p.CreateElement(
-									p.CreateQName("DTM","http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(
+									Core.CreateQName("DTM","http://www.galtarix.com/2014/edixml")
 									, new seq53_join(
 										closure.var11_filter_elements_nodename
 										,
@@ -73,7 +73,7 @@ namespace Mapping
 								return true;
 							case 5:
 								state = 6;
-								var14_filter_elements_nodename = (p.FilterElements(
+								var14_filter_elements_nodename = (Core.FilterElements(
 									"LIN",
 									closure.var13_current
 								)).GetEnumerator();
@@ -85,124 +85,124 @@ namespace Mapping
 									state = 7;
 									continue;
 								}
-								var15_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var15_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F235_12",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var16_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var16_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F235_10",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var17_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var17_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F235_08",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var18_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var18_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F235_06",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var19_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var19_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F235_04",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var20_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var20_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F235_14",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var21_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var21_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F235_02",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var22_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var22_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F234_03",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var23_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var23_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F234_11",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var24_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var24_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F234_13",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var25_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var25_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F350",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var26_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var26_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F234_09",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var27_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var27_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F234_07",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var28_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var28_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F234_05",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var29_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var29_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F235_13",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var30_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var30_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F235_05",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var31_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var31_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F235_11",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var32_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var32_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F235_15",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var33_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var33_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F235_09",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var34_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var34_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F235_07",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var35_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var35_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F235_03",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var36_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var36_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F234_06",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var37_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var37_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F234_12",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var38_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var38_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F234_10",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var39_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var39_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F234_08",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var40_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var40_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F234_04",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var41_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var41_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F234_14",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var42_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var42_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F234_02",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								var43_filter_elements_nodename=new p.SequenceCache(p.FilterElements(
+								var43_filter_elements_nodename=new Core.SequenceCache(Core.FilterElements(
 									"F234_15",
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
-								current = p.CreateElement(
-									p.CreateQName("LIN","http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(
+									Core.CreateQName("LIN","http://www.galtarix.com/2014/edixml")
 									, new seq54_join(
 										var25_filter_elements_nodename
 										,
@@ -401,49 +401,49 @@ namespace Mapping
 						{
 							case 1:
 								state = 4;
-								if (!p.Exists(closure.var1_filter_elements_nodename))
+								if (!Core.Exists(closure.var1_filter_elements_nodename))
 								{
 									state = 4;
 									continue;
 								}
-								current = p.CreateElement(
-									p.CreateQName("F737","http://www.galtarix.com/2014/edixml")
-									, p.Box(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(
+									Core.CreateQName("F737","http://www.galtarix.com/2014/edixml")
+									, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
-								if (!p.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 7;
 									continue;
 								}
-								current = p.CreateElement(
-									p.CreateQName("F738","http://www.galtarix.com/2014/edixml")
-									, p.Box(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(
+									Core.CreateQName("F738","http://www.galtarix.com/2014/edixml")
+									, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
-								if (!p.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 10;
 									continue;
 								}
-								current = p.CreateElement(
-									p.CreateQName("F739","http://www.galtarix.com/2014/edixml")
-									, p.Box(y.DecimalToString(y.ParseDecimal(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var3_filter_elements_nodename))))));
+								current = Core.CreateElement(
+									Core.CreateQName("F739","http://www.galtarix.com/2014/edixml")
+									, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
 								state = 13;
-								if (!p.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									state = 13;
 									continue;
 								}
-								current = p.CreateElement(
-									p.CreateQName("C001","http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(
+									Core.CreateQName("C001","http://www.galtarix.com/2014/edixml")
 									, new seq52_join(
 										closure.var4_filter_elements_nodename
 										));
@@ -451,74 +451,74 @@ namespace Mapping
 								return true;
 							case 13:
 								state = 16;
-								if (!p.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									state = 16;
 									continue;
 								}
-								current = p.CreateElement(
-									p.CreateQName("F740","http://www.galtarix.com/2014/edixml")
-									, p.Box(y.DecimalToString(y.ParseDecimal(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(
+									Core.CreateQName("F740","http://www.galtarix.com/2014/edixml")
+									, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 16:
 								state = 19;
-								if (!p.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									state = 19;
 									continue;
 								}
-								current = p.CreateElement(
-									p.CreateQName("F741","http://www.galtarix.com/2014/edixml")
-									, p.Box(y.DecimalToString(y.ParseDecimal(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var6_filter_elements_nodename))))));
+								current = Core.CreateElement(
+									Core.CreateQName("F741","http://www.galtarix.com/2014/edixml")
+									, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 19:
 								state = 22;
-								if (!p.Exists(closure.var7_filter_elements_nodename))
+								if (!Core.Exists(closure.var7_filter_elements_nodename))
 								{
 									state = 22;
 									continue;
 								}
-								current = p.CreateElement(
-									p.CreateQName("F935","http://www.galtarix.com/2014/edixml")
-									, p.Box(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(
+									Core.CreateQName("F935","http://www.galtarix.com/2014/edixml")
+									, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 22:
 								state = 25;
-								if (!p.Exists(closure.var8_filter_elements_nodename))
+								if (!Core.Exists(closure.var8_filter_elements_nodename))
 								{
 									state = 25;
 									continue;
 								}
-								current = p.CreateElement(
-									p.CreateQName("F936","http://www.galtarix.com/2014/edixml")
-									, p.Box(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(
+									Core.CreateQName("F936","http://www.galtarix.com/2014/edixml")
+									, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 25:
 								state = 28;
-								if (!p.Exists(closure.var9_filter_elements_nodename))
+								if (!Core.Exists(closure.var9_filter_elements_nodename))
 								{
 									state = 28;
 									continue;
 								}
-								current = p.CreateElement(
-									p.CreateQName("F752","http://www.galtarix.com/2014/edixml")
-									, p.Box(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(
+									Core.CreateQName("F752","http://www.galtarix.com/2014/edixml")
+									, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 28:
 								state = 0;
-								if (!p.Exists(closure.var10_filter_elements_nodename))
+								if (!Core.Exists(closure.var10_filter_elements_nodename))
 								{
 									state = 0;
 									continue;
 								}
-								current = p.CreateElement(
-									p.CreateQName("F1373","http://www.galtarix.com/2014/edixml")
-									, p.Box(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(
+									Core.CreateQName("F1373","http://www.galtarix.com/2014/edixml")
+									, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 						}

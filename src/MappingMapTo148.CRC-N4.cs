@@ -1,7 +1,7 @@
 using System.Linq;
 using System.Xml;
 using System.Collections;
-using Generated = Dalnezo.Xml;
+using DalnezoXML = Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace Mapping

@@ -4,7 +4,7 @@ using System.Linq;
 using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using AFC = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using CoreTypes = Dalnezo.CoreTypes;
 using Mapforce = Dalnezo.Mapforce;
 using Types = Dalnezo.Types;
@@ -144,12 +144,12 @@ namespace Mapping
 								// per source party, one LoopHL per source level, then SE. The
 								// state is advanced before the element is built, so the next call
 								// resumes at the following step.
-								current = AFC.CreateElement(AFC.CreateQName("ST", "http://www.galtarix.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"),
 									new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 									++pos;
 								return true;
 							case 2: this.state = 3;
-								current = AFC.CreateElement(AFC.CreateQName("BGN", "http://www.galtarix.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("BGN", "http://www.galtarix.com/2014/edixml"),
 									new seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 									++pos;
 								return true;
@@ -160,16 +160,16 @@ namespace Mapping
 								// CUR is written only if the source has at least one CUR element.
 								// Otherwise the output has no CUR element at all, not an empty
 								// one.
-								if (!AFC.Exists(closure.var9_filter_elements_nodename)) goto case 6;
-								current = AFC.CreateElement(AFC.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"),
+								if (!Core.Exists(closure.var9_filter_elements_nodename)) goto case 6;
+								current = Core.CreateElement(Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"),
 									new seq9_join(closure.var9_filter_elements_nodename));
 									++pos;
 								return true;
 							case 6: this.state = 9;
 								// QTY follows the same rule as CUR: it is left out when absent,
 								// and the enumerator moves straight on to the party loop.
-								if (!AFC.Exists(closure.var10_filter_elements_nodename)) goto case 9;
-								current = AFC.CreateElement(AFC.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"),
+								if (!Core.Exists(closure.var10_filter_elements_nodename)) goto case 9;
+								current = Core.CreateElement(Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"),
 									new seq10_join(closure.var10_filter_elements_nodename));
 									++pos;
 								return true;
@@ -177,31 +177,31 @@ namespace Mapping
 								// The LoopNM1 enumerator is opened only here and kept in a field.
 								// Case 10 pulls one item per MoveNext call, so each party becomes
 								// a separate yielded element.
-								var12_filter_elements_nodename = AFC.FilterElements( "LoopNM1", closure.var11_current).GetEnumerator();
+								var12_filter_elements_nodename = Core.FilterElements( "LoopNM1", closure.var11_current).GetEnumerator();
 								goto case 10;
 							case 10: if (!var12_filter_elements_nodename.MoveNext()) goto case 11;
 								// Each child sequence is wrapped in a SequenceCache. The nested
 								// enumerators may walk the same sequence more than once, first for
 								// Exists and then for First, and this way each walk reads the
 								// cached items.
-								var13_filter_elements_nodename = new AFC.SequenceCache(AFC.FilterElements( "DMG", (Mapforce.IMFNode)var12_filter_elements_nodename.Current));
-								var14_filter_elements_nodename = new AFC.SequenceCache(AFC.FilterElements( "N4", (Mapforce.IMFNode)var12_filter_elements_nodename.Current));
-								var15_filter_elements_nodename = new AFC.SequenceCache(AFC.FilterElements( "N2", (Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "DMG", (Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+								var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "N4", (Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+								var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "N2", (Mapforce.IMFNode)var12_filter_elements_nodename.Current));
 								// Only the first NM1 in a party loop is used. All F-field lookups
 								// below read from that one node, so any later NM1 siblings are
 								// ignored.
-								var16_first = (Mapforce.IMFNode)AFC.First(AFC.FilterElements( "NM1", (Mapforce.IMFNode)var12_filter_elements_nodename.Current));
-								var17_filter_elements_nodename = new AFC.SequenceCache(AFC.FilterElements( "F1039", var16_first));
-								var18_filter_elements_nodename = new AFC.SequenceCache(AFC.FilterElements( "F1035", var16_first));
-								var19_filter_elements_nodename = new AFC.SequenceCache(AFC.FilterElements( "F66", var16_first));
-								var20_filter_elements_nodename = new AFC.SequenceCache(AFC.FilterElements( "F1036", var16_first));
-								var21_filter_elements_nodename = new AFC.SequenceCache(AFC.FilterElements( "F67", var16_first));
-								var22_filter_elements_nodename = new AFC.SequenceCache(AFC.FilterElements( "F1037", var16_first));
-								var23_filter_elements_nodename = new AFC.SequenceCache(AFC.FilterElements( "F1038", var16_first));
+								var16_first = (Mapforce.IMFNode)Core.First(Core.FilterElements( "NM1", (Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+								var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "F1039", var16_first));
+								var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "F1035", var16_first));
+								var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "F66", var16_first));
+								var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "F1036", var16_first));
+								var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "F67", var16_first));
+								var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "F1037", var16_first));
+								var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "F1038", var16_first));
 								// The party loop node itself is passed along with the cached DMG,
 								// N4 and N2 sequences, so seq11_join can reach any remaining
 								// children of the loop.
-								current = AFC.CreateElement(AFC.CreateQName("LoopNM1", "http://www.galtarix.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("LoopNM1", "http://www.galtarix.com/2014/edixml"),
 									new seq11_join(var16_first, var18_filter_elements_nodename, var20_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename, var15_filter_elements_nodename, (Mapforce.IMFNode)var12_filter_elements_nodename.Current, var14_filter_elements_nodename, var13_filter_elements_nodename));
 									++pos;
 								return true;
@@ -211,19 +211,19 @@ namespace Mapping
 							case 11: this.state = 13;
 								Mapforce.MFEnumerator.Dispose ( var12_filter_elements_nodename );
 								var12_filter_elements_nodename = null;
-								var24_filter_elements_nodename = AFC.FilterElements( "LoopHL", closure.var11_current).GetEnumerator();
+								var24_filter_elements_nodename = Core.FilterElements( "LoopHL", closure.var11_current).GetEnumerator();
 								goto case 13;
 							case 13: if (!var24_filter_elements_nodename.MoveNext()) goto case 14;
-								var25_filter_elements_nodename = new AFC.SequenceCache(AFC.FilterElements( "EMT", (Mapforce.IMFNode)var24_filter_elements_nodename.Current));
-								var26_filter_elements_nodename = new AFC.SequenceCache(AFC.FilterElements( "CUR", (Mapforce.IMFNode)var24_filter_elements_nodename.Current));
-								var27_filter_elements_nodename = new AFC.SequenceCache(AFC.FilterElements( "CRI", (Mapforce.IMFNode)var24_filter_elements_nodename.Current));
-								var28_filter_elements_nodename = new AFC.SequenceCache(AFC.FilterElements( "DMG", (Mapforce.IMFNode)var24_filter_elements_nodename.Current));
+								var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "EMT", (Mapforce.IMFNode)var24_filter_elements_nodename.Current));
+								var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "CUR", (Mapforce.IMFNode)var24_filter_elements_nodename.Current));
+								var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "CRI", (Mapforce.IMFNode)var24_filter_elements_nodename.Current));
+								var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "DMG", (Mapforce.IMFNode)var24_filter_elements_nodename.Current));
 								// Only the first HL in a hierarchy loop is used. F736 and F734 are
 								// read from that node.
-								var29_first = (Mapforce.IMFNode)AFC.First(AFC.FilterElements( "HL", (Mapforce.IMFNode)var24_filter_elements_nodename.Current));
-								var30_filter_elements_nodename = new AFC.SequenceCache(AFC.FilterElements( "F736", var29_first));
-								var31_filter_elements_nodename = new AFC.SequenceCache(AFC.FilterElements( "F734", var29_first));
-								current = AFC.CreateElement(AFC.CreateQName("LoopHL", "http://www.galtarix.com/2014/edixml"),
+								var29_first = (Mapforce.IMFNode)Core.First(Core.FilterElements( "HL", (Mapforce.IMFNode)var24_filter_elements_nodename.Current));
+								var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "F736", var29_first));
+								var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "F734", var29_first));
+								current = Core.CreateElement(Core.CreateQName("LoopHL", "http://www.galtarix.com/2014/edixml"),
 									new seq21_join(var29_first, var31_filter_elements_nodename, var30_filter_elements_nodename, (Mapforce.IMFNode)var24_filter_elements_nodename.Current, var26_filter_elements_nodename, var28_filter_elements_nodename, var27_filter_elements_nodename, var25_filter_elements_nodename));
 									++pos;
 								return true;
@@ -232,7 +232,7 @@ namespace Mapping
 							case 14: this.state = 0;
 								Mapforce.MFEnumerator.Dispose( var24_filter_elements_nodename );
 								var24_filter_elements_nodename = null;
-								current = AFC.CreateElement(AFC.CreateQName("SE", "http://www.galtarix.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"),
 									new seq94_seq_(closure.var32_first, closure.var2_create_qname));
 									++pos;
 								return true;
@@ -294,17 +294,17 @@ namespace Mapping
 						switch (this.state)
 						{
 							case 1: this.state = 2;
-								current = AFC.CreateElement(AFC.CreateQName("F143", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F143", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString(
+									(Mapforce.IMFNode)Core.First(Core.FilterElements( "F143", closure.var1_first)))));
 									++pos;
 								return true;
 							case 2: this.state = 0;
 								// The element name comes from the caller rather than being fixed.
 								// The value is taken from the source field F329.
-								current = AFC.CreateElement(closure.var2_create_qname,
-									AFC.Box(CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F329", closure.var1_first)))));
+								current = Core.CreateElement(closure.var2_create_qname,
+									Core.Box(CoreTypes.NodeToString(
+									(Mapforce.IMFNode)Core.First(Core.FilterElements( "F329", closure.var1_first)))));
 									++pos;
 								return true;
 						}
@@ -365,26 +365,26 @@ namespace Mapping
 						switch (this.state)
 						{
 							case 1: this.state = 2;
-								current = AFC.CreateElement(AFC.CreateQName("F353", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F353", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString(
+									(Mapforce.IMFNode)Core.First(Core.FilterElements( "F353", closure.var1_first)))));
 									++pos;
 								return true;
 							case 2: this.state = 3;
-								current = AFC.CreateElement(AFC.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F127_1", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString(
+									(Mapforce.IMFNode)Core.First(Core.FilterElements( "F127_1", closure.var1_first)))));
 									++pos;
 								return true;
 							case 3: this.state = 6;
 								// The date is parsed and formatted again rather than copied as
 								// text. The output therefore uses the date type's standard form,
 								// whatever form the source had.
-								current = AFC.CreateElement(AFC.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CoreTypes.DateToString(
+								current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.DateToString(
 									CoreTypes.ParseDate(
 									CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F373", closure.var1_first)))
+									(Mapforce.IMFNode)Core.First(Core.FilterElements( "F373", closure.var1_first)))
 								))));
 									++pos;
 								return true;
@@ -392,43 +392,43 @@ namespace Mapping
 								// This is the time of the BGN segment. It is parsed and formatted
 								// again in the same way as the date, and only if the source gave
 								// one.
-								if (!AFC.Exists(closure.var2_filter_elements_nodename)) goto case 9;
-								current = AFC.CreateElement(AFC.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CoreTypes.TimeToString(
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 9;
+								current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.TimeToString(
 									CoreTypes.ParseTime(
 									CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(closure.var2_filter_elements_nodename)))
+									(Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))
 								)));
 									++pos;
 								return true;
 							case 9: this.state = 12;
-								if (!AFC.Exists(closure.var3_filter_elements_nodename)) goto case 12;
-								current = AFC.CreateElement(AFC.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(closure.var3_filter_elements_nodename))));
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 12;
+								current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString(
+									(Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 									++pos;
 								return true;
 							case 12: this.state = 15;
-								if (!AFC.Exists(closure.var4_filter_elements_nodename)) goto case 15;
-								current = AFC.CreateElement(AFC.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(closure.var4_filter_elements_nodename))));
+								if (!Core.Exists(closure.var4_filter_elements_nodename)) goto case 15;
+								current = Core.CreateElement(Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString(
+									(Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 									++pos;
 								return true;
 							case 15: this.state = 18;
-								if (!AFC.Exists(closure.var5_filter_elements_nodename)) goto case 18;
-								current = AFC.CreateElement(AFC.CreateQName("F640", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(closure.var5_filter_elements_nodename))));
+								if (!Core.Exists(closure.var5_filter_elements_nodename)) goto case 18;
+								current = Core.CreateElement(Core.CreateQName("F640", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString(
+									(Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 									++pos;
 								return true;
 							// F306 is the last optional field. When it is absent, the method
 							// returns false directly, because no later state exists to jump to.
 							case 18: this.state = 0;
-								if (!AFC.Exists(closure.var6_filter_elements_nodename)) return false;
-								current = AFC.CreateElement(AFC.CreateQName("F306", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(closure.var6_filter_elements_nodename))));
+								if (!Core.Exists(closure.var6_filter_elements_nodename)) return false;
+								current = Core.CreateElement(Core.CreateQName("F306", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString(
+									(Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 									++pos;
 								return true;
 						}
@@ -457,43 +457,43 @@ namespace Mapping
 						switch (this.state)
 						{
 							case 1: this.state = 2;
-								current = AFC.CreateElement(AFC.CreateQName("F479", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F479", 
-									(Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString(
+									(Mapforce.IMFNode)Core.First(Core.FilterElements( "F479", 
+									(Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									++pos;
 								return true;
 							case 2: this.state = 3;
-								current = AFC.CreateElement(AFC.CreateQName("F142", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F142", 
-									(Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString(
+									(Mapforce.IMFNode)Core.First(Core.FilterElements( "F142", 
+									(Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									++pos;
 								return true;
 							case 3: this.state = 4;
-								current = AFC.CreateElement(AFC.CreateQName("F124", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F124", 
-									(Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString(
+									(Mapforce.IMFNode)Core.First(Core.FilterElements( "F124", 
+									(Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									++pos;
 								return true;
 							case 4: this.state = 5;
-								current = AFC.CreateElement(AFC.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CoreTypes.DateToString(
+								current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.DateToString(
 									CoreTypes.ParseDate(
 									CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F373", 
-									(Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename)))))
+									(Mapforce.IMFNode)Core.First(Core.FilterElements( "F373", 
+									(Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								)));
 									++pos;
 								return true;
 							case 5: this.state = 6;
-								current = AFC.CreateElement(AFC.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CoreTypes.TimeToString(
+								current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.TimeToString(
 									CoreTypes.ParseTime(
 									CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F337", 
-									(Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename)))))
+									(Mapforce.IMFNode)Core.First(Core.FilterElements( "F337", 
+									(Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								)));
 									++pos;
 								return true;
@@ -501,27 +501,27 @@ namespace Mapping
 								// F28 goes through decimal parsing and formatting, so its numeric
 								// text is normalized rather than copied. For example, "10.50" and
 								// "10.5" both come out in the same decimal form.
-								current = AFC.CreateElement(AFC.CreateQName("F28", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CoreTypes.DecimalToString(
+								current = Core.CreateElement(Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.DecimalToString(
 									CoreTypes.ParseDecimal(
 									CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F28", 
-									(Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename)))))
+									(Mapforce.IMFNode)Core.First(Core.FilterElements( "F28", 
+									(Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								)));
 									++pos;
 								return true;
 							case 7: this.state = 8;
-								current = AFC.CreateElement(AFC.CreateQName("F455", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F455", 
-									(Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString(
+									(Mapforce.IMFNode)Core.First(Core.FilterElements( "F455", 
+									(Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									++pos;
 								return true;
 							case 8: this.state = 0;
-								current = AFC.CreateElement(AFC.CreateQName("F480", "http://www.galtarix.com/2014/edixml"),
-									AFC.Box(CoreTypes.NodeToString(
-									(Mapforce.IMFNode)AFC.First(AFC.FilterElements( "F480", 
-									(Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"),
+									Core.Box(CoreTypes.NodeToString(
+									(Mapforce.IMFNode)Core.First(Core.FilterElements( "F480", 
+									(Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									++pos;
 								return true;
 						}

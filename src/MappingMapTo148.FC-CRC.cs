@@ -6,7 +6,7 @@ using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
-using un = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -31,11 +31,11 @@ namespace Mapping
 								// same element would be yielded forever.
 								state = 2;
 								// create element F1224
-								current = un.CreateElement(
-								  un.CreateQName("F1224", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								      un.FilterElements("F1224", closure.var1_current))
+								current = Core.CreateElement(
+								  Core.CreateQName("F1224", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								      Core.FilterElements("F1224", closure.var1_current))
 								      )
 								    )
 								  );
@@ -49,15 +49,15 @@ namespace Mapping
 								// When the optional source is empty, break leaves only the switch.
 								// The while loop then runs the next state in the same call, so a
 								// missing field is skipped without yielding anything.
-								if (!(un.Exists(closure.var2_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var2_filter_elements_nodename)))
 									break;
 								// create element F954
-								current = un.CreateElement(
-								  un.CreateQName("F954", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
+								current = Core.CreateElement(
+								  Core.CreateQName("F954", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
 								      CoreTypes.DecimalToString(
 								        CoreTypes.ParseDecimal(
-								          CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
+								          CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var2_filter_elements_nodename))
 								        )
 								      )
@@ -68,15 +68,15 @@ namespace Mapping
 
 							case 5:
 								state = 8;
-								if (!(un.Exists(closure.var3_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var3_filter_elements_nodename)))
 									break;
 								// create element F782
-								current = un.CreateElement(
-								  un.CreateQName("F782", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
+								current = Core.CreateElement(
+								  Core.CreateQName("F782", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
 								      CoreTypes.DecimalToString(
 								        CoreTypes.ParseDecimal(
-								          CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
+								          CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var3_filter_elements_nodename))
 								        )
 								      )
@@ -87,15 +87,15 @@ namespace Mapping
 
 							case 8:
 								state = 11;
-								if (!(un.Exists(closure.var4_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var4_filter_elements_nodename)))
 									break;
 								// create element F1470
-								current = un.CreateElement(
-								  un.CreateQName("F1470", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
+								current = Core.CreateElement(
+								  Core.CreateQName("F1470", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
 								      CoreTypes.DecimalToString(
 								        CoreTypes.ParseDecimal(
-								          CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
+								          CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var4_filter_elements_nodename))
 								        )
 								      )
@@ -108,13 +108,13 @@ namespace Mapping
 								// This is the last step, so when its source is absent the method
 								// returns false directly instead of falling back into the loop.
 								state = 0;
-								if (!(un.Exists(closure.var5_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var5_filter_elements_nodename)))
 									return false;
 								// create element F1073
-								current = un.CreateElement(
-								  un.CreateQName("F1073", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F1073", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
 								      closure.var5_filter_elements_nodename))
 								    )
 								  );
@@ -205,11 +205,11 @@ namespace Mapping
 								// child of var1_current.
 								state = 2;
 								// create element F128
-								current = un.CreateElement(
-								  un.CreateQName("F128", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F128", closure.var1_current)
+								current = Core.CreateElement(
+								  Core.CreateQName("F128", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F128", closure.var1_current)
 								      ))
 								    )
 								  );
@@ -218,13 +218,13 @@ namespace Mapping
 
 							case 2:
 								state = 5;
-								if (!(un.Exists(closure.var2_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var2_filter_elements_nodename)))
 									break;
 								// create element F127
-								current = un.CreateElement(
-								  un.CreateQName("F127", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F127", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
 								      closure.var2_filter_elements_nodename))
 								    )
 								  );
@@ -235,13 +235,13 @@ namespace Mapping
 								// This is the final step. Setting state to 0 first means an absent
 								// F352 source ends the sequence immediately.
 								state = 0;
-								if (!(un.Exists(closure.var3_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var3_filter_elements_nodename)))
 									return false;
 								// create element F352
-								current = un.CreateElement(
-								  un.CreateQName("F352", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F352", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
 								      closure.var3_filter_elements_nodename))
 								    )
 								  );
@@ -318,14 +318,14 @@ namespace Mapping
 								// The parent is re-read as the first node of the source on every
 								// step, and each child name is looked up separately. A child that
 								// appears several times contributes only its first occurrence.
-								if (!(un.Exists(un.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F1250
-								current = un.CreateElement(
-								  un.CreateQName("F1250", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F1250", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -335,14 +335,14 @@ namespace Mapping
 
 							case 4:
 								state = 7;
-								if (!(un.Exists(un.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F1251
-								current = un.CreateElement(
-								  un.CreateQName("F1251", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F1251", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -352,14 +352,14 @@ namespace Mapping
 
 							case 7:
 								state = 10;
-								if (!(un.Exists(un.FilterElements("F1068", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F1068", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F1068
-								current = un.CreateElement(
-								  un.CreateQName("F1068", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F1068", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F1068", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F1068", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -369,14 +369,14 @@ namespace Mapping
 
 							case 10:
 								state = 13;
-								if (!(un.Exists(un.FilterElements("F1067", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F1067", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F1067
-								current = un.CreateElement(
-								  un.CreateQName("F1067", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F1067", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F1067", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F1067", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -386,14 +386,14 @@ namespace Mapping
 
 							case 13:
 								state = 16;
-								if (!(un.Exists(un.FilterElements("F1109", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F1109", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F1109
-								current = un.CreateElement(
-								  un.CreateQName("F1109", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F1109", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F1109", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F1109", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -403,14 +403,14 @@ namespace Mapping
 
 							case 16:
 								state = 19;
-								if (!(un.Exists(un.FilterElements("F1066", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F1066", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F1066
-								current = un.CreateElement(
-								  un.CreateQName("F1066", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F1066", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F1066", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F1066", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -420,14 +420,14 @@ namespace Mapping
 
 							case 19:
 								state = 22;
-								if (!(un.Exists(un.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F26
-								current = un.CreateElement(
-								  un.CreateQName("F26", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F26", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -440,14 +440,14 @@ namespace Mapping
 								// The last optional child ends enumeration whether or not it
 								// exists. The only difference is whether one more element is
 								// yielded first.
-								if (!(un.Exists(un.FilterElements("F659", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F659", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									return false;
 								// create element F659
-								current = un.CreateElement(
-								  un.CreateQName("F659", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F659", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F659", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F659", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -524,11 +524,11 @@ namespace Mapping
 							case 1:
 								state = 2;
 								// create element F673
-								current = un.CreateElement(
-								  un.CreateQName("F673", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F673", closure.var1_current)
+								current = Core.CreateElement(
+								  Core.CreateQName("F673", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F673", closure.var1_current)
 								      ))
 								    )
 								  );
@@ -540,13 +540,13 @@ namespace Mapping
 								// normalisation. F673 and F355 are copied as text.
 								state = 3;
 								// create element F380
-								current = un.CreateElement(
-								  un.CreateQName("F380", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
+								current = Core.CreateElement(
+								  Core.CreateQName("F380", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
 								      CoreTypes.DecimalToString(
 								        CoreTypes.ParseDecimal(
-								          CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								            un.FilterElements("F380", closure.var1_current)
+								          CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								            Core.FilterElements("F380", closure.var1_current)
 								          ))
 								        )
 								      )
@@ -558,13 +558,13 @@ namespace Mapping
 							case 3:
 								state = 0;
 								// An empty F355 source ends the sequence right after F380.
-								if (!(un.Exists(closure.var2_filter_elements_nodename)))
+								if (!(Core.Exists(closure.var2_filter_elements_nodename)))
 									return false;
 								// create element F355
-								current = un.CreateElement(
-								  un.CreateQName("F355", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F355", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
 								      closure.var2_filter_elements_nodename))
 								    )
 								  );
@@ -641,14 +641,14 @@ namespace Mapping
 								// Each existence check and the value read that follows use the
 								// same filter, so an element is only built when a value exists to
 								// fill it.
-								if (!(un.Exists(un.FilterElements("F875", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F875", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F875
-								current = un.CreateElement(
-								  un.CreateQName("F875", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F875", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F875", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F875", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -658,14 +658,14 @@ namespace Mapping
 
 							case 4:
 								state = 7;
-								if (!(un.Exists(un.FilterElements("F1029", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F1029", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F1029
-								current = un.CreateElement(
-								  un.CreateQName("F1029", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F1029", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F1029", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F1029", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -675,14 +675,14 @@ namespace Mapping
 
 							case 7:
 								state = 10;
-								if (!(un.Exists(un.FilterElements("F1203", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F1203", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F1203
-								current = un.CreateElement(
-								  un.CreateQName("F1203", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F1203", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F1203", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F1203", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -692,14 +692,14 @@ namespace Mapping
 
 							case 10:
 								state = 13;
-								if (!(un.Exists(un.FilterElements("F1073", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F1073", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F1073
-								current = un.CreateElement(
-								  un.CreateQName("F1073", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F1073", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F1073", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F1073", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -709,14 +709,14 @@ namespace Mapping
 
 							case 13:
 								state = 0;
-								if (!(un.Exists(un.FilterElements("F594", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F594", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									return false;
 								// create element F594
-								current = un.CreateElement(
-								  un.CreateQName("F594", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F594", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F594", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F594", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -791,14 +791,14 @@ namespace Mapping
 						{
 							case 1:
 								state = 4;
-								if (!(un.Exists(un.FilterElements("F1270", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F1270", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F1270
-								current = un.CreateElement(
-								  un.CreateQName("F1270", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F1270", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F1270", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F1270", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -808,14 +808,14 @@ namespace Mapping
 
 							case 4:
 								state = 7;
-								if (!(un.Exists(un.FilterElements("F1271", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F1271", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F1271
-								current = un.CreateElement(
-								  un.CreateQName("F1271", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F1271", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F1271", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F1271", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -825,14 +825,14 @@ namespace Mapping
 
 							case 7:
 								state = 10;
-								if (!(un.Exists(un.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F156
-								current = un.CreateElement(
-								  un.CreateQName("F156", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F156", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -842,14 +842,14 @@ namespace Mapping
 
 							case 10:
 								state = 13;
-								if (!(un.Exists(un.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F67
-								current = un.CreateElement(
-								  un.CreateQName("F67", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F67", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -859,14 +859,14 @@ namespace Mapping
 
 							case 13:
 								state = 16;
-								if (!(un.Exists(un.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F352
-								current = un.CreateElement(
-								  un.CreateQName("F352", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F352", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -878,14 +878,14 @@ namespace Mapping
 								state = 19;
 								// The suffixed names are matched literally. A child named plain
 								// F1073 is not picked up by these steps.
-								if (!(un.Exists(un.FilterElements("F1073_1", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F1073_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F1073_1
-								current = un.CreateElement(
-								  un.CreateQName("F1073_1", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F1073_1", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F1073_1", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F1073_1", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -895,14 +895,14 @@ namespace Mapping
 
 							case 19:
 								state = 22;
-								if (!(un.Exists(un.FilterElements("F1073_2", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F1073_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									break;
 								// create element F1073_2
-								current = un.CreateElement(
-								  un.CreateQName("F1073_2", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F1073_2", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F1073_2", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F1073_2", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -912,14 +912,14 @@ namespace Mapping
 
 							case 22:
 								state = 0;
-								if (!(un.Exists(un.FilterElements("F1073_3", (Dalnezo.Mapforce.IMFNode)un.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F1073_3", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 									return false;
 								// create element F1073_3
-								current = un.CreateElement(
-								  un.CreateQName("F1073_3", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F1073_3", (Dalnezo.Mapforce.IMFNode)un.First(
+								current = Core.CreateElement(
+								  Core.CreateQName("F1073_3", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F1073_3", (Dalnezo.Mapforce.IMFNode)Core.First(
 								          closure.var1_filter_elements_nodename))
 								      ))
 								    )
@@ -1002,11 +1002,11 @@ namespace Mapping
 								// before any F1321.
 								state = 2;
 								// create element F1136
-								current = un.CreateElement(
-								  un.CreateQName("F1136", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F1136", closure.var1_current)
+								current = Core.CreateElement(
+								  Core.CreateQName("F1136", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F1136", closure.var1_current)
 								      ))
 								    )
 								  );
@@ -1016,11 +1016,11 @@ namespace Mapping
 							case 2:
 								state = 3;
 								// create element F1073
-								current = un.CreateElement(
-								  un.CreateQName("F1073", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
-								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)un.First(
-								        un.FilterElements("F1073", closure.var1_current)
+								current = Core.CreateElement(
+								  Core.CreateQName("F1073", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
+								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
+								        Core.FilterElements("F1073", closure.var1_current)
 								      ))
 								    )
 								  );
@@ -1031,7 +1031,7 @@ namespace Mapping
 								// Opening the iterator yields nothing. Break sends the loop
 								// straight into state 4 within the same call.
 								state = 4;
-								var2_filter_elements_nodename=un.FilterElements("F1321",
+								var2_filter_elements_nodename=Core.FilterElements("F1321",
 								closure.var1_current).GetEnumerator();
 								break;
 
@@ -1047,9 +1047,9 @@ namespace Mapping
 									break;
 								}
 								// create element F1321
-								current = un.CreateElement(
-								  un.CreateQName("F1321", @"http://www.galtarix.com/2014/edixml")
-								  , un.Box(
+								current = Core.CreateElement(
+								  Core.CreateQName("F1321", @"http://www.galtarix.com/2014/edixml")
+								  , Core.Box(
 								      CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)
 								    )
 								  );

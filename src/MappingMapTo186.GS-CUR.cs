@@ -5,7 +5,7 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using tmpmf = Dalnezo.Mapforce;
+using Mapforce = Dalnezo.Mapforce;
 
 using Dalnezo.Functions;
 

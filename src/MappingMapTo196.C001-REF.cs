@@ -1,4 +1,4 @@
-using MapForce = Dalnezo.Mapforce;
+using Mapforce = Dalnezo.Mapforce;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -9,7 +9,7 @@ namespace Mapping
 
 		private partial class seq33_join : System.Collections.IEnumerable
 		{
-			private partial class Enumerator : MapForce.IMFEnumerator
+			private partial class Enumerator : Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Each call yields at most one element. `state` records where to resume, and 0
@@ -31,28 +31,28 @@ namespace Mapping
 								this.state = 2;								
 								// `First` takes only the first matching child, so any duplicate
 								// `F355_1` elements in the source are ignored.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F355_1", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F355_1", (MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F355_1", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F355_1", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								this.pos++;
 								return true;
 							// When `F1018_1` is absent, no element is written for it and control
 							// moves straight to the `F649_1` check. Later fields keep their order.
 							case 2: //conditional element
 								this.state = 5;
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F1018_1", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F1018_1", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 									goto case 5;
 								// The amount is parsed as a decimal and written back out, so the
 								// output carries the normalised decimal text instead of the source
 								// text. The source text must parse as a decimal.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1018_1", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1018_1", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1018_1", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1018_1", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
 								this.pos++;
 								return true;
 							case 5: //conditional element
 								this.state = 8;
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F649_1", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F649_1", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 									goto case 8;
 								// This is parsed and rewritten as a decimal in the same way as
 								// `F1018_1`.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F649_1", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F649_1", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F649_1", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F649_1", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
 								this.pos++;
 								return true;
 							// The `F355_n` fields are copied as plain text, while the `F1018_n`
@@ -60,80 +60,80 @@ namespace Mapping
 							// such groups, numbered 1 to 5, follow in fixed order.
 							case 8: //conditional element
 								this.state = 11;
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F355_2", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F355_2", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 									goto case 11;
 								// This is copied as text, without decimal parsing.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F355_2", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F355_2", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F355_2", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F355_2", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))));
 								this.pos++;
 								return true;
 							case 11: //conditional element
 								this.state = 14;
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F1018_2", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F1018_2", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 									goto case 14;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1018_2", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1018_2", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1018_2", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1018_2", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
 								this.pos++;
 								return true;
 							case 14: //conditional element
 								this.state = 17;
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F649_2", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F649_2", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 									goto case 17;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F649_2", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F649_2", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F649_2", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F649_2", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
 								this.pos++;
 								return true;
 							case 17: //conditional element
 								this.state = 20;
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F355_3", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F355_3", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 									goto case 20;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F355_3", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F355_3", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F355_3", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F355_3", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))));
 								this.pos++;
 								return true;
 							case 20: //conditional element
 								this.state = 23;
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F1018_3", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F1018_3", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 									goto case 23;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1018_3", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1018_3", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1018_3", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1018_3", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
 								this.pos++;
 								return true;
 							case 23: //conditional element
 								this.state = 26;
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F649_3", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F649_3", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 									goto case 26;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F649_3", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F649_3", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F649_3", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F649_3", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
 								this.pos++;
 								return true;
 							case 26: //conditional element
 								this.state = 29;
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F355_4", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F355_4", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 									goto case 29;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F355_4", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F355_4", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F355_4", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F355_4", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))));
 								this.pos++;
 								return true;
 							case 29: //conditional element
 								this.state = 32;
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F1018_4", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F1018_4", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 									goto case 32;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1018_4", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1018_4", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1018_4", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1018_4", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
 								this.pos++;
 								return true;
 							case 32: //conditional element
 								this.state = 35;
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F649_4", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F649_4", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 									goto case 35;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F649_4", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F649_4", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F649_4", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F649_4", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
 								this.pos++;
 								return true;
 							case 35: //conditional element
 								this.state = 38;
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F355_5", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F355_5", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 									goto case 38;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F355_5", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F355_5", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F355_5", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F355_5", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))));
 								this.pos++;
 								return true;
 							case 38: //conditional element
 								this.state = 41;
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F1018_5", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F1018_5", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 									goto case 41;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1018_5", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1018_5", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1018_5", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1018_5", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
 								this.pos++;
 								return true;
 							// This is the last field, so `state` is set to 0 before the check. If
@@ -141,9 +141,9 @@ namespace Mapping
 							// element is yielded and the next call returns false.
 							case 41: //conditional element
 								this.state = 0;
-								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F649_5", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F649_5", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 									 return false;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F649_5", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F649_5", (MapForce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F649_5", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F649_5", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))))))));
 								this.pos++;
 								return true;
 						}
@@ -165,7 +165,7 @@ namespace Mapping
 		/// </summary>
 		private class seq34_join : System.Collections.IEnumerable
 		{
-			MapForce.IMFNode var1_current;
+			Mapforce.IMFNode var1_current;
 			System.Collections.IEnumerable var2_filter_elements_nodename;
 
 			/// <summary>
@@ -173,7 +173,7 @@ namespace Mapping
 			/// `var2_filter_elements_nodename` is the sequence already filtered for `F934`, and it
 			/// is tested here only for emptiness.
 			/// </summary>
-			public seq34_join(MapForce.IMFNode var1_current, System.Collections.IEnumerable var2_filter_elements_nodename)
+			public seq34_join(Mapforce.IMFNode var1_current, System.Collections.IEnumerable var2_filter_elements_nodename)
 			{
 				this.var1_current = var1_current;
 				this.var2_filter_elements_nodename = var2_filter_elements_nodename;
@@ -184,7 +184,7 @@ namespace Mapping
 				return new seq34_join.Enumerator(this);
 			}
 
-			private class Enumerator : MapForce.IMFEnumerator
+			private class Enumerator : Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -235,7 +235,7 @@ namespace Mapping
 								this.state = 2;
 								
 								// `F933` is always emitted. Only the first matching child is used.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F933", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F933", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									
 									Dalnezo.Functions.Core.FilterElements(@"F933", closure.var1_current))))));
 								
@@ -253,7 +253,7 @@ namespace Mapping
 								
 								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F934", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((
 									
-									Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
+									Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 								
 								
 								this.pos++;
@@ -275,20 +275,20 @@ namespace Mapping
 		/// </summary>
 		private class seq35_join : System.Collections.IEnumerable
 		{
-			MapForce.IMFNode var1_first;
+			Mapforce.IMFNode var1_first;
 			Dalnezo.Types.QName var2_create_qname;
 			System.Collections.IEnumerable var3_filter_elements_nodename;
 			System.Collections.IEnumerable var4_filter_elements_nodename;
 			System.Collections.IEnumerable var5_filter_elements_nodename;
 			System.Collections.IEnumerable var6_filter_elements_nodename;
 			System.Collections.IEnumerable var7_filter_elements_nodename;
-			MapForce.IMFNode var8_current;
+			Mapforce.IMFNode var8_current;
 
 			/// <summary>
 			/// `var2_create_qname` is passed on to both the `PD` and `PDD` children, so the element
 			/// name written for their `F380` value is decided by the caller.
 			/// </summary>
-			public seq35_join(MapForce.IMFNode var1_first, Dalnezo.Types.QName var2_create_qname, System.Collections.IEnumerable var3_filter_elements_nodename, System.Collections.IEnumerable var4_filter_elements_nodename, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename, System.Collections.IEnumerable var7_filter_elements_nodename, MapForce.IMFNode var8_current)
+			public seq35_join(Mapforce.IMFNode var1_first, Dalnezo.Types.QName var2_create_qname, System.Collections.IEnumerable var3_filter_elements_nodename, System.Collections.IEnumerable var4_filter_elements_nodename, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename, System.Collections.IEnumerable var7_filter_elements_nodename, Mapforce.IMFNode var8_current)
 			{
 				this.var1_first = var1_first;
 				this.var2_create_qname = var2_create_qname;
@@ -305,7 +305,7 @@ namespace Mapping
 				return new seq35_join.Enumerator(this);
 			}
 
-			private class Enumerator : MapForce.IMFEnumerator
+			private class Enumerator : Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -389,13 +389,13 @@ namespace Mapping
 									// The `F127` and `F352` children are wrapped in
 									// `SequenceCache` before being handed to `seq37_join`. These
 									// sequences are created anew for each `REF` node.
-									this.var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F127", (MapForce.IMFNode)this.var9_filter_elements_nodename.Current));
-									this.var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F352", (MapForce.IMFNode)this.var9_filter_elements_nodename.Current));
+									this.var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F127", (Mapforce.IMFNode)this.var9_filter_elements_nodename.Current));
+									this.var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F352", (Mapforce.IMFNode)this.var9_filter_elements_nodename.Current));
 
 									
 									// The `REF` element's content is built lazily from the current
 									// `REF` node and the two sequences above.
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF", @"http://www.galtarix.com/2014/edixml"), (new seq37_join((MapForce.IMFNode)this.var9_filter_elements_nodename.Current, this.var10_filter_elements_nodename, this.var11_filter_elements_nodename)));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF", @"http://www.galtarix.com/2014/edixml"), (new seq37_join((Mapforce.IMFNode)this.var9_filter_elements_nodename.Current, this.var10_filter_elements_nodename, this.var11_filter_elements_nodename)));
 									
 									this.pos++;
 									return true;
@@ -406,7 +406,7 @@ namespace Mapping
 							// begins.
 							case 4: //for-each end
 								this.state = 6;
-								MapForce.MFEnumerator.Dispose(this.var9_filter_elements_nodename);
+								Mapforce.MFEnumerator.Dispose(this.var9_filter_elements_nodename);
 								this.var9_filter_elements_nodename = null;
 								// `PDD` children are read from `var8_current`, the same source
 								// node as `REF`, not from the `REF` items.
@@ -421,13 +421,13 @@ namespace Mapping
 									// Four child sequences of the current `PDD` node are prepared
 									// for `seq38_join`. The caller's qname is passed along with
 									// them.
-									this.var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F380", (MapForce.IMFNode)this.var12_filter_elements_nodename.Current));
-									this.var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F782", (MapForce.IMFNode)this.var12_filter_elements_nodename.Current));
-									this.var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F954", (MapForce.IMFNode)this.var12_filter_elements_nodename.Current));
-									this.var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1401", (MapForce.IMFNode)this.var12_filter_elements_nodename.Current));
+									this.var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F380", (Mapforce.IMFNode)this.var12_filter_elements_nodename.Current));
+									this.var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F782", (Mapforce.IMFNode)this.var12_filter_elements_nodename.Current));
+									this.var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F954", (Mapforce.IMFNode)this.var12_filter_elements_nodename.Current));
+									this.var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1401", (Mapforce.IMFNode)this.var12_filter_elements_nodename.Current));
 
 									
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PDD", @"http://www.galtarix.com/2014/edixml"), (new seq38_join((MapForce.IMFNode)this.var12_filter_elements_nodename.Current, this.var13_filter_elements_nodename, closure.var2_create_qname, this.var14_filter_elements_nodename, this.var15_filter_elements_nodename, this.var16_filter_elements_nodename)));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PDD", @"http://www.galtarix.com/2014/edixml"), (new seq38_join((Mapforce.IMFNode)this.var12_filter_elements_nodename.Current, this.var13_filter_elements_nodename, closure.var2_create_qname, this.var14_filter_elements_nodename, this.var15_filter_elements_nodename, this.var16_filter_elements_nodename)));
 									
 									this.pos++;
 									return true;
@@ -438,7 +438,7 @@ namespace Mapping
 							// yielded for that section.
 							case 7: //for-each end
 								this.state = 9;
-								MapForce.MFEnumerator.Dispose(this.var12_filter_elements_nodename);
+								Mapforce.MFEnumerator.Dispose(this.var12_filter_elements_nodename);
 								this.var12_filter_elements_nodename = null;
 								this.var17_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements(@"MSG", closure.var8_current).GetEnumerator();
 								goto case 9;
@@ -450,10 +450,10 @@ namespace Mapping
 								{
 									// Only `F934` is prepared for each `MSG` node. `seq39_join`
 									// receives it together with the node itself.
-									this.var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F934", (MapForce.IMFNode)this.var17_filter_elements_nodename.Current));
+									this.var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F934", (Mapforce.IMFNode)this.var17_filter_elements_nodename.Current));
 
 									
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"MSG", @"http://www.galtarix.com/2014/edixml"), (new seq39_join((MapForce.IMFNode)this.var17_filter_elements_nodename.Current, this.var18_filter_elements_nodename)));
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"MSG", @"http://www.galtarix.com/2014/edixml"), (new seq39_join((Mapforce.IMFNode)this.var17_filter_elements_nodename.Current, this.var18_filter_elements_nodename)));
 									
 									this.pos++;
 									return true;
@@ -463,7 +463,7 @@ namespace Mapping
 							// ends here. The `MSG` enumerator is disposed first.
 							case 10: //for-each end
 								this.state = 0;
-								MapForce.MFEnumerator.Dispose(this.var17_filter_elements_nodename);
+								Mapforce.MFEnumerator.Dispose(this.var17_filter_elements_nodename);
 								this.var17_filter_elements_nodename = null;
 								return false;
 						}
@@ -477,11 +477,11 @@ namespace Mapping
 				/// </summary>
 				public void Dispose()
 				{
-					MapForce.MFEnumerator.Dispose(this.var9_filter_elements_nodename);
+					Mapforce.MFEnumerator.Dispose(this.var9_filter_elements_nodename);
 					this.var9_filter_elements_nodename = null;
-					MapForce.MFEnumerator.Dispose(this.var12_filter_elements_nodename);
+					Mapforce.MFEnumerator.Dispose(this.var12_filter_elements_nodename);
 					this.var12_filter_elements_nodename = null;
-					MapForce.MFEnumerator.Dispose(this.var17_filter_elements_nodename);
+					Mapforce.MFEnumerator.Dispose(this.var17_filter_elements_nodename);
 					this.var17_filter_elements_nodename = null;
 				}
 			}
@@ -493,7 +493,7 @@ namespace Mapping
 		/// </summary>
 		private class seq36_join : System.Collections.IEnumerable
 		{
-			MapForce.IMFNode var1_first;
+			Mapforce.IMFNode var1_first;
 			Dalnezo.Types.QName var2_create_qname;
 			System.Collections.IEnumerable var3_filter_elements_nodename;
 			System.Collections.IEnumerable var4_filter_elements_nodename;
@@ -505,7 +505,7 @@ namespace Mapping
 			/// `var1_first` supplies the five fixed values. `var3` through `var7` are the
 			/// already-filtered sequences for `F352_1`, `F1196`, `F127`, `F352_2` and `F1401`.
 			/// </summary>
-			public seq36_join(MapForce.IMFNode var1_first, Dalnezo.Types.QName var2_create_qname, System.Collections.IEnumerable var3_filter_elements_nodename, System.Collections.IEnumerable var4_filter_elements_nodename, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename, System.Collections.IEnumerable var7_filter_elements_nodename)
+			public seq36_join(Mapforce.IMFNode var1_first, Dalnezo.Types.QName var2_create_qname, System.Collections.IEnumerable var3_filter_elements_nodename, System.Collections.IEnumerable var4_filter_elements_nodename, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename, System.Collections.IEnumerable var7_filter_elements_nodename)
 			{
 				this.var1_first = var1_first;
 				this.var2_create_qname = var2_create_qname;
@@ -521,7 +521,7 @@ namespace Mapping
 				return new seq36_join.Enumerator(this);
 			}
 
-			private class Enumerator : MapForce.IMFEnumerator
+			private class Enumerator : Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -564,7 +564,7 @@ namespace Mapping
 							case 1: //sequence item
 								this.state = 2;
 								
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F344", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F344", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									
 									Dalnezo.Functions.Core.FilterElements(@"F344", closure.var1_first))))));
 								
@@ -576,7 +576,7 @@ namespace Mapping
 								// `F373` is parsed as a date and written back out, so the output
 								// holds normalised date text. The source text must parse as a
 								// date.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F373", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F373", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									
 									Dalnezo.Functions.Core.FilterElements(@"F373", closure.var1_first)
 									)))))));
@@ -586,7 +586,7 @@ namespace Mapping
 							case 3: //sequence item
 								this.state = 4;
 								
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F355", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F355", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									
 									Dalnezo.Functions.Core.FilterElements(@"F355", closure.var1_first))))));
 								
@@ -597,7 +597,7 @@ namespace Mapping
 							case 4: //sequence item
 								this.state = 5;
 								
-								this.current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								this.current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									
 									Dalnezo.Functions.Core.FilterElements(@"F380", closure.var1_first)
 									)))))));
@@ -607,7 +607,7 @@ namespace Mapping
 							case 5: //sequence item
 								this.state = 6;
 								
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F93", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F93", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									
 									Dalnezo.Functions.Core.FilterElements(@"F93", closure.var1_first))))));
 								
@@ -624,7 +624,7 @@ namespace Mapping
 								
 								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F352_1", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((
 									
-									Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
+									Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
 								
 								
 								this.pos++;
@@ -637,7 +637,7 @@ namespace Mapping
 								
 								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1196", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((
 									
-									Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
+									Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
 								
 								
 								this.pos++;
@@ -652,7 +652,7 @@ namespace Mapping
 								
 								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((
 									
-									Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))));
+									Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))));
 								
 								
 								this.pos++;
@@ -665,7 +665,7 @@ namespace Mapping
 								
 								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F352_2", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((
 									
-									Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
+									Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
 								
 								
 								this.pos++;
@@ -681,7 +681,7 @@ namespace Mapping
 								
 								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1401", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((
 									
-									Dalnezo.CoreTypes.NodeToString((MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))));
+									Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))));
 								
 								
 								this.pos++;
@@ -699,14 +699,14 @@ namespace Mapping
 
 		private partial class seq37_join : System.Collections.IEnumerable
 		{
-			MapForce.IMFNode var1_current;
+			Mapforce.IMFNode var1_current;
 			System.Collections.IEnumerable var2_filter_elements_nodename;
 			System.Collections.IEnumerable var3_filter_elements_nodename;
 
 			/// <summary>
 			/// `var2` and `var3` are the `F127` and `F352` sequences prepared for one `REF` node.
 			/// </summary>
-			public seq37_join(MapForce.IMFNode var1_current, System.Collections.IEnumerable var2_filter_elements_nodename, System.Collections.IEnumerable var3_filter_elements_nodename)
+			public seq37_join(Mapforce.IMFNode var1_current, System.Collections.IEnumerable var2_filter_elements_nodename, System.Collections.IEnumerable var3_filter_elements_nodename)
 			{
 				this.var1_current = var1_current;
 				this.var2_filter_elements_nodename = var2_filter_elements_nodename;
@@ -718,7 +718,7 @@ namespace Mapping
 				return new seq37_join.Enumerator(this);
 			}
 
-			private partial class Enumerator : MapForce.IMFEnumerator
+			private partial class Enumerator : Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;

@@ -5,7 +5,7 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Mapping;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 namespace Mapping
 {
 	public partial class MappingMapTo204 : Dalnezo.TraceProvider
@@ -31,7 +31,7 @@ namespace Mapping
 								// once. When the group header source is empty, the enumerator
 								// falls straight through to the messages.
 								this.state = 4;
-								if (!(CoreFunctions.Exists(this.closure.var1_filter_elements_nodename)))
+								if (!(Core.Exists(this.closure.var1_filter_elements_nodename)))
 								{
 									this.state = 4;
 								}
@@ -40,7 +40,7 @@ namespace Mapping
 									// GS is built from whatever is in the closure's group header
 									// sequence. Its children come from seq5_seq_, which reads only
 									// the first node of that sequence.
-									this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), new MappingMapTo204.seq5_seq_(this.closure.var1_filter_elements_nodename));
+									this.current = Core.CreateElement(Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), new MappingMapTo204.seq5_seq_(this.closure.var1_filter_elements_nodename));
 									++this.pos;
 									return true;
 								}
@@ -52,7 +52,7 @@ namespace Mapping
 								// This enumerator stays open across several MoveNext calls while
 								// state 5 repeats. Case 6 and Dispose must release it, or the
 								// source traversal is left open.
-								this.var3_filter_elements_nodename = CoreFunctions.FilterElements("Message_204", this.closure.var2_current).GetEnumerator();
+								this.var3_filter_elements_nodename = Core.FilterElements("Message_204", this.closure.var2_current).GetEnumerator();
 								break;
 							}
 							case 5:
@@ -70,66 +70,66 @@ namespace Mapping
 									// The F329 name is built once per message here and handed to
 									// seq6_join as a ready value, rather than being built inside
 									// it.
-									this.var4_create_qname = CoreFunctions.CreateQName("F329", "http://www.galtarix.com/2014/edixml");
+									this.var4_create_qname = Core.CreateQName("F329", "http://www.galtarix.com/2014/edixml");
 									// Every per-message child sequence is wrapped in a
 									// SequenceCache. seq6_join can then enumerate the same
 									// sequence several times without filtering the source message
 									// again.
-									this.var5_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("C2",(IMFNode)this.var3_filter_elements_nodename.Current));
-									this.var6_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("ITD",(IMFNode)this.var3_filter_elements_nodename.Current));
-									this.var7_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("C3",(IMFNode)this.var3_filter_elements_nodename.Current));
+									this.var5_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C2",(IMFNode)this.var3_filter_elements_nodename.Current));
+									this.var6_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("ITD",(IMFNode)this.var3_filter_elements_nodename.Current));
+									this.var7_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C3",(IMFNode)this.var3_filter_elements_nodename.Current));
 									// Only the first B2, ST, SE, B2A and L3 of a message are used.
 									// Any further occurrences of these segments are ignored. If a
 									// segment is absent, the fields filtered from it below are
 									// expected to come out empty.
-									this.var8_first = (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("B2",(IMFNode)this.var3_filter_elements_nodename.Current));
-									this.var9_first = (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("ST",(IMFNode)this.var3_filter_elements_nodename.Current));
-									this.var10_first = (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("SE",(IMFNode)this.var3_filter_elements_nodename.Current));
-									this.var11_first = (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("B2A",(IMFNode)this.var3_filter_elements_nodename.Current));
-									this.var12_first = (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("L3",(IMFNode)this.var3_filter_elements_nodename.Current));
-									this.var13_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F184",this.var12_first));
-									this.var14_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F375",this.var8_first));
-									this.var15_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F86",this.var8_first));
-									this.var16_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F226",this.var8_first));
+									this.var8_first = (IMFNode)Core.First(Core.FilterElements("B2",(IMFNode)this.var3_filter_elements_nodename.Current));
+									this.var9_first = (IMFNode)Core.First(Core.FilterElements("ST",(IMFNode)this.var3_filter_elements_nodename.Current));
+									this.var10_first = (IMFNode)Core.First(Core.FilterElements("SE",(IMFNode)this.var3_filter_elements_nodename.Current));
+									this.var11_first = (IMFNode)Core.First(Core.FilterElements("B2A",(IMFNode)this.var3_filter_elements_nodename.Current));
+									this.var12_first = (IMFNode)Core.First(Core.FilterElements("L3",(IMFNode)this.var3_filter_elements_nodename.Current));
+									this.var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F184",this.var12_first));
+									this.var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F375",this.var8_first));
+									this.var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F86",this.var8_first));
+									this.var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F226",this.var8_first));
 									// F188 is collected twice, once under B2 here and once under
 									// L3 (var23). These are two separate sequences and must not be
 									// merged.
-									this.var17_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F188",this.var8_first));
-									this.var18_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F223",this.var8_first));
-									this.var19_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F335",this.var8_first));
-									this.var20_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F187",this.var12_first));
-									this.var21_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F122_2",this.var12_first));
-									this.var22_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F117",this.var12_first));
-									this.var23_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F188",this.var12_first));
-									this.var24_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F74",this.var12_first));
-									this.var25_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F150",this.var12_first));
-									this.var26_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F80",this.var12_first));
-									this.var27_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F57",this.var8_first));
-									this.var28_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F11",this.var8_first));
-									this.var29_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F81",this.var12_first));
-									this.var30_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F145",this.var8_first));
-									this.var31_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F501",this.var8_first));
-									this.var32_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F154",this.var8_first));
-									this.var33_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F195",this.var8_first));
-									this.var34_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F460",this.var8_first));
-									this.var35_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F199",this.var8_first));
-									this.var36_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F147",this.var8_first));
-									this.var37_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F58",this.var12_first));
-									this.var38_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F140",this.var8_first));
-									this.var39_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F129",this.var8_first));
-									this.var40_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F122_1",this.var12_first));
-									this.var41_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F346",this.var11_first));
-									this.var42_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F171",this.var12_first));
-									this.var43_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F160",this.var8_first));
-									this.var44_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F191",this.var12_first));
-									this.var45_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F60",this.var12_first));
-									this.var46_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F183",this.var12_first));
+									this.var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F188",this.var8_first));
+									this.var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F223",this.var8_first));
+									this.var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F335",this.var8_first));
+									this.var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F187",this.var12_first));
+									this.var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F122_2",this.var12_first));
+									this.var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F117",this.var12_first));
+									this.var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F188",this.var12_first));
+									this.var24_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F74",this.var12_first));
+									this.var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F150",this.var12_first));
+									this.var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F80",this.var12_first));
+									this.var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F57",this.var8_first));
+									this.var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F11",this.var8_first));
+									this.var29_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F81",this.var12_first));
+									this.var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F145",this.var8_first));
+									this.var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F501",this.var8_first));
+									this.var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F154",this.var8_first));
+									this.var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F195",this.var8_first));
+									this.var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F460",this.var8_first));
+									this.var35_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F199",this.var8_first));
+									this.var36_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F147",this.var8_first));
+									this.var37_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F58",this.var12_first));
+									this.var38_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F140",this.var8_first));
+									this.var39_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F129",this.var8_first));
+									this.var40_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F122_1",this.var12_first));
+									this.var41_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F346",this.var11_first));
+									this.var42_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F171",this.var12_first));
+									this.var43_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F160",this.var8_first));
+									this.var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F191",this.var12_first));
+									this.var45_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F60",this.var12_first));
+									this.var46_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F183",this.var12_first));
 									// seq6_join takes its arguments by position, and most of them
 									// share the type IEnumerable. If two of them are swapped here
 									// or in its constructor, the code still compiles but maps the
 									// wrong fields. Any change must keep this argument list and
 									// the constructor parameter list in the same order.
-									this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("Message_204", "http://www.galtarix.com/2014/edixml"), new MappingMapTo204.seq6_join(this.var9_first, this.var4_create_qname, this.var14_filter_elements_nodename, this.var38_filter_elements_nodename, this.var32_filter_elements_nodename, this.var18_filter_elements_nodename, this.var39_filter_elements_nodename, this.var30_filter_elements_nodename, this.var17_filter_elements_nodename, this.var8_first, this.var43_filter_elements_nodename, this.var36_filter_elements_nodename, this.var28_filter_elements_nodename, this.var16_filter_elements_nodename, this.var33_filter_elements_nodename, this.var35_filter_elements_nodename, this.var27_filter_elements_nodename, this.var15_filter_elements_nodename, this.var34_filter_elements_nodename, this.var31_filter_elements_nodename, this.var19_filter_elements_nodename, this.var11_first, this.var41_filter_elements_nodename, (IMFNode)this.var3_filter_elements_nodename.Current, this.var5_filter_elements_nodename, this.var7_filter_elements_nodename, this.var6_filter_elements_nodename, this.var29_filter_elements_nodename, this.var20_filter_elements_nodename, this.var45_filter_elements_nodename, this.var40_filter_elements_nodename, this.var37_filter_elements_nodename, this.var44_filter_elements_nodename, this.var22_filter_elements_nodename, this.var25_filter_elements_nodename, this.var46_filter_elements_nodename, this.var13_filter_elements_nodename, this.var26_filter_elements_nodename, this.var23_filter_elements_nodename, this.var42_filter_elements_nodename, this.var24_filter_elements_nodename, this.var21_filter_elements_nodename, this.var10_first));
+									this.current = Core.CreateElement(Core.CreateQName("Message_204", "http://www.galtarix.com/2014/edixml"), new MappingMapTo204.seq6_join(this.var9_first, this.var4_create_qname, this.var14_filter_elements_nodename, this.var38_filter_elements_nodename, this.var32_filter_elements_nodename, this.var18_filter_elements_nodename, this.var39_filter_elements_nodename, this.var30_filter_elements_nodename, this.var17_filter_elements_nodename, this.var8_first, this.var43_filter_elements_nodename, this.var36_filter_elements_nodename, this.var28_filter_elements_nodename, this.var16_filter_elements_nodename, this.var33_filter_elements_nodename, this.var35_filter_elements_nodename, this.var27_filter_elements_nodename, this.var15_filter_elements_nodename, this.var34_filter_elements_nodename, this.var31_filter_elements_nodename, this.var19_filter_elements_nodename, this.var11_first, this.var41_filter_elements_nodename, (IMFNode)this.var3_filter_elements_nodename.Current, this.var5_filter_elements_nodename, this.var7_filter_elements_nodename, this.var6_filter_elements_nodename, this.var29_filter_elements_nodename, this.var20_filter_elements_nodename, this.var45_filter_elements_nodename, this.var40_filter_elements_nodename, this.var37_filter_elements_nodename, this.var44_filter_elements_nodename, this.var22_filter_elements_nodename, this.var25_filter_elements_nodename, this.var46_filter_elements_nodename, this.var13_filter_elements_nodename, this.var26_filter_elements_nodename, this.var23_filter_elements_nodename, this.var42_filter_elements_nodename, this.var24_filter_elements_nodename, this.var21_filter_elements_nodename, this.var10_first));
 									++this.pos;
 									return true;
 								}
@@ -148,14 +148,14 @@ namespace Mapping
 								// GE is written only when the closure's trailer source has
 								// content. An empty trailer ends the sequence after the last
 								// message.
-								if (!(CoreFunctions.Exists(this.closure.var47_filter_elements_nodename)))
+								if (!(Core.Exists(this.closure.var47_filter_elements_nodename)))
 								{
 									this.state = 0;
 									return false;
 								}
 								else
 								{
-									this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), new MappingMapTo204.seq81_seq_(this.closure.var47_filter_elements_nodename));
+									this.current = Core.CreateElement(Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), new MappingMapTo204.seq81_seq_(this.closure.var47_filter_elements_nodename));
 									++this.pos;
 									return true;
 								}
@@ -256,21 +256,21 @@ namespace Mapping
 								// Each field is looked up afresh in the first node of the source
 								// sequence. Only the first matching child element is copied, and
 								// any repeats of it are dropped.
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F479", (IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F479", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								++this.pos;
 								return true;
 							}
 							case 2:
 							{
 								this.state = 3;
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F142", (IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F142", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								++this.pos;
 								return true;
 							}
 							case 3:
 							{
 								this.state = 4;
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F124", (IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F124", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								++this.pos;
 								return true;
 							}
@@ -280,7 +280,7 @@ namespace Mapping
 								// F373 is parsed as a date and written back out as a date. It is
 								// not copied as raw text, so its written form follows the date
 								// formatting of the core library.
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F373", (IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
 								++this.pos;
 								return true;
 							}
@@ -289,7 +289,7 @@ namespace Mapping
 								this.state = 6;
 								// F337 goes through the same parse-and-format pass as a time
 								// value, for the same reason as F373.
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F337", (IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
 								++this.pos;
 								return true;
 							}
@@ -299,21 +299,21 @@ namespace Mapping
 								// F28 is parsed as a decimal and written back out, which
 								// normalises its textual form. Text that cannot be parsed as a
 								// decimal is handled by ParseDecimal.
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F28", (IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F28", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
 								++this.pos;
 								return true;
 							}
 							case 7:
 							{
 								this.state = 8;
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F455", (IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F455", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								++this.pos;
 								return true;
 							}
 							case 8:
 							{
 								this.state = 0;
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F480", (IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F480", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								++this.pos;
 								return true;
 							}

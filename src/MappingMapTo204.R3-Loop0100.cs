@@ -9,7 +9,7 @@ namespace Mapping
    using Dalnezo.Types;
    using Dalnezo.Mapforce;
 
-   using core = Dalnezo.Functions.Core;
+   using Core = Dalnezo.Functions.Core;
 
    public partial class MappingMapTo204 : Dalnezo.TraceProvider
    {
@@ -106,7 +106,7 @@ namespace Mapping
                      // child of the record is used and any further ones are ignored. Every element
                      // in this file is created in the same namespace URI, so changing it in one
                      // place splits the output across two namespaces.
-                     current = core.CreateElement(core.CreateQName("F140", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(core.FilterElements("F140", closure.var1_current)))));
+                     current = Core.CreateElement(Core.CreateQName("F140", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F140", closure.var1_current)))));
                      // pos counts the elements produced. If only F140, F133 and F369 are present,
                      // Position reads 1, 2 and 3 after the three successful calls, and stays at 3.
                      this.pos++;
@@ -115,7 +115,7 @@ namespace Mapping
                   case 2:
                   {
                      state = 3;
-                     current = core.CreateElement(core.CreateQName("F133", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(core.FilterElements("F133", closure.var1_current)))));
+                     current = Core.CreateElement(Core.CreateQName("F133", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F133", closure.var1_current)))));
                      this.pos++;
                      return true;
                   }
@@ -126,9 +126,9 @@ namespace Mapping
                      // node, and then only the first node is copied. Duplicates are dropped. The
                      // same sequence goes to both Exists and First, so it has to yield the same
                      // nodes when read twice.
-                     if (core.Exists(closure.var2_filter_elements_nodename))
+                     if (Core.Exists(closure.var2_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var2_filter_elements_nodename))));
+                        current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -141,9 +141,9 @@ namespace Mapping
                   case 6:
                   {
                      state = 9;
-                     if (core.Exists(closure.var3_filter_elements_nodename))
+                     if (Core.Exists(closure.var3_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F91", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var3_filter_elements_nodename))));
+                        current = Core.CreateElement(Core.CreateQName("F91", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -153,9 +153,9 @@ namespace Mapping
                   case 9:
                   {
                      state = 12;
-                     if (core.Exists(closure.var4_filter_elements_nodename))
+                     if (Core.Exists(closure.var4_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F154", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var4_filter_elements_nodename))));
+                        current = Core.CreateElement(Core.CreateQName("F154", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -165,9 +165,9 @@ namespace Mapping
                   case 12:
                   {
                      state = 15;
-                     if (core.Exists(closure.var5_filter_elements_nodename))
+                     if (Core.Exists(closure.var5_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F76", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var5_filter_elements_nodename))));
+                        current = Core.CreateElement(Core.CreateQName("F76", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -177,12 +177,12 @@ namespace Mapping
                   case 15:
                   {
                      state = 18;
-                     if (core.Exists(closure.var6_filter_elements_nodename))
+                     if (Core.Exists(closure.var6_filter_elements_nodename))
                      {
                         // F373 is parsed as a date and written back, not copied as text. The
                         // output text can differ from the source, and the source text has to be
                         // readable by ParseDate.
-                        current = core.CreateElement(core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var6_filter_elements_nodename))))));
+                        current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename))))));
                         this.pos++;
                         return true;
                      }
@@ -192,11 +192,11 @@ namespace Mapping
                   case 18:
                   {
                      state = 21;
-                     if (core.Exists(closure.var7_filter_elements_nodename))
+                     if (Core.Exists(closure.var7_filter_elements_nodename))
                      {
                         // F610 is parsed as a decimal and written back, so the source text has to
                         // be readable by ParseDecimal.
-                        current = core.CreateElement(core.CreateQName("F610", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var7_filter_elements_nodename))))));
+                        current = Core.CreateElement(Core.CreateQName("F610", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var7_filter_elements_nodename))))));
                         this.pos++;
                         return true;
                      }
@@ -208,9 +208,9 @@ namespace Mapping
                      // State is set to 0 before the test, so this call ends the enumeration
                      // whether or not F369 is written.
                      state = 0;
-                     if (core.Exists(closure.var8_filter_elements_nodename))
+                     if (Core.Exists(closure.var8_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var8_filter_elements_nodename))));
+                        current = Core.CreateElement(Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var8_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -297,9 +297,9 @@ namespace Mapping
                      // if it exists, otherwise control falls through to the next case in the same
                      // call.
                      state = 4;
-                     if (core.Exists(closure.var1_filter_elements_nodename))
+                     if (Core.Exists(closure.var1_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F152", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var1_filter_elements_nodename))));
+                        current = Core.CreateElement(Core.CreateQName("F152", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -309,9 +309,9 @@ namespace Mapping
                   case 4:
                   {
                      state = 7;
-                     if (core.Exists(closure.var2_filter_elements_nodename))
+                     if (Core.Exists(closure.var2_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F153", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var2_filter_elements_nodename))));
+                        current = Core.CreateElement(Core.CreateQName("F153", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -321,9 +321,9 @@ namespace Mapping
                   case 7:
                   {
                      state = 10;
-                     if (core.Exists(closure.var3_filter_elements_nodename))
+                     if (Core.Exists(closure.var3_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F241", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var3_filter_elements_nodename))));
+                        current = Core.CreateElement(Core.CreateQName("F241", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -333,9 +333,9 @@ namespace Mapping
                   case 10:
                   {
                      state = 13;
-                     if (core.Exists(closure.var4_filter_elements_nodename))
+                     if (Core.Exists(closure.var4_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F242", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var4_filter_elements_nodename))));
+                        current = Core.CreateElement(Core.CreateQName("F242", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -346,9 +346,9 @@ namespace Mapping
                   {
                      // Final field, so the enumeration ends on both branches.
                      state = 0;
-                     if (core.Exists(closure.var5_filter_elements_nodename))
+                     if (Core.Exists(closure.var5_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F257", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var5_filter_elements_nodename))));
+                        current = Core.CreateElement(Core.CreateQName("F257", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -437,7 +437,7 @@ namespace Mapping
                      state = 2;
                      // The F560 filter runs again at the start of every pass, against the record
                      // captured in the closure.
-                     var2_filter_elements_nodename = core.FilterElements("F560", closure.var1_current).GetEnumerator();
+                     var2_filter_elements_nodename = Core.FilterElements("F560", closure.var1_current).GetEnumerator();
                      goto case 2;
                   }
                   case 2:
@@ -446,7 +446,7 @@ namespace Mapping
                      state = 2;
                      if (var2_filter_elements_nodename.MoveNext())
                      {
-                        current = core.CreateElement(core.CreateQName("F560", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
+                        current = Core.CreateElement(Core.CreateQName("F560", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
                         this.pos++;
                         return true;
                      }
@@ -460,10 +460,10 @@ namespace Mapping
                      // Dispose from handling the same cursor a second time.
                      MFEnumerator.Dispose(var2_filter_elements_nodename);
                      var2_filter_elements_nodename = null;
-                     if (core.Exists(closure.var3_filter_elements_nodename))
+                     if (Core.Exists(closure.var3_filter_elements_nodename))
                      {
                         // F406 is parsed as a decimal and written back, not copied as text.
-                        current = core.CreateElement(core.CreateQName("F406", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var3_filter_elements_nodename))))));
+                        current = Core.CreateElement(Core.CreateQName("F406", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))))));
                         this.pos++;
                         return true;
                      }
@@ -473,9 +473,9 @@ namespace Mapping
                   case 7:
                   {
                      state = 10;
-                     if (core.Exists(closure.var4_filter_elements_nodename))
+                     if (Core.Exists(closure.var4_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F399", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var4_filter_elements_nodename))));
+                        current = Core.CreateElement(Core.CreateQName("F399", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -485,10 +485,10 @@ namespace Mapping
                   case 10:
                   {
                      state = 13;
-                     if (core.Exists(closure.var5_filter_elements_nodename))
+                     if (Core.Exists(closure.var5_filter_elements_nodename))
                      {
                         // F81 is parsed as a decimal and written back as well.
-                        current = core.CreateElement(core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var5_filter_elements_nodename))))));
+                        current = Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename))))));
                         this.pos++;
                         return true;
                      }
@@ -498,9 +498,9 @@ namespace Mapping
                   case 13:
                   {
                      state = 0;
-                     if (core.Exists(closure.var6_filter_elements_nodename))
+                     if (Core.Exists(closure.var6_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F188", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var6_filter_elements_nodename))));
+                        current = Core.CreateElement(Core.CreateQName("F188", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -583,9 +583,9 @@ namespace Mapping
                   case 1:
                   {
                      state = 4;
-                     if (core.Exists(closure.var1_filter_elements_nodename))
+                     if (Core.Exists(closure.var1_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var1_filter_elements_nodename))));
+                        current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -595,9 +595,9 @@ namespace Mapping
                   case 4:
                   {
                      state = 7;
-                     if (core.Exists(closure.var2_filter_elements_nodename))
+                     if (Core.Exists(closure.var2_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F272", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var2_filter_elements_nodename))));
+                        current = Core.CreateElement(Core.CreateQName("F272", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -609,7 +609,7 @@ namespace Mapping
                      state = 8;
                      // The F273 cursor opens only after the two optional fields have been handled,
                      // and again on every pass.
-                     var4_filter_elements_nodename = core.FilterElements("F273", closure.var3_current).GetEnumerator();
+                     var4_filter_elements_nodename = Core.FilterElements("F273", closure.var3_current).GetEnumerator();
                      goto case 8;
                   }
                   case 8:
@@ -618,7 +618,7 @@ namespace Mapping
                      // Stays in state 8 until the F273 nodes run out, one element per call.
                      if (var4_filter_elements_nodename.MoveNext())
                      {
-                        current = core.CreateElement(core.CreateQName("F273", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var4_filter_elements_nodename.Current)));
+                        current = Core.CreateElement(Core.CreateQName("F273", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var4_filter_elements_nodename.Current)));
                         this.pos++;
                         return true;
                      }
@@ -704,7 +704,7 @@ namespace Mapping
                      state = 2;
                      // The filter runs again on each pass, so every enumerator sees the record's
                      // current children.
-                     var2_filter_elements_nodename = core.FilterElements("F61", closure.var1_current).GetEnumerator();
+                     var2_filter_elements_nodename = Core.FilterElements("F61", closure.var1_current).GetEnumerator();
                      goto case 2;
                   }
                   case 2:
@@ -712,7 +712,7 @@ namespace Mapping
                      state = 2;
                      if (var2_filter_elements_nodename.MoveNext())
                      {
-                        current = core.CreateElement(core.CreateQName("F61", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
+                        current = Core.CreateElement(Core.CreateQName("F61", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
                         this.pos++;
                         return true;
                      }

@@ -7,7 +7,7 @@ using Dalnezo.Types;
 using Dalnezo.Xml;
 
 using MFEnumerator = Dalnezo.Mapforce.MFEnumerator;
-using CoreFunctionLibrary = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using IMFNode = Dalnezo.Mapforce.IMFNode;
 
 namespace Mapping
@@ -32,7 +32,7 @@ namespace Mapping
 							// F262 is emitted unconditionally, so it is always the first element
 							// of this sequence. It takes the first F262 child of var1_current.
 							state = 2;
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F262", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F262", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F262", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F262", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
@@ -40,33 +40,33 @@ namespace Mapping
 							// move on. An absent optional source field yields no element and the
 							// loop falls through to the next field within the same call.
 							state = 5;
-							if (!CoreFunctionLibrary.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 							    state = 5;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F699", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F699", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
 							break;
 						case 5:
 							state = 8;
-							if (!CoreFunctionLibrary.Exists(closure.var3_filter_elements_nodename))
+							if (!Core.Exists(closure.var3_filter_elements_nodename))
 							    state = 8;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
 							break;
 						case 8:
 							state = 11;
-							if (!CoreFunctionLibrary.Exists(closure.var4_filter_elements_nodename))
+							if (!Core.Exists(closure.var4_filter_elements_nodename))
 							    state = 11;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -76,7 +76,7 @@ namespace Mapping
 							// The enumerator is kept in a field because F310 may repeat. Each
 							// later call resumes in state 12 and emits one F310 per source node,
 							// keeping source order.
-							var5_filter_elements_nodename = CoreFunctionLibrary.FilterElements("F310", closure.var1_current).GetEnumerator();
+							var5_filter_elements_nodename = Core.FilterElements("F310", closure.var1_current).GetEnumerator();
 							break;
 						case 12:
 							// The state stays 12 while nodes remain, so this case runs again on
@@ -86,7 +86,7 @@ namespace Mapping
 							    state = 13;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var5_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var5_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -98,55 +98,55 @@ namespace Mapping
 							state = 17;
 							MFEnumerator.Dispose(var5_filter_elements_nodename);
 							var5_filter_elements_nodename = null;
-							if (!CoreFunctionLibrary.Exists(closure.var6_filter_elements_nodename))
+							if (!Core.Exists(closure.var6_filter_elements_nodename))
 							    state = 17;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F140_1", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F140_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
 							break;
 						case 17:
 							state = 20;
-							if (!CoreFunctionLibrary.Exists(closure.var7_filter_elements_nodename))
+							if (!Core.Exists(closure.var7_filter_elements_nodename))
 							    state = 20;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F259", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F259", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
 							break;
 						case 20:
 							state = 23;
-							if (!CoreFunctionLibrary.Exists(closure.var8_filter_elements_nodename))
+							if (!Core.Exists(closure.var8_filter_elements_nodename))
 							    state = 23;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F140_2", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F140_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
 							break;
 						case 23:
 							state = 26;
-							if (!CoreFunctionLibrary.Exists(closure.var9_filter_elements_nodename))
+							if (!Core.Exists(closure.var9_filter_elements_nodename))
 							    state = 26;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F697", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F697", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
 							break;
 						case 26:
 							state = 29;
-							if (!CoreFunctionLibrary.Exists(closure.var10_filter_elements_nodename))
+							if (!Core.Exists(closure.var10_filter_elements_nodename))
 							    state = 29;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F690", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F690", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -156,12 +156,12 @@ namespace Mapping
 							// element; if it is present, F260 is the final element and state 0
 							// makes every later MoveNext return false.
 							state = 0;
-							if (!CoreFunctionLibrary.Exists(closure.var11_filter_elements_nodename))
+							if (!Core.Exists(closure.var11_filter_elements_nodename))
 							{
 							    state = 0; 
                                 return false;
                             }
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F260", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var11_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F260", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -245,12 +245,12 @@ namespace Mapping
 							// Both this step and the F971 step call First on the captured
 							// sequence. Both therefore read from the same first node, and any
 							// later nodes in the sequence are ignored.
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F122", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F122", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F122", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F122", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							var2_filter_elements_nodename = CoreFunctionLibrary.FilterElements("F971", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+							var2_filter_elements_nodename = Core.FilterElements("F971", (IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							break;
 						case 3:
 							state = 3;
@@ -262,7 +262,7 @@ namespace Mapping
 								// output holds a normalized decimal form rather than the raw
 								// source text. For example, "012.50" would be written back in its
 								// canonical decimal form.
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F971", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)))));
+								current = Core.CreateElement(Core.CreateQName("F971", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)))));
 								pos++;
 								return true;
 							}
@@ -345,14 +345,14 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F122", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F122", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F122", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F122", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							// State 0 is set before returning the second element, so the next call
 							// leaves the loop and reports the end of the sequence.
 							state = 0;
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F971", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F971", closure.var1_current)))))));
+							current = Core.CreateElement(Core.CreateQName("F971", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F971", closure.var1_current)))))));
 							pos++;
 							return true;
 						}
@@ -442,25 +442,25 @@ namespace Mapping
 							// The SCL content is passed as a lazy seq59_join. Its fields are
 							// produced only when the consumer enumerates that element, not at this
 							// point.
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("SCL", "http://www.galtarix.com/2014/edixml"), new seq59_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("SCL", "http://www.galtarix.com/2014/edixml"), new seq59_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
-							if (!CoreFunctionLibrary.Exists(closure.var5_filter_elements_nodename))
+							if (!Core.Exists(closure.var5_filter_elements_nodename))
 							    state = 5;
 							else
 							{
 								// LS is emitted only when closure.var5_filter_elements_nodename
 								// has any node. Its F447 comes from the first such node.
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("LS", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F447", (IMFNode)CoreFunctionLibrary.First(closure.var5_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("LS", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F447", (IMFNode)Core.First(closure.var5_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
 							break;
 						case 5:
 							state = 6;
-							var7_filter_elements_nodename = CoreFunctionLibrary.FilterElements("Loop2710", closure.var6_current).GetEnumerator();
+							var7_filter_elements_nodename = Core.FilterElements("Loop2710", closure.var6_current).GetEnumerator();
 							break;
 						case 6:
 							state = 6;
@@ -472,8 +472,8 @@ namespace Mapping
 								// them more than once, first in an Exists test and again in
 								// seq61_join, so the cache avoids filtering the Loop2710 node
 								// repeatedly. A new cache is built for each loop entry.
-								var8_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("TFA", (IMFNode)var7_filter_elements_nodename.Current));
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("Loop2710", "http://www.galtarix.com/2014/edixml"), new seq60_join((IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename));
+								var8_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("TFA", (IMFNode)var7_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("Loop2710", "http://www.galtarix.com/2014/edixml"), new seq60_join((IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -485,12 +485,12 @@ namespace Mapping
 							// returns false.
 							MFEnumerator.Dispose(var7_filter_elements_nodename);
 							var7_filter_elements_nodename = null;
-							if (!CoreFunctionLibrary.Exists(closure.var9_filter_elements_nodename))
+							if (!Core.Exists(closure.var9_filter_elements_nodename))
 							{
 							    state = 0; 
                                 return false;
                             }
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("LE", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F447", (IMFNode)CoreFunctionLibrary.First(closure.var9_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("LE", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F447", (IMFNode)Core.First(closure.var9_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -575,12 +575,12 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F969", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F969", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F969", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F969", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							var2_filter_elements_nodename = CoreFunctionLibrary.FilterElements("F119", closure.var1_first).GetEnumerator();
+							var2_filter_elements_nodename = Core.FilterElements("F119", closure.var1_first).GetEnumerator();
 							break;
 						case 3:
 							state = 3;
@@ -588,7 +588,7 @@ namespace Mapping
 							    state = 4;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F119", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F119", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -597,18 +597,18 @@ namespace Mapping
 							state = 8;
 							MFEnumerator.Dispose(var2_filter_elements_nodename);
 							var2_filter_elements_nodename = null;
-							if (!CoreFunctionLibrary.Exists(closure.var3_filter_elements_nodename))
+							if (!Core.Exists(closure.var3_filter_elements_nodename))
 							    state = 8;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
 							break;
 						case 8:
 							state = 9;
-							var4_filter_elements_nodename = CoreFunctionLibrary.FilterElements("F310", closure.var1_first).GetEnumerator();
+							var4_filter_elements_nodename = Core.FilterElements("F310", closure.var1_first).GetEnumerator();
 							break;
 						case 9:
 							state = 9;
@@ -616,7 +616,7 @@ namespace Mapping
 							    state = 10;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var4_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var4_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -625,31 +625,31 @@ namespace Mapping
 							state = 14;
 							MFEnumerator.Dispose(var4_filter_elements_nodename);
 							var4_filter_elements_nodename = null;
-							if (!CoreFunctionLibrary.Exists(closure.var5_filter_elements_nodename))
+							if (!Core.Exists(closure.var5_filter_elements_nodename))
 							    state = 14;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
 							break;
 						case 14:
 							state = 17;
-							if (!CoreFunctionLibrary.Exists(closure.var6_filter_elements_nodename))
+							if (!Core.Exists(closure.var6_filter_elements_nodename))
 							    state = 17;
 							else
 							{
 								// F970 is an amount, so it is normalized through ParseDecimal and
 								// DecimalToString in the same way as F971.
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F970", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var6_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F970", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							break;
 						case 17:
 							state = 18;
-							var7_filter_elements_nodename = CoreFunctionLibrary.FilterElements("F972", closure.var1_first).GetEnumerator();
+							var7_filter_elements_nodename = Core.FilterElements("F972", closure.var1_first).GetEnumerator();
 							break;
 						case 18:
 							state = 18;
@@ -657,7 +657,7 @@ namespace Mapping
 							    state = 19;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F972", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var7_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F972", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var7_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -754,25 +754,25 @@ namespace Mapping
 							state = 2;
 							// CL always takes F59 from the first CL child of the loop node. Later
 							// CL children are not read.
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("CL", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F59", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F59", (IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("CL", closure.var1_current)))))))));
+							current = Core.CreateElement(Core.CreateQName("CL", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F59", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F59", (IMFNode)Core.First(Core.FilterElements("CL", closure.var1_current)))))))));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
-							if (!CoreFunctionLibrary.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 							    state = 5;
 							else
 							{
 								// Only one TFA element is emitted however many matches exist,
 								// because seq61_join reads only the first match.
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("TFA", "http://www.galtarix.com/2014/edixml"), new seq61_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("TFA", "http://www.galtarix.com/2014/edixml"), new seq61_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							}
 							break;
 						case 5:
 							state = 6;
-							var3_filter_elements_nodename = CoreFunctionLibrary.FilterElements("TFD", closure.var1_current).GetEnumerator();
+							var3_filter_elements_nodename = Core.FilterElements("TFD", closure.var1_current).GetEnumerator();
 							break;
 						case 6:
 							state = 6;
@@ -782,7 +782,7 @@ namespace Mapping
 							{
 								// Each TFD source node becomes its own TFD element, and its fields
 								// are filled lazily by seq62_seq_.
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("TFD", "http://www.galtarix.com/2014/edixml"), new seq62_seq_((IMFNode)var3_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("TFD", "http://www.galtarix.com/2014/edixml"), new seq62_seq_((IMFNode)var3_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -864,7 +864,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F122", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F122", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F122", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F122", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
@@ -872,7 +872,7 @@ namespace Mapping
 							// First is called again here instead of reusing the node from the F122
 							// step. Because the caller passes a SequenceCache, the node is still
 							// the same one.
-							var2_filter_elements_nodename = CoreFunctionLibrary.FilterElements("F971", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+							var2_filter_elements_nodename = Core.FilterElements("F971", (IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							break;
 						case 3:
 							state = 3;
@@ -880,7 +880,7 @@ namespace Mapping
 							    state = 4;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F971", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)))));
+								current = Core.CreateElement(Core.CreateQName("F971", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)))));
 								pos++;
 								return true;
 							}

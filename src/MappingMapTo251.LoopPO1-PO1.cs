@@ -1,6 +1,6 @@
 namespace Mapping
 {
-    using A = Dalnezo.Types;
+    using Types = Dalnezo.Types;
 
     public partial class MappingMapTo251 : Dalnezo.TraceProvider
     {

@@ -5,8 +5,8 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Suite = Dalnezo.Functions;
-using mff = Dalnezo.Functions.Core;
+using Functions = Dalnezo.Functions;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -32,7 +32,7 @@ namespace Mapping
 								// source holds several elements with this name, the rest are
 								// ignored, and an absent element is still emitted through
 								// NodeToString of a missing node.
-								current = mff.CreateElement(mff.CreateQName("F344", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F344", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F344", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F344", closure.var1_first)))));
 								pos++;
 								return true;
 
@@ -41,13 +41,13 @@ namespace Mapping
 								// The date is parsed and reformatted rather than copied, so the
 								// output uses the canonical date form. A value that does not parse
 								// as a date fails here rather than being passed through as text.
-								current = mff.CreateElement(closure.var2_create_qname, mff.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F373", closure.var1_first)))))));
+								current = Core.CreateElement(closure.var2_create_qname, Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F373", closure.var1_first)))))));
 								pos++;
 								return true;
 
 							case 3: // initialize 3rd item in sequence.
 								state = 4;	// set intermediate state value for 4th item.
-								current = mff.CreateElement(mff.CreateQName("F355", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F355", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355", closure.var1_first)))));
 								pos++;
 								return true;
 
@@ -56,13 +56,13 @@ namespace Mapping
 								// The decimal is parsed and rewritten, which normalises its text
 								// form, for example trailing zeros or a leading plus sign. A
 								// non-numeric value fails instead of being copied.
-								current = mff.CreateElement(closure.var3_create_qname, mff.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F380", closure.var1_first)))))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F380", closure.var1_first)))))));
 								pos++;
 								return true;
 
 							case 5: // initialize 5th item in sequence.
 								state = 6;	// set intermediate state value for 6th item.
-								current = mff.CreateElement(mff.CreateQName("F93", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F93", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F93", closure.var1_first)))));
 								pos++;
 								return true;
 
@@ -72,41 +72,41 @@ namespace Mapping
 								// straight through to the next case without emitting anything and
 								// without advancing pos.
 								state = 9;	// set intermediate state value for 7th item.
-								if (!Suite.Core.Exists(closure.var4_filter_elements_nodename))
+								if (!Functions.Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									goto case 9;
 								}
-								current = mff.CreateElement(mff.CreateQName("F352_1", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 
 							case 9: // initialize 7th item in sequence.
 								state = 12;	// set intermediate state value for 8th item.
-								if (!Suite.Core.Exists(closure.var5_filter_elements_nodename))
+								if (!Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									goto case 12;
 								}
-								current = mff.CreateElement(mff.CreateQName("F1196", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1196", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 
 							case 12: // initialize 8th item in sequence.
 								state = 15;	// set intermediate state value for 9th item.
-								if (!Suite.Core.Exists(closure.var6_filter_elements_nodename))
+								if (!Functions.Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									goto case 15;
 								}
-								current = mff.CreateElement(closure.var7_create_qname, mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(closure.var7_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 
 							case 15: // initialize 9th item in sequence.
 								state = 18;	// set intermediate state value for 10th item.
-								if (!Suite.Core.Exists(closure.var8_filter_elements_nodename))
+								if (!Functions.Core.Exists(closure.var8_filter_elements_nodename))
 								{
 									goto case 18;
 								}
-								current = mff.CreateElement(mff.CreateQName("F352_2", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -115,12 +115,12 @@ namespace Mapping
 								// field is absent, the sequence ends here with no trailing
 								// element.
 								state = 0;
-								if (!Suite.Core.Exists(closure.var9_filter_elements_nodename))
+								if (!Functions.Core.Exists(closure.var9_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
-								current = mff.CreateElement(mff.CreateQName("F1401", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1401", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -183,51 +183,51 @@ namespace Mapping
 						{
 							case 1: // initialize 1st item in sequence.
 								state = 2;	// set intermediate state value for 2nd item.
-								current = mff.CreateElement(mff.CreateQName("F350", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F350", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F350", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F350", closure.var1_current)))));
 								pos++;
 								return true;
 
 							case 2: // initialize 2nd item in sequence.
 								state = 5;	// set intermediate state value for 3rd item.
-								if (!Suite.Core.Exists(closure.var2_filter_elements_nodename))
+								if (!Functions.Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 5;
 								}
 								// The element name for this optional decimal comes from the caller
 								// as var3_create_qname rather than being created here, so the
 								// output name depends on what the caller supplies.
-								current = mff.CreateElement(closure.var3_create_qname, mff.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 
 							case 5: // initialize 3rd item in sequence.
 								state = 8;	// set intermediate state value for 4th item.
-								if (!Suite.Core.Exists(closure.var4_filter_elements_nodename))
+								if (!Functions.Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									goto case 8;
 								}
-								current = mff.CreateElement(mff.CreateQName("F782", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var4_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 
 							case 8: // initialize 4th item in sequence.
 								state = 11;	// set intermediate state value for 5th item.
-								if (!Suite.Core.Exists(closure.var5_filter_elements_nodename))
+								if (!Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									goto case 11;
 								}
-								current = mff.CreateElement(mff.CreateQName("F954", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F954", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 
 							case 11: // initialize 5th item in sequence.
 								state = 0;
-								if (!Suite.Core.Exists(closure.var6_filter_elements_nodename))
+								if (!Functions.Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
-								current = mff.CreateElement(mff.CreateQName("F1401", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1401", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -322,7 +322,7 @@ namespace Mapping
 						{
 							case 1: // initialize 1st item in sequence.
 								state = 2;	// set intermediate state value for 2nd item.
-								current = mff.CreateElement(mff.CreateQName("PL", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq28_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PL", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq28_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -331,7 +331,7 @@ namespace Mapping
 								// The state becomes 3 before the loop starts, so later calls
 								// re-enter the loop test directly and do not restart the REF
 								// enumeration.
-								var8_filter_elements_nodename = Suite.Core.FilterElements("REF", closure.var7_current).GetEnumerator();
+								var8_filter_elements_nodename = Functions.Core.FilterElements("REF", closure.var7_current).GetEnumerator();
 								goto case 3;
 
 							case 3:
@@ -340,9 +340,9 @@ namespace Mapping
 								// The per-child field sequences are wrapped in SequenceCache so
 								// the nested join can test Exists and then take First without
 								// filtering the same node twice.
-								var9_filter_elements_nodename = new Suite.Core.SequenceCache(Suite.Core.FilterElements("F127", (IMFNode)var8_filter_elements_nodename.Current));
-								var10_filter_elements_nodename = new Suite.Core.SequenceCache(Suite.Core.FilterElements("F352", (IMFNode)var8_filter_elements_nodename.Current));
-								current = mff.CreateElement(mff.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq29_join(closure.var11_create_qname, (IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, closure.var12_create_qname, var10_filter_elements_nodename));
+								var9_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F127", (IMFNode)var8_filter_elements_nodename.Current));
+								var10_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F352", (IMFNode)var8_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq29_join(closure.var11_create_qname, (IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, closure.var12_create_qname, var10_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -353,36 +353,36 @@ namespace Mapping
 								// to null keeps a second Dispose from touching it again.
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_nodename);
 								var8_filter_elements_nodename = null;
-								if (!Suite.Core.Exists(closure.var13_filter_elements_nodename))
+								if (!Functions.Core.Exists(closure.var13_filter_elements_nodename))
 								{
 									goto case 8;
 								}
 								// AMT and PCT are built from the whole filtered sequence, but
 								// their inner sequences read only its first element, so any
 								// further AMT or PCT source entries are dropped.
-								current = mff.CreateElement(mff.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq30_seq_(closure.var13_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq30_seq_(closure.var13_filter_elements_nodename));
 								pos++;
 								return true;
 
 							case 8: // initialize 4th item in sequence.
 								state = 11;	// set intermediate state value for 5th item.
-								if (!Suite.Core.Exists(closure.var14_filter_elements_nodename))
+								if (!Functions.Core.Exists(closure.var14_filter_elements_nodename))
 								{
 									goto case 11;
 								}
-								current = mff.CreateElement(mff.CreateQName("PCT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq31_seq_(closure.var14_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PCT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq31_seq_(closure.var14_filter_elements_nodename));
 								pos++;
 								return true;
 
 							case 11: // initialize 5th item in sequence.
 								state = 14;	// set intermediate state value for 6th item.
-								if (!Suite.Core.Exists(closure.var15_filter_elements_nodename))
+								if (!Functions.Core.Exists(closure.var15_filter_elements_nodename))
 								{
 									goto case 14;
 								}
 								// QTY reuses the caller's var3_create_qname, the same name handed
 								// to PL. Changing that value renames fields in both groups.
-								current = mff.CreateElement(mff.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq32_join(closure.var15_filter_elements_nodename, closure.var3_create_qname));
+								current = Core.CreateElement(Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq32_join(closure.var15_filter_elements_nodename, closure.var3_create_qname));
 								pos++;
 								return true;
 
@@ -390,14 +390,14 @@ namespace Mapping
 								state = 15;	// set intermediate state value for 6th item.
 								// NTE is repeating like REF. Zero NTE children simply yield
 								// nothing, and control moves on to LoopPD.
-								var16_filter_elements_nodename = Suite.Core.FilterElements("NTE", closure.var7_current).GetEnumerator();
+								var16_filter_elements_nodename = Functions.Core.FilterElements("NTE", closure.var7_current).GetEnumerator();
 								goto case 15;
 
 							case 15:
 								if (!var16_filter_elements_nodename.MoveNext())
 									goto case 16;
-								var17_filter_elements_nodename = new Suite.Core.SequenceCache(Suite.Core.FilterElements("F363", (IMFNode)var16_filter_elements_nodename.Current));
-								current = mff.CreateElement(mff.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq33_join(var17_filter_elements_nodename, (IMFNode)var16_filter_elements_nodename.Current));
+								var17_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F363", (IMFNode)var16_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq33_join(var17_filter_elements_nodename, (IMFNode)var16_filter_elements_nodename.Current));
 								pos++;
 								return true;
 
@@ -405,7 +405,7 @@ namespace Mapping
 								state = 18;	// set intermediate state value for 7th item.
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_nodename);
 								var16_filter_elements_nodename = null;
-								var18_filter_elements_nodename = Suite.Core.FilterElements("LoopPD", closure.var7_current).GetEnumerator();
+								var18_filter_elements_nodename = Functions.Core.FilterElements("LoopPD", closure.var7_current).GetEnumerator();
 								goto case 18;
 
 							case 18:
@@ -414,18 +414,18 @@ namespace Mapping
 								// A new QName is created on every LoopPD iteration. Its value
 								// never changes, so it could be hoisted, but it must stay valid
 								// for each seq34_join that receives it.
-								var19_create_qname = mff.CreateQName("F380", "http://www.kofax.com/2014/edixml");
-								var20_filter_elements_nodename = new Suite.Core.SequenceCache(Suite.Core.FilterElements("SPI", (IMFNode)var18_filter_elements_nodename.Current));
+								var19_create_qname = Core.CreateQName("F380", "http://www.kofax.com/2014/edixml");
+								var20_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("SPI", (IMFNode)var18_filter_elements_nodename.Current));
 								// Only the first PD under each LoopPD is used. If a LoopPD has no
 								// PD, var21_first is whatever First returns for an empty sequence,
 								// and every PD field filter below runs against that value.
-								var21_first = (IMFNode)Suite.Core.First(Suite.Core.FilterElements("PD", (IMFNode)var18_filter_elements_nodename.Current));
-								var22_filter_elements_nodename = new Suite.Core.SequenceCache(Suite.Core.FilterElements("F352_1", var21_first));
-								var23_filter_elements_nodename = new Suite.Core.SequenceCache(Suite.Core.FilterElements("F1401", var21_first));
-								var24_filter_elements_nodename = new Suite.Core.SequenceCache(Suite.Core.FilterElements("F352_2", var21_first));
-								var25_filter_elements_nodename = new Suite.Core.SequenceCache(Suite.Core.FilterElements("F127", var21_first));
-								var26_filter_elements_nodename = new Suite.Core.SequenceCache(Suite.Core.FilterElements("F1196", var21_first));
-								current = mff.CreateElement(mff.CreateQName("LoopPD", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq34_join(var21_first, closure.var27_create_qname, closure.var3_create_qname, var19_create_qname, closure.var4_create_qname, var22_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename, closure.var12_create_qname, var24_filter_elements_nodename, var23_filter_elements_nodename, var20_filter_elements_nodename, closure.var28_create_qname, closure.var29_create_qname, closure.var11_create_qname, closure.var30_create_qname, closure.var1_create_qname, (IMFNode)var18_filter_elements_nodename.Current));
+								var21_first = (IMFNode)Functions.Core.First(Functions.Core.FilterElements("PD", (IMFNode)var18_filter_elements_nodename.Current));
+								var22_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F352_1", var21_first));
+								var23_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F1401", var21_first));
+								var24_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F352_2", var21_first));
+								var25_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F127", var21_first));
+								var26_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F1196", var21_first));
+								current = Core.CreateElement(Core.CreateQName("LoopPD", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq34_join(var21_first, closure.var27_create_qname, closure.var3_create_qname, var19_create_qname, closure.var4_create_qname, var22_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename, closure.var12_create_qname, var24_filter_elements_nodename, var23_filter_elements_nodename, var20_filter_elements_nodename, closure.var28_create_qname, closure.var29_create_qname, closure.var11_create_qname, closure.var30_create_qname, closure.var1_create_qname, (IMFNode)var18_filter_elements_nodename.Current));
 								pos++;
 								return true;
 
@@ -520,46 +520,46 @@ namespace Mapping
 								state = 2;	// set intermediate state value for 2nd item.
 								// F554 is parsed as a decimal, so a non-numeric pallet value stops
 								// the mapping here.
-								current = mff.CreateElement(closure.var1_create_qname, mff.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F554", closure.var2_first)))))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F554", closure.var2_first)))))));
 								pos++;
 								return true;
 
 							case 2: // initialize 2nd item in sequence.
 								state = 3;	// set intermediate state value for 3rd item.
-								current = mff.CreateElement(closure.var3_create_qname, mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F355", closure.var2_first)))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355", closure.var2_first)))));
 								pos++;
 								return true;
 
 							case 3: // initialize 3rd item in sequence.
 								state = 4;	// set intermediate state value for 4th item.
-								current = mff.CreateElement(closure.var4_create_qname, mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F93", closure.var2_first)))));
+								current = Core.CreateElement(closure.var4_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F93", closure.var2_first)))));
 								pos++;
 								return true;
 
 							case 4: // initialize 4th item in sequence.
 								state = 5;	// set intermediate state value for 5th item.
-								current = mff.CreateElement(mff.CreateQName("F1311", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F1311", closure.var2_first)))));
+								current = Core.CreateElement(Core.CreateQName("F1311", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1311", closure.var2_first)))));
 								pos++;
 								return true;
 
 							case 5: // initialize 5th item in sequence.
 								state = 8;	// set intermediate state value for 6th item.
-								if (!Suite.Core.Exists(closure.var5_filter_elements_nodename))
+								if (!Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									goto case 8;
 								}
-								current = mff.CreateElement(mff.CreateQName("F352", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 
 							case 8: // initialize 6th item in sequence.
 								state = 0;
-								if (!Suite.Core.Exists(closure.var6_filter_elements_nodename))
+								if (!Functions.Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
-								current = mff.CreateElement(mff.CreateQName("F609", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var6_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F609", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -623,28 +623,28 @@ namespace Mapping
 						{
 							case 1: // initialize 1st item in sequence.
 								state = 2;	// set intermediate state value for 2nd item.
-								current = mff.CreateElement(closure.var1_create_qname, mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F128", closure.var2_current)))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", closure.var2_current)))));
 								pos++;
 								return true;
 
 							case 2: // initialize 2nd item in sequence.
 								state = 5;	// set intermediate state value for 3rd item.
-								if (!Suite.Core.Exists(closure.var3_filter_elements_nodename))
+								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 5;
 								}
-								current = mff.CreateElement(closure.var4_create_qname, mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(closure.var4_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 
 							case 5: // initialize 3rd item in sequence.
 								state = 0;
-								if (!Suite.Core.Exists(closure.var5_filter_elements_nodename))
+								if (!Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
-								current = mff.CreateElement(mff.CreateQName("F352", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -705,13 +705,13 @@ namespace Mapping
 								// First is taken again on each field rather than once, so both
 								// values come from the same first entry only because the sequence
 								// passed in is not consumed by reading it.
-								current = mff.CreateElement(mff.CreateQName("F522", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F522", (IMFNode)Suite.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F522", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F522", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
 							case 2: // initialize 2nd item in sequence.
 								state = 0;
-								current = mff.CreateElement(mff.CreateQName("F782", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F782", (IMFNode)Suite.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F782", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}

@@ -7,7 +7,7 @@ using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 
-using qname = Dalnezo.Types.QName;
+using QName = Dalnezo.Types.QName;
 
 namespace Mapping
 {

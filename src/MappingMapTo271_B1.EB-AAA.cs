@@ -3,7 +3,7 @@ namespace Mapping {
 	using Dalnezo.Xml;
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using DalnezoMappingFunctions = Dalnezo.Functions;
+	using Functions = Dalnezo.Functions;
 	using System;
 	using System.Linq;
 	using System.Xml;
@@ -38,7 +38,7 @@ namespace Mapping {
 							// Unlike the optional elements after it, F1390 is emitted without
 							// checking that the source holds an F1390, so it is always the first
 							// child.
-							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1390", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1390", closure.var1_first)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1390", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1390", closure.var1_first)))));
 							++pos;
 							return true;
 						
@@ -49,8 +49,8 @@ namespace Mapping {
 							state = 5;
 							// Emitted only when this sequence has a node. Only its first node is
 							// used, and any further ones are dropped.
-							if (DalnezoMappingFunctions.Core.Exists(closure.var2_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1207", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var2_filter_elements_nodename))));
+							if (Functions.Core.Exists(closure.var2_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1207", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -62,14 +62,14 @@ namespace Mapping {
 							// call, in source order. The enumerator is held in a field rather than
 							// a local because it must survive between calls while state stays at
 							// 6.
-							var3_filter_elements_nodename = (DalnezoMappingFunctions.Core.FilterElements("F1365", closure.var1_first)).GetEnumerator();
+							var3_filter_elements_nodename = (Functions.Core.FilterElements("F1365", closure.var1_first)).GetEnumerator();
 							goto case 6;
 						
 						case 6:
 							// Each true result leaves state at 6, so the next call asks the same
 							// enumerator for another node.
 							if (var3_filter_elements_nodename.MoveNext( )) {
-								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F1365", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) var3_filter_elements_nodename.Current)));
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F1365", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) var3_filter_elements_nodename.Current)));
 								++pos;
 								return true;
 							}
@@ -87,8 +87,8 @@ namespace Mapping {
 							var3_filter_elements_nodename = null;
 							
 							// when empty
-							if (DalnezoMappingFunctions.Core.Exists(closure.var4_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F1336", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var4_filter_elements_nodename))));
+							if (Functions.Core.Exists(closure.var4_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F1336", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -97,8 +97,8 @@ namespace Mapping {
 						case 11:
 							// when empty
 							state = 14;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var5_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F1204", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var5_filter_elements_nodename))));
+							if (Functions.Core.Exists(closure.var5_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F1204", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -107,8 +107,8 @@ namespace Mapping {
 						case 14:
 							// when empty
 							state = 17;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var6_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F615", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var6_filter_elements_nodename))));
+							if (Functions.Core.Exists(closure.var6_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F615", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -117,12 +117,12 @@ namespace Mapping {
 						case 17:
 							// when empty
 							state = 20;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var7_filter_elements_nodename)) {
+							if (Functions.Core.Exists(closure.var7_filter_elements_nodename)) {
 								// The text is parsed as a decimal and written back from that
 								// value, so the output holds the decimal's own text rather than
 								// the source text copied verbatim. F954 and F380 below are handled
 								// the same way.
-								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var7_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var7_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -131,8 +131,8 @@ namespace Mapping {
 						case 20:
 							// when empty
 							state = 23;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var8_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var8_filter_elements_nodename))))));
+							if (Functions.Core.Exists(closure.var8_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var8_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -141,8 +141,8 @@ namespace Mapping {
 						case 23:
 							// when empty
 							state = 26;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var9_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var9_filter_elements_nodename))));
+							if (Functions.Core.Exists(closure.var9_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var9_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -151,8 +151,8 @@ namespace Mapping {
 						case 26:
 							// when empty
 							state = 29;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var10_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var10_filter_elements_nodename))))));
+							if (Functions.Core.Exists(closure.var10_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var10_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -161,8 +161,8 @@ namespace Mapping {
 						case 29:
 							// when empty
 							state = 32;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var11_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1073_1", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var11_filter_elements_nodename))));
+							if (Functions.Core.Exists(closure.var11_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1073_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var11_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -171,8 +171,8 @@ namespace Mapping {
 						case 32:
 							// when empty
 							state = 35;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var12_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1073_2", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var12_filter_elements_nodename))));
+							if (Functions.Core.Exists(closure.var12_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1073_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var12_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -181,10 +181,10 @@ namespace Mapping {
 						case 35:
 							// when empty
 							state = 38;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var13_filter_elements_nodename)) {
+							if (Functions.Core.Exists(closure.var13_filter_elements_nodename)) {
 								// The children of the C003 composite come lazily from seq88_join,
 								// which reads only the first node of this sequence.
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("C003", "http://www.galtarix.com/2014/edixml"), new seq88_join(( closure.var13_filter_elements_nodename)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C003", "http://www.galtarix.com/2014/edixml"), new seq88_join(( closure.var13_filter_elements_nodename)));
 								++pos;
 								return true;
 							}
@@ -193,8 +193,8 @@ namespace Mapping {
 						case 38:
 							// when empty
 							state = 0;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var14_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("C004", "http://www.galtarix.com/2014/edixml"), new seq89_map(( closure.var14_filter_elements_nodename)));
+							if (Functions.Core.Exists(closure.var14_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C004", "http://www.galtarix.com/2014/edixml"), new seq89_map(( closure.var14_filter_elements_nodename)));
 								++pos;
 								return true;
 							}
@@ -252,13 +252,13 @@ namespace Mapping {
 							// Every step re-evaluates the first node of the stored sequence, so
 							// that sequence must give the same first node each time it is
 							// enumerated.
-							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F235", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F235", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 						
 						case 2:
 							state = 3;
-							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F234_1", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F234_1", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F234_1", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 						
@@ -267,8 +267,8 @@ namespace Mapping {
 							state = 6;
 							// The presence check and the emitted value both filter the same first
 							// node, so they always look at the same child.
-							if (DalnezoMappingFunctions.Core.Exists(DalnezoMappingFunctions.Core.FilterElements("F1339_1", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename)))) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1339_1", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1339_1", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
+							if (Functions.Core.Exists(Functions.Core.FilterElements("F1339_1", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename)))) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1339_1", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -277,8 +277,8 @@ namespace Mapping {
 						case 6:
 							// when empty
 							state = 9;
-							if (DalnezoMappingFunctions.Core.Exists(DalnezoMappingFunctions.Core.FilterElements("F1339_2", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename)))) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1339_2", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1339_2", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
+							if (Functions.Core.Exists(Functions.Core.FilterElements("F1339_2", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename)))) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1339_2", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -287,8 +287,8 @@ namespace Mapping {
 						case 9:
 							// when empty
 							state = 12;
-							if (DalnezoMappingFunctions.Core.Exists(DalnezoMappingFunctions.Core.FilterElements("F1339_3", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename)))) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1339_3", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1339_3", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
+							if (Functions.Core.Exists(Functions.Core.FilterElements("F1339_3", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename)))) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1339_3", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -297,8 +297,8 @@ namespace Mapping {
 						case 12:
 							// when empty
 							state = 15;
-							if (DalnezoMappingFunctions.Core.Exists(DalnezoMappingFunctions.Core.FilterElements("F1339_4", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename)))) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1339_4", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1339_4", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
+							if (Functions.Core.Exists(Functions.Core.FilterElements("F1339_4", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename)))) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_4", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1339_4", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -307,8 +307,8 @@ namespace Mapping {
 						case 15:
 							// when empty
 							state = 0;
-							if (DalnezoMappingFunctions.Core.Exists(DalnezoMappingFunctions.Core.FilterElements("F234_2", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename)))) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F234_2", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F234_2", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
+							if (Functions.Core.Exists(Functions.Core.FilterElements("F234_2", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename)))) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F234_2", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -372,12 +372,12 @@ namespace Mapping {
 							state = 2;
 							// The child enumerator is opened on the first call, not in the
 							// constructor, so creating the sequence reads nothing from the source.
-							var2_filter_elements_nodename = (DalnezoMappingFunctions.Core.FilterElements("F1328", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))).GetEnumerator();
+							var2_filter_elements_nodename = (Functions.Core.FilterElements("F1328", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))).GetEnumerator();
 							goto case 2;
 						
 						case 2:
 							if (var2_filter_elements_nodename.MoveNext( )) {
-								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F1328", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)))));
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F1328", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)))));
 								++pos;
 								return true;
 							}
@@ -447,8 +447,8 @@ namespace Mapping {
 						case 1:
 							// when empty
 							state = 4;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var1_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))));
+							if (Functions.Core.Exists(closure.var1_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -457,8 +457,8 @@ namespace Mapping {
 						case 4:
 							// when empty
 							state = 7;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var2_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var2_filter_elements_nodename))))));
+							if (Functions.Core.Exists(closure.var2_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -467,8 +467,8 @@ namespace Mapping {
 						case 7:
 							// when empty
 							state = 10;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var3_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var3_filter_elements_nodename))));
+							if (Functions.Core.Exists(closure.var3_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -477,8 +477,8 @@ namespace Mapping {
 						case 10:
 							// when empty
 							state = 13;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var4_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1167", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var4_filter_elements_nodename))))));
+							if (Functions.Core.Exists(closure.var4_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1167", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -487,8 +487,8 @@ namespace Mapping {
 						case 13:
 							// when empty
 							state = 16;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var5_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F615", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var5_filter_elements_nodename))));
+							if (Functions.Core.Exists(closure.var5_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F615", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -497,8 +497,8 @@ namespace Mapping {
 						case 16:
 							// when empty
 							state = 19;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var6_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F616", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var6_filter_elements_nodename))))));
+							if (Functions.Core.Exists(closure.var6_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F616", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -507,8 +507,8 @@ namespace Mapping {
 						case 19:
 							// when empty
 							state = 22;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var7_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F678", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var7_filter_elements_nodename))));
+							if (Functions.Core.Exists(closure.var7_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F678", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var7_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -517,8 +517,8 @@ namespace Mapping {
 						case 22:
 							// when empty
 							state = 0;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var8_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F679", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var8_filter_elements_nodename))));
+							if (Functions.Core.Exists(closure.var8_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F679", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var8_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -593,21 +593,21 @@ namespace Mapping {
 							state = 2;
 							// No presence check is made here, so F128 is always the first element,
 							// followed by F127.
-							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F128", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
 							++pos;
 							return true;
 						
 						case 2:
 							state = 3;
-							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F127", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F127", closure.var1_current)))));
 							++pos;
 							return true;
 						
 						case 3:
 							// when empty
 							state = 0;
-							if (DalnezoMappingFunctions.Core.Exists(closure.var2_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var2_filter_elements_nodename))));
+							if (Functions.Core.Exists(closure.var2_filter_elements_nodename)) {
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -667,13 +667,13 @@ namespace Mapping {
 						switch (state) {
 						case 1:
 							state = 2;
-							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F374", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F374", closure.var1_current)))));
 							++pos;
 							return true;
 						
 						case 2:
 							state = 3;
-							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1250", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1250", closure.var1_current)))));
 							++pos;
 							return true;
 						
@@ -681,7 +681,7 @@ namespace Mapping {
 							// The last element is still returned with state already 0, so the next
 							// call returns false.
 							state = 0;
-							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1251", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1251", closure.var1_current)))));
 							++pos;
 							return true;
 						}

@@ -8,7 +8,7 @@ using System.Linq.Expressions;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using QName = Dalnezo.Types.QName;
-using MapForce = Dalnezo.Mapforce;
+using Mapforce = Dalnezo.Mapforce;
 namespace Mapping
 {
 	public partial class MappingMapTo271_B1 : Dalnezo.TraceProvider
@@ -16,7 +16,7 @@ namespace Mapping
 		#region Mapping Functions
 		private partial class seq17_seq_ : IEnumerable
 		{
-			private partial class Enumerator : MapForce.IMFEnumerator
+			private partial class Enumerator : Mapforce.IMFEnumerator
 			{
 				public object Current
 				{
@@ -42,7 +42,7 @@ namespace Mapping
 							state = 2;
 							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements(
 								"F628", closure.var2_first)))));
 							pos++;
@@ -51,7 +51,7 @@ namespace Mapping
 							state = 3;
 							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements(
 								"F734", closure.var2_first)))));
 							pos++;
@@ -60,7 +60,7 @@ namespace Mapping
 							state = 4;
 							current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname,
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements(
 								"F735", closure.var2_first)))));
 							pos++;
@@ -69,7 +69,7 @@ namespace Mapping
 							state = 0;
 							current = Dalnezo.Functions.Core.CreateElement(closure.var5_create_qname,
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements(
 								"F736", closure.var2_first)))));
 							pos++;
@@ -96,7 +96,7 @@ namespace Mapping
 		{
 			private QName var1_create_qname;
 			private QName var2_create_qname;
-			private MapForce.IMFNode var3_first;
+			private Mapforce.IMFNode var3_first;
 			private QName var4_create_qname;
 			private IEnumerable var5_filter_elements_nodename;
 			private QName var6_create_qname;
@@ -105,15 +105,15 @@ namespace Mapping
 			private IEnumerable var9_filter_elements_nodename;
 			private QName var10_create_qname;
 			private QName var11_create_qname;
-			private MapForce.IMFNode var12_first;
+			private Mapforce.IMFNode var12_first;
 			private IEnumerable var15_filter_elements_nodename;
 			private IEnumerable var16_filter_elements_nodename;
 			private IEnumerable var18_filter_elements_nodename;
-			public seq18_join(QName var1_create_qname, QName var2_create_qname, MapForce.IMFNode var3_first,
+			public seq18_join(QName var1_create_qname, QName var2_create_qname, Mapforce.IMFNode var3_first,
 				QName var4_create_qname, IEnumerable var5_filter_elements_nodename, QName var6_create_qname,
 				IEnumerable var7_filter_elements_nodename, IEnumerable var8_filter_elements_nodename,
 				IEnumerable var9_filter_elements_nodename, QName var10_create_qname,
-				QName var11_create_qname, MapForce.IMFNode var12_first,
+				QName var11_create_qname, Mapforce.IMFNode var12_first,
 				IEnumerable var15_filter_elements_nodename, IEnumerable var16_filter_elements_nodename,
 				IEnumerable var18_filter_elements_nodename)
 			{
@@ -139,7 +139,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : MapForce.IMFEnumerator
+			private class Enumerator : Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -227,10 +227,10 @@ namespace Mapping
 							var14_filter_elements_nodename =
 								new Dalnezo.Functions.Core.SequenceCache(
 								Dalnezo.Functions.Core.FilterElements("F352",
-								(MapForce.IMFNode)var13_filter_elements_nodename.Current));
+								(Mapforce.IMFNode)var13_filter_elements_nodename.Current));
 						  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 						  "REF", "http://www.galtarix.com/2014/edixml"),
-						  new seq20_join(var13_filter_elements_nodename.Current as MapForce.IMFNode,
+						  new seq20_join(var13_filter_elements_nodename.Current as Mapforce.IMFNode,
 						  var14_filter_elements_nodename) as IEnumerable);
 							pos++;
 							return true;
@@ -243,7 +243,7 @@ namespace Mapping
 							// assignment inside the if repeats the same value; optional steps
 							// throughout this file follow this pattern.
 							state = 8;
-							MapForce.MFEnumerator.Dispose(var13_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var13_filter_elements_nodename);
 							var13_filter_elements_nodename = null;
 							if (!Dalnezo.Functions.Core.Exists(closure.var15_filter_elements_nodename))
 							{
@@ -287,12 +287,12 @@ namespace Mapping
 						  // receives each AAA node on its own.
 						  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 						  "AAA", "http://www.galtarix.com/2014/edixml"),
-						  new seq23_seq_(var17_filter_elements_nodename.Current as MapForce.IMFNode) as IEnumerable);
+						  new seq23_seq_(var17_filter_elements_nodename.Current as Mapforce.IMFNode) as IEnumerable);
 							pos++;
 							return true;
 						case 13:
 							state = 0;
-							MapForce.MFEnumerator.Dispose(var17_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var17_filter_elements_nodename);
 							var17_filter_elements_nodename = null;
 							if (!Dalnezo.Functions.Core.Exists(closure.var18_filter_elements_nodename))
 							{
@@ -315,9 +315,9 @@ namespace Mapping
 				/// </summary>
 				public void Dispose()
 				{
-					MapForce.MFEnumerator.Dispose(var13_filter_elements_nodename);
+					Mapforce.MFEnumerator.Dispose(var13_filter_elements_nodename);
 					var13_filter_elements_nodename = null;
-					MapForce.MFEnumerator.Dispose(var17_filter_elements_nodename);
+					Mapforce.MFEnumerator.Dispose(var17_filter_elements_nodename);
 					var17_filter_elements_nodename = null;
 				}
 			}
@@ -331,7 +331,7 @@ namespace Mapping
 		private class seq19_join : IEnumerable
 		{
 			private QName var1_create_qname;
-			private MapForce.IMFNode var2_first;
+			private Mapforce.IMFNode var2_first;
 			private QName var3_create_qname;
 			private IEnumerable var4_filter_elements_nodename;
 			private QName var5_create_qname;
@@ -340,7 +340,7 @@ namespace Mapping
 			private IEnumerable var8_filter_elements_nodename;
 			private QName var9_create_qname;
 			private QName var10_create_qname;
-			public seq19_join(QName var1_create_qname, MapForce.IMFNode var2_first, QName var3_create_qname,
+			public seq19_join(QName var1_create_qname, Mapforce.IMFNode var2_first, QName var3_create_qname,
 				IEnumerable var4_filter_elements_nodename, QName var5_create_qname,
 				IEnumerable var6_filter_elements_nodename, IEnumerable var7_filter_elements_nodename,
 				IEnumerable var8_filter_elements_nodename, QName var9_create_qname, QName var10_create_qname)
@@ -362,7 +362,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : MapForce.IMFEnumerator
+			private class Enumerator : Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -401,7 +401,7 @@ namespace Mapping
 							state = 2;
 							current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname,
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements(
 								"F98", closure.var2_first)))));
 							pos++;
@@ -410,7 +410,7 @@ namespace Mapping
 							state = 3;
 							current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname,
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements(
 								"F1065", closure.var2_first)))));
 							pos++;
@@ -430,7 +430,7 @@ namespace Mapping
 							// here.
 							current = Dalnezo.Functions.Core.CreateElement(closure.var5_create_qname,
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 6:
@@ -443,7 +443,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 							"F1036", "http://www.galtarix.com/2014/edixml"),
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-							(MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+							(Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 9:
@@ -456,7 +456,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 							"F1037", "http://www.galtarix.com/2014/edixml"),
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-							(MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+							(Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 12:
@@ -469,14 +469,14 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 							"F1039", "http://www.galtarix.com/2014/edixml"),
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-							(MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
+							(Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 15:
 							state = 16;
 							current = Dalnezo.Functions.Core.CreateElement(closure.var9_create_qname,
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements(
 								"F66", closure.var2_first)))));
 							pos++;
@@ -485,7 +485,7 @@ namespace Mapping
 							state = 0;
 							current = Dalnezo.Functions.Core.CreateElement(closure.var10_create_qname,
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements(
 								"F67", closure.var2_first)))));
 							pos++;
@@ -507,9 +507,9 @@ namespace Mapping
 		/// </summary>
 		private class seq20_join : IEnumerable
 		{
-			private MapForce.IMFNode var1_current;
+			private Mapforce.IMFNode var1_current;
 			private IEnumerable var2_filter_elements_nodename;
-			public seq20_join(MapForce.IMFNode var1_current, IEnumerable var2_filter_elements_nodename)
+			public seq20_join(Mapforce.IMFNode var1_current, IEnumerable var2_filter_elements_nodename)
 			{
 				this.var1_current = var1_current;
 				this.var2_filter_elements_nodename = var2_filter_elements_nodename;
@@ -520,7 +520,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : MapForce.IMFEnumerator
+			private class Enumerator : Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -560,7 +560,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 							"F128", "http://www.galtarix.com/2014/edixml"),
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-							(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+							(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 							Dalnezo.Functions.Core.FilterElements(
 							"F128", closure.var1_current)))));
 							pos++;
@@ -570,7 +570,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 							"F127", "http://www.galtarix.com/2014/edixml"),
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-							(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+							(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 							Dalnezo.Functions.Core.FilterElements(
 							"F127", closure.var1_current)))));
 							pos++;
@@ -586,7 +586,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 							"F352", "http://www.galtarix.com/2014/edixml"),
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-							(MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+							(Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -617,7 +617,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : MapForce.IMFEnumerator
+			private class Enumerator : Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -658,9 +658,9 @@ namespace Mapping
 								Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F166_1",
 								"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F166_1",
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
@@ -668,7 +668,7 @@ namespace Mapping
 							// The F166_2 filter runs twice, once for the test and once for the
 							// value, because nothing caches it here.
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F166_2",
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 0;
 								continue;
@@ -676,8 +676,8 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F166_2",
 								"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F166_2",
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F166_2",
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -708,7 +708,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : MapForce.IMFEnumerator
+			private class Enumerator : Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -748,14 +748,14 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 							"F19", "http://www.galtarix.com/2014/edixml"),
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-							(MapForce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
-							"F19", (MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							(Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
+							"F19", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								"F156", (MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
+								"F156", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 5;
 								continue;
@@ -763,15 +763,15 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 							"F156", "http://www.galtarix.com/2014/edixml"),
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-							(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+							(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 							Dalnezo.Functions.Core.FilterElements("F156",
-							(MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							(Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 5:
 							state = 8;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								"F116", (MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
+								"F116", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 8;
 								continue;
@@ -779,15 +779,15 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F116",
 								"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F116",
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 8:
 							state = 11;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								"F26", (MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
+								"F26", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 11;
 								continue;
@@ -795,15 +795,15 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F26",
 								"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F26",
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 11:
 							state = 0;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								"F1715", (MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
+								"F1715", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 0;
 								continue;
@@ -811,9 +811,9 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1715",
 								"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F1715",
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -833,8 +833,8 @@ namespace Mapping
 		/// </summary>
 		private class seq23_seq_ : IEnumerable
 		{
-			private MapForce.IMFNode var1_current;
-			public seq23_seq_(MapForce.IMFNode var1_current)
+			private Mapforce.IMFNode var1_current;
+			public seq23_seq_(Mapforce.IMFNode var1_current)
 			{
 				this.var1_current = var1_current;
 			}
@@ -844,7 +844,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : MapForce.IMFEnumerator
+			private class Enumerator : Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -884,7 +884,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073",
 								"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F1073", closure.var1_current)))));
 							pos++;
 							return true;
@@ -893,7 +893,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F901",
 								"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F901", closure.var1_current)))));
 							pos++;
 							return true;
@@ -902,7 +902,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F889",
 								"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F889", closure.var1_current)))));
 							pos++;
 							return true;
@@ -934,7 +934,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : MapForce.IMFEnumerator
+			private class Enumerator : Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -974,15 +974,15 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 							"F1221", "http://www.galtarix.com/2014/edixml"),
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-							(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+							(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 							Dalnezo.Functions.Core.FilterElements("F1221",
-							(MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							(Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								"F128", (MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
+								"F128", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 5;
 								continue;
@@ -990,15 +990,15 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128",
 								"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F128",
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 5:
 							state = 0;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(
-								"F127", (MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
+								"F127", (Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 0;
 								continue;
@@ -1006,9 +1006,9 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127",
 								"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F127",
-								(MapForce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								(Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using CoreTypes = Dalnezo.CoreTypes;
 
 
@@ -30,7 +30,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2; 
-								current = CoreFunctions.CreateElement(closure.var1_create_qname, new seq29_join(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_create_qname, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_create_qname, closure.var12_filter_elements_nodename, closure.var13_create_qname));
+								current = Core.CreateElement(closure.var1_create_qname, new seq29_join(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_create_qname, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_create_qname, closure.var12_filter_elements_nodename, closure.var13_create_qname));
 								pos++;
 								return true;
 								
@@ -40,7 +40,7 @@ namespace Mapping
 								// is disposed and nulled in the step that follows its last item,
 								// and again in Dispose, so an enumeration abandoned midway still
 								// releases it.
-								var15_filter_elements_nodename = CoreFunctions.FilterElements("REF", closure.var14_first).GetEnumerator();
+								var15_filter_elements_nodename = Core.FilterElements("REF", closure.var14_first).GetEnumerator();
 								break;
 								
 							case 3:
@@ -55,8 +55,8 @@ namespace Mapping
 								// The F352 children are cached because seq30_join first checks
 								// that they exist and then reads the first one, and the cache
 								// keeps that from filtering the REF twice.
-								var16_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F352", (IMFNode) var15_filter_elements_nodename.Current));
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq30_join((IMFNode) var15_filter_elements_nodename.Current, var16_filter_elements_nodename));
+								var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode) var15_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq30_join((IMFNode) var15_filter_elements_nodename.Current, var16_filter_elements_nodename));
 								pos++;
 								return true;
 								
@@ -70,29 +70,29 @@ namespace Mapping
 								// Single-occurrence segments such as N3, N4, PRV, DMG, INS, HI and
 								// MPI are written at most once, and only when the prefiltered
 								// source sequence in the closure is not empty.
-								if (!CoreFunctions.Exists(closure.var17_filter_elements_nodename))
+								if (!Core.Exists(closure.var17_filter_elements_nodename))
 								{
 									state = 8; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq31_map(closure.var17_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq31_map(closure.var17_filter_elements_nodename));
 								pos++;
 								return true;
 								
 							case 8:
 								state = 11; 
-								if (!CoreFunctions.Exists(closure.var18_filter_elements_nodename))
+								if (!Core.Exists(closure.var18_filter_elements_nodename))
 								{
 									state = 11; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq32_join(closure.var18_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq32_join(closure.var18_filter_elements_nodename));
 								pos++;
 								return true;
 								
 							case 11:
 								state = 12; 
-								var19_filter_elements_nodename = CoreFunctions.FilterElements("AAA", closure.var14_first).GetEnumerator();
+								var19_filter_elements_nodename = Core.FilterElements("AAA", closure.var14_first).GetEnumerator();
 								break;
 								
 							case 12:
@@ -102,7 +102,7 @@ namespace Mapping
 									state = 13; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("AAA", "http://www.galtarix.com/2014/edixml"), new seq33_seq_((IMFNode) var19_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("AAA", "http://www.galtarix.com/2014/edixml"), new seq33_seq_((IMFNode) var19_filter_elements_nodename.Current));
 								pos++;
 								return true;
 								
@@ -112,51 +112,51 @@ namespace Mapping
 								// Nulling the field after disposal keeps the later Dispose call
 								// from disposing the same enumerator a second time.
 								var19_filter_elements_nodename = null;
-								if (!CoreFunctions.Exists(closure.var20_filter_elements_nodename))
+								if (!Core.Exists(closure.var20_filter_elements_nodename))
 								{
 									state = 17; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("PRV", "http://www.galtarix.com/2014/edixml"), new seq34_join(closure.var20_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PRV", "http://www.galtarix.com/2014/edixml"), new seq34_join(closure.var20_filter_elements_nodename));
 								pos++;
 								return true;
 								
 							case 17:
 								state = 20; 
-								if (!CoreFunctions.Exists(closure.var21_filter_elements_nodename))
+								if (!Core.Exists(closure.var21_filter_elements_nodename))
 								{
 									state = 20; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DMG", "http://www.galtarix.com/2014/edixml"), new seq35_join(closure.var21_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("DMG", "http://www.galtarix.com/2014/edixml"), new seq35_join(closure.var21_filter_elements_nodename));
 								pos++;
 								return true;
 								
 							case 20:
 								state = 23; 
-								if (!CoreFunctions.Exists(closure.var22_filter_elements_nodename))
+								if (!Core.Exists(closure.var22_filter_elements_nodename))
 								{
 									state = 23; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("INS", "http://www.galtarix.com/2014/edixml"), new seq36_join(closure.var22_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("INS", "http://www.galtarix.com/2014/edixml"), new seq36_join(closure.var22_filter_elements_nodename));
 								pos++;
 								return true;
 								
 							case 23:
 								state = 26; 
-								if (!CoreFunctions.Exists(closure.var23_filter_elements_nodename))
+								if (!Core.Exists(closure.var23_filter_elements_nodename))
 								{
 									state = 26; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("HI", "http://www.galtarix.com/2014/edixml"), new seq37_join(closure.var23_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("HI", "http://www.galtarix.com/2014/edixml"), new seq37_join(closure.var23_filter_elements_nodename));
 								pos++;
 								return true;
 								
 							case 26:
 								state = 27; 
-								var24_filter_elements_nodename = CoreFunctions.FilterElements("DTP", closure.var14_first).GetEnumerator();
+								var24_filter_elements_nodename = Core.FilterElements("DTP", closure.var14_first).GetEnumerator();
 								break;
 								
 							case 27:
@@ -166,7 +166,7 @@ namespace Mapping
 									state = 28; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq46_seq_((IMFNode) var24_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq46_seq_((IMFNode) var24_filter_elements_nodename.Current));
 								pos++;
 								return true;
 								
@@ -174,18 +174,18 @@ namespace Mapping
 								state = 32; 
 								MFEnumerator.Dispose(var24_filter_elements_nodename);
 								var24_filter_elements_nodename = null;
-								if (!CoreFunctions.Exists(closure.var25_filter_elements_nodename))
+								if (!Core.Exists(closure.var25_filter_elements_nodename))
 								{
 									state = 32; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("MPI", "http://www.galtarix.com/2014/edixml"), new seq47_join(closure.var25_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("MPI", "http://www.galtarix.com/2014/edixml"), new seq47_join(closure.var25_filter_elements_nodename));
 								pos++;
 								return true;
 								
 							case 32:
 								state = 33; 
-								var26_filter_elements_nodename = CoreFunctions.FilterElements("Loop2110C", closure.var14_first).GetEnumerator();
+								var26_filter_elements_nodename = Core.FilterElements("Loop2110C", closure.var14_first).GetEnumerator();
 								break;
 								
 							case 33:
@@ -199,26 +199,26 @@ namespace Mapping
 								// node, so each output benefit loop reads only its own LS, LE and
 								// EB data. The shared qualified names from the closure are passed
 								// through unchanged.
-								var27_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("LS", (IMFNode) var26_filter_elements_nodename.Current));
-								var28_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("LE", (IMFNode) var26_filter_elements_nodename.Current));
+								var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("LS", (IMFNode) var26_filter_elements_nodename.Current));
+								var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("LE", (IMFNode) var26_filter_elements_nodename.Current));
 								// Only the first EB in a Loop2110C is mapped. If the loop has no
 								// EB, var29_first is whatever First returns for an empty sequence,
 								// and all the element sequences below are filtered from that
 								// value.
-								var29_first = (IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("EB", (IMFNode) var26_filter_elements_nodename.Current));
-								var30_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("C003", var29_first));
-								var31_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F380", var29_first));
-								var32_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("C004", var29_first));
-								var33_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F954", var29_first));
-								var34_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F1204", var29_first));
-								var35_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F1336", var29_first));
-								var36_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F1073_2", var29_first));
-								var37_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F673", var29_first));
-								var38_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F782", var29_first));
-								var39_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F1073_1", var29_first));
-								var40_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F615", var29_first));
-								var41_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F1207", var29_first));
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("Loop2110C", "http://www.galtarix.com/2014/edixml"), new seq48_join(var29_first, var41_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename, var33_filter_elements_nodename, var37_filter_elements_nodename, var31_filter_elements_nodename, var39_filter_elements_nodename, var36_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, (IMFNode) var26_filter_elements_nodename.Current, var27_filter_elements_nodename, closure.var1_create_qname, closure.var2_create_qname, closure.var4_create_qname, closure.var6_create_qname, closure.var11_create_qname, closure.var13_create_qname, var28_filter_elements_nodename));
+								var29_first = (IMFNode) Core.First(Core.FilterElements("EB", (IMFNode) var26_filter_elements_nodename.Current));
+								var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C003", var29_first));
+								var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F380", var29_first));
+								var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C004", var29_first));
+								var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F954", var29_first));
+								var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1204", var29_first));
+								var35_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1336", var29_first));
+								var36_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1073_2", var29_first));
+								var37_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F673", var29_first));
+								var38_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F782", var29_first));
+								var39_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1073_1", var29_first));
+								var40_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F615", var29_first));
+								var41_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1207", var29_first));
+								current = Core.CreateElement(Core.CreateQName("Loop2110C", "http://www.galtarix.com/2014/edixml"), new seq48_join(var29_first, var41_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename, var33_filter_elements_nodename, var37_filter_elements_nodename, var31_filter_elements_nodename, var39_filter_elements_nodename, var36_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, (IMFNode) var26_filter_elements_nodename.Current, var27_filter_elements_nodename, closure.var1_create_qname, closure.var2_create_qname, closure.var4_create_qname, closure.var6_create_qname, closure.var11_create_qname, closure.var13_create_qname, var28_filter_elements_nodename));
 								pos++;
 								return true;
 								
@@ -360,19 +360,19 @@ namespace Mapping
 								// Required fields take the first F98 child without checking that
 								// one exists, so an element is written even when the source field
 								// is absent.
-								current = CoreFunctions.CreateElement(closure.var1_create_qname, CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F98", closure.var2_first)))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F98", closure.var2_first)))));
 								pos++;
 								return true;
 								
 							case Mapping_state.state_2:
 								state = Mapping_state.state_3; 
-								current = CoreFunctions.CreateElement(closure.var3_create_qname, CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F1065", closure.var2_first)))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1065", closure.var2_first)))));
 								pos++;
 								return true;
 								
 							case Mapping_state.state_3:
 								state = Mapping_state.state_6; 
-								if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									state = Mapping_state.state_6; 
 									// continue goes back to the while loop so the next optional
@@ -380,62 +380,62 @@ namespace Mapping
 									// produces an empty return.
 									continue;
 								}
-								current = CoreFunctions.CreateElement(closure.var5_create_qname, CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(closure.var5_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 								
 							case Mapping_state.state_6:
 								state = Mapping_state.state_9; 
-								if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									state = Mapping_state.state_9; 
 									continue;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 								
 							case Mapping_state.state_9:
 								state = Mapping_state.state_12; 
-								if (!CoreFunctions.Exists(closure.var7_filter_elements_nodename))
+								if (!Core.Exists(closure.var7_filter_elements_nodename))
 								{
 									state = Mapping_state.state_12; 
 									continue;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 								
 							case Mapping_state.state_12:
 								state = Mapping_state.state_15; 
-								if (!CoreFunctions.Exists(closure.var8_filter_elements_nodename))
+								if (!Core.Exists(closure.var8_filter_elements_nodename))
 								{
 									state = Mapping_state.state_15; 
 									continue;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1039", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1039", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 								
 							case Mapping_state.state_15:
 								state = Mapping_state.state_18; 
-								if (!CoreFunctions.Exists(closure.var9_filter_elements_nodename))
+								if (!Core.Exists(closure.var9_filter_elements_nodename))
 								{
 									state = Mapping_state.state_18; 
 									continue;
 								}
-								current = CoreFunctions.CreateElement(closure.var10_create_qname, CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(closure.var10_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 								
 							case Mapping_state.state_18:
 								state = Mapping_state.TERMINATED; 
-								if (!CoreFunctions.Exists(closure.var11_filter_elements_nodename))
+								if (!Core.Exists(closure.var11_filter_elements_nodename))
 								{
 									state = Mapping_state.TERMINATED; 
 									return false;
 								}
-								current = CoreFunctions.CreateElement(closure.var12_create_qname, CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(closure.var11_filter_elements_nodename))));
+								current = Core.CreateElement(closure.var12_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var11_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -510,24 +510,24 @@ namespace Mapping
 						{
 							case Mapping_state.state_1:
 								state = Mapping_state.state_2; 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 								
 							case Mapping_state.state_2:
 								state = Mapping_state.state_3; 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F127", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F127", closure.var1_current)))));
 								pos++;
 								return true;
 								
 							case Mapping_state.state_3:
 								state = Mapping_state.TERMINATED; 
-								if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = Mapping_state.TERMINATED; 
 									return false;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -602,7 +602,7 @@ namespace Mapping
 						{
 							case Mapping_state.state_1:
 								state = Mapping_state.state_2; 
-								var2_filter_elements_nodename = CoreFunctions.FilterElements("F166", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F166", (IMFNode) Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 								break;
 								
 							case Mapping_state.state_2:
@@ -612,7 +612,7 @@ namespace Mapping
 									state = Mapping_state.state_3; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 								
@@ -701,51 +701,51 @@ namespace Mapping
 						{
 							case Mapping_state.state_1:
 								state = Mapping_state.state_2; 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F19", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F19", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								
 							case Mapping_state.state_2:
 								state = Mapping_state.state_5; 
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F156", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F156", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = Mapping_state.state_5; 
 									continue;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F156", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F156", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								
 							case Mapping_state.state_5:
 								state = Mapping_state.state_8; 
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F116", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F116", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = Mapping_state.state_8; 
 									continue;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F116", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F116", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								
 							case Mapping_state.state_8:
 								state = Mapping_state.state_11; 
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F26", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F26", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = Mapping_state.state_11; 
 									continue;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F26", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F26", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								
 							case Mapping_state.state_11:
 								state = Mapping_state.TERMINATED; 
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F1715", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F1715", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = Mapping_state.TERMINATED; 
 									return false;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1715", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F1715", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1715", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1715", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -817,19 +817,19 @@ namespace Mapping
 					{
 						case Mapping_state.state_1:
 							state = Mapping_state.state_2; 
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F1073", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1073", closure.var1_current)))));
 							pos++;
 							return true;
 							
 						case Mapping_state.state_2:
 							state = Mapping_state.state_3; 
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F901", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F901", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F901", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F901", closure.var1_current)))));
 							pos++;
 							return true;
 							
 						case Mapping_state.state_3:
 							state = Mapping_state.TERMINATED; 
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F889", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F889", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F889", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F889", closure.var1_current)))));
 							pos++;
 							return true;
 					}

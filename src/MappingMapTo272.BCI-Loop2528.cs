@@ -3,7 +3,7 @@ using System.Collections;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Xml;
-using DalnezoCoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -29,55 +29,55 @@ namespace Mapping
 								// The next state is stored before the existence test, so both the
 								// skip path and the yield path resume at the following field.
 								state = 4;
-								if (!DalnezoCoreFunctions.Exists(DalnezoCoreFunctions.FilterElements("F1271", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F1271", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 4;
 									continue; // goto case 4
 								}
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F1271", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1271", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							case 4:
 							{
 								state = 7;
-								if (!DalnezoCoreFunctions.Exists(DalnezoCoreFunctions.FilterElements("F1336", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F1336", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 7;
 									continue; // goto case 7
 								}
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F1336", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F1336", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1336", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1336", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							case 7:
 							{
 								state = 10;
-								if (!DalnezoCoreFunctions.Exists(DalnezoCoreFunctions.FilterElements("F127", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F127", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 10;
 									continue; // goto case 10
 								}
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F127", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							case 10:
 							{
 								state = 13;
-								if (!DalnezoCoreFunctions.Exists(DalnezoCoreFunctions.FilterElements("F156", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 13;
 									continue; // goto case 13
 								}
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F156", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							case 13:
 							{
 								state = 16;
-								if (!DalnezoCoreFunctions.Exists(DalnezoCoreFunctions.FilterElements("F1250", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F1250", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 16;
 									continue; // goto case 16
@@ -85,31 +85,31 @@ namespace Mapping
 								// F1250 uses a qualified name supplied by the closure rather than
 								// one built here, so it stays identical to the name used by other
 								// blocks.
-								current = DalnezoCoreFunctions.CreateElement(closure.var2_create_qname, DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F1250", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(closure.var2_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							case 16:
 							{
 								state = 19;
-								if (!DalnezoCoreFunctions.Exists(DalnezoCoreFunctions.FilterElements("F1251", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F1251", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 19;
 									continue; // goto case 19
 								}
-								current = DalnezoCoreFunctions.CreateElement(closure.var3_create_qname, DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F1251", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							case 19:
 							{
 								state = 22;
-								if (!DalnezoCoreFunctions.Exists(DalnezoCoreFunctions.FilterElements("F755", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F755", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 22;
 									continue; // goto case 22
 								}
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F755", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F755", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -118,12 +118,12 @@ namespace Mapping
 								// F100 is the last field. Whether or not it exists, the sequence
 								// finishes after this state.
 								state = 0;
-								if (!DalnezoCoreFunctions.Exists(DalnezoCoreFunctions.FilterElements("F100", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F100", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 0;
 									return false; // goto case 0
 								}
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F100", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F100", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F100", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F100", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -246,7 +246,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = DalnezoCoreFunctions.CreateElement(closure.var1_create_qname, (IEnumerable)(new seq74_join(closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename)));
+								current = Core.CreateElement(closure.var1_create_qname, (IEnumerable)(new seq74_join(closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename)));
 								pos++;
 								return true;
 							}
@@ -278,7 +278,7 @@ namespace Mapping
 						state = 3;
 						// One DTP element is emitted per DTP child of the current node, in source
 						// order. Zero children emit nothing and move straight on to AMT.
-						var5_filter_elements_nodename = DalnezoCoreFunctions.FilterElements("DTP", closure.var4_current).GetEnumerator();
+						var5_filter_elements_nodename = Core.FilterElements("DTP", closure.var4_current).GetEnumerator();
 						L0: ;
 					
 						// The state is reset to 3 on every pass so that re-entering through L0
@@ -293,7 +293,7 @@ namespace Mapping
 							// The two shared qualified names from the outer closure are passed
 							// down, so the nested F1250 and F1251 elements use the same names as
 							// elsewhere in the document.
-							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new seq75_seq_((IMFNode)var5_filter_elements_nodename.Current, closure.var6_create_qname, closure.var7_create_qname)));
+							current = Core.CreateElement(Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new seq75_seq_((IMFNode)var5_filter_elements_nodename.Current, closure.var6_create_qname, closure.var7_create_qname)));
 							pos++;
 							return true;
 						}
@@ -305,7 +305,7 @@ namespace Mapping
 						MFEnumerator.Dispose(var5_filter_elements_nodename); var5_filter_elements_nodename = null;
 						// AMT blocks always follow all DTP blocks. The output order is fixed by
 						// this sequence, not by the order in the source.
-						var8_filter_elements_nodename = DalnezoCoreFunctions.FilterElements("AMT", closure.var4_current).GetEnumerator();
+						var8_filter_elements_nodename = Core.FilterElements("AMT", closure.var4_current).GetEnumerator();
 						L2: ;
 					
 						state = 6;
@@ -315,7 +315,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new seq76_seq_((IMFNode)var8_filter_elements_nodename.Current)));
+							current = Core.CreateElement(Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new seq76_seq_((IMFNode)var8_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						}
@@ -325,7 +325,7 @@ namespace Mapping
 						MFEnumerator.Dispose(var8_filter_elements_nodename); var8_filter_elements_nodename = null;
 						// PCT follows the same pattern as AMT: one output element per matching
 						// child, then the enumerator is disposed.
-						var9_filter_elements_nodename = DalnezoCoreFunctions.FilterElements("PCT", closure.var4_current).GetEnumerator();
+						var9_filter_elements_nodename = Core.FilterElements("PCT", closure.var4_current).GetEnumerator();
 						L4: ;
 					
 						state = 9;
@@ -335,7 +335,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("PCT", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new seq77_seq_((IMFNode)var9_filter_elements_nodename.Current)));
+							current = Core.CreateElement(Core.CreateQName("PCT", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new seq77_seq_((IMFNode)var9_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						}
@@ -345,13 +345,13 @@ namespace Mapping
 						MFEnumerator.Dispose(var9_filter_elements_nodename); var9_filter_elements_nodename = null;
 						// LS is optional and emitted at most once. Only F447 of the first matching
 						// node is copied, and any further matches are ignored.
-						if (!DalnezoCoreFunctions.Exists(closure.var10_filter_elements_nodename))
+						if (!Core.Exists(closure.var10_filter_elements_nodename))
 						{
 							state = 14;
 						}
 						else
 						{
-							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("LS", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F447", (IMFNode)DalnezoCoreFunctions.First(closure.var10_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("LS", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F447", (IMFNode)Core.First(closure.var10_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -360,7 +360,7 @@ namespace Mapping
 						state = 15;
 						// Each Loop2528 child produces one output Loop2528, built lazily by
 						// seq78_join.
-						var11_filter_elements_nodename = DalnezoCoreFunctions.FilterElements("Loop2528", closure.var4_current).GetEnumerator();
+						var11_filter_elements_nodename = Core.FilterElements("Loop2528", closure.var4_current).GetEnumerator();
 						L7: ;
 					
 						state = 15;
@@ -372,12 +372,12 @@ namespace Mapping
 						{
 							// Only the first LQ child of each loop instance is read. Its F1270 and
 							// F1271 children feed the nested join.
-							var12_first = (IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("LQ", (IMFNode)var11_filter_elements_nodename.Current));
+							var12_first = (IMFNode)Core.First(Core.FilterElements("LQ", (IMFNode)var11_filter_elements_nodename.Current));
 							// The filtered sequences are wrapped in SequenceCache before being
 							// handed to the lazily evaluated join, which reads them later.
-							var13_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("F1270", var12_first));
-							var14_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("F1271", var12_first));
-							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("Loop2528", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new seq78_join(closure.var1_create_qname, var13_filter_elements_nodename, var14_filter_elements_nodename, (IMFNode)var11_filter_elements_nodename.Current)));
+							var13_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements("F1270", var12_first));
+							var14_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements("F1271", var12_first));
+							current = Core.CreateElement(Core.CreateQName("Loop2528", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new seq78_join(closure.var1_create_qname, var13_filter_elements_nodename, var14_filter_elements_nodename, (IMFNode)var11_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						}
@@ -387,13 +387,13 @@ namespace Mapping
 						MFEnumerator.Dispose(var11_filter_elements_nodename); var11_filter_elements_nodename = null;
 						// LE comes after all Loop2528 output and is emitted at most once, taken
 						// from the first match only, just like LS.
-						if (!DalnezoCoreFunctions.Exists(closure.var15_filter_elements_nodename))
+						if (!Core.Exists(closure.var15_filter_elements_nodename))
 						{
 							state = 20;
 						}
 						else
 						{
-							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("LE", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F447", (IMFNode)DalnezoCoreFunctions.First(closure.var15_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("LE", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F447", (IMFNode)Core.First(closure.var15_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -402,7 +402,7 @@ namespace Mapping
 						state = 21;
 						// Loop2600 is the last block. After it the sequence ends, and LE can never
 						// appear after it.
-						var16_filter_elements_nodename = DalnezoCoreFunctions.FilterElements("Loop2600", closure.var4_current).GetEnumerator();
+						var16_filter_elements_nodename = Core.FilterElements("Loop2600", closure.var4_current).GetEnumerator();
 						L10: ;
 					
 						state = 21;
@@ -415,21 +415,21 @@ namespace Mapping
 							// All child sequences are filtered now, while this loop instance is
 							// current. The nested join receives them ready-made instead of
 							// re-querying the node.
-							var17_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("LE", (IMFNode)var16_filter_elements_nodename.Current));
-							var18_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("BCI", (IMFNode)var16_filter_elements_nodename.Current));
-							var19_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("ICH", (IMFNode)var16_filter_elements_nodename.Current));
-							var20_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("N4", (IMFNode)var16_filter_elements_nodename.Current));
+							var17_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements("LE", (IMFNode)var16_filter_elements_nodename.Current));
+							var18_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements("BCI", (IMFNode)var16_filter_elements_nodename.Current));
+							var19_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements("ICH", (IMFNode)var16_filter_elements_nodename.Current));
+							var20_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements("N4", (IMFNode)var16_filter_elements_nodename.Current));
 							// Name fields are taken only from the first NM1 child of the instance.
 							// The F-element filters below all read from that node.
-							var21_first = (IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("NM1", (IMFNode)var16_filter_elements_nodename.Current));
-							var22_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("F1038", var21_first));
-							var23_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("F1039", var21_first));
-							var24_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("F1035", var21_first));
-							var25_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("F66", var21_first));
-							var26_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("F1036", var21_first));
-							var27_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("F67", var21_first));
-							var28_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("F1037", var21_first));
-							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("Loop2600", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new seq82_join(closure.var29_create_qname, closure.var30_create_qname, var21_first, closure.var31_create_qname, var24_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, (IMFNode)var16_filter_elements_nodename.Current, var20_filter_elements_nodename, closure.var32_create_qname, var19_filter_elements_nodename, closure.var6_create_qname, closure.var7_create_qname, closure.var33_create_qname, var18_filter_elements_nodename, closure.var1_create_qname, var17_filter_elements_nodename)));
+							var21_first = (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)var16_filter_elements_nodename.Current));
+							var22_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements("F1038", var21_first));
+							var23_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements("F1039", var21_first));
+							var24_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements("F1035", var21_first));
+							var25_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements("F66", var21_first));
+							var26_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements("F1036", var21_first));
+							var27_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements("F67", var21_first));
+							var28_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements("F1037", var21_first));
+							current = Core.CreateElement(Core.CreateQName("Loop2600", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new seq82_join(closure.var29_create_qname, closure.var30_create_qname, var21_first, closure.var31_create_qname, var24_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, (IMFNode)var16_filter_elements_nodename.Current, var20_filter_elements_nodename, closure.var32_create_qname, var19_filter_elements_nodename, closure.var6_create_qname, closure.var7_create_qname, closure.var33_create_qname, var18_filter_elements_nodename, closure.var1_create_qname, var17_filter_elements_nodename)));
 							pos++;
 							return true;
 						}
@@ -518,24 +518,24 @@ namespace Mapping
 								state = 4;
 								// An empty first sequence does not end the join; F1271 is still
 								// tried.
-								if (!DalnezoCoreFunctions.Exists(closure.var1_filter_elements_nodename))
+								if (!Core.Exists(closure.var1_filter_elements_nodename))
 								{
 									state = 4;
 									continue; // goto case 4
 								}
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
 							case 4:
 							{
 								state = 0;
-								if (!DalnezoCoreFunctions.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 0;
 									return false; // goto case 0
 								}
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -609,7 +609,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F374", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -618,14 +618,14 @@ namespace Mapping
 								state = 3;
 								// The qualified names for F1250 and F1251 come from the caller, so
 								// they match the names used in the other blocks.
-								current = DalnezoCoreFunctions.CreateElement(closure.var2_create_qname, DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F1250", closure.var1_current)))));
+								current = Core.CreateElement(closure.var2_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250", closure.var1_current)))));
 								pos++;
 								return true;
 							}
 							case 3:
 							{
 								state = 0;
-								current = DalnezoCoreFunctions.CreateElement(closure.var3_create_qname, DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F1251", closure.var1_current)))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -694,7 +694,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F522", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F522", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -704,7 +704,7 @@ namespace Mapping
 								// F782 is parsed as a decimal and written back as text, so the
 								// output carries the normalized decimal form rather than the raw
 								// source characters.
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F782", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -774,7 +774,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F1004", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F1004", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1004", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1004", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -784,7 +784,7 @@ namespace Mapping
 								// The percentage text is normalized through decimal parsing. Input
 								// that cannot be parsed as a decimal is left to the behaviour of
 								// ParseDecimal.
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F954", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F954", closure.var1_current)))))));
 								pos++;
 								return true;
 							}

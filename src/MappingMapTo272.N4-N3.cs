@@ -9,7 +9,7 @@ using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using Dalnezo.Functions;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping
@@ -39,40 +39,40 @@ namespace Mapping
 								// of var1_filter_elements_nodename. Each field is copied as text
 								// only when present, in the fixed order F19, F156, F116, F26,
 								// F309, F310.
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F19", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename)))) { state = 4; continue; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F19", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 4; continue; }
+								current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F156", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename)))) { state = 7; continue; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F156", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 7; continue; }
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F116", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename)))) { state = 10; continue; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F116", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 10; continue; }
+								current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
 								state = 13;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F26", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename)))) { state = 13; continue; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F26", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 13; continue; }
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 13:
 								state = 16;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F309", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename)))) { state = 16; continue; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F309", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 16; continue; }
+								current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 16:
 								state = 0;
 								// F310 is the last field, so its absence ends the sequence instead
 								// of continuing.
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F310", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename)))) { state = 0; return false; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F310", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								if (!Core.Exists(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 0; return false; }
+								current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -161,21 +161,21 @@ namespace Mapping
 								state = 2;
 								// pos counts the elements yielded so far and is reported through
 								// Position.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F128", closure.currentNode)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.currentNode)))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
 								// Only the first node of each optional sequence is used; any
 								// further nodes in f127Nodes are ignored.
-								if (!CoreFunctions.Exists(closure.f127Nodes)) { state = 5; continue; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.f127Nodes))));
+								if (!Core.Exists(closure.f127Nodes)) { state = 5; continue; }
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f127Nodes))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
-								if (!CoreFunctions.Exists(closure.f369Nodes)) { state = 8; continue; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.f369Nodes))));
+								if (!Core.Exists(closure.f369Nodes)) { state = 8; continue; }
+								current = Core.CreateElement(Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f369Nodes))));
 								pos++;
 								return true;
 							case 8:
@@ -184,16 +184,16 @@ namespace Mapping
 								// the normalised date form rather than the raw source string. The
 								// element name comes from dateQName, which the caller supplies,
 								// and is not fixed here.
-								if (!CoreFunctions.Exists(closure.dateNodes)) { state = 11; continue; }
-								current = CoreFunctions.CreateElement(closure.dateQName, CoreFunctions.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.dateNodes))))));
+								if (!Core.Exists(closure.dateNodes)) { state = 11; continue; }
+								current = Core.CreateElement(closure.dateQName, Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.dateNodes))))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
 								// The time is parsed and reformatted the same way as the date and
 								// is always written as F337.
-								if (!CoreFunctions.Exists(closure.timeNodes)) { state = 14; continue; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.timeNodes))))));
+								if (!Core.Exists(closure.timeNodes)) { state = 14; continue; }
+								current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.timeNodes))))));
 								pos++;
 								return true;
 							case 14:
@@ -201,8 +201,8 @@ namespace Mapping
 								// false instead of moving on, and a present one is yielded with
 								// the state already at 0, so the next call returns false.
 								state = 0;
-								if (!CoreFunctions.Exists(closure.f623Nodes)) { state = 0; return false; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.f623Nodes))));
+								if (!Core.Exists(closure.f623Nodes)) { state = 0; return false; }
+								current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f623Nodes))));
 								pos++;
 								return true;
 						}
@@ -278,37 +278,37 @@ namespace Mapping
 								state = 2;
 								// F366 is read from currentNode itself, while the optional fields
 								// come from node sequences that the caller has already selected.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F366", closure.currentNode)))));
+								current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", closure.currentNode)))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
-								if (!CoreFunctions.Exists(closure.f93Nodes)) { state = 5; continue; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.f93Nodes))));
+								if (!Core.Exists(closure.f93Nodes)) { state = 5; continue; }
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f93Nodes))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
-								if (!CoreFunctions.Exists(closure.f365FirstNodes)) { state = 8; continue; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.f365FirstNodes))));
+								if (!Core.Exists(closure.f365FirstNodes)) { state = 8; continue; }
+								current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f365FirstNodes))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
-								if (!CoreFunctions.Exists(closure.f364FirstNodes)) { state = 11; continue; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.f364FirstNodes))));
+								if (!Core.Exists(closure.f364FirstNodes)) { state = 11; continue; }
+								current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f364FirstNodes))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
-								if (!CoreFunctions.Exists(closure.f365SecondNodes)) { state = 14; continue; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.f365SecondNodes))));
+								if (!Core.Exists(closure.f365SecondNodes)) { state = 14; continue; }
+								current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f365SecondNodes))));
 								pos++;
 								return true;
 							case 14:
 								state = 0;
-								if (!CoreFunctions.Exists(closure.f364SecondNodes)) { state = 0; return false; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.f364SecondNodes))));
+								if (!Core.Exists(closure.f364SecondNodes)) { state = 0; return false; }
+								current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f364SecondNodes))));
 								pos++;
 								return true;
 						}
@@ -377,22 +377,22 @@ namespace Mapping
 								// The child element list is passed as an enumerable and is not
 								// expanded here, so its field checks run only when the element
 								// content is read.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("LIE", "http://www.galtarix.com/2014/edixml"), new seq48_join(closure.sourceNodes, closure.f98QName));
+								current = Core.CreateElement(Core.CreateQName("LIE", "http://www.galtarix.com/2014/edixml"), new seq48_join(closure.sourceNodes, closure.f98QName));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
 								// Only the first node of sourceNodes is inspected. N3 and N4 under
 								// any later nodes are not mapped.
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("N3", (IMFNode)CoreFunctions.First(closure.sourceNodes)))) { state = 5; continue; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq49_map(closure.sourceNodes));
+								if (!Core.Exists(Core.FilterElements("N3", (IMFNode)Core.First(closure.sourceNodes)))) { state = 5; continue; }
+								current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq49_map(closure.sourceNodes));
 								pos++;
 								return true;
 							case 5:
 								state = 0;
 								// N4 is the last step, so its absence ends the sequence here.
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("N4", (IMFNode)CoreFunctions.First(closure.sourceNodes)))) { state = 0; return false; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq50_join(closure.sourceNodes));
+								if (!Core.Exists(Core.FilterElements("N4", (IMFNode)Core.First(closure.sourceNodes)))) { state = 0; return false; }
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq50_join(closure.sourceNodes));
 								pos++;
 								return true;
 						}
@@ -460,27 +460,27 @@ namespace Mapping
 								state = 2;
 								// F1466 is written without a presence check, so it is always the
 								// first child of LIE.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1466", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1466", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("LIE", (IMFNode)CoreFunctions.First(closure.sourceNodes))))))));
+								current = Core.CreateElement(Core.CreateQName("F1466", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1466", (IMFNode)Core.First(Core.FilterElements("LIE", (IMFNode)Core.First(closure.sourceNodes))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F1465", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("LIE", (IMFNode)CoreFunctions.First(closure.sourceNodes)))))) { state = 5; continue; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1465", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1465", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("LIE", (IMFNode)CoreFunctions.First(closure.sourceNodes))))))));
+								if (!Core.Exists(Core.FilterElements("F1465", (IMFNode)Core.First(Core.FilterElements("LIE", (IMFNode)Core.First(closure.sourceNodes)))))) { state = 5; continue; }
+								current = Core.CreateElement(Core.CreateQName("F1465", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1465", (IMFNode)Core.First(Core.FilterElements("LIE", (IMFNode)Core.First(closure.sourceNodes))))))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F352", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("LIE", (IMFNode)CoreFunctions.First(closure.sourceNodes)))))) { state = 8; continue; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F352", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("LIE", (IMFNode)CoreFunctions.First(closure.sourceNodes))))))));
+								if (!Core.Exists(Core.FilterElements("F352", (IMFNode)Core.First(Core.FilterElements("LIE", (IMFNode)Core.First(closure.sourceNodes)))))) { state = 8; continue; }
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", (IMFNode)Core.First(Core.FilterElements("LIE", (IMFNode)Core.First(closure.sourceNodes))))))));
 								pos++;
 								return true;
 							case 8:
 								state = 0;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F98", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("LIE", (IMFNode)CoreFunctions.First(closure.sourceNodes)))))) { state = 0; return false; }
+								if (!Core.Exists(Core.FilterElements("F98", (IMFNode)Core.First(Core.FilterElements("LIE", (IMFNode)Core.First(closure.sourceNodes)))))) { state = 0; return false; }
 								// The F98 value is written under the name passed in as f98QName,
 								// not under a fixed F98 name.
-								current = CoreFunctions.CreateElement(closure.f98QName, CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F98", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("LIE", (IMFNode)CoreFunctions.First(closure.sourceNodes))))))));
+								current = Core.CreateElement(closure.f98QName, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98", (IMFNode)Core.First(Core.FilterElements("LIE", (IMFNode)Core.First(closure.sourceNodes))))))));
 								pos++;
 								return true;
 						}
@@ -554,7 +554,7 @@ namespace Mapping
 								// The inner enumerator is created on the first MoveNext call, not
 								// in the constructor, so the source is not read until the content
 								// is consumed.
-								f166Enumerator = CoreFunctions.FilterElements("F166", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("N3", (IMFNode)CoreFunctions.First(closure.sourceNodes)))).GetEnumerator();
+								f166Enumerator = Core.FilterElements("F166", (IMFNode)Core.First(Core.FilterElements("N3", (IMFNode)Core.First(closure.sourceNodes)))).GetEnumerator();
 								continue;
 							case 2:
 								// 2: iterating expression
@@ -567,7 +567,7 @@ namespace Mapping
 									continue;
 								}
 								// item 'F166' append
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)f166Enumerator.Current)));
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)f166Enumerator.Current)));
 								pos++;
 								return true;
 							case 3:

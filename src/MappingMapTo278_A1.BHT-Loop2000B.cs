@@ -12,7 +12,7 @@ namespace Mapping
    using Dalnezo.Mapforce;
    using Dalnezo.Functions;
 
-   using MapForceFunctions = Dalnezo.Functions.Core;
+   using Core = Dalnezo.Functions.Core;
 
 
 
@@ -38,13 +38,13 @@ namespace Mapping
                         // sets the next state before returning, so the following MoveNext call
                         // resumes at the next field. Reordering the cases reorders the elements in
                         // the output.
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1005", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F1005", closure.var1_first))))));
+                        current = Core.CreateElement(Core.CreateQName("F1005", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F1005", closure.var1_first))))));
                         pos++;
                         return true;
 
                      case 2:
                         state = 3;
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F353", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F353", closure.var1_first))))));
+                        current = Core.CreateElement(Core.CreateQName("F353", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F353", closure.var1_first))))));
                         pos++;
                         return true;
 
@@ -53,7 +53,7 @@ namespace Mapping
                         // This field's name comes from a QName the closure has already built, not
                         // from an inline CreateQName. Changing the element name therefore means
                         // changing the value the closure was given, not this line.
-                        current = MapForceFunctions.CreateElement(closure.var2_create_qname, MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F127", closure.var1_first))))));
+                        current = Core.CreateElement(closure.var2_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F127", closure.var1_first))))));
                         pos++;
                         return true;
 
@@ -63,7 +63,7 @@ namespace Mapping
                         // output uses the runtime's date form rather than the source text as it
                         // stands. Editing this into a plain copy would pass the source formatting
                         // through unchanged.
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F373", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F373", closure.var1_first))))))));
+                        current = Core.CreateElement(Core.CreateQName("F373", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F373", closure.var1_first))))))));
                         pos++;
                         return true;
 
@@ -71,7 +71,7 @@ namespace Mapping
                         state = 6;
                         // F337 goes through the same parse-and-render path as the date above, but
                         // as a time, so the output uses the runtime's time form.
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F337", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F337", closure.var1_first))))))));
+                        current = Core.CreateElement(Core.CreateQName("F337", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F337", closure.var1_first))))))));
                         pos++;
                         return true;
 
@@ -83,12 +83,12 @@ namespace Mapping
                         // F640 is the only optional field in this sequence. When the source has no
                         // such element, nothing is emitted and the sequence ends after five
                         // elements instead of six, so no empty F640 element ever appears.
-                        if (!MapForceFunctions.Exists(closure.var3_filter_elements_nodename))
+                        if (!Core.Exists(closure.var3_filter_elements_nodename))
                         {
                            state = 0;
                            return false;
                         }
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F640", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(closure.var3_filter_elements_nodename)))));
+                        current = Core.CreateElement(Core.CreateQName("F640", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var3_filter_elements_nodename)))));
                         pos++;
                         return true;
 
@@ -170,7 +170,7 @@ namespace Mapping
                         // The header group is given var3_first as its source node. Its three field
                         // names come from var2, var4 and var5, which are passed in order to
                         // seq10's var1, var3 and var4.
-                        current = MapForceFunctions.CreateElement(closure.var1_create_qname, new seq10_seq_(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname));
+                        current = Core.CreateElement(closure.var1_create_qname, new seq10_seq_(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname));
                         pos++;
                         return true;
 
@@ -179,7 +179,7 @@ namespace Mapping
                         // Loop2010A wraps exactly one inner element, named by var6. Box turns that
                         // single element into content. The inner seq11 reads from var8_first, and
                         // its four optional-field filters are var10 to var13.
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("Loop2010A", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(MapForceFunctions.CreateElement(closure.var6_create_qname, new seq11_join(closure.var7_create_qname, closure.var8_first, closure.var9_create_qname, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname))));
+                        current = Core.CreateElement(Core.CreateQName("Loop2010A", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Core.CreateElement(closure.var6_create_qname, new seq11_join(closure.var7_create_qname, closure.var8_first, closure.var9_create_qname, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname))));
                         pos++;
                         return true;
 
@@ -192,7 +192,7 @@ namespace Mapping
                         // header's data from var16_first instead of var3_first. The arguments are
                         // positional: seq12 maps them onto its own var1 to var36 in this exact
                         // order, so inserting or dropping one shifts every later field.
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("Loop2000B", @"http://www.edixml-vendor.example/2014/edixml"), new seq12_seq_(closure.var1_create_qname, closure.var2_create_qname, closure.var16_first, closure.var17_create_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname, closure.var18_first, closure.var9_create_qname, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname, closure.var23_first, closure.var24_create_qname, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_first, closure.var30_first, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename, closure.var33_filter_elements_nodename, closure.var34_filter_elements_nodename, closure.var35_filter_elements_nodename, closure.var36_first, closure.var37_filter_elements_nodename, closure.var38_filter_elements_nodename, closure.var39_filter_elements_nodename, closure.var40_filter_elements_nodename, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename));
+                        current = Core.CreateElement(Core.CreateQName("Loop2000B", @"http://www.edixml-vendor.example/2014/edixml"), new seq12_seq_(closure.var1_create_qname, closure.var2_create_qname, closure.var16_first, closure.var17_create_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname, closure.var18_first, closure.var9_create_qname, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname, closure.var23_first, closure.var24_create_qname, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_first, closure.var30_first, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename, closure.var33_filter_elements_nodename, closure.var34_filter_elements_nodename, closure.var35_filter_elements_nodename, closure.var36_first, closure.var37_filter_elements_nodename, closure.var38_filter_elements_nodename, closure.var39_filter_elements_nodename, closure.var40_filter_elements_nodename, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename));
                         pos++;
                         return true;
 
@@ -356,13 +356,13 @@ namespace Mapping
                      // while reading the same input fields.
                      case 1:
                         state = 2;
-                        current = MapForceFunctions.CreateElement(closure.var1_create_qname, MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F628", closure.var2_first))))));
+                        current = Core.CreateElement(closure.var1_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F628", closure.var2_first))))));
                         pos++;
                         return true;
 
                      case 2:
                         state = 3;
-                        current = MapForceFunctions.CreateElement(closure.var3_create_qname, MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F735", closure.var2_first))))));
+                        current = Core.CreateElement(closure.var3_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F735", closure.var2_first))))));
                         pos++;
                         return true;
 
@@ -370,7 +370,7 @@ namespace Mapping
                         // This is the last field. Setting the state to 0 here means a fourth
                         // MoveNext returns false.
                         state = 0;
-                        current = MapForceFunctions.CreateElement(closure.var4_create_qname, MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F736", closure.var2_first))))));
+                        current = Core.CreateElement(closure.var4_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F736", closure.var2_first))))));
                         pos++;
                         return true;
 
@@ -427,13 +427,13 @@ namespace Mapping
                   {
                      case 1:
                         state = 2;
-                        current = MapForceFunctions.CreateElement(closure.var1_create_qname, MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F98", closure.var2_first))))));
+                        current = Core.CreateElement(closure.var1_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F98", closure.var2_first))))));
                         pos++;
                         return true;
 
                      case 2:
                         state = 3;
-                        current = MapForceFunctions.CreateElement(closure.var3_create_qname, MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F1065", closure.var2_first))))));
+                        current = Core.CreateElement(closure.var3_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F1065", closure.var2_first))))));
                         pos++;
                         return true;
 
@@ -445,7 +445,7 @@ namespace Mapping
                         // When the optional source element is absent, continue re-enters the loop
                         // with the next state instead of returning. The missing field is skipped
                         // without being emitted, and Position does not count it.
-                        if (!MapForceFunctions.Exists(closure.var4_filter_elements_nodename))
+                        if (!Core.Exists(closure.var4_filter_elements_nodename))
                         {
                            state = 6;
                            continue;
@@ -454,7 +454,7 @@ namespace Mapping
                         // names from inline CreateQName calls, and their source comes from a
                         // filter the caller has already applied rather than one applied to
                         // var2_first here.
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1035", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(closure.var4_filter_elements_nodename)))));
+                        current = Core.CreateElement(Core.CreateQName("F1035", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var4_filter_elements_nodename)))));
                         pos++;
                         return true;
 
@@ -463,34 +463,34 @@ namespace Mapping
                         // The same skip rule applies to F1036. With every optional field absent,
                         // one MoveNext call passes through the states 3, 6, 9, 12 and 15 and
                         // returns F66.
-                        if (!MapForceFunctions.Exists(closure.var5_filter_elements_nodename))
+                        if (!Core.Exists(closure.var5_filter_elements_nodename))
                         {
                            state = 9;
                            continue;
                         }
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1036", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(closure.var5_filter_elements_nodename)))));
+                        current = Core.CreateElement(Core.CreateQName("F1036", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var5_filter_elements_nodename)))));
                         pos++;
                         return true;
 
                      case 9:
                         state = 12;
-                        if (!MapForceFunctions.Exists(closure.var6_filter_elements_nodename))
+                        if (!Core.Exists(closure.var6_filter_elements_nodename))
                         {
                            state = 12;
                            continue;
                         }
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1037", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(closure.var6_filter_elements_nodename)))));
+                        current = Core.CreateElement(Core.CreateQName("F1037", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var6_filter_elements_nodename)))));
                         pos++;
                         return true;
 
                      case 12:
                         state = 15;
-                        if (!MapForceFunctions.Exists(closure.var7_filter_elements_nodename))
+                        if (!Core.Exists(closure.var7_filter_elements_nodename))
                         {
                            state = 15;
                            continue;
                         }
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1039", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(closure.var7_filter_elements_nodename)))));
+                        current = Core.CreateElement(Core.CreateQName("F1039", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var7_filter_elements_nodename)))));
                         pos++;
                         return true;
 
@@ -499,7 +499,7 @@ namespace Mapping
                         // F66 and F67 are read from var2_first again, after the optional fields,
                         // so they always come last in the group whichever optional fields were
                         // present.
-                        current = MapForceFunctions.CreateElement(closure.var8_create_qname, MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F66", closure.var2_first))))));
+                        current = Core.CreateElement(closure.var8_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F66", closure.var2_first))))));
                         pos++;
                         return true;
 
@@ -507,7 +507,7 @@ namespace Mapping
                         // If all four optional fields are present, Position is 8 after this
                         // element; if none are, it is 4.
                         state = 0;
-                        current = MapForceFunctions.CreateElement(closure.var9_create_qname, MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F67", closure.var2_first))))));
+                        current = Core.CreateElement(closure.var9_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F67", closure.var2_first))))));
                         pos++;
                         return true;
 
@@ -682,7 +682,7 @@ namespace Mapping
                         // Header group for this level: var2 names the group's first field element
                         // and var3_first is its data. It is seq13, not seq10, and it takes one
                         // extra name (var6).
-                        current = MapForceFunctions.CreateElement(closure.var1_create_qname, new seq13_seq_(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname));
+                        current = Core.CreateElement(closure.var1_create_qname, new seq13_seq_(closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname));
                         pos++;
                         return true;
 
@@ -691,7 +691,7 @@ namespace Mapping
                         // Loop2010B is given two QName/node sets: var7 to var14 and var15 to
                         // var22. Each set has four optional-field filters, matching the layout
                         // used for Loop2010A above.
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("Loop2010B", @"http://www.edixml-vendor.example/2014/edixml"), new seq14_join(closure.var7_create_qname, closure.var8_create_qname, closure.var9_first, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_create_qname, closure.var16_create_qname, closure.var17_first, closure.var18_create_qname, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename));
+                        current = Core.CreateElement(Core.CreateQName("Loop2010B", @"http://www.edixml-vendor.example/2014/edixml"), new seq14_join(closure.var7_create_qname, closure.var8_create_qname, closure.var9_first, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_create_qname, closure.var16_create_qname, closure.var17_first, closure.var18_create_qname, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename));
                         pos++;
                         return true;
 
@@ -703,7 +703,7 @@ namespace Mapping
                         // var23_first for the header and var24_first and var30_first for the name
                         // groups. Its five-filter blocks (var25 to var29 and var31 to var36) carry
                         // one more filter than the four-filter blocks used here.
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("Loop2000C", @"http://www.edixml-vendor.example/2014/edixml"), new seq21_join(closure.var1_create_qname, closure.var2_create_qname, closure.var23_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname, closure.var8_create_qname, closure.var24_first, closure.var10_create_qname, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var15_create_qname, closure.var16_create_qname, closure.var30_first, closure.var18_create_qname, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename, closure.var33_filter_elements_nodename, closure.var34_filter_elements_nodename, closure.var35_filter_elements_nodename, closure.var36_filter_elements_nodename));
+                        current = Core.CreateElement(Core.CreateQName("Loop2000C", @"http://www.edixml-vendor.example/2014/edixml"), new seq21_join(closure.var1_create_qname, closure.var2_create_qname, closure.var23_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname, closure.var8_create_qname, closure.var24_first, closure.var10_create_qname, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var15_create_qname, closure.var16_create_qname, closure.var30_first, closure.var18_create_qname, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename, closure.var33_filter_elements_nodename, closure.var34_filter_elements_nodename, closure.var35_filter_elements_nodename, closure.var36_filter_elements_nodename));
                         pos++;
                         return true;
 

@@ -10,7 +10,7 @@ using System.Linq;
 using System.Xml.Linq;
 using System.Web;
 
-using MFCore = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 namespace Mapping {
   /// <summary>
   /// Class representing your mapping.
@@ -49,15 +49,15 @@ namespace Mapping {
 		}
 
 		private IMFNode Segment() {
-		  return (IMFNode)MFCore.First(MFCore.FilterElements("CRC_1", (IMFNode)MFCore.First(closure.var1_filter_elements_nodename)));
+		  return (IMFNode)Core.First(Core.FilterElements("CRC_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename)));
 		}
 
 		private bool HasField(string name) {
-		  return MFCore.Exists(MFCore.FilterElements(name, Segment()));
+		  return Core.Exists(Core.FilterElements(name, Segment()));
 		}
 
 		private object CreateField(string name) {
-		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
+		  return Core.CreateElement(Core.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(name, Segment())))));
 		}
 
 		public bool MoveNext() {
@@ -148,15 +148,15 @@ namespace Mapping {
 		}
 
 		private IMFNode Segment() {
-		  return (IMFNode)MFCore.First(MFCore.FilterElements("CRC_2", (IMFNode)MFCore.First(closure.var1_filter_elements_nodename)));
+		  return (IMFNode)Core.First(Core.FilterElements("CRC_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename)));
 		}
 
 		private bool HasField(string name) {
-		  return MFCore.Exists(MFCore.FilterElements(name, Segment()));
+		  return Core.Exists(Core.FilterElements(name, Segment()));
 		}
 
 		private object CreateField(string name) {
-		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
+		  return Core.CreateElement(Core.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(name, Segment())))));
 		}
 
 		public bool MoveNext() {
@@ -247,15 +247,15 @@ namespace Mapping {
 		}
 
 		private IMFNode Segment() {
-		  return (IMFNode)MFCore.First(MFCore.FilterElements("CRC_3", (IMFNode)MFCore.First(closure.var1_filter_elements_nodename)));
+		  return (IMFNode)Core.First(Core.FilterElements("CRC_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename)));
 		}
 
 		private bool HasField(string name) {
-		  return MFCore.Exists(MFCore.FilterElements(name, Segment()));
+		  return Core.Exists(Core.FilterElements(name, Segment()));
 		}
 
 		private object CreateField(string name) {
-		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
+		  return Core.CreateElement(Core.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(name, Segment())))));
 		}
 
 		public bool MoveNext() {
@@ -350,7 +350,7 @@ namespace Mapping {
 		/// first CRC_4 child are used, and any further matches are ignored.
 		/// </summary>
 		private IMFNode Segment() {
-		  return (IMFNode)MFCore.First(MFCore.FilterElements("CRC_4", (IMFNode)MFCore.First(closure.var1_filter_elements_nodename)));
+		  return (IMFNode)Core.First(Core.FilterElements("CRC_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename)));
 		}
 
 		/// <summary>
@@ -358,7 +358,7 @@ namespace Mapping {
 		/// present.
 		/// </summary>
 		private bool HasField(string name) {
-		  return MFCore.Exists(MFCore.FilterElements(name, Segment()));
+		  return Core.Exists(Core.FilterElements(name, Segment()));
 		}
 
 		/// <summary>
@@ -366,7 +366,7 @@ namespace Mapping {
 		/// comes from the first matching child only.
 		/// </summary>
 		private object CreateField(string name) {
-		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
+		  return Core.CreateElement(Core.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(name, Segment())))));
 		}
 
 		/// <summary>
@@ -490,15 +490,15 @@ namespace Mapping {
 		/// the next call.
 		/// </summary>
 		private IMFNode Segment() {
-		  return (IMFNode)MFCore.First(MFCore.FilterElements("CRC_5", (IMFNode)MFCore.First(closure.var1_filter_elements_nodename)));
+		  return (IMFNode)Core.First(Core.FilterElements("CRC_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename)));
 		}
 
 		private bool HasField(string name) {
-		  return MFCore.Exists(MFCore.FilterElements(name, Segment()));
+		  return Core.Exists(Core.FilterElements(name, Segment()));
 		}
 
 		private object CreateField(string name) {
-		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
+		  return Core.CreateElement(Core.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(name, Segment())))));
 		}
 
 		/// <summary>
@@ -601,15 +601,15 @@ namespace Mapping {
 		/// Only the first CRC_6 child of the first input node is used.
 		/// </summary>
 		private IMFNode Segment() {
-		  return (IMFNode)MFCore.First(MFCore.FilterElements("CRC_6", (IMFNode)MFCore.First(closure.var1_filter_elements_nodename)));
+		  return (IMFNode)Core.First(Core.FilterElements("CRC_6", (IMFNode)Core.First(closure.var1_filter_elements_nodename)));
 		}
 
 		private bool HasField(string name) {
-		  return MFCore.Exists(MFCore.FilterElements(name, Segment()));
+		  return Core.Exists(Core.FilterElements(name, Segment()));
 		}
 
 		private object CreateField(string name) {
-		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
+		  return Core.CreateElement(Core.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(name, Segment())))));
 		}
 
 		/// <summary>
@@ -710,15 +710,15 @@ namespace Mapping {
 		/// Only the first CRC_7 child of the first input node is used.
 		/// </summary>
 		private IMFNode Segment() {
-		  return (IMFNode)MFCore.First(MFCore.FilterElements("CRC_7", (IMFNode)MFCore.First(closure.var1_filter_elements_nodename)));
+		  return (IMFNode)Core.First(Core.FilterElements("CRC_7", (IMFNode)Core.First(closure.var1_filter_elements_nodename)));
 		}
 
 		private bool HasField(string name) {
-		  return MFCore.Exists(MFCore.FilterElements(name, Segment()));
+		  return Core.Exists(Core.FilterElements(name, Segment()));
 		}
 
 		private object CreateField(string name) {
-		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
+		  return Core.CreateElement(Core.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(name, Segment())))));
 		}
 
 		/// <summary>

@@ -5,7 +5,7 @@ using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -38,7 +38,7 @@ namespace Mapping
 									// The first child is always built, even when the source has no
 									// HL element. Its content comes from seq89_seq_, which reads
 									// HL only when the child element itself is enumerated.
-									current = CoreFunctions.CreateElement(closure.var1_create_qname, new seq89_seq_(closure.var2_create_qname, closure.var3_current, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname));
+									current = Core.CreateElement(closure.var1_create_qname, new seq89_seq_(closure.var2_create_qname, closure.var3_current, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname));
 									pos++;
 									return true;
 								}
@@ -49,7 +49,7 @@ namespace Mapping
 									// stored in a field. This keeps the position across calls, so
 									// each TRN in the source gives one output TRN, and none are
 									// produced when there are none.
-									var7_filter_elements_nodename = CoreFunctions.FilterElements("TRN", closure.var3_current).GetEnumerator();
+									var7_filter_elements_nodename = Core.FilterElements("TRN", closure.var3_current).GetEnumerator();
 								}
 								goto case 3;
 							case 3:
@@ -65,7 +65,7 @@ namespace Mapping
 									// Each output TRN is built from its own source node, not from
 									// the first TRN, so values from different repetitions are
 									// never mixed.
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("TRN", "http://www.edixml-vendor.example/2014/edixml"), new seq90_join((IMFNode)var7_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("TRN", "http://www.edixml-vendor.example/2014/edixml"), new seq90_join((IMFNode)var7_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -80,12 +80,12 @@ namespace Mapping
 									// Single optional segments are emitted once when at least one
 									// exists. A second UM in the source would be ignored, because
 									// the child builders read only the first match.
-									if (!CoreFunctions.Exists(CoreFunctions.FilterElements("UM", closure.var3_current)))
+									if (!Core.Exists(Core.FilterElements("UM", closure.var3_current)))
 									{
 										state = 8;
 										goto case 8;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("UM", "http://www.edixml-vendor.example/2014/edixml"), new seq91_join(closure.var3_current));
+									current = Core.CreateElement(Core.CreateQName("UM", "http://www.edixml-vendor.example/2014/edixml"), new seq91_join(closure.var3_current));
 									pos++;
 									return true;
 								}
@@ -94,72 +94,72 @@ namespace Mapping
 									state = 11;
 									// REF_1 and REF_2 both use var8_create_qname for their F127
 									// child, so one shared name must fit both.
-									if (!CoreFunctions.Exists(CoreFunctions.FilterElements("REF_1", closure.var3_current)))
+									if (!Core.Exists(Core.FilterElements("REF_1", closure.var3_current)))
 									{
 										state = 11;
 										goto case 11;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("REF_1", "http://www.edixml-vendor.example/2014/edixml"), new seq93_seq_(closure.var3_current, closure.var8_create_qname));
+									current = Core.CreateElement(Core.CreateQName("REF_1", "http://www.edixml-vendor.example/2014/edixml"), new seq93_seq_(closure.var3_current, closure.var8_create_qname));
 									pos++;
 									return true;
 								}
 							case 11:
 								{
 									state = 14;
-									if (!CoreFunctions.Exists(CoreFunctions.FilterElements("REF_2", closure.var3_current)))
+									if (!Core.Exists(Core.FilterElements("REF_2", closure.var3_current)))
 									{
 										state = 14;
 										goto case 14;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("REF_2", "http://www.edixml-vendor.example/2014/edixml"), new seq94_seq_(closure.var3_current, closure.var8_create_qname));
+									current = Core.CreateElement(Core.CreateQName("REF_2", "http://www.edixml-vendor.example/2014/edixml"), new seq94_seq_(closure.var3_current, closure.var8_create_qname));
 									pos++;
 									return true;
 								}
 							case 14:
 								{
 									state = 17;
-									if (!CoreFunctions.Exists(CoreFunctions.FilterElements("DTP", closure.var3_current)))
+									if (!Core.Exists(Core.FilterElements("DTP", closure.var3_current)))
 									{
 										state = 17;
 										goto case 17;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DTP", "http://www.edixml-vendor.example/2014/edixml"), new seq95_seq_(closure.var3_current));
+									current = Core.CreateElement(Core.CreateQName("DTP", "http://www.edixml-vendor.example/2014/edixml"), new seq95_seq_(closure.var3_current));
 									pos++;
 									return true;
 								}
 							case 17:
 								{
 									state = 20;
-									if (!CoreFunctions.Exists(CoreFunctions.FilterElements("SV1", closure.var3_current)))
+									if (!Core.Exists(Core.FilterElements("SV1", closure.var3_current)))
 									{
 										state = 20;
 										goto case 20;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("SV1", "http://www.edixml-vendor.example/2014/edixml"), new seq96_join(closure.var3_current));
+									current = Core.CreateElement(Core.CreateQName("SV1", "http://www.edixml-vendor.example/2014/edixml"), new seq96_join(closure.var3_current));
 									pos++;
 									return true;
 								}
 							case 20:
 								{
 									state = 23;
-									if (!CoreFunctions.Exists(CoreFunctions.FilterElements("SV2", closure.var3_current)))
+									if (!Core.Exists(Core.FilterElements("SV2", closure.var3_current)))
 									{
 										state = 23;
 										goto case 23;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("SV2", "http://www.edixml-vendor.example/2014/edixml"), new seq99_join(closure.var3_current));
+									current = Core.CreateElement(Core.CreateQName("SV2", "http://www.edixml-vendor.example/2014/edixml"), new seq99_join(closure.var3_current));
 									pos++;
 									return true;
 								}
 							case 23:
 								{
 									state = 26;
-									if (!CoreFunctions.Exists(CoreFunctions.FilterElements("SV3", closure.var3_current)))
+									if (!Core.Exists(Core.FilterElements("SV3", closure.var3_current)))
 									{
 										state = 26;
 										goto case 26;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("SV3", "http://www.edixml-vendor.example/2014/edixml"), new seq101_join(closure.var3_current));
+									current = Core.CreateElement(Core.CreateQName("SV3", "http://www.edixml-vendor.example/2014/edixml"), new seq101_join(closure.var3_current));
 									pos++;
 									return true;
 								}
@@ -169,7 +169,7 @@ namespace Mapping
 									// TOO, PWK and Loop2010F repeat per source element in the same
 									// way as TRN, each with its own enumerator field that is
 									// released when it runs out.
-									var9_filter_elements_nodename = CoreFunctions.FilterElements("TOO", closure.var3_current).GetEnumerator();
+									var9_filter_elements_nodename = Core.FilterElements("TOO", closure.var3_current).GetEnumerator();
 								}
 								goto case 27;
 							case 27:
@@ -180,7 +180,7 @@ namespace Mapping
 										state = 28;
 										goto case 28;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("TOO", "http://www.edixml-vendor.example/2014/edixml"), new seq104_join((IMFNode)var9_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("TOO", "http://www.edixml-vendor.example/2014/edixml"), new seq104_join((IMFNode)var9_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -189,19 +189,19 @@ namespace Mapping
 									state = 32;
 									MFEnumerator.Dispose(var9_filter_elements_nodename);
 									var9_filter_elements_nodename = null;
-									if (!CoreFunctions.Exists(CoreFunctions.FilterElements("HSD", closure.var3_current)))
+									if (!Core.Exists(Core.FilterElements("HSD", closure.var3_current)))
 									{
 										state = 32;
 										goto case 32;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("HSD", "http://www.edixml-vendor.example/2014/edixml"), new seq106_join(closure.var3_current));
+									current = Core.CreateElement(Core.CreateQName("HSD", "http://www.edixml-vendor.example/2014/edixml"), new seq106_join(closure.var3_current));
 									pos++;
 									return true;
 								}
 							case 32:
 								{
 									state = 33;
-									var10_filter_elements_nodename = CoreFunctions.FilterElements("PWK", closure.var3_current).GetEnumerator();
+									var10_filter_elements_nodename = Core.FilterElements("PWK", closure.var3_current).GetEnumerator();
 								}
 								goto case 33;
 							case 33:
@@ -212,7 +212,7 @@ namespace Mapping
 										state = 34;
 										goto case 34;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("PWK", "http://www.edixml-vendor.example/2014/edixml"), new seq107_join((IMFNode)var10_filter_elements_nodename.Current, closure.var11_create_qname, closure.var12_create_qname));
+									current = Core.CreateElement(Core.CreateQName("PWK", "http://www.edixml-vendor.example/2014/edixml"), new seq107_join((IMFNode)var10_filter_elements_nodename.Current, closure.var11_create_qname, closure.var12_create_qname));
 									pos++;
 									return true;
 								}
@@ -221,7 +221,7 @@ namespace Mapping
 									state = 38;
 									MFEnumerator.Dispose(var10_filter_elements_nodename);
 									var10_filter_elements_nodename = null;
-									if (!CoreFunctions.Exists(CoreFunctions.FilterElements("MSG", closure.var3_current)))
+									if (!Core.Exists(Core.FilterElements("MSG", closure.var3_current)))
 									{
 										state = 38;
 										goto case 38;
@@ -229,14 +229,14 @@ namespace Mapping
 									// MSG is built inline with its single F933 child taken from
 									// the first MSG. A MSG without F933 still produces the
 									// element, with text from a missing node.
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("MSG", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreFunctions.CreateElement(CoreFunctions.CreateQName("F933", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F933", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("MSG", closure.var3_current)))))))))));
+									current = Core.CreateElement(Core.CreateQName("MSG", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F933", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F933", (IMFNode)(Core.First(Core.FilterElements("MSG", closure.var3_current)))))))))));
 									pos++;
 									return true;
 								}
 							case 38:
 								{
 									state = 39;
-									var13_filter_elements_nodename = CoreFunctions.FilterElements("Loop2010F", closure.var3_current).GetEnumerator();
+									var13_filter_elements_nodename = Core.FilterElements("Loop2010F", closure.var3_current).GetEnumerator();
 								}
 								goto case 39;
 							case 39:
@@ -249,7 +249,7 @@ namespace Mapping
 									}
 									// Each provider loop gets the current Loop2010F node along
 									// with the qualified names it shares with PWK and REF.
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("Loop2010F", "http://www.edixml-vendor.example/2014/edixml"), new seq108_join(closure.var14_create_qname, closure.var15_create_qname, (IMFNode)var13_filter_elements_nodename.Current, closure.var16_create_qname, closure.var11_create_qname, closure.var12_create_qname, closure.var8_create_qname));
+									current = Core.CreateElement(Core.CreateQName("Loop2010F", "http://www.edixml-vendor.example/2014/edixml"), new seq108_join(closure.var14_create_qname, closure.var15_create_qname, (IMFNode)var13_filter_elements_nodename.Current, closure.var16_create_qname, closure.var11_create_qname, closure.var12_create_qname, closure.var8_create_qname));
 									pos++;
 									return true;
 								}
@@ -345,21 +345,21 @@ namespace Mapping
 									state = 2;
 									// Each step searches for the first HL again, so only the first
 									// HL under the node is ever read.
-									current = CoreFunctions.CreateElement(closure.var1_create_qname, CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F628", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("HL", closure.var2_current)))))))));
+									current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F628", (IMFNode)(Core.First(Core.FilterElements("HL", closure.var2_current)))))))));
 									pos++;
 									return true;
 								}
 							case 2:
 								{
 									state = 3;
-									current = CoreFunctions.CreateElement(closure.var3_create_qname, CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F734", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("HL", closure.var2_current)))))))));
+									current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F734", (IMFNode)(Core.First(Core.FilterElements("HL", closure.var2_current)))))))));
 									pos++;
 									return true;
 								}
 							case 3:
 								{
 									state = 4;
-									current = CoreFunctions.CreateElement(closure.var4_create_qname, CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F735", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("HL", closure.var2_current)))))))));
+									current = Core.CreateElement(closure.var4_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F735", (IMFNode)(Core.First(Core.FilterElements("HL", closure.var2_current)))))))));
 									pos++;
 									return true;
 								}
@@ -368,7 +368,7 @@ namespace Mapping
 									// The state is set to 0 before the last return, so the next
 									// MoveNext ends the sequence.
 									state = 0;
-									current = CoreFunctions.CreateElement(closure.var5_create_qname, CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F736", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("HL", closure.var2_current)))))))));
+									current = Core.CreateElement(closure.var5_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F736", (IMFNode)(Core.First(Core.FilterElements("HL", closure.var2_current)))))))));
 									pos++;
 									return true;
 								}
@@ -431,21 +431,21 @@ namespace Mapping
 							case 1:
 								{
 									state = 2;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F481", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F481", closure.var1_current))))));
+									current = Core.CreateElement(Core.CreateQName("F481", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F481", closure.var1_current))))));
 									pos++;
 									return true;
 								}
 							case 2:
 								{
 									state = 3;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F127_1", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F127_1", closure.var1_current))))));
+									current = Core.CreateElement(Core.CreateQName("F127_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F127_1", closure.var1_current))))));
 									pos++;
 									return true;
 								}
 							case 3:
 								{
 									state = 4;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F509", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F509", closure.var1_current))))));
+									current = Core.CreateElement(Core.CreateQName("F509", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F509", closure.var1_current))))));
 									pos++;
 									return true;
 								}
@@ -454,12 +454,12 @@ namespace Mapping
 									state = 0;
 									// An optional trailing field that is absent ends the sequence
 									// at once, so the element simply has no F127_2 child.
-									if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F127_2", closure.var1_current)))
+									if (!Core.Exists(Core.FilterElements("F127_2", closure.var1_current)))
 									{
 										state = 0;
 										break;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F127_2", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F127_2", closure.var1_current))))));
+									current = Core.CreateElement(Core.CreateQName("F127_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F127_2", closure.var1_current))))));
 									pos++;
 									return true;
 								}
@@ -522,7 +522,7 @@ namespace Mapping
 							case 1:
 								{
 									state = 2;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1525", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1525", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current)))))))));
+									current = Core.CreateElement(Core.CreateQName("F1525", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F1525", (IMFNode)(Core.First(Core.FilterElements("UM", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}
@@ -532,38 +532,38 @@ namespace Mapping
 									// The optional checks follow the output order. Absent fields
 									// are skipped within the same call, so present fields keep
 									// their relative order.
-									if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F1322", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current))))))
+									if (!Core.Exists(Core.FilterElements("F1322", (IMFNode)(Core.First(Core.FilterElements("UM", closure.var1_current))))))
 									{
 										state = 5;
 										goto case 5;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1322", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1322", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current)))))))));
+									current = Core.CreateElement(Core.CreateQName("F1322", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F1322", (IMFNode)(Core.First(Core.FilterElements("UM", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}
 							case 5:
 								{
 									state = 8;
-									if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F1365", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current))))))
+									if (!Core.Exists(Core.FilterElements("F1365", (IMFNode)(Core.First(Core.FilterElements("UM", closure.var1_current))))))
 									{
 										state = 8;
 										goto case 8;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1365", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1365", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current)))))))));
+									current = Core.CreateElement(Core.CreateQName("F1365", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F1365", (IMFNode)(Core.First(Core.FilterElements("UM", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}
 							case 8:
 								{
 									state = 0;
-									if (!CoreFunctions.Exists(CoreFunctions.FilterElements("C023", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current))))))
+									if (!Core.Exists(Core.FilterElements("C023", (IMFNode)(Core.First(Core.FilterElements("UM", closure.var1_current))))))
 									{
 										state = 0;
 										break;
 									}
 									// The composite's builder gets the parent node, not the C023
 									// node, and finds UM and C023 again itself.
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C023", "http://www.edixml-vendor.example/2014/edixml"), new seq92_seq_(closure.var1_current));
+									current = Core.CreateElement(Core.CreateQName("C023", "http://www.edixml-vendor.example/2014/edixml"), new seq92_seq_(closure.var1_current));
 									pos++;
 									return true;
 								}
@@ -626,14 +626,14 @@ namespace Mapping
 							case 1:
 								{
 									state = 2;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1331", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1331", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("C023", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current))))))))))));
+									current = Core.CreateElement(Core.CreateQName("F1331", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F1331", (IMFNode)(Core.First(Core.FilterElements("C023", (IMFNode)(Core.First(Core.FilterElements("UM", closure.var1_current))))))))))));
 									pos++;
 									return true;
 								}
 							case 2:
 								{
 									state = 0;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1332", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1332", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("C023", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current))))))))))));
+									current = Core.CreateElement(Core.CreateQName("F1332", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F1332", (IMFNode)(Core.First(Core.FilterElements("C023", (IMFNode)(Core.First(Core.FilterElements("UM", closure.var1_current))))))))))));
 									pos++;
 									return true;
 								}
@@ -698,14 +698,14 @@ namespace Mapping
 							case 1:
 								{
 									state = 2;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F128", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F128", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("REF_1", closure.var1_current)))))))));
+									current = Core.CreateElement(Core.CreateQName("F128", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F128", (IMFNode)(Core.First(Core.FilterElements("REF_1", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}
 							case 2:
 								{
 									state = 0;
-									current = CoreFunctions.CreateElement(closure.var2_create_qname, CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F127", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("REF_1", closure.var1_current)))))))));
+									current = Core.CreateElement(closure.var2_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F127", (IMFNode)(Core.First(Core.FilterElements("REF_1", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}
@@ -770,14 +770,14 @@ namespace Mapping
 							case 1:
 								{
 									state = 2;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F128", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F128", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("REF_2", closure.var1_current)))))))));
+									current = Core.CreateElement(Core.CreateQName("F128", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F128", (IMFNode)(Core.First(Core.FilterElements("REF_2", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}
 							case 2:
 								{
 									state = 0;
-									current = CoreFunctions.CreateElement(closure.var2_create_qname, CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F127", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("REF_2", closure.var1_current)))))))));
+									current = Core.CreateElement(closure.var2_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F127", (IMFNode)(Core.First(Core.FilterElements("REF_2", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}
@@ -839,21 +839,21 @@ namespace Mapping
 							case 1:
 								{
 									state = 2;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F374", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F374", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("DTP", closure.var1_current)))))))));
+									current = Core.CreateElement(Core.CreateQName("F374", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F374", (IMFNode)(Core.First(Core.FilterElements("DTP", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}
 							case 2:
 								{
 									state = 3;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1250", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("DTP", closure.var1_current)))))))));
+									current = Core.CreateElement(Core.CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F1250", (IMFNode)(Core.First(Core.FilterElements("DTP", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}
 							case 3:
 								{
 									state = 0;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1251", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("DTP", closure.var1_current)))))))));
+									current = Core.CreateElement(Core.CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F1251", (IMFNode)(Core.First(Core.FilterElements("DTP", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}

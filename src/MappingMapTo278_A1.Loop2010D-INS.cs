@@ -7,7 +7,7 @@ using Dalnezo.Mapforce;
 
 using dalnezo = Dalnezo;
 using xs = Dalnezo;
-using c = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping
 {

@@ -7,7 +7,7 @@ namespace Mapping {
 	using global::System.IO;
 	using global::Dalnezo.Xml;
 	using global::Dalnezo.Types;
-	using MF = global::Dalnezo.Mapforce;
+	using Mapforce = global::Dalnezo.Mapforce;
 	using Core = global::Dalnezo.Functions.Core;
 
 	public partial class MappingMapTo278_A1: Dalnezo.TraceProvider
@@ -137,7 +137,7 @@ namespace Mapping {
 								break;
 							case 3:
 								state=0;
-								MF.MFEnumerator.Dispose(var2_filter_elements_nodename);
+								Mapforce.MFEnumerator.Dispose(var2_filter_elements_nodename);
 								var2_filter_elements_nodename = null;
 								return false;
 						}
@@ -147,7 +147,7 @@ namespace Mapping {
 				
 				public void Dispose()
 				{
-					MF.MFEnumerator.Dispose(var2_filter_elements_nodename);
+					Mapforce.MFEnumerator.Dispose(var2_filter_elements_nodename);
 					var2_filter_elements_nodename = null;
 				}
 			}	

@@ -9,7 +9,7 @@ using Dalnezo.Types;
 
 using Mapforce = Dalnezo.Mapforce;
 using Core = Dalnezo.Functions.Core;
-using Node = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 
 using Dalnezo;
 
@@ -36,7 +36,7 @@ namespace Mapping
 								// F364 elements after it are optional and follow in the fixed
 								// order of the cases.
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F366", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F366", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F366", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F366", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								// pos counts only the elements actually yielded, so skipped
 								// optional steps do not advance Position.
 								pos++;
@@ -49,7 +49,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F93", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F93", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F93", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F93", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -59,7 +59,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F365_1", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F365_1", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -69,7 +69,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F364_1", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F364_1", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -79,7 +79,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F365_2", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F365_2", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -89,7 +89,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F364_2", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F364_2", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -99,7 +99,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F365_3", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F365_3", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F365_3", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F365_3", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -111,7 +111,7 @@ namespace Mapping
 									return false;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F364_3", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F364_3", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F364_3", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F364_3", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -199,7 +199,7 @@ namespace Mapping
 							// when the source lacks F1221.
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F1221", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F1221", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1221", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F1221", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -214,7 +214,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F128", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F128", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F128", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F128", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -229,7 +229,7 @@ namespace Mapping
 									// Unlike the other steps, the element name here comes from the
 									// caller through var2_create_qname rather than a fixed QName.
 									// The value is still read from F127.
-									current = Core.CreateElement(closure.var2_create_qname, Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F127", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(closure.var2_create_qname, Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F127", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -471,24 +471,24 @@ namespace Mapping
 								return false;
 							case 1:
 								state = 2;
-								current = Core.CreateElement(closure.var1_create_qname, Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F628", closure.var2_first)))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F628", closure.var2_first)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Core.CreateElement(closure.var3_create_qname, Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F734", closure.var2_first)))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F734", closure.var2_first)))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Core.CreateElement(closure.var4_create_qname, Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F735", closure.var2_first)))));
+								current = Core.CreateElement(closure.var4_create_qname, Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F735", closure.var2_first)))));
 								pos++;
 								return true;
 							case 4:
 								// Final step: state 0 is set before yielding, so the fifth call
 								// returns false.
 								state = 0;
-								current = Core.CreateElement(closure.var5_create_qname, Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F736", closure.var2_first)))));
+								current = Core.CreateElement(closure.var5_create_qname, Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F736", closure.var2_first)))));
 								pos++;
 								return true;
 						}

@@ -5,16 +5,16 @@ namespace Mapping
 	using System.Collections.Generic;
 	using System.Runtime.Serialization.Formatters.Binary;
 	using dalnezo = global::Dalnezo;
-	using xf = global::Dalnezo.Functions.Core;
-	using fn = global::Dalnezo.Functions;
-	using mf = global::Dalnezo.Mapforce;
-	using qt = global::Dalnezo.Types.QName;
+	using Core = global::Dalnezo.Functions.Core;
+	using Functions = global::Dalnezo.Functions;
+	using Mapforce = global::Dalnezo.Mapforce;
+	using QName = global::Dalnezo.Types.QName;
 
 	public partial class MappingMapTo278_A3 : Dalnezo.TraceProvider
 	{
 		private partial class seq219_join : IEnumerable
 		{
-			private partial class Enumerator : mf.IMFEnumerator
+			private partial class Enumerator : Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Each call yields at most one C005 element. State holds the case to resume at,
@@ -33,47 +33,47 @@ namespace Mapping
 							// F1369_1 has no Exists check, so this element is always yielded. The
 							// value is read from the first C005 only, and any later C005 repeats
 							// are never read.
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F1369_1", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F1369_1", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("C005", closure.var1_current)))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F1369_1", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1369_1", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))));
 							++pos;
 							return true;
 						case 2:
 							state = 5;
 							// Optional part: when F1369_2 is absent, no element is yielded and pos
 							// is not advanced, so pos counts only elements actually yielded.
-							if (!(xf.Exists(xf.FilterElements("F1369_2", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("C005", closure.var1_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F1369_2", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))) {
 								state = 5;
 								goto case 5;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F1369_2", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F1369_2", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("C005", closure.var1_current)))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F1369_2", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1369_2", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))));
 							++pos;
 							return true;
 						case 5:
 							state = 8;
-							if (!(xf.Exists(xf.FilterElements("F1369_3", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("C005", closure.var1_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F1369_3", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))) {
 								state = 8;
 								goto case 8;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F1369_3", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F1369_3", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("C005", closure.var1_current)))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F1369_3", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1369_3", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))));
 							++pos;
 							return true;
 						case 8:
 							state = 11;
-							if (!(xf.Exists(xf.FilterElements("F1369_4", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("C005", closure.var1_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F1369_4", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))) {
 								state = 11;
 								goto case 11;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F1369_4", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F1369_4", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("C005", closure.var1_current)))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F1369_4", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1369_4", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))));
 							++pos;
 							return true;
 						case 11:
 							state = 0;
 							// The last optional part ends the sequence when it is absent. State is
 							// set to 0 first, so every later MoveNext call returns false.
-							if (!(xf.Exists(xf.FilterElements("F1369_5", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("C005", closure.var1_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F1369_5", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))) {
 								state = 0;
 								return false;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F1369_5", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F1369_5", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("C005", closure.var1_current)))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F1369_5", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1369_5", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))));
 							++pos;
 							return true;
 						}
@@ -94,8 +94,8 @@ namespace Mapping
 		/// </summary>
 		private class seq220_join : IEnumerable
 		{
-			private mf.IMFNode var1_current;
-			public seq220_join (mf.IMFNode var1_current)
+			private Mapforce.IMFNode var1_current;
+			public seq220_join (Mapforce.IMFNode var1_current)
 			{
 				this.var1_current = var1_current;
 			}
@@ -103,7 +103,7 @@ namespace Mapping
 			{
 				return new Enumerator (this);
 			}
-			private class Enumerator : mf.IMFEnumerator
+			private class Enumerator : Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -143,16 +143,16 @@ namespace Mapping
 						switch (state) {
 						case 1:
 							state = 4;
-							if (!(xf.Exists(xf.FilterElements("F673", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("HSD", closure.var1_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F673", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))) {
 								state = 4;
 								goto case 4;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F673", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F673", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("HSD", closure.var1_current)))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F673", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F673", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))));
 							++pos;
 							return true;
 						case 4:
 							state = 7;
-							if (!(xf.Exists(xf.FilterElements("F380", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("HSD", closure.var1_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F380", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))) {
 								state = 7;
 								goto case 7;
 							}
@@ -160,61 +160,61 @@ namespace Mapping
 							// DecimalToString, so the output holds the reformatted number, not the
 							// source text. F1167 and F616 are handled the same way. The other HSD
 							// parts are copied as text.
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F380", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.DecimalToString (dalnezo.CoreTypes.ParseDecimal (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F380", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("HSD", closure.var1_current)))))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F380", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.DecimalToString (dalnezo.CoreTypes.ParseDecimal (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F380", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))))));
 							++pos;
 							return true;
 						case 7:
 							state = 10;
-							if (!(xf.Exists(xf.FilterElements("F355", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("HSD", closure.var1_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F355", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))) {
 								state = 10;
 								goto case 10;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F355", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F355", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("HSD", closure.var1_current)))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F355", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F355", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))));
 							++pos;
 							return true;
 						case 10:
 							state = 13;
-							if (!(xf.Exists(xf.FilterElements("F1167", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("HSD", closure.var1_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F1167", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))) {
 								state = 13;
 								goto case 13;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F1167", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.DecimalToString (dalnezo.CoreTypes.ParseDecimal (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F1167", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("HSD", closure.var1_current)))))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F1167", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.DecimalToString (dalnezo.CoreTypes.ParseDecimal (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1167", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))))));
 							++pos;
 							return true;
 						case 13:
 							state = 16;
-							if (!(xf.Exists(xf.FilterElements("F615", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("HSD", closure.var1_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F615", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))) {
 								state = 16;
 								goto case 16;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F615", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F615", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("HSD", closure.var1_current)))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F615", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F615", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))));
 							++pos;
 							return true;
 						case 16:
 							state = 19;
-							if (!(xf.Exists(xf.FilterElements("F616", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("HSD", closure.var1_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F616", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))) {
 								state = 19;
 								goto case 19;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F616", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.DecimalToString (dalnezo.CoreTypes.ParseDecimal (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F616", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("HSD", closure.var1_current)))))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F616", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.DecimalToString (dalnezo.CoreTypes.ParseDecimal (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F616", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))))));
 							++pos;
 							return true;
 						case 19:
 							state = 22;
-							if (!(xf.Exists(xf.FilterElements("F678", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("HSD", closure.var1_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F678", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))) {
 								state = 22;
 								goto case 22;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F678", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F678", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("HSD", closure.var1_current)))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F678", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F678", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))));
 							++pos;
 							return true;
 						case 22:
 							state = 0;
-							if (!(xf.Exists(xf.FilterElements("F679", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("HSD", closure.var1_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F679", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))) {
 								state = 0;
 								return false;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F679", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F679", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("HSD", closure.var1_current)))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F679", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F679", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))));
 							++pos;
 							return true;
 						}
@@ -235,10 +235,10 @@ namespace Mapping
 		/// </summary>
 		private class seq221_join : IEnumerable
 		{
-			private mf.IMFNode var1_current;
-			private qt var2_create_qname;
-			private qt var3_create_qname;
-			public seq221_join (mf.IMFNode var1_current, qt var2_create_qname, qt var3_create_qname)
+			private Mapforce.IMFNode var1_current;
+			private QName var2_create_qname;
+			private QName var3_create_qname;
+			public seq221_join (Mapforce.IMFNode var1_current, QName var2_create_qname, QName var3_create_qname)
 			{
 				this.var1_current = var1_current;
 				this.var2_create_qname = var2_create_qname;
@@ -248,7 +248,7 @@ namespace Mapping
 			{
 				return new Enumerator (this);
 			}
-			private class Enumerator : mf.IMFEnumerator
+			private class Enumerator : Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -282,42 +282,42 @@ namespace Mapping
 							state = 2;
 							// F755 and F756 have no Exists check, so both elements are always
 							// yielded, in this order, before any optional part.
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F755", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F755", closure.var1_current)))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F755", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F755", closure.var1_current)))));
 							++pos;
 							return true;
 						case 2:
 							state = 3;
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F756", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F756", closure.var1_current)))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F756", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F756", closure.var1_current)))));
 							++pos;
 							return true;
 						case 3:
 							state = 6;
-							if (!(xf.Exists(xf.FilterElements("F66", closure.var1_current)))) {
+							if (!(Core.Exists(Core.FilterElements("F66", closure.var1_current)))) {
 								state = 6;
 								goto case 6;
 							}
 							// F66 and F67 take element names supplied by the caller through the
 							// constructor, not names built here. Changing the caller's qnames
 							// renames these elements.
-							current = fn.Core.CreateElement (closure.var2_create_qname, xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F66", closure.var1_current)))));
+							current = Functions.Core.CreateElement (closure.var2_create_qname, Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F66", closure.var1_current)))));
 							++pos;
 							return true;
 						case 6:
 							state = 9;
-							if (!(xf.Exists(xf.FilterElements("F67", closure.var1_current)))) {
+							if (!(Core.Exists(Core.FilterElements("F67", closure.var1_current)))) {
 								state = 9;
 								goto case 9;
 							}
-							current = fn.Core.CreateElement (closure.var3_create_qname, xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F67", closure.var1_current)))));
+							current = Functions.Core.CreateElement (closure.var3_create_qname, Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F67", closure.var1_current)))));
 							++pos;
 							return true;
 						case 9:
 							state = 0;
-							if (!(xf.Exists(xf.FilterElements("F352", closure.var1_current)))) {
+							if (!(Core.Exists(Core.FilterElements("F352", closure.var1_current)))) {
 								state = 0;
 								return false;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F352", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F352", closure.var1_current)))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F352", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352", closure.var1_current)))));
 							++pos;
 							return true;
 						}
@@ -339,14 +339,14 @@ namespace Mapping
 		/// </summary>
 		private class seq222_join : IEnumerable
 		{
-			private qt var1_create_qname;
-			private qt var2_create_qname;
-			private mf.IMFNode var3_current;
-			private qt var4_create_qname;
-			private qt var5_create_qname;
-			private qt var6_create_qname;
-			private qt var8_create_qname;
-			public seq222_join (qt var1_create_qname, qt var2_create_qname, mf.IMFNode var3_current, qt var4_create_qname, qt var5_create_qname, qt var6_create_qname, qt var8_create_qname)
+			private QName var1_create_qname;
+			private QName var2_create_qname;
+			private Mapforce.IMFNode var3_current;
+			private QName var4_create_qname;
+			private QName var5_create_qname;
+			private QName var6_create_qname;
+			private QName var8_create_qname;
+			public seq222_join (QName var1_create_qname, QName var2_create_qname, Mapforce.IMFNode var3_current, QName var4_create_qname, QName var5_create_qname, QName var6_create_qname, QName var8_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_create_qname = var2_create_qname;
@@ -360,7 +360,7 @@ namespace Mapping
 			{
 				return new Enumerator (this);
 			}
-			private class Enumerator : mf.IMFEnumerator
+			private class Enumerator : Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -395,14 +395,14 @@ namespace Mapping
 							// The element named by var1_create_qname is always yielded first. Its
 							// children come from NM1 through seq223_join and are built only when
 							// that sequence is enumerated.
-							current = fn.Core.CreateElement (closure.var1_create_qname, new seq223_join (closure.var2_create_qname, closure.var3_current, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname));
+							current = Functions.Core.CreateElement (closure.var1_create_qname, new seq223_join (closure.var2_create_qname, closure.var3_current, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname));
 							++pos;
 							return true;
 						case 2:
 							state = 3;
 							// The REF enumerator must outlive this call, because case 3 resumes it
 							// on each later MoveNext. For that reason it is a field, not a local.
-							var7_filter_elements_nodename = xf.FilterElements("REF", closure.var3_current).GetEnumerator ();
+							var7_filter_elements_nodename = Core.FilterElements("REF", closure.var3_current).GetEnumerator ();
 							goto case 3;
 						case 3:
 							state = 3;
@@ -413,7 +413,7 @@ namespace Mapping
 								state = 4;
 								goto case 4;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("REF", "http://www.galtarix.com/2014/edixml"), new seq224_join ((global::Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, closure.var8_create_qname));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("REF", "http://www.galtarix.com/2014/edixml"), new seq224_join ((global::Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, closure.var8_create_qname));
 							++pos;
 							return true;
 						case 4:
@@ -421,33 +421,33 @@ namespace Mapping
 							// The REF enumerator is disposed as soon as it runs out, and cleared
 							// so the field does not keep an enumerator that has already been
 							// disposed.
-							mf.MFEnumerator.Dispose (var7_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose (var7_filter_elements_nodename);
 							var7_filter_elements_nodename = null;
 							// N3 is written at most once, however many N3 nodes exist. Its
 							// children come from seq225_map over the same node.
-							if (!(xf.Exists(xf.FilterElements("N3", closure.var3_current)))) {
+							if (!(Core.Exists(Core.FilterElements("N3", closure.var3_current)))) {
 								state = 8;
 								goto case 8;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("N3", "http://www.galtarix.com/2014/edixml"), new seq225_map (closure.var3_current));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("N3", "http://www.galtarix.com/2014/edixml"), new seq225_map (closure.var3_current));
 							++pos;
 							return true;
 						case 8:
 							state = 11;
-							if (!(xf.Exists(xf.FilterElements("N4", closure.var3_current)))) {
+							if (!(Core.Exists(Core.FilterElements("N4", closure.var3_current)))) {
 								state = 11;
 								goto case 11;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("N4", "http://www.galtarix.com/2014/edixml"), new seq226_join (closure.var3_current));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("N4", "http://www.galtarix.com/2014/edixml"), new seq226_join (closure.var3_current));
 							++pos;
 							return true;
 						case 11:
 							state = 14;
-							if (!(xf.Exists(xf.FilterElements("PER", closure.var3_current)))) {
+							if (!(Core.Exists(Core.FilterElements("PER", closure.var3_current)))) {
 								state = 14;
 								goto case 14;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("PER", "http://www.galtarix.com/2014/edixml"), new seq227_join (closure.var3_current));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("PER", "http://www.galtarix.com/2014/edixml"), new seq227_join (closure.var3_current));
 							++pos;
 							return true;
 						case 14:
@@ -455,7 +455,7 @@ namespace Mapping
 							// Same pattern as REF: one AAA element per source AAA, each built from
 							// that single node. The enumerator is kept in a field across calls
 							// until it runs out.
-							var9_filter_elements_nodename = xf.FilterElements("AAA", closure.var3_current).GetEnumerator ();
+							var9_filter_elements_nodename = Core.FilterElements("AAA", closure.var3_current).GetEnumerator ();
 							goto case 15;
 						case 15:
 							state = 15;
@@ -463,20 +463,20 @@ namespace Mapping
 								state = 16;
 								goto case 16;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("AAA", "http://www.galtarix.com/2014/edixml"), new seq228_seq_ ((global::Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("AAA", "http://www.galtarix.com/2014/edixml"), new seq228_seq_ ((global::Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
 							++pos;
 							return true;
 						case 16:
 							state = 0;
-							mf.MFEnumerator.Dispose (var9_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose (var9_filter_elements_nodename);
 							var9_filter_elements_nodename = null;
-							if (!(xf.Exists(xf.FilterElements("PRV", closure.var3_current)))) {
+							if (!(Core.Exists(Core.FilterElements("PRV", closure.var3_current)))) {
 								state = 0;
 								return false;
 							}
 							// PRV is the last child. If it is absent, the sequence ends here. It
 							// gets the same var8 qname that is passed to each REF child.
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("PRV", "http://www.galtarix.com/2014/edixml"), new seq229_seq_ (closure.var3_current, closure.var8_create_qname));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("PRV", "http://www.galtarix.com/2014/edixml"), new seq229_seq_ (closure.var3_current, closure.var8_create_qname));
 							++pos;
 							return true;
 						}
@@ -490,9 +490,9 @@ namespace Mapping
 				/// </summary>
 				public void Dispose ()
 				{
-					mf.MFEnumerator.Dispose (var7_filter_elements_nodename);
+					Mapforce.MFEnumerator.Dispose (var7_filter_elements_nodename);
 					var7_filter_elements_nodename = null;
-					mf.MFEnumerator.Dispose (var9_filter_elements_nodename);
+					Mapforce.MFEnumerator.Dispose (var9_filter_elements_nodename);
 					var9_filter_elements_nodename = null;
 				}
 
@@ -508,12 +508,12 @@ namespace Mapping
 		/// </summary>
 		private class seq223_join : IEnumerable
 		{
-			private qt var1_create_qname;
-			private mf.IMFNode var2_current;
-			private qt var3_create_qname;
-			private qt var4_create_qname;
-			private qt var5_create_qname;
-			public seq223_join (qt var1_create_qname, mf.IMFNode var2_current, qt var3_create_qname, qt var4_create_qname, qt var5_create_qname)
+			private QName var1_create_qname;
+			private Mapforce.IMFNode var2_current;
+			private QName var3_create_qname;
+			private QName var4_create_qname;
+			private QName var5_create_qname;
+			public seq223_join (QName var1_create_qname, Mapforce.IMFNode var2_current, QName var3_create_qname, QName var4_create_qname, QName var5_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_current = var2_current;
@@ -525,7 +525,7 @@ namespace Mapping
 			{
 				return new Enumerator (this);
 			}
-			private class Enumerator : mf.IMFEnumerator
+			private class Enumerator : Mapforce.IMFEnumerator
 			{
 				private object current;
 				private int pos;
@@ -559,57 +559,57 @@ namespace Mapping
 							state = 2;
 							// F98 and F1065 have no Exists check, so their elements are always
 							// yielded, under the names var1 and var3 passed by the caller.
-							current = fn.Core.CreateElement (closure.var1_create_qname, xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F98", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("NM1", closure.var2_current)))))));
+							current = Functions.Core.CreateElement (closure.var1_create_qname, Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 							++pos;
 							return true;
 						case 2:
 							state = 3;
-							current = fn.Core.CreateElement (closure.var3_create_qname, xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F1065", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("NM1", closure.var2_current)))))));
+							current = Functions.Core.CreateElement (closure.var3_create_qname, Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1065", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 							++pos;
 							return true;
 						case 3:
 							state = 6;
-							if (!(xf.Exists(xf.FilterElements("F1035", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("NM1", closure.var2_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F1035", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))) {
 								state = 6;
 								goto case 6;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F1035", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F1035", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("NM1", closure.var2_current)))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F1035", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1035", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 							++pos;
 							return true;
 						case 6:
 							state = 9;
-							if (!(xf.Exists(xf.FilterElements("F1036", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("NM1", closure.var2_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F1036", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))) {
 								state = 9;
 								goto case 9;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F1036", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F1036", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("NM1", closure.var2_current)))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F1036", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1036", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 							++pos;
 							return true;
 						case 9:
 							state = 12;
-							if (!(xf.Exists(xf.FilterElements("F1037", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("NM1", closure.var2_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F1037", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))) {
 								state = 12;
 								goto case 12;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F1037", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F1037", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("NM1", closure.var2_current)))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F1037", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1037", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 							++pos;
 							return true;
 						case 12:
 							state = 15;
-							if (!(xf.Exists(xf.FilterElements("F1038", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("NM1", closure.var2_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F1038", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))) {
 								state = 15;
 								goto case 15;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F1038", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F1038", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("NM1", closure.var2_current)))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F1038", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1038", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 							++pos;
 							return true;
 						case 15:
 							state = 18;
-							if (!(xf.Exists(xf.FilterElements("F1039", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("NM1", closure.var2_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F1039", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))) {
 								state = 18;
 								goto case 18;
 							}
-							current = fn.Core.CreateElement (fn.Core.CreateQName ("F1039", "http://www.galtarix.com/2014/edixml"), xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F1039", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("NM1", closure.var2_current)))))));
+							current = Functions.Core.CreateElement (Functions.Core.CreateQName ("F1039", "http://www.galtarix.com/2014/edixml"), Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1039", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 							++pos;
 							return true;
 						case 18:
@@ -617,20 +617,20 @@ namespace Mapping
 							// F66 and F67 are optional here and use the caller's var4 and var5
 							// names. seq222_join passes these through, so they must match the
 							// names the caller expects.
-							if (!(xf.Exists(xf.FilterElements("F66", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("NM1", closure.var2_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F66", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))) {
 								state = 21;
 								goto case 21;
 							}
-							current = fn.Core.CreateElement (closure.var4_create_qname, xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F66", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("NM1", closure.var2_current)))))));
+							current = Functions.Core.CreateElement (closure.var4_create_qname, Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F66", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 							++pos;
 							return true;
 						case 21:
 							state = 0;
-							if (!(xf.Exists(xf.FilterElements("F67", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("NM1", closure.var2_current)))))) {
+							if (!(Core.Exists(Core.FilterElements("F67", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))) {
 								state = 0;
 								return false;
 							}
-							current = fn.Core.CreateElement (closure.var5_create_qname, xf.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("F67", (global::Dalnezo.Mapforce.IMFNode)xf.First(xf.FilterElements("NM1", closure.var2_current)))))));
+							current = Functions.Core.CreateElement (closure.var5_create_qname, Core.Box (dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F67", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 							++pos;
 							return true;
 						}
@@ -651,12 +651,12 @@ namespace Mapping
 			/// The single REF node this sequence reads from. seq222_join creates one instance per
 			/// REF occurrence.
 			/// </summary>
-			private mf.IMFNode var1_current;
+			private Mapforce.IMFNode var1_current;
 			/// <summary>
 			/// The element name passed down by seq222_join. The same qname is also given to PRV.
 			/// </summary>
-			private qt var2_create_qname;
-			public seq224_join (mf.IMFNode var1_current, qt var2_create_qname)
+			private QName var2_create_qname;
+			public seq224_join (Mapforce.IMFNode var1_current, QName var2_create_qname)
 			{
 				this.var1_current = var1_current;
 				this.var2_create_qname = var2_create_qname;

@@ -8,8 +8,8 @@ using Dalnezo.Types;
 using Dalnezo.TextParser;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Mfo = Dalnezo.Mapforce;
-using Mf = Dalnezo.Functions.Core;
+using Mapforce = Dalnezo.Mapforce;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -74,7 +74,7 @@ namespace Mapping
       // Op_main is lazy: nothing is read from the input tree until MFDomWriter enumerates it.
       var main_result =
         new Op_main(new Dalnezo.Mapforce.TextDocumentNodeAsMFNodeAdapter(m_Name303Instance, Name303Source.Filename));
-      Mfo.MFDomWriter.Write(main_result, doc);
+      Mapforce.MFDomWriter.Write(main_result, doc);
 
       // Saving happens only after the whole tree has been written, so the file never holds a
       // partly mapped envelope.
@@ -129,8 +129,8 @@ namespace Mapping
           switch (state)
           {
             case 2: state = 0;
-              current = Mf.CreateElement(
-              Mf.CreateQName("Envelope", "http://www.galtarix.com/2014/edixml"),
+              current = Core.CreateElement(
+              Core.CreateQName("Envelope", "http://www.galtarix.com/2014/edixml"),
               new seq1_join(closure.var1_instance_303));
               pos++; return true;//end case 2
           }
@@ -177,23 +177,23 @@ namespace Mapping
             switch (state)
             {
               case 1: state = 2;
-                current = Mf.CreateAttribute(
-                Mf.CreateQName("xsi:schemaLocation", "http://www.w3.org/2001/XMLSchema-instance"),
-                Mf.Box("http://www.galtarix.com/2014/edixml D:/EDI/SCHEMAS1/X12.3040/303/303.xsd"));
+                current = Core.CreateAttribute(
+                Core.CreateQName("xsi:schemaLocation", "http://www.w3.org/2001/XMLSchema-instance"),
+                Core.Box("http://www.galtarix.com/2014/edixml D:/EDI/SCHEMAS1/X12.3040/303/303.xsd"));
                 pos++; return true;//end case 1
               case 2: state = 3;
                 // Only the first input Envelope is read. Further Envelope nodes in the input are
                 // ignored.
-                var2_filter_elements_nodename = Mf.FilterElements("Interchange", (IMFNode)Mf.First(Mf.FilterElements("Envelope", closure.var1_instance_303))).GetEnumerator();
+                var2_filter_elements_nodename = Core.FilterElements("Interchange", (IMFNode)Core.First(Core.FilterElements("Envelope", closure.var1_instance_303))).GetEnumerator();
                 goto case 3;
               case 3: if (!var2_filter_elements_nodename.MoveNext()) { state = 4; break; }
                 // IEA and ISA are taken from the current Interchange before the enumerator
                 // advances. Wrapping them in SequenceCache lets the child sequence test them with
                 // Exists and read them with First more than once.
-                var3_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("IEA", (IMFNode)var2_filter_elements_nodename.Current));
-                var4_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("ISA", (IMFNode)var2_filter_elements_nodename.Current));
-                current = Mf.CreateElement(
-                Mf.CreateQName("Interchange", "http://www.galtarix.com/2014/edixml"),
+                var3_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("IEA", (IMFNode)var2_filter_elements_nodename.Current));
+                var4_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("ISA", (IMFNode)var2_filter_elements_nodename.Current));
+                current = Core.CreateElement(
+                Core.CreateQName("Interchange", "http://www.galtarix.com/2014/edixml"),
                 new seq2_join(var4_filter_elements_nodename, (IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename));
                 pos++; return true;//end case 3
               // Reached when no Interchange is left. The enumerator is released here rather than
@@ -259,24 +259,24 @@ namespace Mapping
               // The next state is set to 4 before the ISA test, so a missing ISA simply falls
               // through to the Group loop without yielding.
               case 1: state = 4;
-                if (Mf.Exists(closure.var1_filter_elements_nodename))
+                if (Core.Exists(closure.var1_filter_elements_nodename))
                 {
-                  current = Mf.CreateElement(
-                      Mf.CreateQName("ISA", "http://www.galtarix.com/2014/edixml"),
+                  current = Core.CreateElement(
+                      Core.CreateQName("ISA", "http://www.galtarix.com/2014/edixml"),
                       new seq3_seq_(closure.var1_filter_elements_nodename));
                   pos++; return true;//end case 1
                 }
                 break;//end case 1
               case 4: state = 5;
-                var3_filter_elements_nodename = Mf.FilterElements("Group", closure.var2_current).GetEnumerator();
+                var3_filter_elements_nodename = Core.FilterElements("Group", closure.var2_current).GetEnumerator();
                 goto case 5;
               case 5: if (!var3_filter_elements_nodename.MoveNext()) { state = 6; break; }
                 // GE and GS are captured per Group, as with IEA and ISA above, so seq4_join can
                 // test and read them repeatedly.
-                var4_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("GE", (IMFNode)var3_filter_elements_nodename.Current));
-                var5_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("GS", (IMFNode)var3_filter_elements_nodename.Current));
-                current = Mf.CreateElement(
-                Mf.CreateQName("Group", "http://www.galtarix.com/2014/edixml"),
+                var4_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("GE", (IMFNode)var3_filter_elements_nodename.Current));
+                var5_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("GS", (IMFNode)var3_filter_elements_nodename.Current));
+                current = Core.CreateElement(
+                Core.CreateQName("Group", "http://www.galtarix.com/2014/edixml"),
                 new seq4_join(var5_filter_elements_nodename, (IMFNode)var3_filter_elements_nodename.Current, var4_filter_elements_nodename));
                 pos++; return true;//end case 5
               // State 0 is set before the IEA test, so MoveNext returns false next time whether or
@@ -284,9 +284,9 @@ namespace Mapping
               case 6: state = 0;
                 MFEnumerator.Dispose(var3_filter_elements_nodename); var3_filter_elements_nodename = null;
                 // An Interchange without IEA ends after its last Group, with no trailer element.
-                if (!Mf.Exists(closure.var6_filter_elements_nodename)) break;
-                current = Mf.CreateElement(
-                    Mf.CreateQName("IEA", "http://www.galtarix.com/2014/edixml"),
+                if (!Core.Exists(closure.var6_filter_elements_nodename)) break;
+                current = Core.CreateElement(
+                    Core.CreateQName("IEA", "http://www.galtarix.com/2014/edixml"),
                     new seq13_seq_(closure.var6_filter_elements_nodename));
                 pos++; return true;//end case 6
             }
@@ -336,119 +336,119 @@ namespace Mapping
               // Text fields are copied as they are. Only FI08, FI09 and FI12 are reparsed and
               // reformatted.
               case 1: state = 2;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI01", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI01", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI01", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI01", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 1
               case 2: state = 3;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI02", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI02", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI02", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI02", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 2
               case 3: state = 4;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI03", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI03", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI03", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI03", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 3
               case 4: state = 5;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI04", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI04", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI04", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI04", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 4
               case 5: state = 6;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI05_1", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI05_1", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI05_1", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI05_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 5
               case 6: state = 7;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI06", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI06", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI06", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI06", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 6
               case 7: state = 8;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI05_2", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI05_2", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI05_2", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI05_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 7
               case 8: state = 9;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI07", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI07", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI07", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI07", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 8
               // FI08 is parsed as a date and written back in the library's canonical date form, so
               // the output text can differ from the input digits.
               case 9: state = 10;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI08", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI08", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI08", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI08", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
                 ));
                 pos++; return true;//end case 9
               // FI09 is parsed as a time and rewritten in canonical time form.
               case 10: state = 11;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI09", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI09", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI09", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI09", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
                 ));
                 pos++; return true;//end case 10
               case 11: state = 12;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI10", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI10", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI10", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI10", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 11
               case 12: state = 13;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI11", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI11", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI11", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI11", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 12
               // FI12 is parsed as a decimal and rewritten. For example, input 00501 becomes 501.
               case 13: state = 14;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI12", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI12", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
                 ));
                 pos++; return true;//end case 13
               case 14: state = 15;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI13", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI13", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI13", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI13", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 14
               case 15: state = 16;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI14", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI14", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI14", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI14", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 15
               case 16: state = 0;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI15", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI15", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI15", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI15", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 16
             }
@@ -511,41 +511,41 @@ namespace Mapping
             switch (state)
             {
               case 1: state = 4;
-                if (Mf.Exists(closure.var1_filter_elements_nodename))
+                if (Core.Exists(closure.var1_filter_elements_nodename))
                 {
-                  current = Mf.CreateElement(
-                      Mf.CreateQName("GS", "http://www.galtarix.com/2014/edixml"),
+                  current = Core.CreateElement(
+                      Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"),
                       new seq5_seq_(closure.var1_filter_elements_nodename));
                   pos++; return true;//end case 1
                 }
                 break;//end case 1
               case 4: state = 5;
-                var3_filter_elements_nodename = Mf.FilterElements("Message_303", closure.var2_current).GetEnumerator();
+                var3_filter_elements_nodename = Core.FilterElements("Message_303", closure.var2_current).GetEnumerator();
                 goto case 5;
               case 5: if (!var3_filter_elements_nodename.MoveNext()) { state = 6; break; }
                 // One QName for F329 is created per message and shared by the ST and SE children,
                 // so both trailer and header write the same element name.
-                var4_create_qname = Mf.CreateQName("F329", "http://www.galtarix.com/2014/edixml");
+                var4_create_qname = Core.CreateQName("F329", "http://www.galtarix.com/2014/edixml");
                 // Only the first ST, B1 and SE of a message are used. Any repeated ones are
                 // ignored.
-                var5_first = (IMFNode)Mf.First(Mf.FilterElements("ST", (IMFNode)var3_filter_elements_nodename.Current));
-                var6_first = (IMFNode)Mf.First(Mf.FilterElements("B1", (IMFNode)var3_filter_elements_nodename.Current));
-                var7_first = (IMFNode)Mf.First(Mf.FilterElements("SE", (IMFNode)var3_filter_elements_nodename.Current));
+                var5_first = (IMFNode)Core.First(Core.FilterElements("ST", (IMFNode)var3_filter_elements_nodename.Current));
+                var6_first = (IMFNode)Core.First(Core.FilterElements("B1", (IMFNode)var3_filter_elements_nodename.Current));
+                var7_first = (IMFNode)Core.First(Core.FilterElements("SE", (IMFNode)var3_filter_elements_nodename.Current));
                 // The optional B1 fields F140, F558 and F239 are cached up front so seq8_join can
                 // check each one for presence before reading it.
-                var8_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("F140", var6_first));
-                var9_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("F558", var6_first));
-                var10_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("F239", var6_first));
-                current = Mf.CreateElement(
-                Mf.CreateQName("Message_303", "http://www.galtarix.com/2014/edixml"),
+                var8_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F140", var6_first));
+                var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F558", var6_first));
+                var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F239", var6_first));
+                current = Core.CreateElement(
+                Core.CreateQName("Message_303", "http://www.galtarix.com/2014/edixml"),
                 new seq6_join(var5_first, var4_create_qname, var8_filter_elements_nodename, var6_first, var10_filter_elements_nodename, var9_filter_elements_nodename, (IMFNode)var3_filter_elements_nodename.Current, var7_first));
                 pos++; return true;//end case 5
               case 6: state = 0;
                 MFEnumerator.Dispose(var3_filter_elements_nodename); var3_filter_elements_nodename = null;
                 // A Group without GE ends after its last message.
-                if (!Mf.Exists(closure.var11_filter_elements_nodename)) break;
-                current = Mf.CreateElement(
-                    Mf.CreateQName("GE", "http://www.galtarix.com/2014/edixml"),
+                if (!Core.Exists(closure.var11_filter_elements_nodename)) break;
+                current = Core.CreateElement(
+                    Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"),
                     new seq12_seq_(closure.var11_filter_elements_nodename));
                 pos++; return true;//end case 6
             }
@@ -591,61 +591,61 @@ namespace Mapping
             switch (state)
             {
               case 1: state = 2;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F479", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F479", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F479", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 1
               case 2: state = 3;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F142", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F142", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F142", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 2
               case 3: state = 4;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F124", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F124", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F124", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 3
               // F373 is normalised as a date, and F337 as a time.
               case 4: state = 5;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F373", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))))
+                current = Core.CreateElement(
+                Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
                 ));
                 pos++; return true;//end case 4
               case 5: state = 6;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F337", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))))
+                current = Core.CreateElement(
+                Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
                 ));
                 pos++; return true;//end case 5
               // F28 is normalised as a decimal. For example, 000001 becomes 1.
               case 6: state = 7;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F28", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F28", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))))
+                current = Core.CreateElement(
+                Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F28", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
                 ));
                 pos++; return true;//end case 6
               case 7: state = 8;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F455", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F455", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F455", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 7
               case 8: state = 0;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F480", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F480", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F480", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 ));
                 pos++; return true;//end case 8
             }
@@ -728,23 +728,23 @@ namespace Mapping
             {
               // ST and B1 are always written, even when the message has no such segment.
               case 1: state = 2;
-                current = Mf.CreateElement(
-                Mf.CreateQName("ST", "http://www.galtarix.com/2014/edixml"),
+                current = Core.CreateElement(
+                Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"),
                 new seq7_seq_(closure.var1_first, closure.var2_create_qname));
                 pos++; return true;//end case 1
               case 2: state = 3;
-                current = Mf.CreateElement(
-                Mf.CreateQName("B1", "http://www.galtarix.com/2014/edixml"),
+                current = Core.CreateElement(
+                Core.CreateQName("B1", "http://www.galtarix.com/2014/edixml"),
                 new seq8_join(closure.var3_filter_elements_nodename, closure.var4_first, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
                 pos++; return true;//end case 2
               case 3: state = 4;
-                var8_filter_elements_nodename = Mf.FilterElements("Y6", closure.var7_current).GetEnumerator();
+                var8_filter_elements_nodename = Core.FilterElements("Y6", closure.var7_current).GetEnumerator();
                 goto case 4;
               case 4: if (!var8_filter_elements_nodename.MoveNext()) { state = 5; break; }
                 // F313 is the only optional Y6 field, so it alone is cached for the Exists test.
-                var9_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("F313", (IMFNode)var8_filter_elements_nodename.Current));
-                current = Mf.CreateElement(
-                Mf.CreateQName("Y6", "http://www.galtarix.com/2014/edixml"),
+                var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F313", (IMFNode)var8_filter_elements_nodename.Current));
+                current = Core.CreateElement(
+                Core.CreateQName("Y6", "http://www.galtarix.com/2014/edixml"),
                 new seq9_join(var9_filter_elements_nodename, (IMFNode)var8_filter_elements_nodename.Current));
                 pos++; return true;//end case 4
               // Moves to state 7 after yielding Y5. There is no state 6.
@@ -752,43 +752,43 @@ namespace Mapping
                 MFEnumerator.Dispose(var8_filter_elements_nodename); var8_filter_elements_nodename = null;
                 // Y5 is written exactly once per message, holding only F13 from the first input
                 // Y5, even when Y6 and V9 repeat.
-                current = Mf.CreateElement(
-                Mf.CreateQName("Y5", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                Mf.CreateElement(
-                Mf.CreateQName("F13", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F13", (IMFNode)Mf.First(Mf.FilterElements("Y5", closure.var7_current))))))
+                current = Core.CreateElement(
+                Core.CreateQName("Y5", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                Core.CreateElement(
+                Core.CreateQName("F13", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F13", (IMFNode)Core.First(Core.FilterElements("Y5", closure.var7_current))))))
                 )));
                 pos++; return true;//end case 5
               case 7: state = 8;
-                var10_filter_elements_nodename = Mf.FilterElements("V9", closure.var7_current).GetEnumerator();
+                var10_filter_elements_nodename = Core.FilterElements("V9", closure.var7_current).GetEnumerator();
                 goto case 8;
               case 8: if (!var10_filter_elements_nodename.MoveNext()) { state = 9; break; }
                 // Twelve optional V9 fields are cached here. They are passed to seq10_join in a
                 // different order from the one in which they are built, and that order must match
                 // its parameter list.
-                var11_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("F623", (IMFNode)var10_filter_elements_nodename.Current));
-                var12_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("F337_2", (IMFNode)var10_filter_elements_nodename.Current));
-                var13_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("F156", (IMFNode)var10_filter_elements_nodename.Current));
-                var14_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("F26", (IMFNode)var10_filter_elements_nodename.Current));
-                var15_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("F337_1", (IMFNode)var10_filter_elements_nodename.Current));
-                var16_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("F106", (IMFNode)var10_filter_elements_nodename.Current));
-                var17_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("F61", (IMFNode)var10_filter_elements_nodename.Current));
-                var18_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("F154", (IMFNode)var10_filter_elements_nodename.Current));
-                var19_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("F19", (IMFNode)var10_filter_elements_nodename.Current));
-                var20_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("F373", (IMFNode)var10_filter_elements_nodename.Current));
-                var21_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("F1274", (IMFNode)var10_filter_elements_nodename.Current));
-                var22_filter_elements_nodename = new Mf.SequenceCache(Mf.FilterElements("F641", (IMFNode)var10_filter_elements_nodename.Current));
-                current = Mf.CreateElement(
-                Mf.CreateQName("V9", "http://www.galtarix.com/2014/edixml"),
+                var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F623", (IMFNode)var10_filter_elements_nodename.Current));
+                var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F337_2", (IMFNode)var10_filter_elements_nodename.Current));
+                var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F156", (IMFNode)var10_filter_elements_nodename.Current));
+                var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F26", (IMFNode)var10_filter_elements_nodename.Current));
+                var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F337_1", (IMFNode)var10_filter_elements_nodename.Current));
+                var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F106", (IMFNode)var10_filter_elements_nodename.Current));
+                var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F61", (IMFNode)var10_filter_elements_nodename.Current));
+                var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F154", (IMFNode)var10_filter_elements_nodename.Current));
+                var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F19", (IMFNode)var10_filter_elements_nodename.Current));
+                var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", (IMFNode)var10_filter_elements_nodename.Current));
+                var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1274", (IMFNode)var10_filter_elements_nodename.Current));
+                var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F641", (IMFNode)var10_filter_elements_nodename.Current));
+                current = Core.CreateElement(
+                Core.CreateQName("V9", "http://www.galtarix.com/2014/edixml"),
                 new seq10_join((IMFNode)var10_filter_elements_nodename.Current, var16_filter_elements_nodename, var20_filter_elements_nodename, var15_filter_elements_nodename, var19_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var22_filter_elements_nodename, var18_filter_elements_nodename, var12_filter_elements_nodename, var21_filter_elements_nodename, var17_filter_elements_nodename, var11_filter_elements_nodename));
                 pos++; return true;//end case 8
               // SE closes the message after all V9 loops, and reuses the F329 name shared with ST.
               case 9: state = 0;
                 MFEnumerator.Dispose(var10_filter_elements_nodename); var10_filter_elements_nodename = null;
-                current = Mf.CreateElement(
-                Mf.CreateQName("SE", "http://www.galtarix.com/2014/edixml"),
+                current = Core.CreateElement(
+                Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"),
                 new seq11_seq_(closure.var23_first, closure.var2_create_qname));
                 pos++; return true;//end case 9
             }
@@ -837,17 +837,17 @@ namespace Mapping
             switch (state)
             {
               case 1: state = 2;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F143", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F143", closure.var1_first)))
+                current = Core.CreateElement(
+                Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F143", closure.var1_first)))
                 ));
                 pos++; return true;//end case 1
               case 2: state = 0;
-                current = Mf.CreateElement(
+                current = Core.CreateElement(
                 closure.var2_create_qname,
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F329", closure.var1_first)))
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F329", closure.var1_first)))
                 ));
                 pos++; return true;//end case 2
             }
@@ -902,40 +902,40 @@ namespace Mapping
               // The state numbers skip gaps. Each optional field sets the state of the next field
               // before its test, then either yields or jumps on with goto.
               case 1: state = 4;
-                if (!Mf.Exists(closure.var1_filter_elements_nodename))
+                if (!Core.Exists(closure.var1_filter_elements_nodename))
                   goto case 4;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F140", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(closure.var1_filter_elements_nodename))
+                current = Core.CreateElement(
+                Core.CreateQName("F140", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))
                 ));
                 pos++; return true;//end case 1
               // F145 has no presence test, so an element is written even when the field is absent.
               case 4: state = 5;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F145", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F145", closure.var2_first)))
+                current = Core.CreateElement(
+                Core.CreateQName("F145", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F145", closure.var2_first)))
                 ));
                 pos++; return true;//end case 4
               // F239 is written only if present. It is normalised as a date.
               case 5: state = 8;
-                if (!Mf.Exists(closure.var3_filter_elements_nodename))
+                if (!Core.Exists(closure.var3_filter_elements_nodename))
                   goto case 8;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F239", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Mf.First(closure.var3_filter_elements_nodename)))))
+                current = Core.CreateElement(
+                Core.CreateQName("F239", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))))
                 );
                 pos++; return true;//end case 5
               // Last field. State 0 is set first, so a missing F558 ends the sequence immediately.
               case 8: state = 0;
-                if (!Mf.Exists(closure.var4_filter_elements_nodename))
+                if (!Core.Exists(closure.var4_filter_elements_nodename))
                   break;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F558", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(closure.var4_filter_elements_nodename)))
+                current = Core.CreateElement(
+                Core.CreateQName("F558", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))
                 );
                 pos++; return true;//end case 8
             }
@@ -980,26 +980,26 @@ namespace Mapping
             switch (state)
             {
               case 1: state = 4;
-                if (!Mf.Exists(closure.var1_filter_elements_nodename))
+                if (!Core.Exists(closure.var1_filter_elements_nodename))
                   goto case 4;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F313", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(closure.var1_filter_elements_nodename))
+                current = Core.CreateElement(
+                Core.CreateQName("F313", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))
                 ));
                 pos++; return true;//end case 1
               case 4: state = 5;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F151", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F151", closure.var2_current)))
+                current = Core.CreateElement(
+                Core.CreateQName("F151", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F151", closure.var2_current)))
                 ));
                 pos++; return true;//end case 4
               case 5: state = 0;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F275", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F275", closure.var2_current))))))
+                current = Core.CreateElement(
+                Core.CreateQName("F275", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F275", closure.var2_current))))))
                 );
                 pos++; return true;//end case 5
             }
@@ -1073,126 +1073,126 @@ namespace Mapping
             switch (state)
             {
               case 1: state = 2;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F304", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F304", closure.var1_current)))
+                current = Core.CreateElement(
+                Core.CreateQName("F304", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F304", closure.var1_current)))
                 ));
                 pos++; return true;//end case 1
               case 2: state = 5;
-                if (!Mf.Exists(closure.var2_filter_elements_nodename))
+                if (!Core.Exists(closure.var2_filter_elements_nodename))
                   goto case 5;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F106", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(closure.var2_filter_elements_nodename))
+                current = Core.CreateElement(
+                Core.CreateQName("F106", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))
                 ));
                 pos++; return true;//end case 2
               // F373 is written only if present, normalised as a date.
               case 5: state = 8;
-                if (!Mf.Exists(closure.var3_filter_elements_nodename))
+                if (!Core.Exists(closure.var3_filter_elements_nodename))
                   goto case 8;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Mf.First(closure.var3_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))
                 )
                 );
                 pos++; return true;//end case 5
               // F337_1 is written only if present, normalised as a time. F337_2 at state 26 gets
               // the same treatment.
               case 8: state = 11;
-                if (!Mf.Exists(closure.var4_filter_elements_nodename))
+                if (!Core.Exists(closure.var4_filter_elements_nodename))
                   goto case 11;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Mf.First(closure.var4_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))
                 )
                 );
                 pos++; return true;//end case 8
               case 11: state = 14;
-                if (!Mf.Exists(closure.var5_filter_elements_nodename))
+                if (!Core.Exists(closure.var5_filter_elements_nodename))
                   goto case 14;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F19", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(closure.var5_filter_elements_nodename))
+                current = Core.CreateElement(
+                Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))
                 ));
                 pos++; return true;//end case 11
               case 14: state = 17;
-                if (!Mf.Exists(closure.var6_filter_elements_nodename))
+                if (!Core.Exists(closure.var6_filter_elements_nodename))
                   goto case 17;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F156", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(closure.var6_filter_elements_nodename))
+                current = Core.CreateElement(
+                Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))
                 ));
                 pos++; return true;//end case 14
               case 17: state = 20;
-                if (!Mf.Exists(closure.var7_filter_elements_nodename))
+                if (!Core.Exists(closure.var7_filter_elements_nodename))
                   goto case 20;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F26", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(closure.var7_filter_elements_nodename))
+                current = Core.CreateElement(
+                Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))
                 ));
                 pos++; return true;//end case 17
               case 20: state = 23;
-                if (!Mf.Exists(closure.var8_filter_elements_nodename))
+                if (!Core.Exists(closure.var8_filter_elements_nodename))
                   goto case 23;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F641", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(closure.var8_filter_elements_nodename))
+                current = Core.CreateElement(
+                Core.CreateQName("F641", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))
                 ));
                 pos++; return true;//end case 20
               case 23: state = 26;
-                if (!Mf.Exists(closure.var9_filter_elements_nodename))
+                if (!Core.Exists(closure.var9_filter_elements_nodename))
                   goto case 26;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F154", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(closure.var9_filter_elements_nodename))
+                current = Core.CreateElement(
+                Core.CreateQName("F154", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))
                 ));
                 pos++; return true;//end case 23
               case 26: state = 29;
-                if (!Mf.Exists(closure.var10_filter_elements_nodename))
+                if (!Core.Exists(closure.var10_filter_elements_nodename))
                   goto case 29;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Mf.First(closure.var10_filter_elements_nodename))))
+                current = Core.CreateElement(
+                Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))))
                 )
                 );
                 pos++; return true;//end case 26
               case 29: state = 32;
-                if (!Mf.Exists(closure.var11_filter_elements_nodename))
+                if (!Core.Exists(closure.var11_filter_elements_nodename))
                   goto case 32;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F1274", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(closure.var11_filter_elements_nodename))
+                current = Core.CreateElement(
+                Core.CreateQName("F1274", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))
                 ));
                 pos++; return true;//end case 29
               case 32: state = 35;
-                if (!Mf.Exists(closure.var12_filter_elements_nodename))
+                if (!Core.Exists(closure.var12_filter_elements_nodename))
                   goto case 35;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F61", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(closure.var12_filter_elements_nodename))
+                current = Core.CreateElement(
+                Core.CreateQName("F61", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))
                 ));
                 pos++; return true;//end case 32
               // State 0 is set before the test, so the sequence ends whether or not F623 is
               // written.
               case 35: state = 0;
-                if (!Mf.Exists(closure.var13_filter_elements_nodename))
+                if (!Core.Exists(closure.var13_filter_elements_nodename))
                   break;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(closure.var13_filter_elements_nodename))
+                current = Core.CreateElement(
+                Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))
                 )
                 );
                 pos++; return true;//end case 35
@@ -1239,17 +1239,17 @@ namespace Mapping
             switch (state)
             {
               case 1: state = 2;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F96", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F96", closure.var1_first))))))
+                current = Core.CreateElement(
+                Core.CreateQName("F96", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F96", closure.var1_first))))))
                 );
                 pos++; return true;//end case 1
               case 2: state = 0;
-                current = Mf.CreateElement(
+                current = Core.CreateElement(
                 closure.var2_create_qname,
-                Mf.Box(
-                CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F329", closure.var1_first)))
+                Core.Box(
+                CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F329", closure.var1_first)))
                 ));
                 pos++; return true;//end case 2
             }
@@ -1293,17 +1293,17 @@ namespace Mapping
             switch (state)
             {
               case 1: state = 2;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F97", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F97", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))))
+                current = Core.CreateElement(
+                Core.CreateQName("F97", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F97", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
                 ));
                 pos++; return true;//end case 1
               case 2: state = 0;
-                current = Mf.CreateElement(
-                Mf.CreateQName("F28", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("F28", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))))
+                current = Core.CreateElement(
+                Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F28", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
                 ));
                 pos++; return true;//end case 2
             }
@@ -1347,17 +1347,17 @@ namespace Mapping
             switch (state)
             {
               case 1: state = 2;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI16", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI16", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
                 ));
                 pos++; return true;//end case 1
               case 2: state = 0;
-                current = Mf.CreateElement(
-                Mf.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"),
-                Mf.Box(
-                CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Mf.First(Mf.FilterElements("FI12", (IMFNode)Mf.First(closure.var1_filter_elements_nodename))))))
+                current = Core.CreateElement(
+                Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"),
+                Core.Box(
+                CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI12", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
                 ));
                 pos++; return true;//end case 2
             }

@@ -8,7 +8,7 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
-using AF = Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -42,11 +42,11 @@ namespace Mapping
 								// "continue" after a missing field falls through to the next
 								// field. Without that order a missing field would loop on the same
 								// case forever.
-								if (!(AF.Core.Exists(AF.Core.FilterElements("F687", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) ))) continue;
+								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F687", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) ))) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F687", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(AF.Core.FilterElements("F687", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) )))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F687", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F687", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) )))
 								);
 								// pos counts only the elements actually yielded, so Position
 								// reflects the output count, not the number of fields tested. With
@@ -56,77 +56,77 @@ namespace Mapping
 									
 							case 4: 			// test_exists_1
 								this.state = 7;
-								if (!(AF.Core.Exists(AF.Core.FilterElements("F236", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) ))) continue;
+								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F236", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) ))) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F236", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(AF.Core.FilterElements("F236", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) )))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F236", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F236", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) )))
 								);
 								pos++;
 								return true;
 									
 							case 7: 			// test_exists_2
 								this.state = 10;
-								if (!(AF.Core.Exists(AF.Core.FilterElements("F212", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) ))) continue;
+								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F212", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) ))) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F212", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)AF.Core.First(AF.Core.FilterElements("F212", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) ))) ))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F212", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F212", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) ))) ))
 								);
 								pos++;
 								return true;
 									
 							case 10: 			// test_exists_3
 								this.state = 13;
-								if (!(AF.Core.Exists(AF.Core.FilterElements("F380", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) ))) continue;
+								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F380", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) ))) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)AF.Core.First(AF.Core.FilterElements("F380", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) ))) ))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F380", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) ))) ))
 								);
 								pos++;
 								return true;
 									
 							case 13: 			// test_exists_4
 								this.state = 16;
-								if (!(AF.Core.Exists(AF.Core.FilterElements("F355", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) ))) continue;
+								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F355", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) ))) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(AF.Core.FilterElements("F355", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) )))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) )))
 								);
 								pos++;
 								return true;
 									
 							case 16: 			// test_exists_5
 								this.state = 19;
-								if (!(AF.Core.Exists(AF.Core.FilterElements("F648", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) ))) continue;
+								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F648", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) ))) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F648", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(AF.Core.FilterElements("F648", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) )))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F648", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F648", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) )))
 								);
 								pos++;
 								return true;
 									
 							case 19: 			// test_exists_6
 								this.state = 22;
-								if (!(AF.Core.Exists(AF.Core.FilterElements("F649", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) ))) continue;
+								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F649", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) ))) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F649", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)AF.Core.First(AF.Core.FilterElements("F649", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) ))) ))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F649", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) ))) ))
 								);
 								pos++;
 								return true;
 									
 							case 22: 			// test_exists_7
 								this.state = 25;
-								if (!(AF.Core.Exists(AF.Core.FilterElements("F782", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) ))) continue;
+								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F782", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) ))) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)AF.Core.First(AF.Core.FilterElements("F782", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) ))) ))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F782", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) ))) ))
 								);
 								pos++;
 								return true;
@@ -136,11 +136,11 @@ namespace Mapping
 								// This is the last field, so state 0 is set first. A missing F639
 								// ends the sequence with false, and a present one is still yielded
 								// once before the while loop stops on the next call.
-								if (!(AF.Core.Exists(AF.Core.FilterElements("F639", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) ))) return false;
+								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F639", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) ))) return false;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F639", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(AF.Core.FilterElements("F639", (IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) )))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F639", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F639", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) )))
 								);
 								pos++;
 								return true;
@@ -251,99 +251,99 @@ namespace Mapping
 								// Each of var1..var10 maps to exactly one output element. Only the
 								// first node of each sequence is used, so duplicates in the input
 								// are dropped.
-								if (!(AF.Core.Exists(closure.var1_filter_elements_nodename) )) continue;
+								if (!(Functions.Core.Exists(closure.var1_filter_elements_nodename) )) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F213", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)) )))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F213", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)) )))
 								);
 								pos++;
 								return true;
 					
 							case 4: 			// test_exists_1
 								this.state = 7;
-								if (!(AF.Core.Exists(closure.var2_filter_elements_nodename) )) continue;
+								if (!(Functions.Core.Exists(closure.var2_filter_elements_nodename) )) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F79", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(closure.var2_filter_elements_nodename)))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F79", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))
 								);
 								pos++;
 								return true;
 					
 							case 7: 			// test_exists_2
 								this.state = 10;
-								if (!(AF.Core.Exists(closure.var3_filter_elements_nodename) )) continue;
+								if (!(Functions.Core.Exists(closure.var3_filter_elements_nodename) )) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F22_1", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(closure.var3_filter_elements_nodename)))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F22_1", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename)))
 								);
 								pos++;
 								return true;
 					
 							case 10: 			// test_exists_3
 								this.state = 13;
-								if (!(AF.Core.Exists(closure.var4_filter_elements_nodename) )) continue;
+								if (!(Functions.Core.Exists(closure.var4_filter_elements_nodename) )) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F23_1", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(closure.var4_filter_elements_nodename)))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F23_1", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename)))
 								);
 								pos++;
 								return true;
 					
 							case 13: 			// test_exists_4
 								this.state = 16;
-								if (!(AF.Core.Exists(closure.var5_filter_elements_nodename) )) continue;
+								if (!(Functions.Core.Exists(closure.var5_filter_elements_nodename) )) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F103", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(closure.var5_filter_elements_nodename)))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F103", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename)))
 								);
 								pos++;
 								return true;
 					
 							case 16: 			// test_exists_5
 								this.state = 19;
-								if (!(AF.Core.Exists(closure.var6_filter_elements_nodename) )) continue;
+								if (!(Functions.Core.Exists(closure.var6_filter_elements_nodename) )) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F87", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(closure.var6_filter_elements_nodename)))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F87", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename)))
 								);
 								pos++;
 								return true;
 					
 							case 19: 			// test_exists_6
 								this.state = 22;
-								if (!(AF.Core.Exists(closure.var7_filter_elements_nodename) )) continue;
+								if (!(Functions.Core.Exists(closure.var7_filter_elements_nodename) )) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F88", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(closure.var7_filter_elements_nodename)))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F88", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename)))
 								);
 								pos++;
 								return true;
 					
 							case 22: 			// test_exists_7
 								this.state = 25;
-								if (!(AF.Core.Exists(closure.var8_filter_elements_nodename) )) continue;
+								if (!(Functions.Core.Exists(closure.var8_filter_elements_nodename) )) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F23_2", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(closure.var8_filter_elements_nodename)))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F23_2", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename)))
 								);
 								pos++;
 								return true;
 					
 							case 25: 			// test_exists_8
 								this.state = 28;
-								if (!(AF.Core.Exists(closure.var9_filter_elements_nodename) )) continue;
+								if (!(Functions.Core.Exists(closure.var9_filter_elements_nodename) )) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F22_2", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(closure.var9_filter_elements_nodename)))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F22_2", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename)))
 								);
 								pos++;
 								return true;
@@ -353,11 +353,11 @@ namespace Mapping
 								// This is the last case. A missing var10 returns false directly
 								// instead of continuing, because state is already 0 and the loop
 								// would exit anyway.
-								if (!(AF.Core.Exists(closure.var10_filter_elements_nodename) )) return false;
+								if (!(Functions.Core.Exists(closure.var10_filter_elements_nodename) )) return false;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F595", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(closure.var10_filter_elements_nodename)))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F595", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename)))
 								);
 								pos++;
 								return true;
@@ -432,11 +432,11 @@ namespace Mapping
 						{
 							case 1: 			// test_exists
 								this.state = 4;
-								if (!(AF.Core.Exists(closure.var1_filter_elements_nodename) )) continue;
+								if (!(Functions.Core.Exists(closure.var1_filter_elements_nodename) )) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F592", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(closure.var1_filter_elements_nodename)))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F592", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))
 								);
 								pos++;
 								return true;
@@ -445,11 +445,11 @@ namespace Mapping
 								this.state = 0;
 								// When var2 is empty the sequence ends here, even if F592 was
 								// yielded on the previous call.
-								if (!(AF.Core.Exists(closure.var2_filter_elements_nodename) )) return false;
+								if (!(Functions.Core.Exists(closure.var2_filter_elements_nodename) )) return false;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(closure.var2_filter_elements_nodename)))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))
 								);
 								pos++;
 								return true;
@@ -540,52 +540,52 @@ namespace Mapping
 								this.state = 2;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(AF.Core.FilterElements("F128", closure.var1_current) )))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current) )))
 								);
 								pos++;
 								return true;
 									
 							case 2: 			// test_exists
 								this.state = 5;
-								if (!(AF.Core.Exists(closure.var2_filter_elements_nodename) )) continue;
+								if (!(Functions.Core.Exists(closure.var2_filter_elements_nodename) )) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(closure.var2_filter_elements_nodename)))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))
 								);
 								pos++;
 								return true;
 					
 							case 5: 			// test_exists_1
 								this.state = 8;
-								if (!(AF.Core.Exists(closure.var3_filter_elements_nodename) )) continue;
+								if (!(Functions.Core.Exists(closure.var3_filter_elements_nodename) )) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(closure.var3_filter_elements_nodename)))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename)))
 								);
 								pos++;
 								return true;
 					
 							case 8: 			// test_exists_2
 								this.state = 11;
-								if (!(AF.Core.Exists(closure.var4_filter_elements_nodename) )) continue;
+								if (!(Functions.Core.Exists(closure.var4_filter_elements_nodename) )) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)AF.Core.First(closure.var4_filter_elements_nodename)) )))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename)) )))
 								);
 								pos++;
 								return true;
 					
 							case 11: 			// test_exists_3
 								this.state = 14;
-								if (!(AF.Core.Exists(closure.var5_filter_elements_nodename) )) continue;
+								if (!(Functions.Core.Exists(closure.var5_filter_elements_nodename) )) continue;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)AF.Core.First(closure.var5_filter_elements_nodename)) )))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename)) )))
 								);
 								pos++;
 								return true;
@@ -594,11 +594,11 @@ namespace Mapping
 								this.state = 0;
 								// F623 ends the sequence. Absence returns false, presence yields
 								// it as the final element.
-								if (!(AF.Core.Exists(closure.var6_filter_elements_nodename) )) return false;
+								if (!(Functions.Core.Exists(closure.var6_filter_elements_nodename) )) return false;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"),
-									AF.Core.Box(CoreTypes.NodeToString((IMFNode)AF.Core.First(closure.var6_filter_elements_nodename)))
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"),
+									Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename)))
 								);
 								pos++;
 								return true;
@@ -711,7 +711,7 @@ namespace Mapping
 								this.state = 2;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("L1", "http://www.kofax.com/2014/edixml"),
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("L1", "http://www.kofax.com/2014/edixml"),
 									new seq93_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename)
 								);
 								pos++;
@@ -721,10 +721,10 @@ namespace Mapping
 								this.state = 0;
 								// C3 appears only when var19 has at least one node, and it always
 								// comes after L1.
-								if (!(AF.Core.Exists(closure.var19_filter_elements_nodename) )) return false;
+								if (!(Functions.Core.Exists(closure.var19_filter_elements_nodename) )) return false;
 			
 								// CreateElement
-								current = AF.Core.CreateElement(AF.Core.CreateQName("C3", "http://www.kofax.com/2014/edixml"),
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C3", "http://www.kofax.com/2014/edixml"),
 									new seq94_join(closure.var19_filter_elements_nodename)
 								);
 								pos++;

@@ -1,9 +1,9 @@
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo;
-using XQ = Dalnezo.Functions.Core;
-using IMF = Dalnezo.Mapforce.IMFNode;
-using AC = Dalnezo.CoreTypes;
+using Core = Dalnezo.Functions.Core;
+using IMFNode = Dalnezo.Mapforce.IMFNode;
+using CoreTypes = Dalnezo.CoreTypes;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -23,32 +23,32 @@ namespace Mapping
 					while (state != 0) switch (state) {
 						// Only the first node of each source sequence is used. Any further matches
 						// are ignored, so each field appears at most once in the output.
-						case 1: state = 4; if (!(XQ.Exists(closure.var1_filter_elements_nodename))) { state=4; goto case 4; }
-							current = XQ.CreateElement(XQ.CreateQName("F215", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var1_filter_elements_nodename))))));
+						case 1: state = 4; if (!(Core.Exists(closure.var1_filter_elements_nodename))) { state=4; goto case 4; }
+							current = Core.CreateElement(Core.CreateQName("F215", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var1_filter_elements_nodename))))));
 							pos++; return true;
-						case 4: state = 7; if (!(XQ.Exists(closure.var2_filter_elements_nodename))) { state=7; goto case 7; }
-							current = XQ.CreateElement(XQ.CreateQName("F983", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var2_filter_elements_nodename))))));
+						case 4: state = 7; if (!(Core.Exists(closure.var2_filter_elements_nodename))) { state=7; goto case 7; }
+							current = Core.CreateElement(Core.CreateQName("F983", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
-						case 7: state = 10; if (!(XQ.Exists(closure.var3_filter_elements_nodename))) { state=10; goto case 10; }
-							current = XQ.CreateElement(XQ.CreateQName("F218", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var3_filter_elements_nodename))))));
+						case 7: state = 10; if (!(Core.Exists(closure.var3_filter_elements_nodename))) { state=10; goto case 10; }
+							current = Core.CreateElement(Core.CreateQName("F218", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var3_filter_elements_nodename))))));
 							pos++; return true;
-						case 10: state = 13; if (!(XQ.Exists(closure.var4_filter_elements_nodename))) { state=13; goto case 13; }
-							current = XQ.CreateElement(XQ.CreateQName("F222", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var4_filter_elements_nodename))))));
+						case 10: state = 13; if (!(Core.Exists(closure.var4_filter_elements_nodename))) { state=13; goto case 13; }
+							current = Core.CreateElement(Core.CreateQName("F222", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var4_filter_elements_nodename))))));
 							pos++; return true;
-						case 13: state = 16; if (!(XQ.Exists(closure.var5_filter_elements_nodename))) { state=16; goto case 16; }
-							current = XQ.CreateElement(XQ.CreateQName("F759", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var5_filter_elements_nodename))))));
+						case 13: state = 16; if (!(Core.Exists(closure.var5_filter_elements_nodename))) { state=16; goto case 16; }
+							current = Core.CreateElement(Core.CreateQName("F759", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var5_filter_elements_nodename))))));
 							pos++; return true;
-						case 16: state = 19; if (!(XQ.Exists(closure.var6_filter_elements_nodename))) { state=19; goto case 19; }
-							current = XQ.CreateElement(XQ.CreateQName("F355", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var6_filter_elements_nodename))))));
+						case 16: state = 19; if (!(Core.Exists(closure.var6_filter_elements_nodename))) { state=19; goto case 19; }
+							current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var6_filter_elements_nodename))))));
 							pos++; return true;
 						// This is the last field, so an absent F408 ends the sequence with false
 						// instead of falling through to another case.
-						case 19: state = 0; if (!(XQ.Exists(closure.var7_filter_elements_nodename))) { state=0; return false;}
+						case 19: state = 0; if (!(Core.Exists(closure.var7_filter_elements_nodename))) { state=0; return false;}
 							// F408 is parsed as a decimal and written back as a string, which
 							// normalises its text form rather than copying it verbatim. Input that
 							// does not parse as a decimal fails here, after the earlier fields
 							// have already been yielded.
-							current = XQ.CreateElement(XQ.CreateQName("F408", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.DecimalToString(AC.ParseDecimal(AC.NodeToString(((IMF) (XQ.First(closure.var7_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F408", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var7_filter_elements_nodename))))))));
 							pos++; return true;
 						}
 					return false;}
@@ -81,14 +81,14 @@ namespace Mapping
 				/// </summary>
 				public bool MoveNext() {
 					while (state != 0) switch (state) {
-						case 1: state = 4; if (!(XQ.Exists(closure.var1_filter_elements_nodename))) { state=4; goto case 4; }
-							current = XQ.CreateElement(XQ.CreateQName("F224", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var1_filter_elements_nodename))))));
+						case 1: state = 4; if (!(Core.Exists(closure.var1_filter_elements_nodename))) { state=4; goto case 4; }
+							current = Core.CreateElement(Core.CreateQName("F224", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var1_filter_elements_nodename))))));
 							pos++; return true;
-						case 4: state = 7; if (!(XQ.Exists(closure.var2_filter_elements_nodename))) { state=7; goto case 7; }
-							current = XQ.CreateElement(XQ.CreateQName("F984", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var2_filter_elements_nodename))))));
+						case 4: state = 7; if (!(Core.Exists(closure.var2_filter_elements_nodename))) { state=7; goto case 7; }
+							current = Core.CreateElement(Core.CreateQName("F984", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
-						case 7: state = 0; if (!(XQ.Exists(closure.var3_filter_elements_nodename))) { state=0; return false;}
-							current = XQ.CreateElement(XQ.CreateQName("F985", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var3_filter_elements_nodename))))));
+						case 7: state = 0; if (!(Core.Exists(closure.var3_filter_elements_nodename))) { state=0; return false;}
+							current = Core.CreateElement(Core.CreateQName("F985", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var3_filter_elements_nodename))))));
 							pos++; return true;
 						}
 					return false;}
@@ -98,12 +98,12 @@ namespace Mapping
 		
 		/// <summary>
 		/// This emits F808 once, then one F809 for every F809 child of the current node, then an
-		/// optional F1023. F808 is written without an existence check, so XQ.First receives
+		/// optional F1023. F808 is written without an existence check, so Core.First receives
 		/// whatever FilterElements returns when no F808 child is present.
 		/// </summary>
 		private class seq111_join : IEnumerable {
-			IMF var1_current; System.Collections.IEnumerable var3_filter_elements_nodename; 
-			public seq111_join(IMF var1_current,System.Collections.IEnumerable var3_filter_elements_nodename) {
+			IMFNode var1_current; System.Collections.IEnumerable var3_filter_elements_nodename; 
+			public seq111_join(IMFNode var1_current,System.Collections.IEnumerable var3_filter_elements_nodename) {
 				this.var1_current = var1_current;
 				this.var3_filter_elements_nodename = var3_filter_elements_nodename;
 			}
@@ -116,25 +116,25 @@ namespace Mapping
 				public object Current { get { return current; } }	
 				public bool MoveNext() {
 					while (state != 0) switch (state) {
-						case 1: state = 2; current = XQ.CreateElement(XQ.CreateQName("F808", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(XQ.FilterElements("F808", closure.var1_current)))))));
+						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("F808", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(Core.FilterElements("F808", closure.var1_current)))))));
 							pos++; return true;
 						// The child enumerator is kept in a field so that later MoveNext calls can
 						// resume the repeated F809 loop.
-						case 2: state = 3; var2_filter_elements_nodename =  XQ.FilterElements("F809", closure.var1_current).GetEnumerator();
+						case 2: state = 3; var2_filter_elements_nodename =  Core.FilterElements("F809", closure.var1_current).GetEnumerator();
 							 goto case 3;
 						// State stays 3 while F809 children remain, so each call yields the next
 						// child. The loop leaves for case 4 only after the enumerator is drained,
 						// which also covers zero children.
 						case 3: state = 3; if (var2_filter_elements_nodename.MoveNext()) {
-							current = XQ.CreateElement(XQ.CreateQName("F809", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) var2_filter_elements_nodename.Current))));
+							current = Core.CreateElement(Core.CreateQName("F809", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) var2_filter_elements_nodename.Current))));
 							pos++; return true;}
 							 else goto case 4;
 						// The child enumerator is released as soon as the loop ends so it is not
 						// held until Dispose. Nulling the field keeps the later call in Dispose
 						// from releasing it a second time.
 						case 4: state = 0;  MFEnumerator.Dispose(var2_filter_elements_nodename); var2_filter_elements_nodename = null;
-							if (!(XQ.Exists(closure.var3_filter_elements_nodename))) { state=0; return false;}
-							current = XQ.CreateElement(XQ.CreateQName("F1023", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var3_filter_elements_nodename))))));
+							if (!(Core.Exists(closure.var3_filter_elements_nodename))) { state=0; return false;}
+							current = Core.CreateElement(Core.CreateQName("F1023", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var3_filter_elements_nodename))))));
 							pos++; return true;
 						}
 					return false;}
@@ -167,11 +167,11 @@ namespace Mapping
 				public object Current { get { return current; } }	
 				public bool MoveNext() {
 					while (state != 0) switch (state) {
-						case 1: state = 4; if (!(XQ.Exists(closure.var1_filter_elements_nodename))) { state=4; goto case 4; }
-							current = XQ.CreateElement(XQ.CreateQName("F806", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var1_filter_elements_nodename))))));
+						case 1: state = 4; if (!(Core.Exists(closure.var1_filter_elements_nodename))) { state=4; goto case 4; }
+							current = Core.CreateElement(Core.CreateQName("F806", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var1_filter_elements_nodename))))));
 							pos++; return true;
-						case 4: state = 0; if (!(XQ.Exists(closure.var2_filter_elements_nodename))) { state=0; return false;}
-							current = XQ.CreateElement(XQ.CreateQName("F807", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var2_filter_elements_nodename))))));
+						case 4: state = 0; if (!(Core.Exists(closure.var2_filter_elements_nodename))) { state=0; return false;}
+							current = Core.CreateElement(Core.CreateQName("F807", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
 						}
 					return false;}
@@ -202,51 +202,51 @@ namespace Mapping
 						// When a field is absent, the case only sets the next state and breaks.
 						// The outer while loop then re-enters the switch at that state, which has
 						// the same effect as the goto used in the other enumerators.
-						case 1: state = 4; if (!(XQ.Exists(XQ.FilterElements("F238", (IMF) (XQ.First(closure.var1_filter_elements_nodename)))))) { state=4; }
+						case 1: state = 4; if (!(Core.Exists(Core.FilterElements("F238", (IMFNode) (Core.First(closure.var1_filter_elements_nodename)))))) { state=4; }
 							else {
-							current = XQ.CreateElement(XQ.CreateQName("F238", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(XQ.FilterElements("F238", (IMF) (XQ.First(closure.var1_filter_elements_nodename)))))))));
+							current = Core.CreateElement(Core.CreateQName("F238", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(Core.FilterElements("F238", (IMFNode) (Core.First(closure.var1_filter_elements_nodename)))))))));
 							pos++; return true;}
 						break;
-						case 4: state = 7; if (!(XQ.Exists(XQ.FilterElements("F364", (IMF) (XQ.First(closure.var1_filter_elements_nodename)))))) { state=7; }
+						case 4: state = 7; if (!(Core.Exists(Core.FilterElements("F364", (IMFNode) (Core.First(closure.var1_filter_elements_nodename)))))) { state=7; }
 							else {
-							current = XQ.CreateElement(XQ.CreateQName("F364", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(XQ.FilterElements("F364", (IMF) (XQ.First(closure.var1_filter_elements_nodename)))))))));
+							current = Core.CreateElement(Core.CreateQName("F364", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(Core.FilterElements("F364", (IMFNode) (Core.First(closure.var1_filter_elements_nodename)))))))));
 							pos++; return true;}
 						break;
-						case 7: state = 10; if (!(XQ.Exists(XQ.FilterElements("F254", (IMF) (XQ.First(closure.var1_filter_elements_nodename)))))) { state=10; }
+						case 7: state = 10; if (!(Core.Exists(Core.FilterElements("F254", (IMFNode) (Core.First(closure.var1_filter_elements_nodename)))))) { state=10; }
 							else {
-							current = XQ.CreateElement(XQ.CreateQName("F254", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(XQ.FilterElements("F254", (IMF) (XQ.First(closure.var1_filter_elements_nodename)))))))));
+							current = Core.CreateElement(Core.CreateQName("F254", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(Core.FilterElements("F254", (IMFNode) (Core.First(closure.var1_filter_elements_nodename)))))))));
 							pos++; return true;}
 						break;
 						// Every F230 child is copied in document order. Unlike the single-valued
 						// fields, this one is not limited to the first match.
-						case 10: state = 11; var2_filter_elements_nodename =  XQ.FilterElements("F230", (IMF) (XQ.First(closure.var1_filter_elements_nodename))).GetEnumerator();
+						case 10: state = 11; var2_filter_elements_nodename =  Core.FilterElements("F230", (IMFNode) (Core.First(closure.var1_filter_elements_nodename))).GetEnumerator();
 							 goto case 11;
 						case 11: state = 11; if (var2_filter_elements_nodename.MoveNext()) {
-							current = XQ.CreateElement(XQ.CreateQName("F230", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) var2_filter_elements_nodename.Current))));
+							current = Core.CreateElement(Core.CreateQName("F230", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) var2_filter_elements_nodename.Current))));
 							pos++; return true;}
 							 else goto case 12;
 						// The F230 enumerator is disposed before F271 is checked, so no child
 						// enumerator stays open through the remaining fields.
 						case 12: state = 16;  MFEnumerator.Dispose(var2_filter_elements_nodename); var2_filter_elements_nodename = null;
-							if (!(XQ.Exists(XQ.FilterElements("F271", (IMF) (XQ.First(closure.var1_filter_elements_nodename)))))) { state=16; }
+							if (!(Core.Exists(Core.FilterElements("F271", (IMFNode) (Core.First(closure.var1_filter_elements_nodename)))))) { state=16; }
 							else {
-							current = XQ.CreateElement(XQ.CreateQName("F271", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(XQ.FilterElements("F271", (IMF) (XQ.First(closure.var1_filter_elements_nodename)))))))));
+							current = Core.CreateElement(Core.CreateQName("F271", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(Core.FilterElements("F271", (IMFNode) (Core.First(closure.var1_filter_elements_nodename)))))))));
 							pos++; return true;}
 						break;
-						case 16: state = 19; if (!(XQ.Exists(XQ.FilterElements("F267", (IMF) (XQ.First(closure.var1_filter_elements_nodename)))))) { state=19; }
+						case 16: state = 19; if (!(Core.Exists(Core.FilterElements("F267", (IMFNode) (Core.First(closure.var1_filter_elements_nodename)))))) { state=19; }
 							else {
 							// F267 is normalised through decimal parsing in the same way as F408.
 							// A non-numeric value fails at this point.
-							current = XQ.CreateElement(XQ.CreateQName("F267", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.DecimalToString(AC.ParseDecimal(AC.NodeToString(((IMF) (XQ.First(XQ.FilterElements("F267", (IMF) (XQ.First(closure.var1_filter_elements_nodename)))))))))));
+							current = Core.CreateElement(Core.CreateQName("F267", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) (Core.First(Core.FilterElements("F267", (IMFNode) (Core.First(closure.var1_filter_elements_nodename)))))))))));
 							pos++; return true;}
 						break;
-						case 19: state = 22; if (!(XQ.Exists(XQ.FilterElements("F805", (IMF) (XQ.First(closure.var1_filter_elements_nodename)))))) { state=22; }
+						case 19: state = 22; if (!(Core.Exists(Core.FilterElements("F805", (IMFNode) (Core.First(closure.var1_filter_elements_nodename)))))) { state=22; }
 							else {
-							current = XQ.CreateElement(XQ.CreateQName("F805", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(XQ.FilterElements("F805", (IMF) (XQ.First(closure.var1_filter_elements_nodename)))))))));
+							current = Core.CreateElement(Core.CreateQName("F805", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(Core.FilterElements("F805", (IMFNode) (Core.First(closure.var1_filter_elements_nodename)))))))));
 							pos++; return true;}
 						break;
-						case 22: state = 0; if (!(XQ.Exists(XQ.FilterElements("F986", (IMF) (XQ.First(closure.var1_filter_elements_nodename)))))) { state=0; return false;}
-							current = XQ.CreateElement(XQ.CreateQName("F986", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(XQ.FilterElements("F986", (IMF) (XQ.First(closure.var1_filter_elements_nodename)))))))));
+						case 22: state = 0; if (!(Core.Exists(Core.FilterElements("F986", (IMFNode) (Core.First(closure.var1_filter_elements_nodename)))))) { state=0; return false;}
+							current = Core.CreateElement(Core.CreateQName("F986", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(Core.FilterElements("F986", (IMFNode) (Core.First(closure.var1_filter_elements_nodename)))))))));
 							pos++; return true;
 						}
 					return false;}
@@ -279,14 +279,14 @@ namespace Mapping
 				public object Current { get { return current; } }	
 				public bool MoveNext() {
 					while (state != 0) switch (state) {
-						case 1: state = 4; if (!(XQ.Exists(closure.var1_filter_elements_nodename))) { state=4; goto case 4; }
-							current = XQ.CreateElement(XQ.CreateQName("F215", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var1_filter_elements_nodename))))));
+						case 1: state = 4; if (!(Core.Exists(closure.var1_filter_elements_nodename))) { state=4; goto case 4; }
+							current = Core.CreateElement(Core.CreateQName("F215", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var1_filter_elements_nodename))))));
 							pos++; return true;
-						case 4: state = 7; if (!(XQ.Exists(closure.var2_filter_elements_nodename))) { state=7; goto case 7; }
-							current = XQ.CreateElement(XQ.CreateQName("F218", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var2_filter_elements_nodename))))));
+						case 4: state = 7; if (!(Core.Exists(closure.var2_filter_elements_nodename))) { state=7; goto case 7; }
+							current = Core.CreateElement(Core.CreateQName("F218", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
-						case 7: state = 0; if (!(XQ.Exists(closure.var3_filter_elements_nodename))) { state=0; return false;}
-							current = XQ.CreateElement(XQ.CreateQName("F222", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var3_filter_elements_nodename))))));
+						case 7: state = 0; if (!(Core.Exists(closure.var3_filter_elements_nodename))) { state=0; return false;}
+							current = Core.CreateElement(Core.CreateQName("F222", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var3_filter_elements_nodename))))));
 							pos++; return true;
 						}
 					return false;}
@@ -299,8 +299,8 @@ namespace Mapping
 				/// current node.
 				/// </summary>
 				private class seq115_seq_ : IEnumerable {
-			IMF var1_current; 
-			public seq115_seq_(IMF var1_current) {
+			IMFNode var1_current; 
+			public seq115_seq_(IMFNode var1_current) {
 				this.var1_current = var1_current;
 			}
 			public IEnumerator GetEnumerator() { return new Enumerator(this); }	
@@ -312,9 +312,9 @@ namespace Mapping
 				public object Current { get { return current; } }	
 				public bool MoveNext() {
 					while (state != 0) switch (state) {
-						case 1: state = 2; current = XQ.CreateElement(XQ.CreateQName("F128", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(XQ.FilterElements("F128", closure.var1_current)))))));
+						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(Core.FilterElements("F128", closure.var1_current)))))));
 							pos++; return true;
-						case 2: state = 0; current = XQ.CreateElement(XQ.CreateQName("F127", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(XQ.FilterElements("F127", closure.var1_current)))))));
+						case 2: state = 0; current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(Core.FilterElements("F127", closure.var1_current)))))));
 							pos++; return true;
 						}
 					return false;}
@@ -328,8 +328,8 @@ namespace Mapping
 		/// fixes their order in the output.
 		/// </summary>
 		private class seq116_join : IEnumerable {
-			IMF var1_current; System.Collections.IEnumerable var2_filter_elements_nodename; System.Collections.IEnumerable var3_filter_elements_nodename; System.Collections.IEnumerable var4_filter_elements_nodename; System.Collections.IEnumerable var5_filter_elements_nodename; System.Collections.IEnumerable var6_filter_elements_nodename; 
-			public seq116_join(IMF var1_current,System.Collections.IEnumerable var2_filter_elements_nodename,System.Collections.IEnumerable var3_filter_elements_nodename,System.Collections.IEnumerable var4_filter_elements_nodename,System.Collections.IEnumerable var5_filter_elements_nodename,System.Collections.IEnumerable var6_filter_elements_nodename) {
+			IMFNode var1_current; System.Collections.IEnumerable var2_filter_elements_nodename; System.Collections.IEnumerable var3_filter_elements_nodename; System.Collections.IEnumerable var4_filter_elements_nodename; System.Collections.IEnumerable var5_filter_elements_nodename; System.Collections.IEnumerable var6_filter_elements_nodename; 
+			public seq116_join(IMFNode var1_current,System.Collections.IEnumerable var2_filter_elements_nodename,System.Collections.IEnumerable var3_filter_elements_nodename,System.Collections.IEnumerable var4_filter_elements_nodename,System.Collections.IEnumerable var5_filter_elements_nodename,System.Collections.IEnumerable var6_filter_elements_nodename) {
 				this.var1_current = var1_current;
 				this.var2_filter_elements_nodename = var2_filter_elements_nodename;
 				this.var3_filter_elements_nodename = var3_filter_elements_nodename;
@@ -346,24 +346,24 @@ namespace Mapping
 				public object Current { get { return current; } }	
 				public bool MoveNext() {
 					while (state != 0) switch (state) {
-						case 1: state = 2; current = XQ.CreateElement(XQ.CreateQName("F366", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(XQ.FilterElements("F366", closure.var1_current)))))));
+						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(Core.FilterElements("F366", closure.var1_current)))))));
 							pos++; return true;
-						case 2: state = 5; if (!(XQ.Exists(closure.var2_filter_elements_nodename))) { state=5; goto case 5; }
-							current = XQ.CreateElement(XQ.CreateQName("F93", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var2_filter_elements_nodename))))));
+						case 2: state = 5; if (!(Core.Exists(closure.var2_filter_elements_nodename))) { state=5; goto case 5; }
+							current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var2_filter_elements_nodename))))));
 							pos++; return true;
-						case 5: state = 8; if (!(XQ.Exists(closure.var3_filter_elements_nodename))) { state=8; goto case 8; }
-							current = XQ.CreateElement(XQ.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var3_filter_elements_nodename))))));
+						case 5: state = 8; if (!(Core.Exists(closure.var3_filter_elements_nodename))) { state=8; goto case 8; }
+							current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var3_filter_elements_nodename))))));
 							pos++; return true;
-						case 8: state = 11; if (!(XQ.Exists(closure.var4_filter_elements_nodename))) { state=11; goto case 11; }
-							current = XQ.CreateElement(XQ.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var4_filter_elements_nodename))))));
+						case 8: state = 11; if (!(Core.Exists(closure.var4_filter_elements_nodename))) { state=11; goto case 11; }
+							current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var4_filter_elements_nodename))))));
 							pos++; return true;
-						case 11: state = 14; if (!(XQ.Exists(closure.var5_filter_elements_nodename))) { state=14; goto case 14; }
-							current = XQ.CreateElement(XQ.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var5_filter_elements_nodename))))));
+						case 11: state = 14; if (!(Core.Exists(closure.var5_filter_elements_nodename))) { state=14; goto case 14; }
+							current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var5_filter_elements_nodename))))));
 							pos++; return true;
 						// Because F364_2 is the last field, its absence ends the sequence, while
 						// its presence yields one more element before state 0 stops the next call.
-						case 14: state = 0; if (!(XQ.Exists(closure.var6_filter_elements_nodename))) { state=0; return false;}
-							current = XQ.CreateElement(XQ.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), XQ.Box(AC.NodeToString(((IMF) (XQ.First(closure.var6_filter_elements_nodename))))));
+						case 14: state = 0; if (!(Core.Exists(closure.var6_filter_elements_nodename))) { state=0; return false;}
+							current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) (Core.First(closure.var6_filter_elements_nodename))))));
 							pos++; return true;
 						}
 					return false;}

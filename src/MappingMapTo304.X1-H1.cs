@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Dalnezo.Xml;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using RT = Dalnezo.Types;
+using Types = Dalnezo.Types;
 using CoreTypes = Dalnezo.CoreTypes;
 using Dalnezo;
 

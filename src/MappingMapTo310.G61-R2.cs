@@ -4,7 +4,7 @@ namespace Mapping
 	using Dalnezo.Types;
 	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
-	using m = Dalnezo.Functions.Core;
+	using Core = Dalnezo.Functions.Core;
 
 	using System;
 	using System.Collections;
@@ -35,7 +35,7 @@ namespace Mapping
 							// F366 and F93 are written without an existence test. Each call reads
 							// them straight from the current node rather than from a sequence
 							// filtered in advance.
-							current = m.CreateElement(m.CreateQName("F366","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(m.FilterElements("F366",closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F366","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366",closure.var1_current)))));
 							pos++;
 							return true;
 						}
@@ -43,7 +43,7 @@ namespace Mapping
 						case 2:
 						{
 							state = 3;
-							current = m.CreateElement(m.CreateQName("F93","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(m.FilterElements("F93",closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F93","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93",closure.var1_current)))));
 							pos++;
 							return true;
 						}
@@ -55,13 +55,13 @@ namespace Mapping
 							// state 6 in this same call, and the caller never sees an empty slot.
 							state = 6;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var2_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var2_filter_elements_nodename)))
 							{
 								state = 6;
 								goto case 6;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F365","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F365","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -70,13 +70,13 @@ namespace Mapping
 						{
 							state = 9;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var3_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var3_filter_elements_nodename)))
 							{
 								state = 9;
 								goto case 9;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F364","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F364","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -89,13 +89,13 @@ namespace Mapping
 							// F364, F443, and Position ends at 4.
 							state = 0;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var4_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var4_filter_elements_nodename)))
 							{
 								state = 0;
 								return false;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F443","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F443","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -214,7 +214,7 @@ namespace Mapping
 							state = 2;
 							// The children of R4 are not built here. seq26_join is passed as the
 							// content and produces them from the sequences this object was given.
-							current = m.CreateElement(m.CreateQName("R4","http://www.kofax.com/2014/edixml"),new MappingMapTo310.seq26_join( closure.var1_first,  closure.var2_filter_elements_nodename,  closure.var3_filter_elements_nodename,  closure.var4_filter_elements_nodename,  closure.var5_filter_elements_nodename,  closure.var6_filter_elements_nodename,  closure.var7_filter_elements_nodename,  closure.var8_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("R4","http://www.kofax.com/2014/edixml"),new MappingMapTo310.seq26_join( closure.var1_first,  closure.var2_filter_elements_nodename,  closure.var3_filter_elements_nodename,  closure.var4_filter_elements_nodename,  closure.var5_filter_elements_nodename,  closure.var6_filter_elements_nodename,  closure.var7_filter_elements_nodename,  closure.var8_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -226,7 +226,7 @@ namespace Mapping
 							// then falls into state 3 to fetch the first item in the same call.
 							state = 3;
 							// --- begin iterator-construct ---
-							var10_filter_elements_nodename = m.FilterElements("DTM",closure.var9_current).GetEnumerator();
+							var10_filter_elements_nodename = Core.FilterElements("DTM",closure.var9_current).GetEnumerator();
 							// --- end iterator-construct ---
 							goto case 3;
 						}
@@ -242,18 +242,18 @@ namespace Mapping
 								goto case 4;
 							}
 							// --- end iterator-next ---
-							var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(m.FilterElements("F624",(IMFNode)var10_filter_elements_nodename.Current));
-							var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(m.FilterElements("F337",(IMFNode)var10_filter_elements_nodename.Current));
-							var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(m.FilterElements("F623",(IMFNode)var10_filter_elements_nodename.Current));
-							var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(m.FilterElements("F373",(IMFNode)var10_filter_elements_nodename.Current));
-							var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(m.FilterElements("F1250",(IMFNode)var10_filter_elements_nodename.Current));
-							var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(m.FilterElements("F1251",(IMFNode)var10_filter_elements_nodename.Current));
+							var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F624",(IMFNode)var10_filter_elements_nodename.Current));
+							var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F337",(IMFNode)var10_filter_elements_nodename.Current));
+							var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F623",(IMFNode)var10_filter_elements_nodename.Current));
+							var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F373",(IMFNode)var10_filter_elements_nodename.Current));
+							var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1250",(IMFNode)var10_filter_elements_nodename.Current));
+							var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1251",(IMFNode)var10_filter_elements_nodename.Current));
 							// The arguments are positional, and seq27_join emits them in parameter
 							// order. The order here (F373, F337, F623, F624, F1250, F1251) decides
 							// the output order, not the order in which the caches were built
 							// above. Swapping two arguments would also swap the date, time and
 							// decimal parsing onto the wrong fields.
-							current = m.CreateElement(m.CreateQName("DTM","http://www.kofax.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("DTM","http://www.kofax.com/2014/edixml"),
 							new MappingMapTo310.seq27_join( (IMFNode)var10_filter_elements_nodename.Current,  var14_filter_elements_nodename,  var12_filter_elements_nodename,  var13_filter_elements_nodename,  var11_filter_elements_nodename,  var15_filter_elements_nodename,  var16_filter_elements_nodename));
 							pos++;
 							return true;
@@ -359,7 +359,7 @@ namespace Mapping
 						{
 							state = 2;
 							// F115 is read from var1_first on every pass and is never skipped.
-							current = m.CreateElement(m.CreateQName("F115","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(m.FilterElements("F115",closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F115","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F115",closure.var1_first)))));
 							pos++;
 							return true;
 
@@ -371,13 +371,13 @@ namespace Mapping
 							// the skip target always equals the state set here.
 							state = 5;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var2_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var2_filter_elements_nodename)))
 							{
 								state = 5;
 								goto case 5;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F309","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F309","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -387,13 +387,13 @@ namespace Mapping
 						{
 							state = 8;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var3_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var3_filter_elements_nodename)))
 							{
 								state = 8;
 								goto case 8;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F310","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F310","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -403,13 +403,13 @@ namespace Mapping
 						{
 							state = 11;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var4_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var4_filter_elements_nodename)))
 							{
 								state = 11;
 								goto case 11;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F114","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F114","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -419,13 +419,13 @@ namespace Mapping
 						{
 							state = 14;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var5_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var5_filter_elements_nodename)))
 							{
 								state = 14;
 								goto case 14;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F26","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F26","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -435,13 +435,13 @@ namespace Mapping
 						{
 							state = 17;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var6_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var6_filter_elements_nodename)))
 							{
 								state = 17;
 								goto case 17;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F174","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F174","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -451,13 +451,13 @@ namespace Mapping
 						{
 							state = 20;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var7_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var7_filter_elements_nodename)))
 							{
 								state = 20;
 								goto case 20;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F113","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F113","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -469,13 +469,13 @@ namespace Mapping
 							// state 0 then makes every later call return false.
 							state = 0;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var8_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var8_filter_elements_nodename)))
 							{
 								state = 0;
 								return false;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F156","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F156","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -564,7 +564,7 @@ namespace Mapping
 							state = 2;
 							// F374 is filtered from the DTM node itself, not from a cached
 							// sequence, and has no existence test.
-							current = m.CreateElement(m.CreateQName("F374","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(m.FilterElements("F374",closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F374","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374",closure.var1_current)))));
 							pos++;
 							return true;
 
@@ -577,13 +577,13 @@ namespace Mapping
 							// text. Source text that does not parse as a date fails here.
 							state = 5;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var2_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var2_filter_elements_nodename)))
 							{
 								state = 5;
 								goto case 5;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F373","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F373","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -595,13 +595,13 @@ namespace Mapping
 							// TimeToString.
 							state = 8;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var3_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var3_filter_elements_nodename)))
 							{
 								state = 8;
 								goto case 8;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F337","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var3_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F337","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -611,13 +611,13 @@ namespace Mapping
 						{
 							state = 11;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var4_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var4_filter_elements_nodename)))
 							{
 								state = 11;
 								goto case 11;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F623","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F623","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -630,13 +630,13 @@ namespace Mapping
 							// than the source characters.
 							state = 14;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var5_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var5_filter_elements_nodename)))
 							{
 								state = 14;
 								goto case 14;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F624","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var5_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F624","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -646,13 +646,13 @@ namespace Mapping
 						{
 							state = 17;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var6_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var6_filter_elements_nodename)))
 							{
 								state = 17;
 								goto case 17;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F1250","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1250","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -664,13 +664,13 @@ namespace Mapping
 							// and the DTM element ends after the last field that was present.
 							state = 0;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var7_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var7_filter_elements_nodename)))
 							{
 								state = 0;
 								return false;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F1251","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1251","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -765,7 +765,7 @@ namespace Mapping
 							state = 2;
 							// F133 and F1431 are both filtered from var1_current on each read and
 							// are emitted before any optional field.
-							current = m.CreateElement(m.CreateQName("F133","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(m.FilterElements("F133",closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F133","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F133",closure.var1_current)))));
 							pos++;
 							return true;
 
@@ -774,7 +774,7 @@ namespace Mapping
 						case 2:
 						{
 							state = 3;
-							current = m.CreateElement(m.CreateQName("F1431","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(m.FilterElements("F1431",closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F1431","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1431",closure.var1_current)))));
 							pos++;
 							return true;
 
@@ -784,13 +784,13 @@ namespace Mapping
 						{
 							state = 6;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var2_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var2_filter_elements_nodename)))
 							{
 								state = 6;
 								goto case 6;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F91","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F91","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -802,13 +802,13 @@ namespace Mapping
 						{
 							state = 9;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var3_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var3_filter_elements_nodename)))
 							{
 								state = 9;
 								goto case 9;
 							}
 							// --- end condition ---
-							current = m.CreateElement(closure.var4_create_qname,m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(closure.var4_create_qname,Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -818,13 +818,13 @@ namespace Mapping
 						{
 							state = 12;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var5_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var5_filter_elements_nodename)))
 							{
 								state = 12;
 								goto case 12;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F309","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F309","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -834,13 +834,13 @@ namespace Mapping
 						{
 							state = 15;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var6_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var6_filter_elements_nodename)))
 							{
 								state = 15;
 								goto case 15;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F310","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F310","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -850,13 +850,13 @@ namespace Mapping
 						{
 							state = 18;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var7_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var7_filter_elements_nodename)))
 							{
 								state = 18;
 								goto case 18;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F56","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F56","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -866,13 +866,13 @@ namespace Mapping
 						{
 							state = 21;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var8_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var8_filter_elements_nodename)))
 							{
 								state = 21;
 								goto case 21;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F1","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -882,13 +882,13 @@ namespace Mapping
 						{
 							state = 24;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var9_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var9_filter_elements_nodename)))
 							{
 								state = 24;
 								goto case 24;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F742","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var9_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F742","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -898,13 +898,13 @@ namespace Mapping
 						{
 							state = 0;
 							// --- begin condition ---
-							if (! (m.Exists(closure.var10_filter_elements_nodename)))
+							if (! (Core.Exists(closure.var10_filter_elements_nodename)))
 							{
 								state = 0;
 								return false;
 							}
 							// --- end condition ---
-							current = m.CreateElement(m.CreateQName("F98","http://www.kofax.com/2014/edixml"),m.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)m.First(closure.var10_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F98","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 						}

@@ -4,7 +4,7 @@ using System.Web;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using SpyFunctions = Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {

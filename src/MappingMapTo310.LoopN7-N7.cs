@@ -5,7 +5,7 @@ using System.Linq;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
-using m0_ns0 = global::Dalnezo.Types;
+using Types = global::Dalnezo.Types;
 
 
 

@@ -4,7 +4,7 @@ using System.Xml.XPath;
 using Dalnezo.Mapforce;
 using Dalnezo;
 using Dalnezo.Types;
-using RTFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -114,7 +114,7 @@ namespace Mapping
 							state = 2; 
 							// No Exists check here, so this element is emitted on every
 							// enumeration whether or not the source holds F143.
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F143", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F143", closure.var1_first)))));
+							current = Core.CreateElement( Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F143", closure.var1_first)))));
 							pos++; 
 							return true; 
 						case 2:
@@ -122,7 +122,7 @@ namespace Mapping
 							// The output element name comes from var2_create_qname, not from the
 							// source field name F329. Renaming the source field does not rename
 							// the output element.
-							current = RTFunctions.CreateElement( closure.var2_create_qname, RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F329", closure.var1_first)))));
+							current = Core.CreateElement( closure.var2_create_qname, Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F329", closure.var1_first)))));
 							pos++; 
 							return true; 
 						}
@@ -210,91 +210,91 @@ namespace Mapping
 							// The state must be set before the Exists check. Otherwise `continue`
 							// would re-enter this same case forever.
 							state = 4; 
-							if (!RTFunctions.Exists(closure.var1_filter_elements_nodename))
+							if (!Core.Exists(closure.var1_filter_elements_nodename))
 								continue;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F147", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement( Core.CreateQName("F147", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))));
 							pos++; 
 							return true; 
 						case 4:
 							state = 5; 
 							// The element name comes from the caller (var2_create_qname), while
 							// the value is always taken from F76.
-							current = RTFunctions.CreateElement( closure.var2_create_qname, RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F76", closure.var3_first)))));
+							current = Core.CreateElement( closure.var2_create_qname, Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F76", closure.var3_first)))));
 							pos++; 
 							return true; 
 						case 5:
 							state = 8; 
-							if (!RTFunctions.Exists(closure.var4_filter_elements_nodename))
+							if (!Core.Exists(closure.var4_filter_elements_nodename))
 								continue;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F145", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement( Core.CreateQName("F145", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename))));
 							pos++; 
 							return true; 
 						case 8:
 							state = 9; 
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F146", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F146", closure.var3_first)))));
+							current = Core.CreateElement( Core.CreateQName("F146", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F146", closure.var3_first)))));
 							pos++; 
 							return true; 
 						case 9:
 							state = 12; 
-							if (!RTFunctions.Exists(closure.var5_filter_elements_nodename))
+							if (!Core.Exists(closure.var5_filter_elements_nodename))
 								continue;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F188", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement( Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename))));
 							pos++; 
 							return true; 
 						case 12:
 							state = 13; 
 							// The value is parsed as a date and written back out. The output holds
 							// the runtime's normalised date form rather than the source text.
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F373_1", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F373_1", closure.var3_first)))))));
+							current = Core.CreateElement( Core.CreateQName("F373_1", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F373_1", closure.var3_first)))))));
 							pos++; 
 							return true; 
 						case 13:
 							state = 14; 
 							// The value is parsed as a decimal and re-serialised. The output holds
 							// the runtime's normalised number form rather than the source text.
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F193", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F193", closure.var3_first)))))));
+							current = Core.CreateElement( Core.CreateQName("F193", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F193", closure.var3_first)))))));
 							pos++; 
 							return true; 
 						case 14:
 							state = 17; 
-							if (!RTFunctions.Exists(closure.var6_filter_elements_nodename))
+							if (!Core.Exists(closure.var6_filter_elements_nodename))
 								continue;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F202", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement( Core.CreateQName("F202", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename))));
 							pos++; 
 							return true; 
 						case 17:
 							state = 20; 
-							if (!RTFunctions.Exists(closure.var7_filter_elements_nodename))
+							if (!Core.Exists(closure.var7_filter_elements_nodename))
 								continue;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F32", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var7_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName("F32", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var7_filter_elements_nodename))))));
 							pos++; 
 							return true; 
 						case 20:
 							state = 23; 
-							if (!RTFunctions.Exists(closure.var8_filter_elements_nodename))
+							if (!Core.Exists(closure.var8_filter_elements_nodename))
 								continue;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F374", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement( Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var8_filter_elements_nodename))));
 							pos++; 
 							return true; 
 						case 23:
 							state = 24; 
 							// The element name comes from var9_create_qname, while the value is
 							// always read from F140.
-							current = RTFunctions.CreateElement( closure.var9_create_qname, RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F140", closure.var3_first)))));
+							current = Core.CreateElement( closure.var9_create_qname, Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F140", closure.var3_first)))));
 							pos++; 
 							return true; 
 						case 24:
 							state = 27; 
-							if (!RTFunctions.Exists(closure.var10_filter_elements_nodename))
+							if (!Core.Exists(closure.var10_filter_elements_nodename))
 								continue;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var10_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var10_filter_elements_nodename))))));
 							pos++; 
 							return true; 
 						case 27:
 							state = 30; 
-							if (!RTFunctions.Exists(closure.var11_filter_elements_nodename))
+							if (!Core.Exists(closure.var11_filter_elements_nodename))
 								continue;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F375", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var11_filter_elements_nodename))));
+							current = Core.CreateElement( Core.CreateQName("F375", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var11_filter_elements_nodename))));
 							pos++; 
 							return true; 
 						case 30:
@@ -302,9 +302,9 @@ namespace Mapping
 							// absent, `return false` ends the sequence directly instead of
 							// continuing the loop.
 							state = 0; 
-							if (!RTFunctions.Exists(closure.var12_filter_elements_nodename))
+							if (!Core.Exists(closure.var12_filter_elements_nodename))
 								return false;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F335", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var12_filter_elements_nodename))));
+							current = Core.CreateElement( Core.CreateQName("F335", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var12_filter_elements_nodename))));
 							pos++; 
 							return true; 
 						}
@@ -355,16 +355,16 @@ namespace Mapping
 							state = 2; 
 							// First is re-evaluated on the closure sequence for every element.
 							// That sequence must keep returning the same first node across calls.
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F353", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F353", (Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F353", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++; 
 							return true; 
 						case 2:
 							state = 0; 
 							// The F346 filter is built twice, once for Exists and once to read the
 							// value. Both runs must see the same first node.
-							if (!RTFunctions.Exists(RTFunctions.FilterElements("F346", (Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F346", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								return false;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F346", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F346", (Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName("F346", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F346", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++; 
 							return true; 
 						}
@@ -414,20 +414,20 @@ namespace Mapping
 				        {
 				        case 1:
 							state = 4; 
-							if (!RTFunctions.Exists(closure.var1_filter_elements_nodename))
+							if (!Core.Exists(closure.var1_filter_elements_nodename))
 								continue;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F313", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement( Core.CreateQName("F313", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))));
 							pos++; 
 							return true; 
 						case 4:
 							state = 5; 
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F151", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F151", closure.var2_current)))));
+							current = Core.CreateElement( Core.CreateQName("F151", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F151", closure.var2_current)))));
 							pos++; 
 							return true; 
 						case 5:
 							state = 0; 
 							// F275 is normalised through date parsing, like the other date fields.
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F275", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F275", closure.var2_current)))))));
+							current = Core.CreateElement( Core.CreateQName("F275", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F275", closure.var2_current)))))));
 							pos++; 
 							return true; 
 						}
@@ -477,44 +477,44 @@ namespace Mapping
 							state = 4; 
 							// The existence test re-filters the same first node that the value
 							// read below uses. A node with no F315 child simply skips to F317.
-							if (!RTFunctions.Exists(RTFunctions.FilterElements("F315", (Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F315", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								continue;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F315", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F315", (Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement( Core.CreateQName("F315", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F315", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++; 
 							return true; 
 						case 4:
 							state = 5; 
 							// No Exists check, so F317 is always emitted and always passed through
 							// decimal parsing.
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F317", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F317", (Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement( Core.CreateQName("F317", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F317", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++; 
 							return true; 
 						case 5:
 							state = 8; 
-							if (!RTFunctions.Exists(RTFunctions.FilterElements("F93", (Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								continue;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F93", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F93", (Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++; 
 							return true; 
 						case 8:
 							state = 11; 
-							if (!RTFunctions.Exists(RTFunctions.FilterElements("F201", (Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F201", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								continue;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F201", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F201", (Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName("F201", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F201", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++; 
 							return true; 
 						case 11:
 							state = 14; 
-							if (!RTFunctions.Exists(RTFunctions.FilterElements("F782", (Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								continue;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F782", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F782", (Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement( Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++; 
 							return true; 
 						case 14:
 							state = 0; 
-							if (!RTFunctions.Exists(RTFunctions.FilterElements("F73", (Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F73", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								return false;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F73", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F73", (Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName("F73", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F73", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++; 
 							return true; 
 						}
@@ -576,46 +576,46 @@ namespace Mapping
 				        {
 				        case 1:
 							state = 2; 
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F128", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(RTFunctions.FilterElements("F128", closure.var1_current)))));
+							current = Core.CreateElement( Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F128", closure.var1_current)))));
 							pos++; 
 							return true; 
 						case 2:
 							state = 5; 
-							if (!RTFunctions.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								continue;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F127", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement( Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))));
 							pos++; 
 							return true; 
 						case 5:
 							state = 8; 
-							if (!RTFunctions.Exists(closure.var3_filter_elements_nodename))
+							if (!Core.Exists(closure.var3_filter_elements_nodename))
 								continue;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F369", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement( Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))));
 							pos++; 
 							return true; 
 						case 8:
 							state = 11; 
-							if (!RTFunctions.Exists(closure.var4_filter_elements_nodename))
+							if (!Core.Exists(closure.var4_filter_elements_nodename))
 								continue;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F373", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var4_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename))))));
 							pos++; 
 							return true; 
 						case 11:
 							state = 14; 
-							if (!RTFunctions.Exists(closure.var5_filter_elements_nodename))
+							if (!Core.Exists(closure.var5_filter_elements_nodename))
 								continue;
 							// The value is parsed as a time and re-serialised. The output carries
 							// the runtime's normalised time form rather than the source text.
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F337", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var5_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename))))));
 							pos++; 
 							return true; 
 						case 14:
 							// This is the final element, so a missing F623 ends the sequence with
 							// `return false`, since the state is already 0.
 							state = 0; 
-							if (!RTFunctions.Exists(closure.var6_filter_elements_nodename))
+							if (!Core.Exists(closure.var6_filter_elements_nodename))
 								return false;
-							current = RTFunctions.CreateElement( RTFunctions.CreateQName("F623", "http://www.kofax.com/2014/edixml"), RTFunctions.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) RTFunctions.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement( Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename))));
 							pos++; 
 							return true; 
 						}

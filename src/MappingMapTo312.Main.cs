@@ -9,7 +9,7 @@ using Dalnezo.Xml;
 
 using Dalnezo.Types;
 
-using core = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -99,38 +99,38 @@ namespace Mapping
 
 
 		private IEnumerable main(IMFNode var1_instance_312) {
-			yield return core.CreateElement(core.CreateQName("Envelope", "http://www.galtarix.com/2014/edixml"), seq1_join(var1_instance_312));
+			yield return Core.CreateElement(Core.CreateQName("Envelope", "http://www.galtarix.com/2014/edixml"), seq1_join(var1_instance_312));
 		}
 
 		private IEnumerable seq1_join(IMFNode var1_instance_312) {
-			yield return core.CreateAttribute(core.CreateQName("xsi:schemaLocation", "http://www.w3.org/2001/XMLSchema-instance"), core.Box("http://www.galtarix.com/2014/edixml D:/EDI/SCHEMAS1/X12.3040/312/312.xsd"));
+			yield return Core.CreateAttribute(Core.CreateQName("xsi:schemaLocation", "http://www.w3.org/2001/XMLSchema-instance"), Core.Box("http://www.galtarix.com/2014/edixml D:/EDI/SCHEMAS1/X12.3040/312/312.xsd"));
 			// Only the first Envelope node is read; each Interchange under it becomes one
 			// Interchange element, so an empty file yields an Envelope holding just the schema
 			// location attribute.
-			foreach (IMFNode var2_filter_elements_nodename in core.FilterElements("Interchange", (IMFNode)core.First(core.FilterElements("Envelope", var1_instance_312)))) {
+			foreach (IMFNode var2_filter_elements_nodename in Core.FilterElements("Interchange", (IMFNode)Core.First(Core.FilterElements("Envelope", var1_instance_312)))) {
 			// The IEA and ISA lists are cached because they are enumerated more than once, once
 			// for the existence test and again for each field read.
-			var var3_filter_elements_nodename = new core.SequenceCache(core.FilterElements("IEA", var2_filter_elements_nodename));
-			var var4_filter_elements_nodename = new core.SequenceCache(core.FilterElements("ISA", var2_filter_elements_nodename));
-			yield return core.CreateElement(core.CreateQName("Interchange", "http://www.galtarix.com/2014/edixml"), seq2_join(var4_filter_elements_nodename, var2_filter_elements_nodename, var3_filter_elements_nodename));
+			var var3_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("IEA", var2_filter_elements_nodename));
+			var var4_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("ISA", var2_filter_elements_nodename));
+			yield return Core.CreateElement(Core.CreateQName("Interchange", "http://www.galtarix.com/2014/edixml"), seq2_join(var4_filter_elements_nodename, var2_filter_elements_nodename, var3_filter_elements_nodename));
 			}
 		}
 
 		private IEnumerable seq2_join(IEnumerable var1_filter_elements_nodename, IMFNode var2_current, IEnumerable var6_filter_elements_nodename) {
 			// ISA and IEA are emitted only when present, so a missing trailer or header drops that
 			// element instead of failing; the output order is always ISA, then groups, then IEA.
-			if (core.Exists(var1_filter_elements_nodename)) {
-				yield return core.CreateElement(core.CreateQName("ISA", "http://www.galtarix.com/2014/edixml"), seq3_seq_(var1_filter_elements_nodename));
+			if (Core.Exists(var1_filter_elements_nodename)) {
+				yield return Core.CreateElement(Core.CreateQName("ISA", "http://www.galtarix.com/2014/edixml"), seq3_seq_(var1_filter_elements_nodename));
 			}
-			foreach (IMFNode var3_filter_elements_nodename in core.FilterElements("Group", var2_current)) {
-			var var4_filter_elements_nodename = new core.SequenceCache(core.FilterElements("GE", var3_filter_elements_nodename));
-			var var5_filter_elements_nodename = new core.SequenceCache(core.FilterElements("GS", var3_filter_elements_nodename));
+			foreach (IMFNode var3_filter_elements_nodename in Core.FilterElements("Group", var2_current)) {
+			var var4_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("GE", var3_filter_elements_nodename));
+			var var5_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("GS", var3_filter_elements_nodename));
 			// Each Group is built lazily by seq4_join from its own GS and GE lists, cached for the
 			// same reason as the interchange header and trailer.
-			yield return core.CreateElement(core.CreateQName("Group", "http://www.galtarix.com/2014/edixml"), new seq4_join(var5_filter_elements_nodename, var3_filter_elements_nodename, var4_filter_elements_nodename));
+			yield return Core.CreateElement(Core.CreateQName("Group", "http://www.galtarix.com/2014/edixml"), new seq4_join(var5_filter_elements_nodename, var3_filter_elements_nodename, var4_filter_elements_nodename));
 			}
-			if (core.Exists(var6_filter_elements_nodename)) {
-				yield return core.CreateElement(core.CreateQName("IEA", "http://www.galtarix.com/2014/edixml"), seq57_seq_(var6_filter_elements_nodename));
+			if (Core.Exists(var6_filter_elements_nodename)) {
+				yield return Core.CreateElement(Core.CreateQName("IEA", "http://www.galtarix.com/2014/edixml"), seq57_seq_(var6_filter_elements_nodename));
 			}
 		}
 
@@ -140,31 +140,31 @@ namespace Mapping
 		/// after FI06 as each qualifier precedes its identifier.
 		/// </summary>
 		private IEnumerable seq3_seq_(IEnumerable var1_filter_elements_nodename) {
-			yield return core.CreateElement(core.CreateQName("FI01", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI01", (IMFNode)core.First(var1_filter_elements_nodename))))));
-			yield return core.CreateElement(core.CreateQName("FI02", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI02", (IMFNode)core.First(var1_filter_elements_nodename))))));
-			yield return core.CreateElement(core.CreateQName("FI03", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI03", (IMFNode)core.First(var1_filter_elements_nodename))))));
-			yield return core.CreateElement(core.CreateQName("FI04", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI04", (IMFNode)core.First(var1_filter_elements_nodename))))));
-			yield return core.CreateElement(core.CreateQName("FI05_1", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI05_1", (IMFNode)core.First(var1_filter_elements_nodename))))));
-			yield return core.CreateElement(core.CreateQName("FI06", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI06", (IMFNode)core.First(var1_filter_elements_nodename))))));
-			yield return core.CreateElement(core.CreateQName("FI05_2", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI05_2", (IMFNode)core.First(var1_filter_elements_nodename))))));
-			yield return core.CreateElement(core.CreateQName("FI07", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI07", (IMFNode)core.First(var1_filter_elements_nodename))))));
+			yield return Core.CreateElement(Core.CreateQName("FI01", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI01", (IMFNode)Core.First(var1_filter_elements_nodename))))));
+			yield return Core.CreateElement(Core.CreateQName("FI02", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI02", (IMFNode)Core.First(var1_filter_elements_nodename))))));
+			yield return Core.CreateElement(Core.CreateQName("FI03", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI03", (IMFNode)Core.First(var1_filter_elements_nodename))))));
+			yield return Core.CreateElement(Core.CreateQName("FI04", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI04", (IMFNode)Core.First(var1_filter_elements_nodename))))));
+			yield return Core.CreateElement(Core.CreateQName("FI05_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI05_1", (IMFNode)Core.First(var1_filter_elements_nodename))))));
+			yield return Core.CreateElement(Core.CreateQName("FI06", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI06", (IMFNode)Core.First(var1_filter_elements_nodename))))));
+			yield return Core.CreateElement(Core.CreateQName("FI05_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI05_2", (IMFNode)Core.First(var1_filter_elements_nodename))))));
+			yield return Core.CreateElement(Core.CreateQName("FI07", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI07", (IMFNode)Core.First(var1_filter_elements_nodename))))));
 			// FI08 and FI09 go through date and time parsing, so a value the parser rejects fails
 			// the whole run rather than being copied as text.
-			yield return core.CreateElement(core.CreateQName("FI08", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI08", (IMFNode)core.First(var1_filter_elements_nodename))))))));
-			yield return core.CreateElement(core.CreateQName("FI09", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI09", (IMFNode)core.First(var1_filter_elements_nodename))))))));
-			yield return core.CreateElement(core.CreateQName("FI10", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI10", (IMFNode)core.First(var1_filter_elements_nodename))))));
-			yield return core.CreateElement(core.CreateQName("FI11", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI11", (IMFNode)core.First(var1_filter_elements_nodename))))));
+			yield return Core.CreateElement(Core.CreateQName("FI08", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI08", (IMFNode)Core.First(var1_filter_elements_nodename))))))));
+			yield return Core.CreateElement(Core.CreateQName("FI09", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI09", (IMFNode)Core.First(var1_filter_elements_nodename))))))));
+			yield return Core.CreateElement(Core.CreateQName("FI10", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI10", (IMFNode)Core.First(var1_filter_elements_nodename))))));
+			yield return Core.CreateElement(Core.CreateQName("FI11", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI11", (IMFNode)Core.First(var1_filter_elements_nodename))))));
 			// FI12 is parsed as a decimal and written back in canonical form, so leading zeros in
 			// the source are dropped, for example 00401 becomes 401.
-			yield return core.CreateElement(core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI12", (IMFNode)core.First(var1_filter_elements_nodename))))))));
-			yield return core.CreateElement(core.CreateQName("FI13", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI13", (IMFNode)core.First(var1_filter_elements_nodename))))));
-			yield return core.CreateElement(core.CreateQName("FI14", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI14", (IMFNode)core.First(var1_filter_elements_nodename))))));
-			yield return core.CreateElement(core.CreateQName("FI15", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI15", (IMFNode)core.First(var1_filter_elements_nodename))))));
+			yield return Core.CreateElement(Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI12", (IMFNode)Core.First(var1_filter_elements_nodename))))))));
+			yield return Core.CreateElement(Core.CreateQName("FI13", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI13", (IMFNode)Core.First(var1_filter_elements_nodename))))));
+			yield return Core.CreateElement(Core.CreateQName("FI14", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI14", (IMFNode)Core.First(var1_filter_elements_nodename))))));
+			yield return Core.CreateElement(Core.CreateQName("FI15", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI15", (IMFNode)Core.First(var1_filter_elements_nodename))))));
 		}
 
 		private IEnumerable seq57_seq_(IEnumerable var1_filter_elements_nodename) {
-			yield return core.CreateElement(core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI16", (IMFNode)core.First(var1_filter_elements_nodename))))))));
-			yield return core.CreateElement(core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI12", (IMFNode)core.First(var1_filter_elements_nodename))))))));
+			yield return Core.CreateElement(Core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI16", (IMFNode)Core.First(var1_filter_elements_nodename))))))));
+			yield return Core.CreateElement(Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI12", (IMFNode)Core.First(var1_filter_elements_nodename))))))));
 		}
 
 		private partial class seq4_join : IEnumerable

@@ -3,7 +3,7 @@ using Dalnezo; //MapForce base types are in the Dalnezo.dll assembly. You can vi
 using Dalnezo.Types; //Required for xs:date, xs:dateTime, and xs:time conversion.
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using CoreFunctions = Dalnezo.Functions.Core; //CoreFunctions is an alias used with the built-in functions.
+using Core = Dalnezo.Functions.Core; //CoreFunctions is an alias used with the built-in functions.
 
 namespace Mapping
 {
@@ -39,16 +39,16 @@ namespace Mapping
                                 // Exists check. Only the first F140 child of the current source
                                 // node is taken, and the element name comes from the closure
                                 // instead of a literal.
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(closure.var1_create_qname,
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
-                                /*XPATH IN*/CoreFunctions.FilterElements("F140", closure.var2_current)))));
+                                current = /*ADDCONTEXT*/Core.CreateElement(closure.var1_create_qname,
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
+                                /*XPATH IN*/Core.FilterElements("F140", closure.var2_current)))));
                                 pos++;
                                 return true;
 
                             case 2: state = 3;
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F133", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
-                                /*XPATH IN*/CoreFunctions.FilterElements("F133", closure.var2_current)))));
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F133", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
+                                /*XPATH IN*/Core.FilterElements("F133", closure.var2_current)))));
                                 pos++;
                                 return true;
 
@@ -59,33 +59,33 @@ namespace Mapping
                                 // up neither a MoveNext call nor a position. Exists and First each
                                 // enumerate the sequence again, and only the first item is copied,
                                 // so any further duplicates are dropped.
-                                if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename)) { state = 6; goto case 6; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F19", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var3_filter_elements_nodename)) { state = 6; goto case 6; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 closure.var3_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 6: state = 9;
-                                if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename)) { state = 9; goto case 9; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F154", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var4_filter_elements_nodename)) { state = 9; goto case 9; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F154", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 closure.var4_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 9: state = 12;
-                                if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename)) { state = 12; goto case 12; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F177", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var5_filter_elements_nodename)) { state = 12; goto case 12; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F177", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 closure.var5_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 12: state = 15;
-                                if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename)) { state = 15; goto case 15; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F91", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var6_filter_elements_nodename)) { state = 15; goto case 15; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F91", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 closure.var6_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -94,7 +94,7 @@ namespace Mapping
                                 // F296 is the only repeating field in this sequence. An enumerator
                                 // over every F296 child is opened once and kept in a field between
                                 // calls, and case 16 walks it.
-                                var7_filter_elements_nodename = /*XPATH IN*/CoreFunctions.FilterElements("F296", closure.var2_current).GetEnumerator();
+                                var7_filter_elements_nodename = /*XPATH IN*/Core.FilterElements("F296", closure.var2_current).GetEnumerator();
                                 goto case 16;
 
                             case 16: state = 16;
@@ -102,8 +102,8 @@ namespace Mapping
                                 // F296 copy. When there are no matches, control goes straight to
                                 // case 17 and nothing is written.
                                 if (!var7_filter_elements_nodename.MoveNext()) { state = 17; goto case 17; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F296", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/var7_filter_elements_nodename.Current)));
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F296", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/var7_filter_elements_nodename.Current)));
                                 pos++;
                                 return true;
 
@@ -111,36 +111,36 @@ namespace Mapping
                                 // The F296 enumerator is released as soon as it is exhausted and
                                 // then cleared, so Dispose does not act on it a second time.
                                 MFEnumerator.Dispose(var7_filter_elements_nodename); var7_filter_elements_nodename = null;
-                                if (!CoreFunctions.Exists(closure.var8_filter_elements_nodename)) { state = 21; goto case 21; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(closure.var9_create_qname,
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var8_filter_elements_nodename)) { state = 21; goto case 21; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(closure.var9_create_qname,
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 closure.var8_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 21: state = 24;
-                                if (!CoreFunctions.Exists(closure.var10_filter_elements_nodename)) { state = 24; goto case 24; }
+                                if (!Core.Exists(closure.var10_filter_elements_nodename)) { state = 24; goto case 24; }
                                 // The date is parsed and formatted again rather than copied as
                                 // text. The output therefore holds the form DateToString writes,
                                 // not the source text as it was.
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.DateToString(CoreTypes.ParseDate(/*DEFAULTCONTEXT*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(/*DEFAULTCONTEXT*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
                                 /*XPATH IN*/closure.var10_filter_elements_nodename))))));
                                 pos++;
                                 return true;
 
                             case 24: state = 27;
-                                if (!CoreFunctions.Exists(closure.var11_filter_elements_nodename)) { state = 27; goto case 27; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F369", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var11_filter_elements_nodename)) { state = 27; goto case 27; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 /*XPATH IN*/closure.var11_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 27: state = 30;
-                                if (!CoreFunctions.Exists(closure.var12_filter_elements_nodename)) { state = 30; goto case 30; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F56", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var12_filter_elements_nodename)) { state = 30; goto case 30; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F56", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 closure.var12_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -149,9 +149,9 @@ namespace Mapping
                                 // This is the last field. State is set to 0 before the check, so
                                 // the following call ends the sequence whether or not F742 is
                                 // written.
-                                if (!CoreFunctions.Exists(closure.var13_filter_elements_nodename)) { state = 0; return false; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F742", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var13_filter_elements_nodename)) { state = 0; return false; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F742", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 /*XPATH IN*/closure.var13_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -250,50 +250,50 @@ namespace Mapping
                             // F128 is always written and copies only the first F128 child of
                             // var1_current.
                             case 1: state = 2;
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F128", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
-                                /*XPATH IN*/CoreFunctions.FilterElements("F128", closure.var1_current)))));
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
+                                /*XPATH IN*/Core.FilterElements("F128", closure.var1_current)))));
                                 pos++;
                                 return true;
 
                             case 2: state = 5;
-                                if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F127", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 closure.var2_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 5: state = 8;
-                                if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F369", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 /*XPATH IN*/closure.var3_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 8: state = 11;
-                                if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.DateToString(CoreTypes.ParseDate(/*DEFAULTCONTEXT*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(
+                                if (!Core.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(/*DEFAULTCONTEXT*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
                                 /*XPATH IN*/closure.var4_filter_elements_nodename))))));
                                 pos++;
                                 return true;
 
                             case 11: state = 14;
-                                if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename)) { state = 14; goto case 14; }
+                                if (!Core.Exists(closure.var5_filter_elements_nodename)) { state = 14; goto case 14; }
                                 // The time value is parsed and reformatted through ParseTime and
                                 // TimeToString, the same way case 8 handles F373 as a date.
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(/*DEFAULTCONTEXT*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(/*DEFAULTCONTEXT*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
                                 /*XPATH IN*/closure.var5_filter_elements_nodename))))));
                                 pos++;
                                 return true;
 
                             case 14: state = 0;
-                                if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename)) { state = 0; return false; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var6_filter_elements_nodename)) { state = 0; return false; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 closure.var6_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -386,75 +386,75 @@ namespace Mapping
                         switch (state)
                         {
                             case 1: state = 4;
-                                if (!CoreFunctions.Exists(closure.var1_filter_elements_nodename)) { state = 4; goto case 4; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F597", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var1_filter_elements_nodename)) { state = 4; goto case 4; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F597", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 closure.var1_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 4: state = 7;
-                                if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename)) { state = 7; goto case 7; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F182", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var2_filter_elements_nodename)) { state = 7; goto case 7; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F182", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 closure.var2_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 7: state = 10;
-                                if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename)) { state = 10; goto case 10; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F26", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var3_filter_elements_nodename)) { state = 10; goto case 10; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 closure.var3_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 10: state = 13;
-                                if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename)) { state = 13; goto case 13; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F55", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var4_filter_elements_nodename)) { state = 13; goto case 13; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F55", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 closure.var4_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 13: state = 16;
-                                if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename)) { state = 16; goto case 16; }
+                                if (!Core.Exists(closure.var5_filter_elements_nodename)) { state = 16; goto case 16; }
                                 // This element takes its name from var6_create_qname and its value
                                 // from the first item of var5.
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(closure.var6_create_qname,
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                current = /*ADDCONTEXT*/Core.CreateElement(closure.var6_create_qname,
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 /*XPATH IN*/closure.var5_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 16: state = 19;
-                                if (!CoreFunctions.Exists(closure.var7_filter_elements_nodename)) { state = 19; goto case 19; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F249", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var7_filter_elements_nodename)) { state = 19; goto case 19; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F249", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 /*XPATH IN*/closure.var7_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 19: state = 22;
-                                if (!CoreFunctions.Exists(closure.var8_filter_elements_nodename)) { state = 22; goto case 22; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F854", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var8_filter_elements_nodename)) { state = 22; goto case 22; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F854", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 closure.var8_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 22: state = 25;
-                                if (!CoreFunctions.Exists(closure.var9_filter_elements_nodename)) { state = 25; goto case 25; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F897", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var9_filter_elements_nodename)) { state = 25; goto case 25; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F897", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 /*XPATH IN*/closure.var9_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 25: state = 0;
-                                if (!CoreFunctions.Exists(closure.var10_filter_elements_nodename)) { state = 0; return false; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F91", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var10_filter_elements_nodename)) { state = 0; return false; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F91", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 /*XPATH IN*/closure.var10_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -548,16 +548,16 @@ namespace Mapping
                                 // N1 is always written. Its content is a new seq18_join over the
                                 // captured sequences, which is evaluated only when N1 itself is
                                 // enumerated.
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("N1", "http://www.galtarix.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"),
                                 new seq18_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
                                 pos++;
                                 return true;
 
                             case 2: state = 5;
-                                if (!CoreFunctions.Exists(closure.var7_filter_elements_nodename)) { state = 5; goto case 5; }
+                                if (!Core.Exists(closure.var7_filter_elements_nodename)) { state = 5; goto case 5; }
                                 // The N2 content wraps the whole var7 sequence, not just its first
                                 // item.
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("N2", "http://www.galtarix.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"),
                                 new /*OBJECT TYPE*/seq19_map(closure.var7_filter_elements_nodename));
                                 pos++;
                                 return true;
@@ -565,14 +565,14 @@ namespace Mapping
                             case 5: state = 6;
                                 // The N3 matches are taken from var8_current, not from var1_first,
                                 // which the N1 content reads.
-                                var9_filter_elements_nodename = /*XPATH IN*/CoreFunctions.FilterElements("N3", closure.var8_current).GetEnumerator();
+                                var9_filter_elements_nodename = /*XPATH IN*/Core.FilterElements("N3", closure.var8_current).GetEnumerator();
                                 goto case 6;
 
                             case 6: state = 6;
                                 // Each N3 source node becomes one N3 output element, and seq20_map
                                 // builds its content from that node alone.
                                 if (!var9_filter_elements_nodename.MoveNext()) { state = 7; goto case 7; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("N3", "http://www.galtarix.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"),
                                 new /*OBJECT TYPE*/seq20_map(/*DEFAULTCONTEXT*/(Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
@@ -581,8 +581,8 @@ namespace Mapping
                                 // The N3 enumerator is released before the N4 check, so it is
                                 // freed even when this case ends the sequence without yielding.
                                 MFEnumerator.Dispose(var9_filter_elements_nodename); var9_filter_elements_nodename = null;
-                                if (!CoreFunctions.Exists(closure.var10_filter_elements_nodename)) { state = 0; return false; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("N4", "http://www.galtarix.com/2014/edixml"),
+                                if (!Core.Exists(closure.var10_filter_elements_nodename)) { state = 0; return false; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"),
                                 new /*OBJECT TYPE*/seq21_join(closure.var10_filter_elements_nodename));
                                 pos++;
                                 return true;
@@ -664,40 +664,40 @@ namespace Mapping
                             // This is the only required field of N1. It is written even when every
                             // optional field after it is absent.
                             case 1: state = 2;
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
-                                /*XPATH IN*/CoreFunctions.FilterElements("F98_1", closure.var1_first)))));
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
+                                /*XPATH IN*/Core.FilterElements("F98_1", closure.var1_first)))));
                                 pos++;
                                 return true;
 
                             case 2: state = 5;
-                                if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 closure.var2_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 5: state = 8;
-                                if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F66", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 /*XPATH IN*/closure.var3_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 8: state = 11;
-                                if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F67", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 closure.var4_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 11: state = 14;
-                                if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename)) { state = 14; goto case 14; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F706", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var5_filter_elements_nodename)) { state = 14; goto case 14; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 /*XPATH IN*/closure.var5_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -705,9 +705,9 @@ namespace Mapping
                             // This is the last field. State is set to 0 first, so the sequence
                             // ends after this case whether or not F98_2 is written.
                             case 14: state = 0;
-                                if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename)) { state = 0; return false; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"),
-                                CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
+                                if (!Core.Exists(closure.var6_filter_elements_nodename)) { state = 0; return false; }
+                                current = /*ADDCONTEXT*/Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"),
+                                Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/Core.First(
                                 closure.var6_filter_elements_nodename))));
                                 pos++;
                                 return true;

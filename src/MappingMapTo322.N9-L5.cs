@@ -15,7 +15,7 @@ using Dalnezo.Mapforce;
 
 
 
-using vc = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 
 
@@ -125,12 +125,12 @@ namespace Mapping
 							case 1:
 
 								// F128 is the only field in this sequence not guarded by
-								// vc.Exists, so it is produced on every pass.
+								// Core.Exists, so it is produced on every pass.
 								state = 2;
 
 								// Only the first matching F128 node is read; any further F128
 								// siblings are ignored.
-								current = vc.CreateElement(vc.CreateQName(@"F128", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F128", closure.var1_current))))));
+								current = Core.CreateElement(Core.CreateQName(@"F128", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F128", closure.var1_current))))));
 
 								pos++;
 
@@ -144,7 +144,7 @@ namespace Mapping
 
 								// A missing source skips F127 but still moves on to the next
 								// field, so one absent value does not end the sequence.
-								if (!vc.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 
 								{
 
@@ -156,7 +156,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var2_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 
 								pos++;
 
@@ -168,7 +168,7 @@ namespace Mapping
 
 								state = 8;
 
-								if (!vc.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 
 								{
 
@@ -180,7 +180,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F369", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var3_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F369", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 
 								pos++;
 
@@ -192,7 +192,7 @@ namespace Mapping
 
 								state = 11;
 
-								if (!vc.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 
 								{
 
@@ -206,7 +206,7 @@ namespace Mapping
 
 								// F373 is parsed as a date and formatted again, so the output uses
 								// the runtime's date format rather than the source text.
-								current = vc.CreateElement(vc.CreateQName(@"F373", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var4_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName(@"F373", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(closure.var4_filter_elements_nodename)))))));
 
 								pos++;
 
@@ -218,7 +218,7 @@ namespace Mapping
 
 								state = 14;
 
-								if (!vc.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 
 								{
 
@@ -231,7 +231,7 @@ namespace Mapping
 								}
 
 								// F337 goes through the same round trip as a time value.
-								current = vc.CreateElement(vc.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var5_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(closure.var5_filter_elements_nodename)))))));
 
 								pos++;
 
@@ -245,7 +245,7 @@ namespace Mapping
 
 								// This is the last field, so an absent F623 ends the sequence at
 								// once instead of jumping to another case.
-								if (!vc.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 
 								{
 
@@ -257,7 +257,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F623", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var6_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F623", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
 
 								pos++;
 
@@ -465,7 +465,7 @@ namespace Mapping
 
 								// L0 is produced with no existence check. Its content comes from
 								// var1 to var12 through seq26_join, and var13 is held back for L5.
-								current = vc.CreateElement(vc.CreateQName(@"L0", @"http://www.galtarix.com/2014/edixml"), new seq26_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"L0", @"http://www.galtarix.com/2014/edixml"), new seq26_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
 
 								pos++;
 
@@ -475,7 +475,7 @@ namespace Mapping
 
 								state = 5;
 
-								if (!vc.Exists(closure.var13_filter_elements_nodename))
+								if (!Core.Exists(closure.var13_filter_elements_nodename))
 
 								{
 
@@ -487,7 +487,7 @@ namespace Mapping
 
 								// var13 is known to be non-empty at this point, so seq27_join can
 								// always take its first node.
-								current = vc.CreateElement(vc.CreateQName(@"L5", @"http://www.galtarix.com/2014/edixml"), new seq27_join(closure.var13_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"L5", @"http://www.galtarix.com/2014/edixml"), new seq27_join(closure.var13_filter_elements_nodename));
 
 								pos++;
 
@@ -499,7 +499,7 @@ namespace Mapping
 
 								// Opens the enumerator over the H1 children once, then case 6
 								// walks it.
-								var15_filter_elements_nodename = vc.FilterElements(@"H1", closure.var14_current).GetEnumerator();
+								var15_filter_elements_nodename = Core.FilterElements(@"H1", closure.var14_current).GetEnumerator();
 
 								continue;
 
@@ -523,25 +523,25 @@ namespace Mapping
 
 								// Each child filter is wrapped in a SequenceCache so the filter is
 								// not re-run every time seq28_join reads it.
-								var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(vc.FilterElements(@"F355", ((IMFNode)var15_filter_elements_nodename.Current)));
+								var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements(@"F355", ((IMFNode)var15_filter_elements_nodename.Current)));
 
-								var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(vc.FilterElements(@"F200", ((IMFNode)var15_filter_elements_nodename.Current)));
+								var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements(@"F200", ((IMFNode)var15_filter_elements_nodename.Current)));
 
-								var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(vc.FilterElements(@"F77", ((IMFNode)var15_filter_elements_nodename.Current)));
+								var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements(@"F77", ((IMFNode)var15_filter_elements_nodename.Current)));
 
-								var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(vc.FilterElements(@"F208", ((IMFNode)var15_filter_elements_nodename.Current)));
+								var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements(@"F208", ((IMFNode)var15_filter_elements_nodename.Current)));
 
-								var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(vc.FilterElements(@"F63", ((IMFNode)var15_filter_elements_nodename.Current)));
+								var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements(@"F63", ((IMFNode)var15_filter_elements_nodename.Current)));
 
-								var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(vc.FilterElements(@"F209", ((IMFNode)var15_filter_elements_nodename.Current)));
+								var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements(@"F209", ((IMFNode)var15_filter_elements_nodename.Current)));
 
-								var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(vc.FilterElements(@"F64", ((IMFNode)var15_filter_elements_nodename.Current)));
+								var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements(@"F64", ((IMFNode)var15_filter_elements_nodename.Current)));
 
 								// The cached sequences are passed in a different order from the
 								// one they were built in. The order must match seq28_join's
 								// constructor parameters, because they are all IEnumerable and a
 								// swap would still compile.
-								current = vc.CreateElement(vc.CreateQName(@"H1", @"http://www.galtarix.com/2014/edixml"), new seq28_join(((IMFNode)var15_filter_elements_nodename.Current), var21_filter_elements_nodename, var19_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var16_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"H1", @"http://www.galtarix.com/2014/edixml"), new seq28_join(((IMFNode)var15_filter_elements_nodename.Current), var21_filter_elements_nodename, var19_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var16_filter_elements_nodename));
 
 								pos++;
 
@@ -731,7 +731,7 @@ namespace Mapping
 
 								state = 4;
 
-								if (!vc.Exists(closure.var1_filter_elements_nodename))
+								if (!Core.Exists(closure.var1_filter_elements_nodename))
 
 								{
 
@@ -746,7 +746,7 @@ namespace Mapping
 								// F213 is parsed as a decimal and written again in the runtime's
 								// decimal form. F220, F81, F183 and F80 are treated the same way,
 								// while the remaining fields are copied as text.
-								current = vc.CreateElement(vc.CreateQName(@"F213", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var1_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName(@"F213", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 
 								pos++;
 
@@ -758,7 +758,7 @@ namespace Mapping
 
 								state = 7;
 
-								if (!vc.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 
 								{
 
@@ -770,7 +770,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F220", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var2_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName(@"F220", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))))));
 
 								pos++;
 
@@ -782,7 +782,7 @@ namespace Mapping
 
 								state = 10;
 
-								if (!vc.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 
 								{
 
@@ -794,7 +794,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F221", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var3_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F221", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 
 								pos++;
 
@@ -806,7 +806,7 @@ namespace Mapping
 
 								state = 13;
 
-								if (!vc.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 
 								{
 
@@ -818,7 +818,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F81", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var4_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName(@"F81", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(closure.var4_filter_elements_nodename)))))));
 
 								pos++;
 
@@ -830,7 +830,7 @@ namespace Mapping
 
 								state = 16;
 
-								if (!vc.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 
 								{
 
@@ -842,7 +842,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F187", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var5_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F187", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 
 								pos++;
 
@@ -854,7 +854,7 @@ namespace Mapping
 
 								state = 19;
 
-								if (!vc.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 
 								{
 
@@ -866,7 +866,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F183", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var6_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName(@"F183", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(closure.var6_filter_elements_nodename)))))));
 
 								pos++;
 
@@ -878,7 +878,7 @@ namespace Mapping
 
 								state = 22;
 
-								if (!vc.Exists(closure.var7_filter_elements_nodename))
+								if (!Core.Exists(closure.var7_filter_elements_nodename))
 
 								{
 
@@ -890,7 +890,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F184", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var7_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F184", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(closure.var7_filter_elements_nodename)))));
 
 								pos++;
 
@@ -902,7 +902,7 @@ namespace Mapping
 
 								state = 25;
 
-								if (!vc.Exists(closure.var8_filter_elements_nodename))
+								if (!Core.Exists(closure.var8_filter_elements_nodename))
 
 								{
 
@@ -914,7 +914,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F80", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var8_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName(@"F80", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(closure.var8_filter_elements_nodename)))))));
 
 								pos++;
 
@@ -926,7 +926,7 @@ namespace Mapping
 
 								state = 28;
 
-								if (!vc.Exists(closure.var9_filter_elements_nodename))
+								if (!Core.Exists(closure.var9_filter_elements_nodename))
 
 								{
 
@@ -938,7 +938,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F211", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var9_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F211", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(closure.var9_filter_elements_nodename)))));
 
 								pos++;
 
@@ -950,7 +950,7 @@ namespace Mapping
 
 								state = 31;
 
-								if (!vc.Exists(closure.var10_filter_elements_nodename))
+								if (!Core.Exists(closure.var10_filter_elements_nodename))
 
 								{
 
@@ -962,7 +962,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F458", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var10_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F458", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(closure.var10_filter_elements_nodename)))));
 
 								pos++;
 
@@ -974,7 +974,7 @@ namespace Mapping
 
 								state = 34;
 
-								if (!vc.Exists(closure.var11_filter_elements_nodename))
+								if (!Core.Exists(closure.var11_filter_elements_nodename))
 
 								{
 
@@ -986,7 +986,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F188", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var11_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F188", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(closure.var11_filter_elements_nodename)))));
 
 								pos++;
 
@@ -1000,7 +1000,7 @@ namespace Mapping
 
 								// An absent F56 ends the L0 content directly, because no field
 								// follows it.
-								if (!vc.Exists(closure.var12_filter_elements_nodename))
+								if (!Core.Exists(closure.var12_filter_elements_nodename))
 
 								{
 
@@ -1012,7 +1012,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F56", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var12_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F56", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(closure.var12_filter_elements_nodename)))));
 
 								pos++;
 
@@ -1140,7 +1140,7 @@ namespace Mapping
 
 								// Each case looks up the first var1 node and filters it again;
 								// nothing is cached between fields.
-								if (!vc.Exists(vc.FilterElements(@"F213", ((IMFNode)vc.First(closure.var1_filter_elements_nodename)))))
+								if (!Core.Exists(Core.FilterElements(@"F213", ((IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 
 								{
 
@@ -1154,7 +1154,7 @@ namespace Mapping
 
 								// Only F213 gets the decimal round trip in this block; F79 through
 								// F595 are copied as text.
-								current = vc.CreateElement(vc.CreateQName(@"F213", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F213", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F213", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F213", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 
 								pos++;
 
@@ -1166,7 +1166,7 @@ namespace Mapping
 
 								state = 7;
 
-								if (!vc.Exists(vc.FilterElements(@"F79", ((IMFNode)vc.First(closure.var1_filter_elements_nodename)))))
+								if (!Core.Exists(Core.FilterElements(@"F79", ((IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 
 								{
 
@@ -1178,7 +1178,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F79", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F79", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F79", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F79", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 
@@ -1190,7 +1190,7 @@ namespace Mapping
 
 								state = 10;
 
-								if (!vc.Exists(vc.FilterElements(@"F22_1", ((IMFNode)vc.First(closure.var1_filter_elements_nodename)))))
+								if (!Core.Exists(Core.FilterElements(@"F22_1", ((IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 
 								{
 
@@ -1202,7 +1202,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F22_1", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F22_1", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F22_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F22_1", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 
@@ -1214,7 +1214,7 @@ namespace Mapping
 
 								state = 13;
 
-								if (!vc.Exists(vc.FilterElements(@"F23_1", ((IMFNode)vc.First(closure.var1_filter_elements_nodename)))))
+								if (!Core.Exists(Core.FilterElements(@"F23_1", ((IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 
 								{
 
@@ -1226,7 +1226,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F23_1", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F23_1", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F23_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F23_1", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 
@@ -1238,7 +1238,7 @@ namespace Mapping
 
 								state = 16;
 
-								if (!vc.Exists(vc.FilterElements(@"F103", ((IMFNode)vc.First(closure.var1_filter_elements_nodename)))))
+								if (!Core.Exists(Core.FilterElements(@"F103", ((IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 
 								{
 
@@ -1250,7 +1250,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F103", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F103", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F103", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F103", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 
@@ -1262,7 +1262,7 @@ namespace Mapping
 
 								state = 19;
 
-								if (!vc.Exists(vc.FilterElements(@"F87", ((IMFNode)vc.First(closure.var1_filter_elements_nodename)))))
+								if (!Core.Exists(Core.FilterElements(@"F87", ((IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 
 								{
 
@@ -1274,7 +1274,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F87", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F87", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F87", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F87", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 
@@ -1286,7 +1286,7 @@ namespace Mapping
 
 								state = 22;
 
-								if (!vc.Exists(vc.FilterElements(@"F88", ((IMFNode)vc.First(closure.var1_filter_elements_nodename)))))
+								if (!Core.Exists(Core.FilterElements(@"F88", ((IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 
 								{
 
@@ -1298,7 +1298,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F88", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F88", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F88", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F88", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 
@@ -1310,7 +1310,7 @@ namespace Mapping
 
 								state = 25;
 
-								if (!vc.Exists(vc.FilterElements(@"F23_2", ((IMFNode)vc.First(closure.var1_filter_elements_nodename)))))
+								if (!Core.Exists(Core.FilterElements(@"F23_2", ((IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 
 								{
 
@@ -1322,7 +1322,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F23_2", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F23_2", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F23_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F23_2", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 
@@ -1334,7 +1334,7 @@ namespace Mapping
 
 								state = 28;
 
-								if (!vc.Exists(vc.FilterElements(@"F22_2", ((IMFNode)vc.First(closure.var1_filter_elements_nodename)))))
+								if (!Core.Exists(Core.FilterElements(@"F22_2", ((IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 
 								{
 
@@ -1346,7 +1346,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F22_2", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F22_2", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F22_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F22_2", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 
@@ -1360,7 +1360,7 @@ namespace Mapping
 
 								// An absent F595 ends the L5 content, because it is the last
 								// field.
-								if (!vc.Exists(vc.FilterElements(@"F595", ((IMFNode)vc.First(closure.var1_filter_elements_nodename)))))
+								if (!Core.Exists(Core.FilterElements(@"F595", ((IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 
 								{
 
@@ -1372,7 +1372,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F595", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F595", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F595", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F595", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 

@@ -4,7 +4,7 @@ namespace Mapping
 
 	using global::System.Collections.Generic;
 
-	using funcs = global::Dalnezo.CoreTypes;
+	using CoreTypes = global::Dalnezo.CoreTypes;
 
 	using global::Dalnezo.Xml;
 

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Types;
 using Core = Dalnezo.Functions.Core;
-using D = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping
 {
@@ -60,7 +60,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var1_filter_elements_nodename)))
 									goto case 4; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F573_1",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F573_1",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -72,7 +72,7 @@ namespace Mapping
 								// F19_1 and F156_1 are written with no Exists check, so these two
 								// elements are always emitted. Their values are read from
 								// var3_first.
-								current = Core.CreateElement(closure.var2_create_qname,Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F19_1",closure.var3_first)))));
+								current = Core.CreateElement(closure.var2_create_qname,Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F19_1",closure.var3_first)))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -81,7 +81,7 @@ namespace Mapping
 							{
 								state = 6;
 
-								current = Core.CreateElement(closure.var4_create_qname,Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F156_1",closure.var3_first)))));
+								current = Core.CreateElement(closure.var4_create_qname,Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F156_1",closure.var3_first)))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -92,7 +92,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var5_filter_elements_nodename)))
 									goto case 9; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F26",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F26",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -103,7 +103,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var6_filter_elements_nodename)))
 									goto case 12; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F573_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F573_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -114,7 +114,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var7_filter_elements_nodename)))
 									goto case 15; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F19_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F19_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -125,7 +125,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var8_filter_elements_nodename)))
 									goto case 18; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F156_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F156_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -136,7 +136,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var9_filter_elements_nodename)))
 									goto case 21; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F154",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F154",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -149,7 +149,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var10_filter_elements_nodename)))
 									goto default; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F116",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F116",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -265,7 +265,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var1_filter_elements_nodename)))
 									goto case 4; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F573_1",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F573_1",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								// Position counts the elements yielded so far, one per successful
 								// MoveNext.
 								this.pos = this.pos + 1;
@@ -280,7 +280,7 @@ namespace Mapping
 							{
 								state = 5;
 
-								current = Core.CreateElement(closure.var2_create_qname,Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F19_1",closure.var3_first)))));
+								current = Core.CreateElement(closure.var2_create_qname,Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F19_1",closure.var3_first)))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -289,7 +289,7 @@ namespace Mapping
 							{
 								state = 6;
 
-								current = Core.CreateElement(closure.var4_create_qname,Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F156_1",closure.var3_first)))));
+								current = Core.CreateElement(closure.var4_create_qname,Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F156_1",closure.var3_first)))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -300,7 +300,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var5_filter_elements_nodename)))
 									goto case 9; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F26",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F26",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -311,7 +311,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var6_filter_elements_nodename)))
 									goto case 12; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F573_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F573_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -322,7 +322,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var7_filter_elements_nodename)))
 									goto case 15; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F19_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F19_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -333,7 +333,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var8_filter_elements_nodename)))
 									goto case 18; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F156_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F156_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -344,7 +344,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var9_filter_elements_nodename)))
 									goto case 21; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F154",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F154",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -357,7 +357,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var10_filter_elements_nodename)))
 									goto default; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F116",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F116",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -678,7 +678,7 @@ namespace Mapping
 								// matching child of var1_first.
 								state = 2;
 
-								current = Core.CreateElement(Core.CreateQName(@"F98_1",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F98_1",closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName(@"F98_1",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F98_1",closure.var1_first)))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -689,7 +689,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var2_filter_elements_nodename)))
 									goto case 5; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F93",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F93",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -700,7 +700,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var3_filter_elements_nodename)))
 									goto case 8; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F66",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F66",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -711,7 +711,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var4_filter_elements_nodename)))
 									goto case 11; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F67",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F67",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -722,7 +722,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var5_filter_elements_nodename)))
 									goto case 14; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F706",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F706",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -734,7 +734,7 @@ namespace Mapping
 								if (!(Core.Exists(closure.var6_filter_elements_nodename)))
 									goto default; // output does not exist
 
-								current = Core.CreateElement(Core.CreateQName(@"F98_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F98_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								this.pos = this.pos + 1;
 								return true;
 							}
@@ -833,7 +833,7 @@ namespace Mapping
 								if(!var2_filter_elements_nodename.MoveNext())
 									goto case 3;
 
-								current = Core.CreateElement(Core.CreateQName(@"F166",@"http://www.galtarix.com/2014/edixml"),Core.Box(D.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName(@"F166",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 
 								this.pos = this.pos + 1;
 								return true;

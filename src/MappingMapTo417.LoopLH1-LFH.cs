@@ -1,5 +1,5 @@
 namespace Mapping {
-using CoreFuncs = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 
 public partial class MappingMapTo417 : Dalnezo.TraceProvider
@@ -26,14 +26,14 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							// LH1 is emitted exactly once and unconditionally, built from
 							// `closure.var1_first` and the prefetched field sequences held by the
 							// outer object.
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LH1", "http://www.galtarix.com/2014/edixml"), new seq70_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("LH1", "http://www.galtarix.com/2014/edixml"), new seq70_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
 							// The LH2 enumerator is opened only here, after LH1 has been returned.
 							// It is kept in a field so case 3 can resume it across calls.
-							var12_filter_elements_nodename = CoreFuncs.FilterElements("LH2", closure.var11_current).GetEnumerator();
+							var12_filter_elements_nodename = Core.FilterElements("LH2", closure.var11_current).GetEnumerator();
 							// This jumps straight into the loop step, so the first LH2 (or the
 							// move to LH3 when there is none) happens in this same call.
 							goto case 3;
@@ -51,17 +51,17 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								// The child sequence calls Exists and then First on each of these,
 								// so every field sequence is read twice. Each one is wrapped in a
 								// SequenceCache and rebuilt for every LH2 element.
-								var13_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F215", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
-								var14_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F408", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
-								var15_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F218", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
-								var16_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
-								var17_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F983", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
-								var18_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F222", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
-								var19_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F759", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F215", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+								var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F408", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+								var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F218", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+								var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+								var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F983", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+								var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F222", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+								var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F759", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
 								// The arguments are in output order, not the order the fields were
 								// filtered above. The new LH2 gets F215, F983, F218, F222, F759,
 								// F355, F408, in the order of the seq71_join constructor.
-								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LH2", "http://www.galtarix.com/2014/edixml"), new seq71_join(var13_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("LH2", "http://www.galtarix.com/2014/edixml"), new seq71_join(var13_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -72,7 +72,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							// Nulling it means Dispose below does not act on it a second time.
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_nodename);
 							var12_filter_elements_nodename = null;
-							var20_filter_elements_nodename = CoreFuncs.FilterElements("LH3", closure.var11_current).GetEnumerator();
+							var20_filter_elements_nodename = Core.FilterElements("LH3", closure.var11_current).GetEnumerator();
 							goto case 6;
 						case 6:
 							state = 6;
@@ -82,12 +82,12 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								var21_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F985", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
-								var22_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F984", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
-								var23_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F224", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
+								var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F985", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
+								var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F984", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
+								var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F224", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
 								// The output order here is F224, F984, F985, which is the reverse
 								// of the filtering order above.
-								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LH3", "http://www.galtarix.com/2014/edixml"), new seq72_join(var23_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("LH3", "http://www.galtarix.com/2014/edixml"), new seq72_join(var23_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -96,7 +96,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							state = 9;
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_nodename);
 							var20_filter_elements_nodename = null;
-							var24_filter_elements_nodename = CoreFuncs.FilterElements("LFH", closure.var11_current).GetEnumerator();
+							var24_filter_elements_nodename = Core.FilterElements("LFH", closure.var11_current).GetEnumerator();
 							goto case 9;
 						case 9:
 							state = 9;
@@ -106,10 +106,10 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								var25_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F1023", (Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current));
+								var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1023", (Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current));
 								// LFH also passes its own source node, along with the cached F1023
 								// sequence, to seq73_join.
-								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LFH", "http://www.galtarix.com/2014/edixml"), new seq73_join((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("LFH", "http://www.galtarix.com/2014/edixml"), new seq73_join((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -118,7 +118,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							state = 12;
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter_elements_nodename);
 							var24_filter_elements_nodename = null;
-							var26_filter_elements_nodename = CoreFuncs.FilterElements("LEP", closure.var11_current).GetEnumerator();
+							var26_filter_elements_nodename = Core.FilterElements("LEP", closure.var11_current).GetEnumerator();
 							goto case 12;
 						case 12:
 							state = 12;
@@ -128,11 +128,11 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								var27_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F807", (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
-								var28_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F806", (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
+								var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F807", (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
+								var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F806", (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
 								// F806 is passed before F807, so F806 comes first in the output
 								// LEP.
-								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LEP", "http://www.galtarix.com/2014/edixml"), new seq74_join(var28_filter_elements_nodename, var27_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("LEP", "http://www.galtarix.com/2014/edixml"), new seq74_join(var28_filter_elements_nodename, var27_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -144,19 +144,19 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							// LH4 is optional. When `closure.var29_filter_elements_nodename` is
 							// empty, no LH4 is written, and the call goes straight on to the LHT
 							// loop without returning.
-							if (!CoreFuncs.Exists(closure.var29_filter_elements_nodename))
+							if (!Core.Exists(closure.var29_filter_elements_nodename))
 							{
 								state = 17;
 								goto case 17;
 							}
 							// `state` is already 17, so the next call starts the LHT loop after
 							// this LH4.
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LH4", "http://www.galtarix.com/2014/edixml"), new seq75_join(closure.var29_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("LH4", "http://www.galtarix.com/2014/edixml"), new seq75_join(closure.var29_filter_elements_nodename));
 							pos++;
 							return true;
 						case 17:
 							state = 18;
-							var30_filter_elements_nodename = CoreFuncs.FilterElements("LHT", closure.var11_current).GetEnumerator();
+							var30_filter_elements_nodename = Core.FilterElements("LHT", closure.var11_current).GetEnumerator();
 							goto case 18;
 						case 18:
 							state = 18;
@@ -166,12 +166,12 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								var31_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F222", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
-								var32_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F218", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
-								var33_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F215", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
+								var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F222", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
+								var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F218", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
+								var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F215", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 								// The output order is F215, F218, F222, which is the reverse of
 								// the filtering order above.
-								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LHT", "http://www.galtarix.com/2014/edixml"), new seq76_join(var33_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("LHT", "http://www.galtarix.com/2014/edixml"), new seq76_join(var33_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -180,7 +180,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							state = 21;
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter_elements_nodename);
 							var30_filter_elements_nodename = null;
-							var34_filter_elements_nodename = CoreFuncs.FilterElements("LHR", closure.var11_current).GetEnumerator();
+							var34_filter_elements_nodename = Core.FilterElements("LHR", closure.var11_current).GetEnumerator();
 							goto case 21;
 						case 21:
 							state = 21;
@@ -192,7 +192,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							{
 								// LHR gets no prefetched fields; its source node is handed to
 								// seq77_seq_ as a whole.
-								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LHR", "http://www.galtarix.com/2014/edixml"), new seq77_seq_((Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("LHR", "http://www.galtarix.com/2014/edixml"), new seq77_seq_((Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -201,7 +201,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							state = 24;
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter_elements_nodename);
 							var34_filter_elements_nodename = null;
-							var35_filter_elements_nodename = CoreFuncs.FilterElements("PER", closure.var11_current).GetEnumerator();
+							var35_filter_elements_nodename = Core.FilterElements("PER", closure.var11_current).GetEnumerator();
 							goto case 24;
 						case 24:
 							state = 24;
@@ -211,15 +211,15 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								var36_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
-								var37_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
-								var38_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
-								var39_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
-								var40_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
+								var36_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
+								var37_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
+								var38_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
+								var39_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
+								var40_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
 								// PER passes its source node and then F93, F365_1, F364_1, F365_2,
 								// F364_2. The F364 and F365 values are regrouped by suffix rather
 								// than kept in filtering order.
-								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq78_join((Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, var36_filter_elements_nodename, var37_filter_elements_nodename, var40_filter_elements_nodename, var39_filter_elements_nodename, var38_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq78_join((Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, var36_filter_elements_nodename, var37_filter_elements_nodename, var40_filter_elements_nodename, var39_filter_elements_nodename, var38_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -348,7 +348,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							state = 2;
 							// Unlike the later fields, F355_1 has no existence check. It is read
 							// from `var1_first` directly, not from a prefetched sequence.
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(CoreFuncs.FilterElements("F355_1", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F355_1", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -357,7 +357,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							// so the output has the library's normalized decimal form rather than
 							// the source text. It is also required, since there is no existence
 							// check.
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F80", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(CoreFuncs.FilterElements("F80", closure.var1_first)))))));
+							current = Core.CreateElement(Core.CreateQName("F80", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F80", closure.var1_first)))))));
 							pos++;
 							return true;
 						case 3:
@@ -366,96 +366,96 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							// to the next step before the check. An empty sequence then jumps to
 							// that step within the same call, so an absent field produces no
 							// element and no empty placeholder.
-							if (!CoreFuncs.Exists(closure.var2_var277))
+							if (!Core.Exists(closure.var2_var277))
 							{
 								state = 6;
 								goto case 6;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F277", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var2_var277))));
+							current = Core.CreateElement(Core.CreateQName("F277", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_var277))));
 							pos++;
 							return true;
 						case 6:
 							state = 9;
-							if (!CoreFuncs.Exists(closure.var3_var200))
+							if (!Core.Exists(closure.var3_var200))
 							{
 								state = 9;
 								goto case 9;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F200", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var3_var200))));
+							current = Core.CreateElement(Core.CreateQName("F200", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_var200))));
 							pos++;
 							return true;
 						case 9:
 							state = 12;
-							if (!CoreFuncs.Exists(closure.var4_var22))
+							if (!Core.Exists(closure.var4_var22))
 							{
 								state = 12;
 								goto case 12;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F22", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var4_var22))));
+							current = Core.CreateElement(Core.CreateQName("F22", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_var22))));
 							pos++;
 							return true;
 						case 12:
 							state = 15;
-							if (!CoreFuncs.Exists(closure.var5_var355_2))
+							if (!Core.Exists(closure.var5_var355_2))
 							{
 								state = 15;
 								goto case 15;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var5_var355_2))));
+							current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_var355_2))));
 							pos++;
 							return true;
 						case 15:
 							state = 18;
-							if (!CoreFuncs.Exists(closure.var6_var380))
+							if (!Core.Exists(closure.var6_var380))
 							{
 								state = 18;
 								goto case 18;
 							}
 							// F380 is normalized through ParseDecimal and DecimalToString, the
 							// same as F80.
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var6_var380))))));
+							current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_var380))))));
 							pos++;
 							return true;
 						case 18:
 							state = 21;
-							if (!CoreFuncs.Exists(closure.var7_var595))
+							if (!Core.Exists(closure.var7_var595))
 							{
 								state = 21;
 								goto case 21;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F595", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var7_var595))));
+							current = Core.CreateElement(Core.CreateQName("F595", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_var595))));
 							pos++;
 							return true;
 						case 21:
 							state = 24;
-							if (!CoreFuncs.Exists(closure.var8_var665))
+							if (!Core.Exists(closure.var8_var665))
 							{
 								state = 24;
 								goto case 24;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F665", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var8_var665))));
+							current = Core.CreateElement(Core.CreateQName("F665", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_var665))));
 							pos++;
 							return true;
 						case 24:
 							state = 27;
-							if (!CoreFuncs.Exists(closure.var9_var254))
+							if (!Core.Exists(closure.var9_var254))
 							{
 								state = 27;
 								goto case 27;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F254", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var9_var254))));
+							current = Core.CreateElement(Core.CreateQName("F254", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_var254))));
 							pos++;
 							return true;
 						case 27:
 							// This is the last field. If it is absent the sequence ends here with
 							// false. Because `state` is already 0, later calls also return false.
 							state = 0;
-							if (!CoreFuncs.Exists(closure.var10_var1375))
+							if (!Core.Exists(closure.var10_var1375))
 							{
 								state = 0;
 								return false;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F1375", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var10_var1375))));
+							current = Core.CreateElement(Core.CreateQName("F1375", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_var1375))));
 							pos++;
 							return true;
 						default:
@@ -546,74 +546,74 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							// If F215 is absent the output starts with F983, or with the first
 							// later field that exists. An LH2 with no fields at all gets no
 							// children.
-							if (!CoreFuncs.Exists(closure.var1_var215))
+							if (!Core.Exists(closure.var1_var215))
 							{
 								state = 4;
 								goto case 4;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F215", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var1_var215))));
+							current = Core.CreateElement(Core.CreateQName("F215", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_var215))));
 							pos++;
 							return true;
 						case 4:
 							state = 7;
-							if (!CoreFuncs.Exists(closure.var2_var983))
+							if (!Core.Exists(closure.var2_var983))
 							{
 								state = 7;
 								goto case 7;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F983", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var2_var983))));
+							current = Core.CreateElement(Core.CreateQName("F983", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_var983))));
 							pos++;
 							return true;
 						case 7:
 							state = 10;
-							if (!CoreFuncs.Exists(closure.var3_var218))
+							if (!Core.Exists(closure.var3_var218))
 							{
 								state = 10;
 								goto case 10;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F218", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var3_var218))));
+							current = Core.CreateElement(Core.CreateQName("F218", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_var218))));
 							pos++;
 							return true;
 						case 10:
 							state = 13;
-							if (!CoreFuncs.Exists(closure.var4_var222))
+							if (!Core.Exists(closure.var4_var222))
 							{
 								state = 13;
 								goto case 13;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F222", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var4_var222))));
+							current = Core.CreateElement(Core.CreateQName("F222", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_var222))));
 							pos++;
 							return true;
 						case 13:
 							state = 16;
-							if (!CoreFuncs.Exists(closure.var5_var759))
+							if (!Core.Exists(closure.var5_var759))
 							{
 								state = 16;
 								goto case 16;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F759", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var5_var759))));
+							current = Core.CreateElement(Core.CreateQName("F759", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_var759))));
 							pos++;
 							return true;
 						case 16:
 							state = 19;
-							if (!CoreFuncs.Exists(closure.var6_var355))
+							if (!Core.Exists(closure.var6_var355))
 							{
 								state = 19;
 								goto case 19;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var6_var355))));
+							current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_var355))));
 							pos++;
 							return true;
 						case 19:
 							state = 0;
-							if (!CoreFuncs.Exists(closure.var7_var408))
+							if (!Core.Exists(closure.var7_var408))
 							{
 								state = 0;
 								return false;
 							}
 							// F408 is the only decimal here. It is re-emitted through ParseDecimal
 							// and DecimalToString instead of copied as text.
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F408", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var7_var408))))));
+							current = Core.CreateElement(Core.CreateQName("F408", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_var408))))));
 							pos++;
 							return true;
 						default:
@@ -688,32 +688,32 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 					{
 						case 1:
 							state = 4;
-							if (!CoreFuncs.Exists(closure.var1_var224))
+							if (!Core.Exists(closure.var1_var224))
 							{
 								state = 4;
 								goto case 4;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F224", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var1_var224))));
+							current = Core.CreateElement(Core.CreateQName("F224", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_var224))));
 							pos++;
 							return true;
 						case 4:
 							state = 7;
-							if (!CoreFuncs.Exists(closure.var2_var984))
+							if (!Core.Exists(closure.var2_var984))
 							{
 								state = 7;
 								goto case 7;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F984", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var2_var984))));
+							current = Core.CreateElement(Core.CreateQName("F984", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_var984))));
 							pos++;
 							return true;
 						case 7:
 							state = 0;
-							if (!CoreFuncs.Exists(closure.var3_var985))
+							if (!Core.Exists(closure.var3_var985))
 							{
 								state = 0;
 								return false;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F985", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var3_var985))));
+							current = Core.CreateElement(Core.CreateQName("F985", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_var985))));
 							pos++;
 							return true;
 						default:

@@ -3,7 +3,7 @@ namespace Mapping
     using System.Collections;
     using Dalnezo.Mapforce;
     using Dalnezo.Types;
-    using StandardFunctions = Dalnezo.Functions.Core;
+    using Core = Dalnezo.Functions.Core;
     using CoreTypes = Dalnezo.CoreTypes;
 
     public partial class MappingMapTo422 : Dalnezo.TraceProvider
@@ -29,15 +29,15 @@ namespace Mapping
                                 // Every field is read from the first node of the closure sequence,
                                 // and only the first matching child element is used. Any later
                                 // duplicates of the same field are ignored.
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("F479", "http://www.kofax.com/2014/edixml"), StandardFunctions.Box(CoreTypes.NodeToString((IMFNode)StandardFunctions.First(StandardFunctions.FilterElements("F479", (IMFNode)StandardFunctions.First(closure.var1_filter_elements_nodename)))))); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F479", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; 
                                 return true;
                             case 2:
                                 state = 3;
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("F142", "http://www.kofax.com/2014/edixml"), StandardFunctions.Box(CoreTypes.NodeToString((IMFNode)StandardFunctions.First(StandardFunctions.FilterElements("F142", (IMFNode)StandardFunctions.First(closure.var1_filter_elements_nodename)))))); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F142", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; 
                                 return true;
                             case 3:
                                 state = 4;
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("F124", "http://www.kofax.com/2014/edixml"), StandardFunctions.Box(CoreTypes.NodeToString((IMFNode)StandardFunctions.First(StandardFunctions.FilterElements("F124", (IMFNode)StandardFunctions.First(closure.var1_filter_elements_nodename)))))); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F124", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; 
                                 return true;
                             case 4:
                                 state = 5;
@@ -45,29 +45,29 @@ namespace Mapping
                                 // canonical form, so the output need not keep the source's own
                                 // date spelling. Input that is not a valid date fails here, not
                                 // later.
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("F373", "http://www.kofax.com/2014/edixml"), StandardFunctions.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)StandardFunctions.First(StandardFunctions.FilterElements("F373", (IMFNode)StandardFunctions.First(closure.var1_filter_elements_nodename)))))))); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))); pos++; 
                                 return true;
                             case 5:
                                 state = 6;
                                 // Same round trip for F337 as a time value: parse, then format
                                 // again. Text that does not parse as a time fails at this step.
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("F337", "http://www.kofax.com/2014/edixml"), StandardFunctions.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)StandardFunctions.First(StandardFunctions.FilterElements("F337", (IMFNode)StandardFunctions.First(closure.var1_filter_elements_nodename)))))))); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))); pos++; 
                                 return true;
                             case 6:
                                 state = 7;
                                 // F28 goes through decimal parsing and formatting, so its text is
                                 // normalized. Non-numeric input fails at this step.
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("F28", "http://www.kofax.com/2014/edixml"), StandardFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)StandardFunctions.First(StandardFunctions.FilterElements("F28", (IMFNode)StandardFunctions.First(closure.var1_filter_elements_nodename)))))))); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F28", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))); pos++; 
                                 return true;
                             case 7:
                                 state = 8;
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("F455", "http://www.kofax.com/2014/edixml"), StandardFunctions.Box(CoreTypes.NodeToString((IMFNode)StandardFunctions.First(StandardFunctions.FilterElements("F455", (IMFNode)StandardFunctions.First(closure.var1_filter_elements_nodename)))))); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F455", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; 
                                 return true;
                             case 8:
                                 // This is the last field. Setting state 0 here makes the next
                                 // MoveNext skip the loop and return false.
                                 state = 0;
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("F480", "http://www.kofax.com/2014/edixml"), StandardFunctions.Box(CoreTypes.NodeToString((IMFNode)StandardFunctions.First(StandardFunctions.FilterElements("F480", (IMFNode)StandardFunctions.First(closure.var1_filter_elements_nodename)))))); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F480", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; 
                                 return true;
                         }
                     }
@@ -244,20 +244,20 @@ namespace Mapping
                         {
                             case 1:
                                 state = 2;
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname)); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname)); pos++; 
                                 return true;
                             case 2:
                                 state = 3;
                                 // var4_create_qname and var5_create_qname hold the element names
                                 // for the date and time fields. BCQ, N9 and LoopLX all get the
                                 // same pair.
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("BCQ", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename)); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("BCQ", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename)); pos++; 
                                 return true;
                             case 3:
                                 state = 4;
                                 // Opens the N9 enumerator once, then falls straight into the loop
                                 // case. Later calls resume at case 4 and do not filter again.
-                                var10_filter_elements_nodename = StandardFunctions.FilterElements("N9", closure.var9_current).GetEnumerator();
+                                var10_filter_elements_nodename = Core.FilterElements("N9", closure.var9_current).GetEnumerator();
                                 goto case 4;
                             case 4:
                                 // Keeping the state at 4 means the next call pulls the next N9
@@ -273,10 +273,10 @@ namespace Mapping
                                     // Each child filter is wrapped in a SequenceCache. seq9_join
                                     // reads these sequences lazily after this call returns, and
                                     // the cache lets it walk them more than once.
-                                    var11_filter_elements_nodename = new StandardFunctions.SequenceCache(StandardFunctions.FilterElements("F127", (IMFNode)var10_filter_elements_nodename.Current)); var12_filter_elements_nodename = new StandardFunctions.SequenceCache(StandardFunctions.FilterElements("F369", (IMFNode)var10_filter_elements_nodename.Current)); var13_filter_elements_nodename = new StandardFunctions.SequenceCache(StandardFunctions.FilterElements("F623", (IMFNode)var10_filter_elements_nodename.Current)); var14_filter_elements_nodename = new StandardFunctions.SequenceCache(StandardFunctions.FilterElements("F373", (IMFNode)var10_filter_elements_nodename.Current)); var15_filter_elements_nodename = new StandardFunctions.SequenceCache(StandardFunctions.FilterElements("F337", (IMFNode)var10_filter_elements_nodename.Current));
+                                    var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (IMFNode)var10_filter_elements_nodename.Current)); var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F369", (IMFNode)var10_filter_elements_nodename.Current)); var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F623", (IMFNode)var10_filter_elements_nodename.Current)); var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", (IMFNode)var10_filter_elements_nodename.Current)); var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F337", (IMFNode)var10_filter_elements_nodename.Current));
                                     // The current N9 node is captured at this point, because the
                                     // enumerator moves on when MoveNext is next called.
-                                    current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq9_join((IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, closure.var4_create_qname, var15_filter_elements_nodename, closure.var5_create_qname, var13_filter_elements_nodename)); pos++; 
+                                    current = Core.CreateElement(Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq9_join((IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, closure.var4_create_qname, var15_filter_elements_nodename, closure.var5_create_qname, var13_filter_elements_nodename)); pos++; 
                                     return true;
                                 }
                                 goto case 5;
@@ -291,13 +291,13 @@ namespace Mapping
                                 var10_filter_elements_nodename = null;
                                 // QTY is optional: it is emitted once when at least one source
                                 // element exists and skipped when there is none.
-                                if (!StandardFunctions.Exists(closure.var16_filter_elements_nodename))
+                                if (!Core.Exists(closure.var16_filter_elements_nodename))
                                 {
                                     state = 9;
                                 }
                                 else
                                 {
-                                    current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new seq10_join(closure.var16_filter_elements_nodename)); pos++; 
+                                    current = Core.CreateElement(Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new seq10_join(closure.var16_filter_elements_nodename)); pos++; 
                                     return true;
                                 }
                                 goto case 9;
@@ -305,7 +305,7 @@ namespace Mapping
                                 state = 10;
                                 // The NTE loop uses the same open-then-fall-through pattern as N9.
                                 // Each NTE node gets its own cached F363 sequence.
-                                var17_filter_elements_nodename = StandardFunctions.FilterElements("NTE", closure.var9_current).GetEnumerator();
+                                var17_filter_elements_nodename = Core.FilterElements("NTE", closure.var9_current).GetEnumerator();
                                 goto case 10;
                             case 10:
                                 state = 10;
@@ -315,8 +315,8 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    var18_filter_elements_nodename = new StandardFunctions.SequenceCache(StandardFunctions.FilterElements("F363", (IMFNode)var17_filter_elements_nodename.Current));
-                                    current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new seq11_join(var18_filter_elements_nodename, (IMFNode)var17_filter_elements_nodename.Current)); pos++; 
+                                    var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F363", (IMFNode)var17_filter_elements_nodename.Current));
+                                    current = Core.CreateElement(Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new seq11_join(var18_filter_elements_nodename, (IMFNode)var17_filter_elements_nodename.Current)); pos++; 
                                     return true;
                                 }
                                 goto case 11;
@@ -326,32 +326,32 @@ namespace Mapping
                                 state = 13;
                                 MFEnumerator.Dispose(var17_filter_elements_nodename);
                                 var17_filter_elements_nodename = null;
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq12_join(closure.var19_first, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename)); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq12_join(closure.var19_first, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename)); pos++; 
                                 return true;
                             case 13:
                                 // N3 and N4 are optional. When the sequence is empty, the case
                                 // jumps directly to the next one in the same call, so no empty
                                 // element is produced.
                                 state = 16;
-                                if (!StandardFunctions.Exists(closure.var25_filter_elements_nodename))
+                                if (!Core.Exists(closure.var25_filter_elements_nodename))
                                 {
                                     state = 16;
                                     goto case 16;
                                 }
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq13_map(closure.var25_filter_elements_nodename)); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq13_map(closure.var25_filter_elements_nodename)); pos++; 
                                 return true;
                             case 16:
                                 state = 19;
-                                if (!StandardFunctions.Exists(closure.var26_filter_elements_nodename))
+                                if (!Core.Exists(closure.var26_filter_elements_nodename))
                                 {
                                     state = 19;
                                     goto case 19;
                                 }
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq14_join(closure.var26_filter_elements_nodename)); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq14_join(closure.var26_filter_elements_nodename)); pos++; 
                                 return true;
                             case 19:
                                 state = 20;
-                                var27_filter_elements_nodename = StandardFunctions.FilterElements("PER", closure.var9_current).GetEnumerator();
+                                var27_filter_elements_nodename = Core.FilterElements("PER", closure.var9_current).GetEnumerator();
                                 goto case 20;
                             case 20:
                                 state = 20;
@@ -364,8 +364,8 @@ namespace Mapping
                                     // Five PER fields are cached per contact node. They are passed
                                     // to seq15_join in a different order than they are built here,
                                     // so match them by name and not by position.
-                                    var28_filter_elements_nodename = new StandardFunctions.SequenceCache(StandardFunctions.FilterElements("F364_2", (IMFNode)var27_filter_elements_nodename.Current)); var29_filter_elements_nodename = new StandardFunctions.SequenceCache(StandardFunctions.FilterElements("F365_1", (IMFNode)var27_filter_elements_nodename.Current)); var30_filter_elements_nodename = new StandardFunctions.SequenceCache(StandardFunctions.FilterElements("F364_1", (IMFNode)var27_filter_elements_nodename.Current)); var31_filter_elements_nodename = new StandardFunctions.SequenceCache(StandardFunctions.FilterElements("F93", (IMFNode)var27_filter_elements_nodename.Current)); var32_filter_elements_nodename = new StandardFunctions.SequenceCache(StandardFunctions.FilterElements("F365_2", (IMFNode)var27_filter_elements_nodename.Current));
-                                    current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq15_join((IMFNode)var27_filter_elements_nodename.Current, var31_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var28_filter_elements_nodename)); pos++; 
+                                    var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_2", (IMFNode)var27_filter_elements_nodename.Current)); var29_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_1", (IMFNode)var27_filter_elements_nodename.Current)); var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_1", (IMFNode)var27_filter_elements_nodename.Current)); var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F93", (IMFNode)var27_filter_elements_nodename.Current)); var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_2", (IMFNode)var27_filter_elements_nodename.Current));
+                                    current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq15_join((IMFNode)var27_filter_elements_nodename.Current, var31_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var28_filter_elements_nodename)); pos++; 
                                     return true;
                                 }
                                 goto case 21;
@@ -374,7 +374,7 @@ namespace Mapping
                                 state = 23;
                                 MFEnumerator.Dispose(var27_filter_elements_nodename);
                                 var27_filter_elements_nodename = null;
-                                var33_filter_elements_nodename = StandardFunctions.FilterElements("LoopLX", closure.var9_current).GetEnumerator();
+                                var33_filter_elements_nodename = Core.FilterElements("LoopLX", closure.var9_current).GetEnumerator();
                                 goto case 23;
                             case 23:
                                 state = 23;
@@ -384,8 +384,8 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    var34_filter_elements_nodename = new StandardFunctions.SequenceCache(StandardFunctions.FilterElements("D9", (IMFNode)var33_filter_elements_nodename.Current));
-                                    current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("LoopLX", "http://www.kofax.com/2014/edixml"), new seq16_join((IMFNode)var33_filter_elements_nodename.Current, closure.var4_create_qname, closure.var5_create_qname, var34_filter_elements_nodename)); pos++; 
+                                    var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("D9", (IMFNode)var33_filter_elements_nodename.Current));
+                                    current = Core.CreateElement(Core.CreateQName("LoopLX", "http://www.kofax.com/2014/edixml"), new seq16_join((IMFNode)var33_filter_elements_nodename.Current, closure.var4_create_qname, closure.var5_create_qname, var34_filter_elements_nodename)); pos++; 
                                     return true;
                                 }
                                 goto case 24;
@@ -396,7 +396,7 @@ namespace Mapping
                                 var33_filter_elements_nodename = null;
                                 // SE reuses the QName passed to ST as var2_create_qname, so both
                                 // segments write their control value under the same element name.
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq31_seq_(closure.var35_first, closure.var2_create_qname)); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq31_seq_(closure.var35_first, closure.var2_create_qname)); pos++; 
                                 return true;
                         }
                     }
@@ -496,11 +496,11 @@ namespace Mapping
                             case 1:
                                 state = 2;
                                 // Only the first F143 child of var1_first is read.
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("F143", "http://www.kofax.com/2014/edixml"), StandardFunctions.Box(CoreTypes.NodeToString((IMFNode)StandardFunctions.First(StandardFunctions.FilterElements("F143", closure.var1_first))))); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F143", closure.var1_first))))); pos++; 
                                 return true;
                             case 2:
                                 state = 0;
-                                current = StandardFunctions.CreateElement(closure.var2_create_qname, StandardFunctions.Box(CoreTypes.NodeToString((IMFNode)StandardFunctions.First(StandardFunctions.FilterElements("F329", closure.var1_first))))); pos++; 
+                                current = Core.CreateElement(closure.var2_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F329", closure.var1_first))))); pos++; 
                                 return true;
                         }
                     }
@@ -601,50 +601,50 @@ namespace Mapping
                         {
                             case 1:
                                 state = 2;
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("F353", "http://www.kofax.com/2014/edixml"), StandardFunctions.Box(CoreTypes.NodeToString((IMFNode)StandardFunctions.First(StandardFunctions.FilterElements("F353", closure.var1_first))))); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F353", closure.var1_first))))); pos++; 
                                 return true;
                             case 2:
                                 state = 3;
                                 // The date is written under the caller's QName
                                 // (var2_create_qname), not under a fixed F373 name.
-                                current = StandardFunctions.CreateElement(closure.var2_create_qname, StandardFunctions.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)StandardFunctions.First(StandardFunctions.FilterElements("F373", closure.var1_first))))))); pos++; 
+                                current = Core.CreateElement(closure.var2_create_qname, Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", closure.var1_first))))))); pos++; 
                                 return true;
                             case 3:
                                 state = 4;
                                 // The time is written under var3_create_qname after it is parsed
                                 // and reformatted.
-                                current = StandardFunctions.CreateElement(closure.var3_create_qname, StandardFunctions.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)StandardFunctions.First(StandardFunctions.FilterElements("F337", closure.var1_first))))))); pos++; 
+                                current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337", closure.var1_first))))))); pos++; 
                                 return true;
                             case 4:
                                 state = 7;
                                 // When F128 is absent, the case moves directly to the F127 check
                                 // in the same call.
-                                if (!StandardFunctions.Exists(closure.var4_filter_elements_nodename))
+                                if (!Core.Exists(closure.var4_filter_elements_nodename))
                                 {
                                     state = 7;
                                     goto case 7;
                                 }
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("F128", "http://www.kofax.com/2014/edixml"), StandardFunctions.Box(CoreTypes.NodeToString((IMFNode)StandardFunctions.First(closure.var4_filter_elements_nodename)))); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))); pos++; 
                                 return true;
                             case 7:
                                 state = 10;
-                                if (!StandardFunctions.Exists(closure.var5_filter_elements_nodename))
+                                if (!Core.Exists(closure.var5_filter_elements_nodename))
                                 {
                                     state = 10;
                                     goto case 10;
                                 }
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("F127", "http://www.kofax.com/2014/edixml"), StandardFunctions.Box(CoreTypes.NodeToString((IMFNode)StandardFunctions.First(closure.var5_filter_elements_nodename)))); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))); pos++; 
                                 return true;
                             case 10:
                                 state = 0;
                                 // F140 is the last optional field. When it is absent, enumeration
                                 // ends here and no element is yielded.
-                                if (!StandardFunctions.Exists(closure.var6_filter_elements_nodename))
+                                if (!Core.Exists(closure.var6_filter_elements_nodename))
                                 {
                                     state = 0;
                                     return false;
                                 }
-                                current = StandardFunctions.CreateElement(StandardFunctions.CreateQName("F140", "http://www.kofax.com/2014/edixml"), StandardFunctions.Box(CoreTypes.NodeToString((IMFNode)StandardFunctions.First(closure.var6_filter_elements_nodename)))); pos++; 
+                                current = Core.CreateElement(Core.CreateQName("F140", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))); pos++; 
                                 return true;
                         }
                     }

@@ -8,7 +8,7 @@ namespace Mapping
 	using Dalnezo;
 	using Dalnezo.Xml;
 	using Dalnezo.Types;
-	using core = Dalnezo.Functions.Core;
+	using Core = Dalnezo.Functions.Core;
 	
 	public partial class MappingMapTo422 : Dalnezo.TraceProvider
 	{
@@ -36,12 +36,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								// F128 is required: core.First is taken without an Exists check,
+								// F128 is required: Core.First is taken without an Exists check,
 								// so a source lacking F128 is not skipped here the way the
 								// optional fields below are.
-								current = core.CreateElement(
-									core.CreateQName("F128", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(
+									Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -49,51 +49,51 @@ namespace Mapping
 								// The state is set to 5 before the test, so whether or not F127
 								// exists, the next call or the goto continues with F369 and never
 								// revisits this field.
-								if (true == (core.Exists(closure.var2_filter_elements_nodename)))
+								if (true == (Core.Exists(closure.var2_filter_elements_nodename)))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F127", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var2_filter_elements_nodename))));
+									current = Core.CreateElement(
+									Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 								}
 								goto case 5;
 							case 5:
 								state = 8;
-								if (true == (core.Exists(closure.var3_filter_elements_nodename)))
+								if (true == (Core.Exists(closure.var3_filter_elements_nodename)))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F369", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var3_filter_elements_nodename))));
+									current = Core.CreateElement(
+									Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 								}
 								goto case 8;
 							case 8:
 								state = 11;
-								if (true == (core.Exists(closure.var4_filter_elements_nodename)))
+								if (true == (Core.Exists(closure.var4_filter_elements_nodename)))
 								{
 									// The source text is parsed as a date and written back in the
 									// runtime's canonical date form; text that ParseDate cannot
 									// read fails here rather than being copied through unchanged.
 									// The element name comes from a QName prepared by the caller.
-									current = core.CreateElement(
+									current = Core.CreateElement(
 									closure.var5_create_qname,
-									core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var4_filter_elements_nodename))))));
+									Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 								}
 								goto case 11;
 							case 11:
 								state = 14;
-								if (true == (core.Exists(closure.var6_filter_elements_nodename)))
+								if (true == (Core.Exists(closure.var6_filter_elements_nodename)))
 								{
 									// Same as the date step but for a time value: parsed with
 									// ParseTime and rewritten with TimeToString, with the element
 									// name supplied by the caller.
-									current = core.CreateElement(
+									current = Core.CreateElement(
 									closure.var7_create_qname,
-									core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var6_filter_elements_nodename))))));
+									Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 								}
@@ -102,11 +102,11 @@ namespace Mapping
 								// Last field, so the state is set to 0 before the test; once F623
 								// is yielded or found absent, the sequence is over.
 								state = 0;
-								if (true == (core.Exists(closure.var8_filter_elements_nodename)))
+								if (true == (Core.Exists(closure.var8_filter_elements_nodename)))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F623", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var8_filter_elements_nodename))));
+									current = Core.CreateElement(
+									Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 								}
@@ -187,9 +187,9 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = core.CreateElement(
-									core.CreateQName("F673", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F673", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(
+									Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F673", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -197,20 +197,20 @@ namespace Mapping
 								// The amount is parsed as a decimal and rewritten in canonical
 								// decimal text, so formatting such as leading zeros in the source
 								// is not kept; text that is not a valid decimal fails here.
-								current = core.CreateElement(
-									core.CreateQName("F380", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(
+									Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
 								// Written as "false !=" where the other checks use "true ==", but
 								// both mean the same thing: F355 is emitted only when it exists.
-								if (false != (core.Exists(core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))))
+								if (false != (Core.Exists(Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F355", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(
+									Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								}
@@ -288,11 +288,11 @@ namespace Mapping
 								// State 4 is set before the test so that the required F3 follows
 								// whether or not F363 was present.
 								state = 4;
-								if (true == (core.Exists(closure.var1_filter_elements_nodename)))
+								if (true == (Core.Exists(closure.var1_filter_elements_nodename)))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F363", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))));
+									current = Core.CreateElement(
+									Core.CreateQName("F363", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 								}
@@ -302,9 +302,9 @@ namespace Mapping
 								// F3 is emitted in every enumeration, even when F363 is absent;
 								// this is why the loop's final return false is reached only after
 								// state becomes 0.
-								current = core.CreateElement(
-									core.CreateQName("F3", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F3", closure.var2_current)))));
+								current = Core.CreateElement(
+									Core.CreateQName("F3", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3", closure.var2_current)))));
 								pos++;
 								return true;
 						}
@@ -392,62 +392,62 @@ namespace Mapping
 								// F98_1 and F98_2 are separate target elements: the first is read
 								// from the node itself and always written, the second comes from a
 								// prefiltered sequence and is optional.
-								current = core.CreateElement(
-									core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F98_1", closure.var1_first)))));
+								current = Core.CreateElement(
+									Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
-								if (true == (core.Exists(closure.var2_filter_elements_nodename)))
+								if (true == (Core.Exists(closure.var2_filter_elements_nodename)))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F93", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var2_filter_elements_nodename))));
+									current = Core.CreateElement(
+									Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 								}
 								goto case 5;
 							case 5:
 								state = 8;
-								if (true == (core.Exists(closure.var3_filter_elements_nodename)))
+								if (true == (Core.Exists(closure.var3_filter_elements_nodename)))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F66", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var3_filter_elements_nodename))));
+									current = Core.CreateElement(
+									Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 								}
 								goto case 8;
 							case 8:
 								state = 11;
-								if (true == (core.Exists(closure.var4_filter_elements_nodename)))
+								if (true == (Core.Exists(closure.var4_filter_elements_nodename)))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F67", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var4_filter_elements_nodename))));
+									current = Core.CreateElement(
+									Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 								}
 								goto case 11;
 							case 11:
 								state = 14;
-								if (true == (core.Exists(closure.var5_filter_elements_nodename)))
+								if (true == (Core.Exists(closure.var5_filter_elements_nodename)))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F706", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var5_filter_elements_nodename))));
+									current = Core.CreateElement(
+									Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 								}
 								goto case 14;
 							case 14:
 								state = 0;
-								if (true == (core.Exists(closure.var6_filter_elements_nodename)))
+								if (true == (Core.Exists(closure.var6_filter_elements_nodename)))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var6_filter_elements_nodename))));
+									current = Core.CreateElement(
+									Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 								}
@@ -525,7 +525,7 @@ namespace Mapping
 								// The child enumerator is opened lazily on the first call and
 								// stored so that later calls continue from where the last one
 								// stopped.
-								var2_filter_elements_nodename = core.FilterElements("F166", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F166", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 								goto case 2;
 							case 2:
 								// The state stays 2 while children remain, so each call yields the
@@ -533,9 +533,9 @@ namespace Mapping
 								state = 2;
 								if (var2_filter_elements_nodename.MoveNext())
 								{
-									current = core.CreateElement(
-									core.CreateQName("F166", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+									current = Core.CreateElement(
+									Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 								}
@@ -622,68 +622,68 @@ namespace Mapping
 						{
 							case 1:
 								state = 4;
-								// Every case evaluates core.First on the closure sequence again;
+								// Every case evaluates Core.First on the closure sequence again;
 								// an empty sequence gives no first node to filter.
-								if (true == (core.Exists(core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))))
+								if (true == (Core.Exists(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F19", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(
+									Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								}
 								goto case 4;
 							case 4:
 								state = 7;
-								if (true == (core.Exists(core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))))
+								if (true == (Core.Exists(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F156", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(
+									Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								}
 								goto case 7;
 							case 7:
 								state = 10;
-								if (true == (core.Exists(core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))))
+								if (true == (Core.Exists(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F116", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(
+									Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								}
 								goto case 10;
 							case 10:
 								state = 13;
-								if (true == (core.Exists(core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))))
+								if (true == (Core.Exists(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F26", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(
+									Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								}
 								goto case 13;
 							case 13:
 								state = 16;
-								if (true == (core.Exists(core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))))
+								if (true == (Core.Exists(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F309", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(
+									Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								}
 								goto case 16;
 							case 16:
 								state = 0;
-								if (true == (core.Exists(core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))))
+								if (true == (Core.Exists(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F310", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(
+									Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								}
@@ -768,62 +768,62 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = core.CreateElement(
-									core.CreateQName("F366", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F366", closure.var1_current)))));
+								current = Core.CreateElement(
+									Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
-								if (true == (core.Exists(closure.var2_filter_elements_nodename)))
+								if (true == (Core.Exists(closure.var2_filter_elements_nodename)))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F93", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var2_filter_elements_nodename))));
+									current = Core.CreateElement(
+									Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 								}
 								goto case 5;
 							case 5:
 								state = 8;
-								if (true == (core.Exists(closure.var3_filter_elements_nodename)))
+								if (true == (Core.Exists(closure.var3_filter_elements_nodename)))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var3_filter_elements_nodename))));
+									current = Core.CreateElement(
+									Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 								}
 								goto case 8;
 							case 8:
 								state = 11;
-								if (true == (core.Exists(closure.var4_filter_elements_nodename)))
+								if (true == (Core.Exists(closure.var4_filter_elements_nodename)))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var4_filter_elements_nodename))));
+									current = Core.CreateElement(
+									Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 								}
 								goto case 11;
 							case 11:
 								state = 14;
-								if (true == (core.Exists(closure.var5_filter_elements_nodename)))
+								if (true == (Core.Exists(closure.var5_filter_elements_nodename)))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var5_filter_elements_nodename))));
+									current = Core.CreateElement(
+									Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 								}
 								goto case 14;
 							case 14:
 								state = 0;
-								if (true == (core.Exists(closure.var6_filter_elements_nodename)))
+								if (true == (Core.Exists(closure.var6_filter_elements_nodename)))
 								{
-									current = core.CreateElement(
-									core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"),
-									core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var6_filter_elements_nodename))));
+									current = Core.CreateElement(
+									Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"),
+									Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 								}

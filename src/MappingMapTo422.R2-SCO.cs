@@ -3,7 +3,7 @@ using System.Xml.Schema;
 using System.Xml.Xsl;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Alt = Dalnezo.Xml;
+using DalnezoXML = Dalnezo.Xml;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;

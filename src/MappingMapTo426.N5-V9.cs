@@ -7,7 +7,7 @@ using Dalnezo.Xml;
 using Dalnezo;
 
 using Dalnezo.Mapforce;
-using core = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 
 namespace Mapping
@@ -34,70 +34,70 @@ namespace Mapping
 								// If a field is absent, control falls through to the next case
 								// inside the same call, so the caller only ever sees elements that
 								// exist and never sees a gap in the sequence.
-								if (!core.Exists((IEnumerable)core.FilterElements("F567", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F567", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))
 									goto case 4;									
 								// Numeric fields are normalized through decimal parse and format.
 								// Fields copied as plain text, such as F301, F216, F644 and F40,
 								// keep their source text unchanged.
-								current = core.CreateElement((QName)core.CreateQName("F567", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F567", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement((QName)Core.CreateQName("F567", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F567", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;			
 							case 4:
 								state = 7;
-								if (!core.Exists((IEnumerable)core.FilterElements("F233", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F233", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))
 									goto case 7;									
-								current = core.CreateElement((QName)core.CreateQName("F233", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F233", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement((QName)Core.CreateQName("F233", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F233", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;			
 							case 7:
 								state = 10;
-								if (!core.Exists((IEnumerable)core.FilterElements("F203", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F203", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))
 									goto case 10;									
-								current = core.CreateElement((QName)core.CreateQName("F203", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F203", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement((QName)Core.CreateQName("F203", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F203", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;			
 							case 10:
 								state = 13;
-								if (!core.Exists((IEnumerable)core.FilterElements("F301", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F301", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))
 									goto case 13;									
-								current = core.CreateElement((QName)core.CreateQName("F301", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F301", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))));
+								current = Core.CreateElement((QName)Core.CreateQName("F301", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F301", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))));
 								pos++;
 								return true;			
 							case 13:
 								state = 16;
-								if (!core.Exists((IEnumerable)core.FilterElements("F216", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F216", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))
 									goto case 16;									
-								current = core.CreateElement((QName)core.CreateQName("F216", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F216", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))));
+								current = Core.CreateElement((QName)Core.CreateQName("F216", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F216", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))));
 								pos++;
 								return true;			
 							case 16:
 								state = 19;
-								if (!core.Exists((IEnumerable)core.FilterElements("F65", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F65", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))
 									goto case 19;									
-								current = core.CreateElement((QName)core.CreateQName("F65", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F65", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement((QName)Core.CreateQName("F65", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F65", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;			
 							case 19:
 								state = 22;
-								if (!core.Exists((IEnumerable)core.FilterElements("F643", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F643", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))
 									goto case 22;									
-								current = core.CreateElement((QName)core.CreateQName("F643", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F643", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement((QName)Core.CreateQName("F643", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F643", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;			
 							case 22:
 								state = 25;
-								if (!core.Exists((IEnumerable)core.FilterElements("F644", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F644", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))
 									goto case 25;									
-								current = core.CreateElement((QName)core.CreateQName("F644", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F644", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))));
+								current = Core.CreateElement((QName)Core.CreateQName("F644", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F644", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))));
 								pos++;
 								return true;			
 							case 25:
 								// This is the last field, so a missing F40 ends the sequence with
 								// false here instead of jumping on to another case.
 								state = 0;
-								if (!core.Exists((IEnumerable)core.FilterElements("F40", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F40", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))
 									return false;									
-								current = core.CreateElement((QName)core.CreateQName("F40", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F40", (IMFNode)core.First((IEnumerable)core.FilterElements("N5", (IMFNode)closure.var1_current)))))));
+								current = Core.CreateElement((QName)Core.CreateQName("F40", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F40", (IMFNode)Core.First((IEnumerable)Core.FilterElements("N5", (IMFNode)closure.var1_current)))))));
 								pos++;
 								return true;			
 						}
@@ -179,7 +179,7 @@ namespace Mapping
 								// "007.50" would come out in normalized form. Text that does not
 								// parse as a decimal makes the conversion fail instead of being
 								// copied through.
-								current = core.CreateElement((QName)core.CreateQName("F186_1", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F186_1", (IMFNode)closure.var1_current)))))));
+								current = Core.CreateElement((QName)Core.CreateQName("F186_1", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F186_1", (IMFNode)closure.var1_current)))))));
 								pos++;
 								return true;
 							case 2: 
@@ -187,7 +187,7 @@ namespace Mapping
 								// The date is parsed and rewritten in standard date form rather
 								// than copied as text, so source text that is not a valid date
 								// makes the conversion fail.
-								current = core.CreateElement((QName)core.CreateQName("F373_1", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DateToString((DateTime)CoreTypes.ParseDate((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F373_1", (IMFNode)closure.var1_current)))))));
+								current = Core.CreateElement((QName)Core.CreateQName("F373_1", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.DateToString((DateTime)CoreTypes.ParseDate((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F373_1", (IMFNode)closure.var1_current)))))));
 								pos++;
 								return true;
 							case 3: 
@@ -196,70 +196,70 @@ namespace Mapping
 								// before the check, so a missing field jumps straight to the
 								// following case and is left out of the output, not written as an
 								// empty element.
-								if (!core.Exists((IEnumerable)core.FilterElements("F231", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F231", (IMFNode)closure.var1_current)))
 									goto case 6;									
-								current = core.CreateElement((QName)core.CreateQName("F231", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F231", (IMFNode)closure.var1_current)))));
+								current = Core.CreateElement((QName)Core.CreateQName("F231", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F231", (IMFNode)closure.var1_current)))));
 								pos++;
 								return true;
 							case 6: 
 								state = 9;
-								if (!core.Exists((IEnumerable)core.FilterElements("F206", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F206", (IMFNode)closure.var1_current)))
 									goto case 9;									
 								// F206 and F207 are written under the names passed into the
 								// constructor rather than under a name built here, so their target
 								// names are decided by the caller.
-								current = core.CreateElement((QName)closure.var2_create_qname, (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F206", (IMFNode)closure.var1_current)))));
+								current = Core.CreateElement((QName)closure.var2_create_qname, (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F206", (IMFNode)closure.var1_current)))));
 								pos++;
 								return true;
 							case 9: 
 								state = 12;
-								if (!core.Exists((IEnumerable)core.FilterElements("F207", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F207", (IMFNode)closure.var1_current)))
 									goto case 12;									
-								current = core.CreateElement((QName)closure.var3_create_qname, (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F207", (IMFNode)closure.var1_current)))));
+								current = Core.CreateElement((QName)closure.var3_create_qname, (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F207", (IMFNode)closure.var1_current)))));
 								pos++;
 								return true;
 							case 12: 
 								state = 15;
-								if (!core.Exists((IEnumerable)core.FilterElements("F186_2", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F186_2", (IMFNode)closure.var1_current)))
 									goto case 15;									
-								current = core.CreateElement((QName)core.CreateQName("F186_2", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F186_2", (IMFNode)closure.var1_current)))))));
+								current = Core.CreateElement((QName)Core.CreateQName("F186_2", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F186_2", (IMFNode)closure.var1_current)))))));
 								pos++;
 								return true;
 							case 15: 
 								state = 18;
-								if (!core.Exists((IEnumerable)core.FilterElements("F373_2", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F373_2", (IMFNode)closure.var1_current)))
 									goto case 18;									
-								current = core.CreateElement((QName)core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DateToString((DateTime)CoreTypes.ParseDate((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F373_2", (IMFNode)closure.var1_current)))))));
+								current = Core.CreateElement((QName)Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.DateToString((DateTime)CoreTypes.ParseDate((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F373_2", (IMFNode)closure.var1_current)))))));
 								pos++;
 								return true;
 							case 18: 
 								state = 21;
-								if (!core.Exists((IEnumerable)core.FilterElements("F19", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F19", (IMFNode)closure.var1_current)))
 									goto case 21;									
-								current = core.CreateElement((QName)core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F19", (IMFNode)closure.var1_current)))));
+								current = Core.CreateElement((QName)Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F19", (IMFNode)closure.var1_current)))));
 								pos++;
 								return true;
 							case 21: 
 								state = 24;
-								if (!core.Exists((IEnumerable)core.FilterElements("F156", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F156", (IMFNode)closure.var1_current)))
 									goto case 24;									
-								current = core.CreateElement((QName)core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F156", (IMFNode)closure.var1_current)))));
+								current = Core.CreateElement((QName)Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F156", (IMFNode)closure.var1_current)))));
 								pos++;
 								return true;
 							case 24: 
 								state = 27;
-								if (!core.Exists((IEnumerable)core.FilterElements("F140", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F140", (IMFNode)closure.var1_current)))
 									goto case 27;									
-								current = core.CreateElement((QName)core.CreateQName("F140", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F140", (IMFNode)closure.var1_current)))));
+								current = Core.CreateElement((QName)Core.CreateQName("F140", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F140", (IMFNode)closure.var1_current)))));
 								pos++;
 								return true;
 							case 27: 
 								// Setting state to 0 before the last check means a later MoveNext
 								// returns false at once, whether or not F573 was present.
 								state = 0;
-								if (!core.Exists((IEnumerable)core.FilterElements("F573", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F573", (IMFNode)closure.var1_current)))
 									return false;									
-								current = core.CreateElement((QName)core.CreateQName("F573", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F573", (IMFNode)closure.var1_current)))));
+								current = Core.CreateElement((QName)Core.CreateQName("F573", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F573", (IMFNode)closure.var1_current)))));
 								pos++;
 								return true;
 						}
@@ -321,74 +321,74 @@ namespace Mapping
 							// order in the output.
 							case 1: 
 								state = 4;
-								if (!core.Exists((IEnumerable)core.FilterElements("F1378", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F1378", (IMFNode)closure.var1_current)))
 									goto case 4;									
-								current = core.CreateElement((QName)core.CreateQName("F1378", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F1378", (IMFNode)closure.var1_current)))));
+								current = Core.CreateElement((QName)Core.CreateQName("F1378", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F1378", (IMFNode)closure.var1_current)))));
 								pos++;
 								return true;
 							case 4: 
 								state = 7;
-								if (!core.Exists((IEnumerable)core.FilterElements("F186", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F186", (IMFNode)closure.var1_current)))
 									goto case 7;									
-								current = core.CreateElement((QName)core.CreateQName("F186", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F186", (IMFNode)closure.var1_current)))))));
+								current = Core.CreateElement((QName)Core.CreateQName("F186", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F186", (IMFNode)closure.var1_current)))))));
 								pos++;
 								return true;
 							case 7: 
 								state = 10;
-								if (!core.Exists((IEnumerable)core.FilterElements("F373", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F373", (IMFNode)closure.var1_current)))
 									goto case 10;									
 								// F373 is emitted as a standard date only when present; a present
 								// but unparseable value still fails.
-								current = core.CreateElement((QName)core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DateToString((DateTime)CoreTypes.ParseDate((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F373", (IMFNode)closure.var1_current)))))));
+								current = Core.CreateElement((QName)Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.DateToString((DateTime)CoreTypes.ParseDate((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F373", (IMFNode)closure.var1_current)))))));
 								pos++;
 								return true;
 							case 10: 
 								state = 13;
-								if (!core.Exists((IEnumerable)core.FilterElements("F127", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F127", (IMFNode)closure.var1_current)))
 									goto case 13;									
-								current = core.CreateElement((QName)core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F127", (IMFNode)closure.var1_current)))));
+								current = Core.CreateElement((QName)Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F127", (IMFNode)closure.var1_current)))));
 								pos++;
 								return true;
 							case 13: 
 								state = 16;
-								if (!core.Exists((IEnumerable)core.FilterElements("F19", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F19", (IMFNode)closure.var1_current)))
 									goto case 16;									
-								current = core.CreateElement((QName)core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F19", (IMFNode)closure.var1_current)))));
+								current = Core.CreateElement((QName)Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F19", (IMFNode)closure.var1_current)))));
 								pos++;
 								return true;
 							case 16: 
 								state = 19;
-								if (!core.Exists((IEnumerable)core.FilterElements("F156", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F156", (IMFNode)closure.var1_current)))
 									goto case 19;									
-								current = core.CreateElement((QName)core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F156", (IMFNode)closure.var1_current)))));
+								current = Core.CreateElement((QName)Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F156", (IMFNode)closure.var1_current)))));
 								pos++;
 								return true;
 							case 19: 
 								state = 22;
-								if (!core.Exists((IEnumerable)core.FilterElements("F140", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F140", (IMFNode)closure.var1_current)))
 									goto case 22;									
-								current = core.CreateElement((QName)core.CreateQName("F140", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F140", (IMFNode)closure.var1_current)))));
+								current = Core.CreateElement((QName)Core.CreateQName("F140", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F140", (IMFNode)closure.var1_current)))));
 								pos++;
 								return true;
 							case 22: 
 								state = 25;
-								if (!core.Exists((IEnumerable)core.FilterElements("F573", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F573", (IMFNode)closure.var1_current)))
 									goto case 25;									
-								current = core.CreateElement((QName)core.CreateQName("F573", "http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F573", (IMFNode)closure.var1_current)))));
+								current = Core.CreateElement((QName)Core.CreateQName("F573", "http://www.kofax.com/2014/edixml"), (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F573", (IMFNode)closure.var1_current)))));
 								pos++;
 								return true;
 							case 25: 
 								state = 28;
-								if (!core.Exists((IEnumerable)core.FilterElements("F206", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F206", (IMFNode)closure.var1_current)))
 									goto case 28;									
-								current = core.CreateElement((QName)closure.var2_create_qname, (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F206", (IMFNode)closure.var1_current)))));
+								current = Core.CreateElement((QName)closure.var2_create_qname, (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F206", (IMFNode)closure.var1_current)))));
 								pos++;
 								return true;
 							case 28: 
 								state = 0;
-								if (!core.Exists((IEnumerable)core.FilterElements("F207", (IMFNode)closure.var1_current)))
+								if (!Core.Exists((IEnumerable)Core.FilterElements("F207", (IMFNode)closure.var1_current)))
 									return false;									
-								current = core.CreateElement((QName)closure.var3_create_qname, (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements("F207", (IMFNode)closure.var1_current)))));
+								current = Core.CreateElement((QName)closure.var3_create_qname, (object)Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First((IEnumerable)Core.FilterElements("F207", (IMFNode)closure.var1_current)))));
 								pos++;
 								return true;
 						}

@@ -5,8 +5,8 @@ using Dalnezo.Mapforce;
 using System.Collections;
 using System.Linq;
 
-using x = Dalnezo.Functions.Core;
-using x1 = Dalnezo.CoreTypes;
+using Core = Dalnezo.Functions.Core;
+using CoreTypes = Dalnezo.CoreTypes;
 
 
 namespace Mapping
@@ -32,31 +32,31 @@ namespace Mapping
 							// one after another.
 							case 1:
 								state = 2;																						// to state 2
-								current = x.CreateElement(x.CreateQName("F762", "http://www.kofax.com/2014/edixml"), x.Box(x1.NodeToString((IMFNode)x.First(x.FilterElements("F762", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F762", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F762", closure.var1_first)))));
 								pos++;
 								return true;
 
 							case 2:
 								state = 3;																						// to state 3
-								current = x.CreateElement(closure.var2_create_qname, x.Box(x1.NodeToString((IMFNode)x.First(x.FilterElements("F206", closure.var1_first)))));
+								current = Core.CreateElement(closure.var2_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F206", closure.var1_first)))));
 								pos++;
 								return true;
 
 							case 3:
 								state = 4;																						// to state 4
-								current = x.CreateElement(closure.var3_create_qname, x.Box(x1.NodeToString((IMFNode)x.First(x.FilterElements("F207", closure.var1_first)))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F207", closure.var1_first)))));
 								pos++;
 								return true;
 
 							case 4:
 								state = 7;																						// to state 7
-								if (x.Exists(closure.var4_filter_elements_nodename))
+								if (Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									// The value is parsed as a decimal and written back out, so
 									// the output has the runtime's canonical decimal form rather
 									// than the source text. Only the first matching source element
 									// is used.
-									current = x.CreateElement(x.CreateQName("F186", "http://www.kofax.com/2014/edixml"), x.Box(x1.DecimalToString(x1.ParseDecimal(x1.NodeToString((IMFNode)x.First(closure.var4_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F186", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -64,12 +64,12 @@ namespace Mapping
 
 							case 7:
 								state = 10;																						// to state 10
-								if (x.Exists(closure.var5_filter_elements_nodename))
+								if (Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									// The date is parsed and re-serialised in the runtime's
 									// standard date form, so a value that cannot be parsed as a
 									// date fails here rather than being copied through.
-									current = x.CreateElement(x.CreateQName("F373_1", "http://www.kofax.com/2014/edixml"), x.Box(x1.DateToString(x1.ParseDate(x1.NodeToString((IMFNode)x.First(closure.var5_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F373_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -77,9 +77,9 @@ namespace Mapping
 
 							case 10:
 								state = 13;																						// to state 13
-								if (x.Exists(closure.var6_filter_elements_nodename))
+								if (Core.Exists(closure.var6_filter_elements_nodename))
 								{
-									current = x.CreateElement(x.CreateQName("F3", "http://www.kofax.com/2014/edixml"), x.Box(x1.NodeToString((IMFNode)x.First(closure.var6_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -87,9 +87,9 @@ namespace Mapping
 
 							case 13:
 								state = 16;																						// to state 16
-								if (x.Exists(closure.var7_filter_elements_nodename))
+								if (Core.Exists(closure.var7_filter_elements_nodename))
 								{
-									current = x.CreateElement(x.CreateQName("F140", "http://www.kofax.com/2014/edixml"), x.Box(x1.NodeToString((IMFNode)x.First(closure.var7_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F140", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -97,9 +97,9 @@ namespace Mapping
 
 							case 16:
 								state = 19;																						// to state 19
-								if (x.Exists(closure.var8_filter_elements_nodename))
+								if (Core.Exists(closure.var8_filter_elements_nodename))
 								{
-									current = x.CreateElement(x.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), x.Box(x1.DateToString(x1.ParseDate(x1.NodeToString((IMFNode)x.First(closure.var8_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -109,7 +109,7 @@ namespace Mapping
 							// matching source element instead of taking only the first.
 							case 19:
 								state = 20;																						// to state 20
-								var9_filter_elements_nodename = x.FilterElements("F1127", closure.var1_first).GetEnumerator();
+								var9_filter_elements_nodename = Core.FilterElements("F1127", closure.var1_first).GetEnumerator();
 								break;
 
 							// The state stays at 20 while elements remain, so each MoveNext yields
@@ -119,7 +119,7 @@ namespace Mapping
 								if (var9_filter_elements_nodename.MoveNext())
 								{
 									state = 20;																					// to state 20
-									current = x.CreateElement(x.CreateQName("F1127", "http://www.kofax.com/2014/edixml"), x.Box(x1.NodeToString((IMFNode)var9_filter_elements_nodename.Current)));
+									current = Core.CreateElement(Core.CreateQName("F1127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var9_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -135,9 +135,9 @@ namespace Mapping
 
 							case 21:
 								state = 25;																						// to state 25
-								if (x.Exists(closure.var10_filter_elements_nodename))
+								if (Core.Exists(closure.var10_filter_elements_nodename))
 								{
-									current = x.CreateElement(x.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"), x.Box(x1.NodeToString((IMFNode)x.First(closure.var10_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -145,9 +145,9 @@ namespace Mapping
 
 							case 25:
 								state = 28;																						// to state 28
-								if (x.Exists(closure.var11_filter_elements_nodename))
+								if (Core.Exists(closure.var11_filter_elements_nodename))
 								{
-									current = x.CreateElement(x.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), x.Box(x1.NodeToString((IMFNode)x.First(closure.var11_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -157,10 +157,10 @@ namespace Mapping
 							// present, so the call after it, or this call when F202 is absent,
 							// returns false.
 							case 28:
-								if (x.Exists(closure.var12_filter_elements_nodename))
+								if (Core.Exists(closure.var12_filter_elements_nodename))
 								{
 									state = 0;																						// to state 0
-									current = x.CreateElement(x.CreateQName("F202", "http://www.kofax.com/2014/edixml"), x.Box(x1.NodeToString((IMFNode)x.First(closure.var12_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F202", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -262,14 +262,14 @@ namespace Mapping
 							// so it is always emitted.
 							case 1:
 								state = 2;																						// to state 2
-								current = x.CreateElement(x.CreateQName("F128", "http://www.kofax.com/2014/edixml"), x.Box(x1.NodeToString((IMFNode)x.First(x.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 
 							case 2:
 								state = 5;																						// to state 5
-								if (x.Exists(closure.var2_filter_elements_nodename)) {
-									current = x.CreateElement(x.CreateQName("F127", "http://www.kofax.com/2014/edixml"), x.Box(x1.NodeToString((IMFNode)x.First(closure.var2_filter_elements_nodename))));
+								if (Core.Exists(closure.var2_filter_elements_nodename)) {
+									current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -277,8 +277,8 @@ namespace Mapping
 
 							case 5:
 								state = 8;																						// to state 8
-								if (x.Exists(closure.var3_filter_elements_nodename)) {
-									current = x.CreateElement(x.CreateQName("F369", "http://www.kofax.com/2014/edixml"), x.Box(x1.NodeToString((IMFNode)x.First(closure.var3_filter_elements_nodename))));
+								if (Core.Exists(closure.var3_filter_elements_nodename)) {
+									current = Core.CreateElement(Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -286,8 +286,8 @@ namespace Mapping
 
 							case 8:
 								state = 11;																						// to state 11
-								if (x.Exists(closure.var4_filter_elements_nodename)) {
-									current = x.CreateElement(x.CreateQName("F373", "http://www.kofax.com/2014/edixml"), x.Box(x1.DateToString(x1.ParseDate(x1.NodeToString((IMFNode)x.First(closure.var4_filter_elements_nodename))))));
+								if (Core.Exists(closure.var4_filter_elements_nodename)) {
+									current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -295,10 +295,10 @@ namespace Mapping
 
 							case 11:
 								state = 14;																						// to state 14
-								if (x.Exists(closure.var5_filter_elements_nodename)) {
+								if (Core.Exists(closure.var5_filter_elements_nodename)) {
 									// The time is parsed and re-serialised in the runtime's
 									// standard time form.
-									current = x.CreateElement(x.CreateQName("F337", "http://www.kofax.com/2014/edixml"), x.Box(x1.TimeToString(x1.ParseTime(x1.NodeToString((IMFNode)x.First(closure.var5_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -308,8 +308,8 @@ namespace Mapping
 							// next MoveNext returns false.
 							case 14:
 								state = 0;																						// to state 0
-								if (x.Exists(closure.var6_filter_elements_nodename)) {
-									current = x.CreateElement(x.CreateQName("F623", "http://www.kofax.com/2014/edixml"), x.Box(x1.NodeToString((IMFNode)x.First(closure.var6_filter_elements_nodename))));
+								if (Core.Exists(closure.var6_filter_elements_nodename)) {
+									current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -393,14 +393,14 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;																						// to state 2
-								current = x.CreateElement(x.CreateQName("F374", "http://www.kofax.com/2014/edixml"), x.Box(x1.NodeToString((IMFNode)x.First(x.FilterElements("F374", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 								pos++;
 								return true;
 
 							case 2:
 								state = 5;																						// to state 5
-								if (x.Exists(closure.var2_filter_elements_nodename)) {
-									current = x.CreateElement(x.CreateQName("F373", "http://www.kofax.com/2014/edixml"), x.Box(x1.DateToString(x1.ParseDate(x1.NodeToString((IMFNode)x.First(closure.var2_filter_elements_nodename))))));
+								if (Core.Exists(closure.var2_filter_elements_nodename)) {
+									current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -408,8 +408,8 @@ namespace Mapping
 
 							case 5:
 								state = 8;																						// to state 8
-								if (x.Exists(closure.var3_filter_elements_nodename)) {
-									current = x.CreateElement(x.CreateQName("F337", "http://www.kofax.com/2014/edixml"), x.Box(x1.TimeToString(x1.ParseTime(x1.NodeToString((IMFNode)x.First(closure.var3_filter_elements_nodename))))));
+								if (Core.Exists(closure.var3_filter_elements_nodename)) {
+									current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -417,8 +417,8 @@ namespace Mapping
 
 							case 8:
 								state = 11;																						// to state 11
-								if (x.Exists(closure.var4_filter_elements_nodename)) {
-									current = x.CreateElement(x.CreateQName("F623", "http://www.kofax.com/2014/edixml"), x.Box(x1.NodeToString((IMFNode)x.First(closure.var4_filter_elements_nodename))));
+								if (Core.Exists(closure.var4_filter_elements_nodename)) {
+									current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -426,10 +426,10 @@ namespace Mapping
 
 							case 11:
 								state = 14;																						// to state 14
-								if (x.Exists(closure.var5_filter_elements_nodename)) {
+								if (Core.Exists(closure.var5_filter_elements_nodename)) {
 									// F624 is normalised through decimal parsing, in the same way
 									// as F186.
-									current = x.CreateElement(x.CreateQName("F624", "http://www.kofax.com/2014/edixml"), x.Box(x1.DecimalToString(x1.ParseDecimal(x1.NodeToString((IMFNode)x.First(closure.var5_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -437,8 +437,8 @@ namespace Mapping
 
 							case 14:
 								state = 17;																						// to state 17
-								if (x.Exists(closure.var6_filter_elements_nodename)) {
-									current = x.CreateElement(x.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), x.Box(x1.NodeToString((IMFNode)x.First(closure.var6_filter_elements_nodename))));
+								if (Core.Exists(closure.var6_filter_elements_nodename)) {
+									current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -448,8 +448,8 @@ namespace Mapping
 							// present.
 							case 17:
 								state = 0;																						// to state 0
-								if (x.Exists(closure.var7_filter_elements_nodename)) {
-									current = x.CreateElement(x.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), x.Box(x1.NodeToString((IMFNode)x.First(closure.var7_filter_elements_nodename))));
+								if (Core.Exists(closure.var7_filter_elements_nodename)) {
+									current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								}

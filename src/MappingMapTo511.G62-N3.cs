@@ -1,8 +1,8 @@
 using dalnezo = global::Dalnezo;
-using xs = global::Dalnezo.Types;
-using xsi = global::Dalnezo.Xml;
-using fn = global::Dalnezo.Functions;
-using mf = global::Dalnezo.Mapforce;
+using Types = global::Dalnezo.Types;
+using DalnezoXML = global::Dalnezo.Xml;
+using Functions = global::Dalnezo.Functions;
+using Mapforce = global::Dalnezo.Mapforce;
 
 using System.Collections.Generic;
 using System.Linq;
@@ -60,7 +60,7 @@ namespace Mapping
 			/// before it yields, so the following MoveNext resumes at the next field. The state
 			/// numbers have gaps, and only the values the cases test matter.
 			/// </summary>
-			private class Enumerator : mf::IMFEnumerator
+			private class Enumerator : Mapforce::IMFEnumerator
 			{
 				object current;
     			int pos;
@@ -111,21 +111,21 @@ namespace Mapping
 							// The state is advanced before the existence check. Either way, the
 							// next field is tried next.
 							state = 4;
-							if (!(fn::Core.Exists(closure.var1_filter_elements_nodename)))
+							if (!(Functions::Core.Exists(closure.var1_filter_elements_nodename)))
 							{
 								state = 4;
 								// The continue re-enters the switch with the new state, so a
 								// missing field costs no MoveNext call.
 								continue;
 							}
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("F432", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(closure.var1_filter_elements_nodename))));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F432", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
 						case 4:
 						{
 							state = 7;
-							if (!(fn::Core.Exists(closure.var2_filter_elements_nodename)))
+							if (!(Functions::Core.Exists(closure.var2_filter_elements_nodename)))
 							{
 								state = 7;
 								continue;
@@ -133,45 +133,45 @@ namespace Mapping
 							// The value is parsed as a date and written back out, so the output
 							// uses the canonical date form. Text that does not parse as a date
 							// fails here.
-							this.current = fn::Core.CreateElement(closure.var3_create_qname, fn::Core.Box(dalnezo.CoreTypes.DateToString(dalnezo.CoreTypes.ParseDate(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(closure.var2_filter_elements_nodename))))));
+							this.current = Functions::Core.CreateElement(closure.var3_create_qname, Functions::Core.Box(dalnezo.CoreTypes.DateToString(dalnezo.CoreTypes.ParseDate(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
 						case 7:
 						{
 							state = 10;
-							if (!(fn::Core.Exists(closure.var4_filter_elements_nodename)))
+							if (!(Functions::Core.Exists(closure.var4_filter_elements_nodename)))
 							{
 								state = 10;
 								continue;
 							}
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("F176", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(closure.var4_filter_elements_nodename))));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F176", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
 						case 10:
 						{
 							state = 13;
-							if (!(fn::Core.Exists(closure.var5_filter_elements_nodename)))
+							if (!(Functions::Core.Exists(closure.var5_filter_elements_nodename)))
 							{
 								state = 13;
 								continue;
 							}
 							// The value is parsed as a time and formatted back, so the output uses
 							// the canonical time form.
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.TimeToString(dalnezo.CoreTypes.ParseTime(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(closure.var5_filter_elements_nodename))))));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.TimeToString(dalnezo.CoreTypes.ParseTime(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
 						case 13:
 						{
 							state = 16;
-							if (!(fn::Core.Exists(closure.var6_filter_elements_nodename)))
+							if (!(Functions::Core.Exists(closure.var6_filter_elements_nodename)))
 							{
 								state = 16;
 								continue;
 							}
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(closure.var6_filter_elements_nodename))));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -180,14 +180,14 @@ namespace Mapping
 							// This is the last field. When it is absent, the enumeration ends here
 							// without another pass through the loop.
 							state = 0;
-							if (!(fn::Core.Exists(closure.var7_filter_elements_nodename)))
+							if (!(Functions::Core.Exists(closure.var7_filter_elements_nodename)))
 							{
 								state = 0;
 								return false;
 							}
 							// The value goes through decimal parsing, so the amount is written in
 							// canonical decimal form and not copied as raw text.
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(closure.var7_filter_elements_nodename))))));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(closure.var7_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -212,10 +212,10 @@ namespace Mapping
 		private class seq10_join : System.Collections.IEnumerable
 		{
 			System.Collections.IEnumerable var1_filter_elements_nodename;
-			mf::IMFNode var2_current;
+			Mapforce::IMFNode var2_current;
 
 
-			public seq10_join(System.Collections.IEnumerable var1_filter_elements_nodename, mf::IMFNode var2_current)
+			public seq10_join(System.Collections.IEnumerable var1_filter_elements_nodename, Mapforce::IMFNode var2_current)
 			{	
 				this.var1_filter_elements_nodename = var1_filter_elements_nodename;
 				this.var2_current = var2_current;
@@ -226,7 +226,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : mf::IMFEnumerator
+			private class Enumerator : Mapforce::IMFEnumerator
 			{
 				object current;
     			int pos;
@@ -263,12 +263,12 @@ namespace Mapping
 						case 1:
 						{
 							state = 4;
-							if (!(fn::Core.Exists(closure.var1_filter_elements_nodename)))
+							if (!(Functions::Core.Exists(closure.var1_filter_elements_nodename)))
 							{
 								state = 4;
 								continue;
 							}
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("F363", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(closure.var1_filter_elements_nodename))));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F363", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -277,7 +277,7 @@ namespace Mapping
 							// F3 has no existence check. It is produced on every enumeration, from
 							// the first F3 child of the current node.
 							state = 0;
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("F3", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(fn::Core.FilterElements("F3", closure.var2_current)))));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F3", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(Functions::Core.FilterElements("F3", closure.var2_current)))));
 							pos++;
 							return true;
 						}
@@ -301,12 +301,12 @@ namespace Mapping
 		/// </summary>
 		private class seq11_join : System.Collections.IEnumerable
 		{
-			mf::IMFNode var1_first;
+			Mapforce::IMFNode var1_first;
 			System.Collections.IEnumerable var2_filter_elements_nodename;
-			mf::IMFNode var3_current;
+			Mapforce::IMFNode var3_current;
 
 
-			public seq11_join(mf::IMFNode var1_first, System.Collections.IEnumerable var2_filter_elements_nodename, mf::IMFNode var3_current)
+			public seq11_join(Mapforce::IMFNode var1_first, System.Collections.IEnumerable var2_filter_elements_nodename, Mapforce::IMFNode var3_current)
 			{	
 				this.var1_first = var1_first;
 				this.var2_filter_elements_nodename = var2_filter_elements_nodename;
@@ -318,7 +318,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : mf::IMFEnumerator
+			private class Enumerator : Mapforce::IMFEnumerator
 			{
 				object current;
     			int pos;
@@ -360,7 +360,7 @@ namespace Mapping
 							state = 2;
 							// The LM content is passed as a lazy seq12_join, so its children are
 							// built only when the element's content is enumerated.
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("LM", "http://www.kofax.com/2014/edixml"), new seq12_join(closure.var1_first, closure.var2_filter_elements_nodename));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("LM", "http://www.kofax.com/2014/edixml"), new seq12_join(closure.var1_first, closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -369,7 +369,7 @@ namespace Mapping
 	                        state = 3;
 							// The child enumerator is opened only when this state is reached, so
 							// it exists only while the LQ children are being copied.
-							var4_filter_elements_nodename = fn::Core.FilterElements("LQ", closure.var3_current).GetEnumerator();
+							var4_filter_elements_nodename = Functions::Core.FilterElements("LQ", closure.var3_current).GetEnumerator();
 	                    }
 	                    break;
 						case 3: 
@@ -386,11 +386,11 @@ namespace Mapping
 	                            // The filters are wrapped in SequenceCache because seq13_join
 	                            // enumerates each sequence twice, once for Exists and once for
 	                            // First.
-	                            var5_filter_elements_nodename = new dalnezo.Functions.Core.SequenceCache(fn::Core.FilterElements("F1271", (mf::IMFNode) var4_filter_elements_nodename.Current));
-	                            var6_filter_elements_nodename = new dalnezo.Functions.Core.SequenceCache(fn::Core.FilterElements("F1270", (mf::IMFNode) var4_filter_elements_nodename.Current));
+	                            var5_filter_elements_nodename = new dalnezo.Functions.Core.SequenceCache(Functions::Core.FilterElements("F1271", (Mapforce::IMFNode) var4_filter_elements_nodename.Current));
+	                            var6_filter_elements_nodename = new dalnezo.Functions.Core.SequenceCache(Functions::Core.FilterElements("F1270", (Mapforce::IMFNode) var4_filter_elements_nodename.Current));
 	                            // The F1270 sequence is passed first, so F1270 is written before
 	                            // F1271 even though F1271 is filtered first above.
-	                            this.current = fn::Core.CreateElement(fn::Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), new seq13_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
+	                            this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), new seq13_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
 	                            pos++;
 	                            return true;
 							}
@@ -401,7 +401,7 @@ namespace Mapping
 							state = 0;
 							// The child enumerator is disposed as soon as it is exhausted. Dispose
 							// below covers an enumeration that is abandoned early.
-							mf::MFEnumerator.Dispose(var4_filter_elements_nodename); var4_filter_elements_nodename = null;
+							Mapforce::MFEnumerator.Dispose(var4_filter_elements_nodename); var4_filter_elements_nodename = null;
 						}
 	                    return false;
 						}
@@ -411,7 +411,7 @@ namespace Mapping
 
 				public void Dispose()
 				{
-					mf::MFEnumerator.Dispose(var4_filter_elements_nodename); var4_filter_elements_nodename = null;
+					Mapforce::MFEnumerator.Dispose(var4_filter_elements_nodename); var4_filter_elements_nodename = null;
 				}
 			}
 		}
@@ -424,11 +424,11 @@ namespace Mapping
 		/// </summary>
 		private class seq12_join : System.Collections.IEnumerable
 		{
-			mf::IMFNode var1_first;
+			Mapforce::IMFNode var1_first;
 			System.Collections.IEnumerable var2_filter_elements_nodename;
 
 
-			public seq12_join(mf::IMFNode var1_first, System.Collections.IEnumerable var2_filter_elements_nodename)
+			public seq12_join(Mapforce::IMFNode var1_first, System.Collections.IEnumerable var2_filter_elements_nodename)
 			{	
 				this.var1_first = var1_first;
 				this.var2_filter_elements_nodename = var2_filter_elements_nodename;
@@ -439,7 +439,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : mf::IMFEnumerator
+			private class Enumerator : Mapforce::IMFEnumerator
 			{
 				object current;
     			int pos;
@@ -478,19 +478,19 @@ namespace Mapping
 							state = 2;
 							// F559 has no existence check. It is emitted even when the other
 							// fields are absent.
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(fn::Core.FilterElements("F559", closure.var1_first)))));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(Functions::Core.FilterElements("F559", closure.var1_first)))));
 							pos++;
 							return true;
 						}
 						case 2:
 						{
 							state = 0;
-							if (!(fn::Core.Exists(closure.var2_filter_elements_nodename)))
+							if (!(Functions::Core.Exists(closure.var2_filter_elements_nodename)))
 							{
 								state = 0;
 								return false;
 							}
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(closure.var2_filter_elements_nodename))));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -528,7 +528,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : mf::IMFEnumerator
+			private class Enumerator : Mapforce::IMFEnumerator
 			{
 				object current;
     			int pos;
@@ -565,24 +565,24 @@ namespace Mapping
 						case 1:
 						{
 							state = 4;
-							if (!(fn::Core.Exists(closure.var1_filter_elements_nodename)))
+							if (!(Functions::Core.Exists(closure.var1_filter_elements_nodename)))
 							{
 								state = 4;
 								continue;
 							}
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(closure.var1_filter_elements_nodename))));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
 						case 4:
 						{
 							state = 0;
-							if (!(fn::Core.Exists(closure.var2_filter_elements_nodename)))
+							if (!(Functions::Core.Exists(closure.var2_filter_elements_nodename)))
 							{
 								state = 0;
 								return false;
 							}
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(closure.var2_filter_elements_nodename))));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -607,17 +607,17 @@ namespace Mapping
 		/// </summary>
 		private class seq14_join : System.Collections.IEnumerable
 		{
-			mf::IMFNode var1_first;
+			Mapforce::IMFNode var1_first;
 			System.Collections.IEnumerable var2_filter_elements_nodename;
 			System.Collections.IEnumerable var3_filter_elements_nodename;
 			System.Collections.IEnumerable var4_filter_elements_nodename;
 			System.Collections.IEnumerable var5_filter_elements_nodename;
 			System.Collections.IEnumerable var6_filter_elements_nodename;
-			mf::IMFNode var7_current;
+			Mapforce::IMFNode var7_current;
 			System.Collections.IEnumerable var10_filter_elements_nodename;
 
 
-			public seq14_join(mf::IMFNode var1_first, System.Collections.IEnumerable var2_filter_elements_nodename, System.Collections.IEnumerable var3_filter_elements_nodename, System.Collections.IEnumerable var4_filter_elements_nodename, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename, mf::IMFNode var7_current, System.Collections.IEnumerable var10_filter_elements_nodename)
+			public seq14_join(Mapforce::IMFNode var1_first, System.Collections.IEnumerable var2_filter_elements_nodename, System.Collections.IEnumerable var3_filter_elements_nodename, System.Collections.IEnumerable var4_filter_elements_nodename, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename, Mapforce::IMFNode var7_current, System.Collections.IEnumerable var10_filter_elements_nodename)
 			{	
 				this.var1_first = var1_first;
 				this.var2_filter_elements_nodename = var2_filter_elements_nodename;
@@ -634,7 +634,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : mf::IMFEnumerator
+			private class Enumerator : Mapforce::IMFEnumerator
 			{
 				object current;
     			int pos;
@@ -679,14 +679,14 @@ namespace Mapping
 							state = 2;
 							// The N1 content is a lazy seq15_join built from the sequences
 							// captured by the caller.
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq15_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq15_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 							pos++;
 							return true;
 						}
 						case 2:
 	                    {
 	                        state = 3;
-							var8_filter_elements_nodename = fn::Core.FilterElements("N2", closure.var7_current).GetEnumerator();
+							var8_filter_elements_nodename = Functions::Core.FilterElements("N2", closure.var7_current).GetEnumerator();
 	                    }
 	                    break;
 						case 3: 
@@ -698,7 +698,7 @@ namespace Mapping
 							}
 	                        else
 	                        {
-	                            this.current = fn::Core.CreateElement(fn::Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq16_map((mf::IMFNode) var8_filter_elements_nodename.Current));
+	                            this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq16_map((Mapforce::IMFNode) var8_filter_elements_nodename.Current));
 	                            pos++;
 	                            return true;
 							}
@@ -709,10 +709,10 @@ namespace Mapping
 	                        state = 6;
 	                        // The N2 enumerator is released before N3 is opened, so at most one
 	                        // child enumerator is live at a time.
-	                        mf::MFEnumerator.Dispose(var8_filter_elements_nodename); var8_filter_elements_nodename = null;
+	                        Mapforce::MFEnumerator.Dispose(var8_filter_elements_nodename); var8_filter_elements_nodename = null;
 							// N3 children are read from the same current node as N2, not from an
 							// N2 element.
-							var9_filter_elements_nodename = fn::Core.FilterElements("N3", closure.var7_current).GetEnumerator();
+							var9_filter_elements_nodename = Functions::Core.FilterElements("N3", closure.var7_current).GetEnumerator();
 	                    }
 	                    break;
 						case 6: 
@@ -724,7 +724,7 @@ namespace Mapping
 							}
 	                        else
 	                        {
-	                            this.current = fn::Core.CreateElement(fn::Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq17_map((mf::IMFNode) var9_filter_elements_nodename.Current));
+	                            this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq17_map((Mapforce::IMFNode) var9_filter_elements_nodename.Current));
 	                            pos++;
 	                            return true;
 							}
@@ -733,22 +733,22 @@ namespace Mapping
 						case 7:
 	                    {
 	                        state = 11;
-	                        mf::MFEnumerator.Dispose(var9_filter_elements_nodename); var9_filter_elements_nodename = null;
+	                        Mapforce::MFEnumerator.Dispose(var9_filter_elements_nodename); var9_filter_elements_nodename = null;
 	                        // N4 is emitted once, and only when its source sequence is non-empty.
 	                        // All of its content is built by seq18_join.
-	                        if (!(fn::Core.Exists(closure.var10_filter_elements_nodename)))
+	                        if (!(Functions::Core.Exists(closure.var10_filter_elements_nodename)))
 	                        {
 	                            state = 11;
 	                            continue;
 	                        }
-	                        this.current = fn::Core.CreateElement(fn::Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq18_join(closure.var10_filter_elements_nodename));
+	                        this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq18_join(closure.var10_filter_elements_nodename));
 	                        pos++;
 	                        return true;
 						}
 						case 11:
 	                    {
 	                        state = 12;
-							var11_filter_elements_nodename = fn::Core.FilterElements("G61", closure.var7_current).GetEnumerator();
+							var11_filter_elements_nodename = Functions::Core.FilterElements("G61", closure.var7_current).GetEnumerator();
 	                    }
 	                    break;
 						case 12: 
@@ -763,13 +763,13 @@ namespace Mapping
 	                            // Each G61 child gets its own cached F364, F443 and F365
 	                            // sequences. The caches are rebuilt for every child, so no values
 	                            // carry over from one G61 to the next.
-	                            var12_filter_elements_nodename = new dalnezo.Functions.Core.SequenceCache(fn::Core.FilterElements("F364", (mf::IMFNode) var11_filter_elements_nodename.Current));
-	                            var13_filter_elements_nodename = new dalnezo.Functions.Core.SequenceCache(fn::Core.FilterElements("F443", (mf::IMFNode) var11_filter_elements_nodename.Current));
-	                            var14_filter_elements_nodename = new dalnezo.Functions.Core.SequenceCache(fn::Core.FilterElements("F365", (mf::IMFNode) var11_filter_elements_nodename.Current));
+	                            var12_filter_elements_nodename = new dalnezo.Functions.Core.SequenceCache(Functions::Core.FilterElements("F364", (Mapforce::IMFNode) var11_filter_elements_nodename.Current));
+	                            var13_filter_elements_nodename = new dalnezo.Functions.Core.SequenceCache(Functions::Core.FilterElements("F443", (Mapforce::IMFNode) var11_filter_elements_nodename.Current));
+	                            var14_filter_elements_nodename = new dalnezo.Functions.Core.SequenceCache(Functions::Core.FilterElements("F365", (Mapforce::IMFNode) var11_filter_elements_nodename.Current));
 	                            // The arguments are passed in the order F365, F364, F443. This
 	                            // differs from the order of the filters above, so keep it when
 	                            // editing.
-	                            this.current = fn::Core.CreateElement(fn::Core.CreateQName("G61", "http://www.kofax.com/2014/edixml"), new seq19_join((mf::IMFNode) var11_filter_elements_nodename.Current, var14_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename));
+	                            this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("G61", "http://www.kofax.com/2014/edixml"), new seq19_join((Mapforce::IMFNode) var11_filter_elements_nodename.Current, var14_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename));
 	                            pos++;
 	                            return true;
 							}
@@ -778,7 +778,7 @@ namespace Mapping
 						case 13:
 						{
 							state = 0;
-							mf::MFEnumerator.Dispose(var11_filter_elements_nodename); var11_filter_elements_nodename = null;
+							Mapforce::MFEnumerator.Dispose(var11_filter_elements_nodename); var11_filter_elements_nodename = null;
 						}
 	                    return false;
 						}
@@ -792,9 +792,9 @@ namespace Mapping
 				/// </summary>
 				public void Dispose()
 				{
-					mf::MFEnumerator.Dispose(var8_filter_elements_nodename); var8_filter_elements_nodename = null;
-					mf::MFEnumerator.Dispose(var9_filter_elements_nodename); var9_filter_elements_nodename = null;
-					mf::MFEnumerator.Dispose(var11_filter_elements_nodename); var11_filter_elements_nodename = null;
+					Mapforce::MFEnumerator.Dispose(var8_filter_elements_nodename); var8_filter_elements_nodename = null;
+					Mapforce::MFEnumerator.Dispose(var9_filter_elements_nodename); var9_filter_elements_nodename = null;
+					Mapforce::MFEnumerator.Dispose(var11_filter_elements_nodename); var11_filter_elements_nodename = null;
 				}
 			}
 		}
@@ -808,7 +808,7 @@ namespace Mapping
 		/// </summary>
 		private class seq15_join : System.Collections.IEnumerable
 		{
-			mf::IMFNode var1_first;
+			Mapforce::IMFNode var1_first;
 			System.Collections.IEnumerable var2_filter_elements_nodename;
 			System.Collections.IEnumerable var3_filter_elements_nodename;
 			System.Collections.IEnumerable var4_filter_elements_nodename;
@@ -816,7 +816,7 @@ namespace Mapping
 			System.Collections.IEnumerable var6_filter_elements_nodename;
 
 
-			public seq15_join(mf::IMFNode var1_first, System.Collections.IEnumerable var2_filter_elements_nodename, System.Collections.IEnumerable var3_filter_elements_nodename, System.Collections.IEnumerable var4_filter_elements_nodename, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename)
+			public seq15_join(Mapforce::IMFNode var1_first, System.Collections.IEnumerable var2_filter_elements_nodename, System.Collections.IEnumerable var3_filter_elements_nodename, System.Collections.IEnumerable var4_filter_elements_nodename, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename)
 			{	
 				this.var1_first = var1_first;
 				this.var2_filter_elements_nodename = var2_filter_elements_nodename;
@@ -831,7 +831,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : mf::IMFEnumerator
+			private class Enumerator : Mapforce::IMFEnumerator
 			{
 				object current;
     			int pos;
@@ -870,69 +870,69 @@ namespace Mapping
 							state = 2;
 							// F98_1 is taken from var1_first directly and has no existence check.
 							// It is produced even when every optional field is missing.
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(fn::Core.FilterElements("F98_1", closure.var1_first)))));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(Functions::Core.FilterElements("F98_1", closure.var1_first)))));
 							pos++;
 							return true;
 						}
 						case 2:
 						{
 							state = 5;
-							if (!(fn::Core.Exists(closure.var2_filter_elements_nodename)))
+							if (!(Functions::Core.Exists(closure.var2_filter_elements_nodename)))
 							{
 								state = 5;
 								continue;
 							}
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(closure.var2_filter_elements_nodename))));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
 						case 5:
 						{
 							state = 8;
-							if (!(fn::Core.Exists(closure.var3_filter_elements_nodename)))
+							if (!(Functions::Core.Exists(closure.var3_filter_elements_nodename)))
 							{
 								state = 8;
 								continue;
 							}
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(closure.var3_filter_elements_nodename))));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
 						case 8:
 						{
 							state = 11;
-							if (!(fn::Core.Exists(closure.var4_filter_elements_nodename)))
+							if (!(Functions::Core.Exists(closure.var4_filter_elements_nodename)))
 							{
 								state = 11;
 								continue;
 							}
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(closure.var4_filter_elements_nodename))));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
 						case 11:
 						{
 							state = 14;
-							if (!(fn::Core.Exists(closure.var5_filter_elements_nodename)))
+							if (!(Functions::Core.Exists(closure.var5_filter_elements_nodename)))
 							{
 								state = 14;
 								continue;
 							}
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(closure.var5_filter_elements_nodename))));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
 						case 14:
 						{
 							state = 0;
-							if (!(fn::Core.Exists(closure.var6_filter_elements_nodename)))
+							if (!(Functions::Core.Exists(closure.var6_filter_elements_nodename)))
 							{
 								state = 0;
 								return false;
 							}
 							// F98_2 is the last optional field. When it is absent, enumeration
 							// ends without yielding it.
-							this.current = fn::Core.CreateElement(fn::Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.NodeToString((mf::IMFNode)fn::Core.First(closure.var6_filter_elements_nodename))));
+							this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)Functions::Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -955,10 +955,10 @@ namespace Mapping
 		/// </summary>
 		private class seq16_map : System.Collections.IEnumerable
 		{
-			mf::IMFNode var1_current;
+			Mapforce::IMFNode var1_current;
 
 
-			public seq16_map(mf::IMFNode var1_current)
+			public seq16_map(Mapforce::IMFNode var1_current)
 			{	
 				this.var1_current = var1_current;
 			}
@@ -968,7 +968,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			private class Enumerator : mf::IMFEnumerator
+			private class Enumerator : Mapforce::IMFEnumerator
 			{
 				object current;
     			int pos;
@@ -1008,7 +1008,7 @@ namespace Mapping
 	                        state = 2;
 							// The enumerator over F93 children is created lazily on the first
 							// MoveNext.
-							var2_filter_elements_nodename = fn::Core.FilterElements("F93", closure.var1_current).GetEnumerator();
+							var2_filter_elements_nodename = Functions::Core.FilterElements("F93", closure.var1_current).GetEnumerator();
 	                    }
 	                    break;
 						case 2: 
@@ -1022,7 +1022,7 @@ namespace Mapping
 	                        {
 	                            // Each F93 value is copied as text with no parsing, so its
 	                            // original form is kept.
-	                            this.current = fn::Core.CreateElement(fn::Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), fn::Core.Box(dalnezo.CoreTypes.NodeToString((mf::IMFNode)var2_filter_elements_nodename.Current)));
+	                            this.current = Functions::Core.CreateElement(Functions::Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Functions::Core.Box(dalnezo.CoreTypes.NodeToString((Mapforce::IMFNode)var2_filter_elements_nodename.Current)));
 	                            pos++;
 	                            return true;
 							}
@@ -1032,7 +1032,7 @@ namespace Mapping
 						{
 							state = 0;
 							// The enumerator is released once all F93 children have been yielded.
-							mf::MFEnumerator.Dispose(var2_filter_elements_nodename); var2_filter_elements_nodename = null;
+							Mapforce::MFEnumerator.Dispose(var2_filter_elements_nodename); var2_filter_elements_nodename = null;
 						}
 	                    return false;
 						}
@@ -1042,7 +1042,7 @@ namespace Mapping
 
 				public void Dispose()
 				{
-					mf::MFEnumerator.Dispose(var2_filter_elements_nodename); var2_filter_elements_nodename = null;
+					Mapforce::MFEnumerator.Dispose(var2_filter_elements_nodename); var2_filter_elements_nodename = null;
 				}
 			}
 		}
@@ -1055,10 +1055,10 @@ namespace Mapping
 			/// <summary>
 			/// Holds the node whose children this enumeration maps.
 			/// </summary>
-			mf::IMFNode var1_current;
+			Mapforce::IMFNode var1_current;
 
 
-			public seq17_map(mf::IMFNode var1_current)
+			public seq17_map(Mapforce::IMFNode var1_current)
 			{	
 				this.var1_current = var1_current;
 			}
@@ -1068,7 +1068,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			private partial class Enumerator : mf::IMFEnumerator
+			private partial class Enumerator : Mapforce::IMFEnumerator
 			{
 				object current;
     			int pos;

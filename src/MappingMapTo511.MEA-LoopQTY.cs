@@ -7,7 +7,7 @@ namespace Mapping {
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 	using System.Xml.XPath;
-	using C = Dalnezo.Functions.Core;
+	using Core = Dalnezo.Functions.Core;
 	using FunctionsLibrary = Dalnezo.Functions.Core;
 
 	public partial class MappingMapTo511 : Dalnezo.TraceProvider {

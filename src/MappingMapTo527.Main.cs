@@ -8,7 +8,7 @@ using Dalnezo.Xml;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 using Dalnezo.TextParser;
-using MFTsutt = Dalnezo.Mapforce.TextDocumentNodeAsMFNodeAdapter;
+using TextDocumentNodeAsMFNodeAdapter = Dalnezo.Mapforce.TextDocumentNodeAsMFNodeAdapter;
 
 namespace Mapping
 {
@@ -69,7 +69,7 @@ namespace Mapping
 
 			// The source file name goes to the adapter so that nodes can report their origin; it
 			// is read after the source may already be closed.
-			main main = new main(new MFTsutt(m_Name527Instance, Name527Source.Filename));
+			main main = new main(new TextDocumentNodeAsMFNodeAdapter(m_Name527Instance, Name527Source.Filename));
 
 			MFDomWriter.Write(main, result);
 			

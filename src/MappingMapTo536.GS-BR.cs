@@ -6,7 +6,7 @@ using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using AFn = Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -31,79 +31,79 @@ case 1:
 	state = 2;
   // Each case calls First on the same closure sequence again, so that sequence must be safe to
   // enumerate more than once.
-  current = AFn.Core.CreateElement(AFn.Core.CreateQName("F479","http://www.galtarix.com/2014/edixml"), AFn.Core.Box(Dalnezo.CoreTypes.NodeToString(
-(IMFNode) AFn.Core.First(
-AFn.Core.FilterElements("F479",
-	(IMFNode) AFn.Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_nodename))))));
+  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F479","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+(IMFNode) Functions.Core.First(
+Functions.Core.FilterElements("F479",
+	(IMFNode) Functions.Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_nodename))))));
   pos++;
          return true;
 case 2:
 	state = 3;
-  current = AFn.Core.CreateElement(AFn.Core.CreateQName("F142","http://www.galtarix.com/2014/edixml"), AFn.Core.Box(Dalnezo.CoreTypes.NodeToString(
-(IMFNode) AFn.Core.First(
-AFn.Core.FilterElements("F142",
-	(IMFNode) AFn.Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_nodename))))));
+  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F142","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+(IMFNode) Functions.Core.First(
+Functions.Core.FilterElements("F142",
+	(IMFNode) Functions.Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_nodename))))));
   pos++;
          return true;
 case 3:
 	state = 4;
-  current = AFn.Core.CreateElement(AFn.Core.CreateQName("F124","http://www.galtarix.com/2014/edixml"), AFn.Core.Box(Dalnezo.CoreTypes.NodeToString(
-(IMFNode) AFn.Core.First(
-AFn.Core.FilterElements("F124",
-	(IMFNode) AFn.Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_nodename))))));
+  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F124","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+(IMFNode) Functions.Core.First(
+Functions.Core.FilterElements("F124",
+	(IMFNode) Functions.Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_nodename))))));
   pos++;
          return true;
 case 4:
 	state = 5;
   // F373 is parsed as a date and written back through DateToString rather than copied as text, so
   // its output form follows the runtime's date formatting.
-  current = AFn.Core.CreateElement(AFn.Core.CreateQName("F373","http://www.galtarix.com/2014/edixml"), AFn.Core.Box(Dalnezo.CoreTypes.DateToString(
+  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DateToString(
 Dalnezo.CoreTypes.ParseDate(
 Dalnezo.CoreTypes.NodeToString(
-(IMFNode) AFn.Core.First(
-AFn.Core.FilterElements("F373",
-	(IMFNode) AFn.Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_nodename))))))));
+(IMFNode) Functions.Core.First(
+Functions.Core.FilterElements("F373",
+	(IMFNode) Functions.Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_nodename))))))));
   pos++;
          return true;
 case 5:
 	state = 6;
   // F337 goes through ParseTime and TimeToString, so the output time is reformatted rather than
   // copied verbatim.
-  current = AFn.Core.CreateElement(AFn.Core.CreateQName("F337","http://www.galtarix.com/2014/edixml"), AFn.Core.Box(Dalnezo.CoreTypes.TimeToString(
+  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(
 Dalnezo.CoreTypes.ParseTime(
 Dalnezo.CoreTypes.NodeToString(
-(IMFNode) AFn.Core.First(
-AFn.Core.FilterElements("F337",
-	(IMFNode) AFn.Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_nodename))))))));
+(IMFNode) Functions.Core.First(
+Functions.Core.FilterElements("F337",
+	(IMFNode) Functions.Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_nodename))))))));
   pos++;
          return true;
 case 6:
 	state = 7;
   // F28 goes through ParseDecimal and DecimalToString, so the amount is normalised to the
   // runtime's decimal text form.
-  current = AFn.Core.CreateElement(AFn.Core.CreateQName("F28","http://www.galtarix.com/2014/edixml"), AFn.Core.Box(Dalnezo.CoreTypes.DecimalToString(
+  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F28","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 Dalnezo.CoreTypes.ParseDecimal(
 Dalnezo.CoreTypes.NodeToString(
-(IMFNode) AFn.Core.First(
-AFn.Core.FilterElements("F28",
-	(IMFNode) AFn.Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_nodename))))))));
+(IMFNode) Functions.Core.First(
+Functions.Core.FilterElements("F28",
+	(IMFNode) Functions.Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_nodename))))))));
   pos++;
          return true;
 case 7:
 	state = 8;
-  current = AFn.Core.CreateElement(AFn.Core.CreateQName("F455","http://www.galtarix.com/2014/edixml"), AFn.Core.Box(Dalnezo.CoreTypes.NodeToString(
-(IMFNode) AFn.Core.First(
-AFn.Core.FilterElements("F455",
-	(IMFNode) AFn.Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_nodename))))));
+  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F455","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+(IMFNode) Functions.Core.First(
+Functions.Core.FilterElements("F455",
+	(IMFNode) Functions.Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_nodename))))));
   pos++;
          return true;
 case 8:
 	// This is the last field: state 0 makes the next MoveNext return false.
 	state = 0;
-  current = AFn.Core.CreateElement(AFn.Core.CreateQName("F480","http://www.galtarix.com/2014/edixml"), AFn.Core.Box(Dalnezo.CoreTypes.NodeToString(
-(IMFNode) AFn.Core.First(
-AFn.Core.FilterElements("F480",
-	(IMFNode) AFn.Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_nodename))))));
+  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F480","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+(IMFNode) Functions.Core.First(
+Functions.Core.FilterElements("F480",
+	(IMFNode) Functions.Core.First((System.Collections.IEnumerable) closure.var1_filter_elements_nodename))))));
   pos++;
          return true;
            default:
@@ -249,19 +249,19 @@ class Enumerator : IMFEnumerator
                
 case 1:
 	state = 2;
-	current = AFn.Core.CreateElement(AFn.Core.CreateQName("ST","http://www.galtarix.com/2014/edixml"), new MappingMapTo536.seq7_seq_(closure.var1_first,closure.var2_create_qname));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("ST","http://www.galtarix.com/2014/edixml"), new MappingMapTo536.seq7_seq_(closure.var1_first,closure.var2_create_qname));
 	pos++;
 	return true;
 case 2:
 	state = 3;
-	current = AFn.Core.CreateElement(AFn.Core.CreateQName("BR","http://www.galtarix.com/2014/edixml"), new MappingMapTo536.seq8_join(closure.var3_first,closure.var4_create_qname,closure.var5_filter_elements_nodename,closure.var6_filter_elements_nodename,closure.var7_filter_elements_nodename,closure.var8_filter_elements_nodename,closure.var9_filter_elements_nodename,closure.var10_filter_elements_nodename,closure.var11_filter_elements_nodename,closure.var12_filter_elements_nodename));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("BR","http://www.galtarix.com/2014/edixml"), new MappingMapTo536.seq8_join(closure.var3_first,closure.var4_create_qname,closure.var5_filter_elements_nodename,closure.var6_filter_elements_nodename,closure.var7_filter_elements_nodename,closure.var8_filter_elements_nodename,closure.var9_filter_elements_nodename,closure.var10_filter_elements_nodename,closure.var11_filter_elements_nodename,closure.var12_filter_elements_nodename));
 	pos++;
 	return true;
 case 3:
 	state = 4;
 		// Opens the enumerator over the N9 children. Case 4 then stays in state 4 and emits one N9
 		// per call until the children run out.
-		var14_filter_elements_nodename = AFn.Core.FilterElements("N9",closure.var13_current).GetEnumerator();
+		var14_filter_elements_nodename = Functions.Core.FilterElements("N9",closure.var13_current).GetEnumerator();
 	break;
 case 4:
 	// Reassigning the same state keeps the loop on this group. If there are no N9 children, the
@@ -276,12 +276,12 @@ case 4:
 		// The child field sequences are wrapped in SequenceCache, so the nested sequence can read
 		// them repeatedly without filtering the source node again. New caches are made for each
 		// N9, so no values carry over between repetitions.
-		var15_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F127",( IMFNode) var14_filter_elements_nodename.Current));
- 		var16_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F369",( IMFNode) var14_filter_elements_nodename.Current));
- 		var17_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F623",( IMFNode) var14_filter_elements_nodename.Current));
- 		var18_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F373",( IMFNode) var14_filter_elements_nodename.Current));
- 		var19_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F337",( IMFNode) var14_filter_elements_nodename.Current));
-		current = AFn.Core.CreateElement(AFn.Core.CreateQName("N9","http://www.galtarix.com/2014/edixml"), new MappingMapTo536.seq9_join(( IMFNode) var14_filter_elements_nodename.Current,var15_filter_elements_nodename,var16_filter_elements_nodename,var18_filter_elements_nodename,closure.var4_create_qname,var19_filter_elements_nodename,var17_filter_elements_nodename));
+		var15_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F127",( IMFNode) var14_filter_elements_nodename.Current));
+ 		var16_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F369",( IMFNode) var14_filter_elements_nodename.Current));
+ 		var17_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F623",( IMFNode) var14_filter_elements_nodename.Current));
+ 		var18_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F373",( IMFNode) var14_filter_elements_nodename.Current));
+ 		var19_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F337",( IMFNode) var14_filter_elements_nodename.Current));
+		current = Functions.Core.CreateElement(Functions.Core.CreateQName("N9","http://www.galtarix.com/2014/edixml"), new MappingMapTo536.seq9_join(( IMFNode) var14_filter_elements_nodename.Current,var15_filter_elements_nodename,var16_filter_elements_nodename,var18_filter_elements_nodename,closure.var4_create_qname,var19_filter_elements_nodename,var17_filter_elements_nodename));
 		 pos++;
 		return true;
 	}
@@ -292,7 +292,7 @@ case 5:
 	// enumerators that are still open if enumeration stops early.
 	Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_nodename);var14_filter_elements_nodename=null;
 		// The G62 children are enumerated the same way as N9: one output element per source G62.
-		var20_filter_elements_nodename = AFn.Core.FilterElements("G62",closure.var13_current).GetEnumerator();
+		var20_filter_elements_nodename = Functions.Core.FilterElements("G62",closure.var13_current).GetEnumerator();
 	break;
 case 7:
 	state = 7;
@@ -302,15 +302,15 @@ case 7:
 	}
 	else
 	{
-		var21_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F176",( IMFNode) var20_filter_elements_nodename.Current));
- 		var22_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F623",( IMFNode) var20_filter_elements_nodename.Current));
- 		var23_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F373",( IMFNode) var20_filter_elements_nodename.Current));
- 		var24_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F432",( IMFNode) var20_filter_elements_nodename.Current));
- 		var25_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F624",( IMFNode) var20_filter_elements_nodename.Current));
- 		var26_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F337",( IMFNode) var20_filter_elements_nodename.Current));
+		var21_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F176",( IMFNode) var20_filter_elements_nodename.Current));
+ 		var22_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F623",( IMFNode) var20_filter_elements_nodename.Current));
+ 		var23_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F373",( IMFNode) var20_filter_elements_nodename.Current));
+ 		var24_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F432",( IMFNode) var20_filter_elements_nodename.Current));
+ 		var25_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F624",( IMFNode) var20_filter_elements_nodename.Current));
+ 		var26_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F337",( IMFNode) var20_filter_elements_nodename.Current));
 		// The arguments are passed in the order the seq10_join constructor expects, which is not
 		// the order in which they were filtered.
-		current = AFn.Core.CreateElement(AFn.Core.CreateQName("G62","http://www.galtarix.com/2014/edixml"), new MappingMapTo536.seq10_join(var24_filter_elements_nodename,var23_filter_elements_nodename,closure.var4_create_qname,var21_filter_elements_nodename,var26_filter_elements_nodename,var22_filter_elements_nodename,var25_filter_elements_nodename));
+		current = Functions.Core.CreateElement(Functions.Core.CreateQName("G62","http://www.galtarix.com/2014/edixml"), new MappingMapTo536.seq10_join(var24_filter_elements_nodename,var23_filter_elements_nodename,closure.var4_create_qname,var21_filter_elements_nodename,var26_filter_elements_nodename,var22_filter_elements_nodename,var25_filter_elements_nodename));
 		 pos++;
 		return true;
 	}
@@ -320,7 +320,7 @@ case 8:
 	Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_nodename);var20_filter_elements_nodename=null;
 		// LoopLM repetitions are copied one by one. Only the first LM inside each loop supplies
 		// the data for the loop header.
-		var27_filter_elements_nodename = AFn.Core.FilterElements("LoopLM",closure.var13_current).GetEnumerator();
+		var27_filter_elements_nodename = Functions.Core.FilterElements("LoopLM",closure.var13_current).GetEnumerator();
 	break;
 case 10:
 	state = 10;
@@ -332,11 +332,11 @@ case 10:
 	{
 		// Only the first LM is used. Any further LM children in the same LoopLM do not feed
 		// var28_first.
-		var28_first = ( IMFNode) AFn.Core.First(AFn.Core.FilterElements("LM",( IMFNode) var27_filter_elements_nodename.Current));
-		var29_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F822",var28_first));
+		var28_first = ( IMFNode) Functions.Core.First(Functions.Core.FilterElements("LM",( IMFNode) var27_filter_elements_nodename.Current));
+		var29_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F822",var28_first));
 		// The LoopLM node itself is passed as well, so the nested sequence can reach its other
 		// children.
-		current = AFn.Core.CreateElement(AFn.Core.CreateQName("LoopLM","http://www.galtarix.com/2014/edixml"), new MappingMapTo536.seq11_join(var28_first,var29_filter_elements_nodename, ( IMFNode) var27_filter_elements_nodename.Current));
+		current = Functions.Core.CreateElement(Functions.Core.CreateQName("LoopLM","http://www.galtarix.com/2014/edixml"), new MappingMapTo536.seq11_join(var28_first,var29_filter_elements_nodename, ( IMFNode) var27_filter_elements_nodename.Current));
 		pos++;
 		return true;
 	}
@@ -344,7 +344,7 @@ case 10:
 case 11:
 	state = 13;
 	Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter_elements_nodename);var27_filter_elements_nodename=null;
-		var30_filter_elements_nodename = AFn.Core.FilterElements("LoopN1",closure.var13_current).GetEnumerator();
+		var30_filter_elements_nodename = Functions.Core.FilterElements("LoopN1",closure.var13_current).GetEnumerator();
 	break;
 case 13:
 	state = 13;
@@ -354,17 +354,17 @@ case 13:
 	}
 	else
 	{
-		var31_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("N4",( IMFNode) var30_filter_elements_nodename.Current));
+		var31_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("N4",( IMFNode) var30_filter_elements_nodename.Current));
  		// N1 data is taken from the first N1 in the loop only. N4 children are all cached and
  		// passed on.
- 		var32_first = ( IMFNode) AFn.Core.First(AFn.Core.FilterElements("N1",( IMFNode) var30_filter_elements_nodename.Current));
-		var33_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F98_2",var32_first));
- 		var34_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F66",var32_first));
- 		var35_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F706",var32_first));
- 		var36_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F67",var32_first));
- 		var37_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F93",var32_first));
+ 		var32_first = ( IMFNode) Functions.Core.First(Functions.Core.FilterElements("N1",( IMFNode) var30_filter_elements_nodename.Current));
+		var33_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F98_2",var32_first));
+ 		var34_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F66",var32_first));
+ 		var35_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F706",var32_first));
+ 		var36_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F67",var32_first));
+ 		var37_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F93",var32_first));
 		// The LoopN1 node is passed along with the cached N1 fields and the N4 sequence.
-		current = AFn.Core.CreateElement(AFn.Core.CreateQName("LoopN1","http://www.galtarix.com/2014/edixml"), new MappingMapTo536.seq14_join(var32_first,var37_filter_elements_nodename,var34_filter_elements_nodename,var36_filter_elements_nodename,var35_filter_elements_nodename,var33_filter_elements_nodename, ( IMFNode) var30_filter_elements_nodename.Current,var31_filter_elements_nodename));
+		current = Functions.Core.CreateElement(Functions.Core.CreateQName("LoopN1","http://www.galtarix.com/2014/edixml"), new MappingMapTo536.seq14_join(var32_first,var37_filter_elements_nodename,var34_filter_elements_nodename,var36_filter_elements_nodename,var35_filter_elements_nodename,var33_filter_elements_nodename, ( IMFNode) var30_filter_elements_nodename.Current,var31_filter_elements_nodename));
 		 pos++;
 		return true;
 	}
@@ -374,7 +374,7 @@ case 14:
 	Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter_elements_nodename);var30_filter_elements_nodename=null;
 		// LoopHL repetitions are copied one per source loop. Their LIN, RCD, CS and PWK children
 		// are cached per repetition.
-		var38_filter_elements_nodename = AFn.Core.FilterElements("LoopHL",closure.var13_current).GetEnumerator();
+		var38_filter_elements_nodename = Functions.Core.FilterElements("LoopHL",closure.var13_current).GetEnumerator();
 	break;
 case 16:
 	state = 16;
@@ -384,15 +384,15 @@ case 16:
 	}
 	else
 	{
-		var39_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("LIN",( IMFNode) var38_filter_elements_nodename.Current));
- 		var40_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("RCD",( IMFNode) var38_filter_elements_nodename.Current));
- 		var41_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("CS",( IMFNode) var38_filter_elements_nodename.Current));
- 		var42_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("PWK",( IMFNode) var38_filter_elements_nodename.Current));
+		var39_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("LIN",( IMFNode) var38_filter_elements_nodename.Current));
+ 		var40_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("RCD",( IMFNode) var38_filter_elements_nodename.Current));
+ 		var41_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("CS",( IMFNode) var38_filter_elements_nodename.Current));
+ 		var42_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("PWK",( IMFNode) var38_filter_elements_nodename.Current));
  		// The HL fields F734 and F736 come from the first HL in the loop only.
- 		var43_first = ( IMFNode) AFn.Core.First(AFn.Core.FilterElements("HL",( IMFNode) var38_filter_elements_nodename.Current));
-		var44_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F734",var43_first));
- 		var45_filter_elements_nodename = new AFn.Core.SequenceCache(AFn.Core.FilterElements("F736",var43_first));
-		current = AFn.Core.CreateElement(AFn.Core.CreateQName("LoopHL","http://www.galtarix.com/2014/edixml"), new MappingMapTo536.seq20_join(var43_first,var44_filter_elements_nodename,var45_filter_elements_nodename,var39_filter_elements_nodename,var41_filter_elements_nodename, ( IMFNode) var38_filter_elements_nodename.Current,var40_filter_elements_nodename,closure.var4_create_qname,var42_filter_elements_nodename));
+ 		var43_first = ( IMFNode) Functions.Core.First(Functions.Core.FilterElements("HL",( IMFNode) var38_filter_elements_nodename.Current));
+		var44_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F734",var43_first));
+ 		var45_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F736",var43_first));
+		current = Functions.Core.CreateElement(Functions.Core.CreateQName("LoopHL","http://www.galtarix.com/2014/edixml"), new MappingMapTo536.seq20_join(var43_first,var44_filter_elements_nodename,var45_filter_elements_nodename,var39_filter_elements_nodename,var41_filter_elements_nodename, ( IMFNode) var38_filter_elements_nodename.Current,var40_filter_elements_nodename,closure.var4_create_qname,var42_filter_elements_nodename));
 		 pos++;
 		return true;
 	}
@@ -403,7 +403,7 @@ case 17:
 	state = 0;
 	Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter_elements_nodename);var38_filter_elements_nodename=null;
 	// SE uses var46_first and the same qname as ST.
-	current = AFn.Core.CreateElement(AFn.Core.CreateQName("SE","http://www.galtarix.com/2014/edixml"), new MappingMapTo536.seq47_seq_(closure.var46_first,closure.var2_create_qname));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("SE","http://www.galtarix.com/2014/edixml"), new MappingMapTo536.seq47_seq_(closure.var46_first,closure.var2_create_qname));
 		pos++;
 	return true;
            default:
@@ -482,9 +482,9 @@ class Enumerator : IMFEnumerator
                
 case 1:
 	state = 2;
-  current = AFn.Core.CreateElement(AFn.Core.CreateQName("F143","http://www.galtarix.com/2014/edixml"), AFn.Core.Box(Dalnezo.CoreTypes.NodeToString(
-(IMFNode) AFn.Core.First(
-AFn.Core.FilterElements("F143",
+  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F143","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+(IMFNode) Functions.Core.First(
+Functions.Core.FilterElements("F143",
 	closure.var1_first)))));
   pos++;
          return true;
@@ -492,9 +492,9 @@ case 2:
 	state = 0;
   // The element name here comes from var2_create_qname rather than a literal name, while the value
   // is read from F329.
-  current = AFn.Core.CreateElement(closure.var2_create_qname, AFn.Core.Box(Dalnezo.CoreTypes.NodeToString(
-(IMFNode) AFn.Core.First(
-AFn.Core.FilterElements("F329",
+  current = Functions.Core.CreateElement(closure.var2_create_qname, Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+(IMFNode) Functions.Core.First(
+Functions.Core.FilterElements("F329",
 	closure.var1_first)))));
   pos++;
          return true;

@@ -1,5 +1,5 @@
 using Dalnezo;
-using core = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -110,7 +110,7 @@ namespace Mapping
 							case 1:
 								// The child enumerator is opened here and not in the constructor.
 								// This way a sequence that is never advanced never opens it.
-								state = 2; var2_filter_elements_nodename = core.FilterElements("F633", closure.var1_current).GetEnumerator();
+								state = 2; var2_filter_elements_nodename = Core.FilterElements("F633", closure.var1_current).GetEnumerator();
 								break;
 
 							case 2:
@@ -119,7 +119,7 @@ namespace Mapping
 									// This yields one element for each source F633, so the output
 									// keeps the source count and order, including zero elements
 									// when there is none.
-									current = core.CreateElement(core.CreateQName("F633", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
+									current = Core.CreateElement(Core.CreateQName("F633", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
 									pos++;
 									return true;
 								} else
@@ -219,13 +219,13 @@ namespace Mapping
 								state = 2;
 								// F295_1 is always emitted, using the first matching child. There
 								// is no existence check on this value, unlike F295_2 and F119_2.
-								current = core.CreateElement(core.CreateQName("F295_1", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F295_1", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F295_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F295_1", closure.var1_current)))));
 								pos++;
 								return true;
 
 							case 2:
 								state = 3;
-								current = core.CreateElement(core.CreateQName("F119_1", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F119_1", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F119_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F119_1", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -236,12 +236,12 @@ namespace Mapping
 								state = 6;
 								// An empty sequence means F295_2 is left out of the output, not
 								// written with empty text.
-								if (!core.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 6;
 									break;
 								}
-								current = core.CreateElement(core.CreateQName("F295_2", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F295_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -250,25 +250,25 @@ namespace Mapping
 							// or the loop never leaves that state.
 							case 6:
 								state = 9;
-								if (!core.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 9;
 									break;
 								}
-								current = core.CreateElement(core.CreateQName("F119_2", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F119_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 
 							case 9:
 								// The F60 repeat comes last. Moving it earlier would change the
 								// order of the child elements in the target.
-								state = 10; var4_filter_elements_nodename = core.FilterElements("F60", closure.var1_current).GetEnumerator();
+								state = 10; var4_filter_elements_nodename = Core.FilterElements("F60", closure.var1_current).GetEnumerator();
 								break;
 
 							case 10:
 								if (var4_filter_elements_nodename.MoveNext())
 								{
-									current = core.CreateElement(core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current)))));
+									current = Core.CreateElement(Core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current)))));
 									pos++;
 									return true;
 								} else
@@ -354,13 +354,13 @@ namespace Mapping
 						switch (state)
 						{
 							case 1:
-								state = 2; var2_filter_elements_nodename = core.FilterElements("F60", closure.var1_current).GetEnumerator();
+								state = 2; var2_filter_elements_nodename = Core.FilterElements("F60", closure.var1_current).GetEnumerator();
 								break;
 
 							case 2:
 								if (var2_filter_elements_nodename.MoveNext())
 								{
-									current = core.CreateElement(core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
+									current = Core.CreateElement(Core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
 									pos++;
 									return true;
 								} else
@@ -458,55 +458,55 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = core.CreateElement(core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 
 							case 2:
 								state = 5;
-								if (!core.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 5;
 									break;
 								}
-								current = core.CreateElement(core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 
 							case 5:
 								state = 8;
-								if (!core.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 8;
 									break;
 								}
-								current = core.CreateElement(core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 
 							case 8:
 								state = 11;
-								if (!core.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									state = 11;
 									break;
 								}
 								// The F373 date is parsed and written back, so its output text
 								// follows the runtime's date form and not the source spelling.
-								current = core.CreateElement(core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var4_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 
 							case 11:
 								state = 14;
-								if (!core.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									state = 14;
 									break;
 								}
 								// The F337 time gets the same parse-and-write treatment as the
 								// F373 date, using the time form.
-								current = core.CreateElement(core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -515,12 +515,12 @@ namespace Mapping
 								// F623 is absent, false is returned at once. When it is present,
 								// the next call sees state 0 and ends.
 								state = 0;
-								if (!core.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
-								current = core.CreateElement(core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -604,7 +604,7 @@ namespace Mapping
 								// F554 is read from the first LX child of the current node and
 								// rebuilt inside a new LX element. Only that one field is carried
 								// across from LX.
-								current = core.CreateElement(core.CreateQName("LX", "http://www.kofax.com/2014/edixml"), core.Box(core.CreateElement(core.CreateQName("F554", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("LX", closure.var1_current)))))))))));
+								current = Core.CreateElement(Core.CreateQName("LX", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F554", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("LX", closure.var1_current)))))))))));
 								pos++;
 								return true;
 
@@ -613,12 +613,12 @@ namespace Mapping
 								// SRD is emitted only when the sequence from the caller has a
 								// node. Its children are built by seq45_join from that same
 								// sequence.
-								if (!core.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 5;
 								} else
 								{
-									current = core.CreateElement(core.CreateQName("SRD", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo602.seq45_join(closure.var2_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("SRD", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo602.seq45_join(closure.var2_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -628,13 +628,13 @@ namespace Mapping
 							case 5:
 								// Each Loop0322 gets its own seq46_join over that source node, so
 								// the nested groups are built lazily and one at a time.
-								state = 6; var3_filter_elements_nodename = core.FilterElements("Loop0322", closure.var1_current).GetEnumerator();
+								state = 6; var3_filter_elements_nodename = Core.FilterElements("Loop0322", closure.var1_current).GetEnumerator();
 								break;
 
 							case 6:
 								if (var3_filter_elements_nodename.MoveNext())
 								{
-									current = core.CreateElement(core.CreateQName("Loop0322", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo602.seq46_join((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("Loop0322", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo602.seq46_join((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								} else
@@ -725,13 +725,13 @@ namespace Mapping
 								// First is applied to the stored sequence again on every step.
 								// Each step therefore re-filters that sequence, and all the steps
 								// read the same first node.
-								current = core.CreateElement(core.CreateQName("F295_1", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F295_1", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F295_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F295_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
 							case 2:
 								state = 3;
-								current = core.CreateElement(core.CreateQName("F119_1", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F119_1", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F119_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F119_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -740,36 +740,36 @@ namespace Mapping
 								// The existence test filters the node, and then the value line
 								// filters it again. The two calls have to name the same element,
 								// or a present test could emit the wrong field.
-								if (!core.Exists(core.FilterElements("F295_2", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F295_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 6;
 									break;
 								}
-								current = core.CreateElement(core.CreateQName("F295_2", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F295_2", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F295_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F295_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
 							case 6:
 								state = 9;
-								if (!core.Exists(core.FilterElements("F119_2", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F119_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 9;
 									break;
 								}
-								current = core.CreateElement(core.CreateQName("F119_2", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F119_2", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F119_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F119_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
 							case 9:
 								// Only the F60 children of the first node are repeated. Any
 								// further nodes in the sequence are not read.
-								state = 10; var2_filter_elements_nodename = core.FilterElements("F60", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								state = 10; var2_filter_elements_nodename = Core.FilterElements("F60", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 								break;
 
 							case 10:
 								if (var2_filter_elements_nodename.MoveNext())
 								{
-									current = core.CreateElement(core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
+									current = Core.CreateElement(Core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
 									pos++;
 									return true;
 								} else
@@ -859,18 +859,18 @@ namespace Mapping
 								state = 2;
 								// SRM is always emitted, even when the source has no SRM child.
 								// Its content comes from seq47_map, which reads the first SRM.
-								current = core.CreateElement(core.CreateQName("SRM", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo602.seq47_map(closure.var1_current));
+								current = Core.CreateElement(Core.CreateQName("SRM", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo602.seq47_map(closure.var1_current));
 								pos++;
 								return true;
 
 							case 2:
-								state = 3; var2_filter_elements_nodename = core.FilterElements("SRA", closure.var1_current).GetEnumerator();
+								state = 3; var2_filter_elements_nodename = Core.FilterElements("SRA", closure.var1_current).GetEnumerator();
 								break;
 
 							case 3:
 								if (var2_filter_elements_nodename.MoveNext())
 								{
-									current = core.CreateElement(core.CreateQName("SRA", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo602.seq48_seq_((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("SRA", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo602.seq48_seq_((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								} else
@@ -957,13 +957,13 @@ namespace Mapping
 						switch (state)
 						{
 							case 1:
-								state = 2; var2_filter_elements_nodename = core.FilterElements("F60", (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("SRM", closure.var1_current))).GetEnumerator();
+								state = 2; var2_filter_elements_nodename = Core.FilterElements("F60", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SRM", closure.var1_current))).GetEnumerator();
 								break;
 
 							case 2:
 								if (var2_filter_elements_nodename.MoveNext())
 								{
-									current = core.CreateElement(core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
+									current = Core.CreateElement(Core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
 									pos++;
 									return true;
 								} else
@@ -1050,7 +1050,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = core.CreateElement(core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F355", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F355", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -1058,7 +1058,7 @@ namespace Mapping
 								// Finishing here with state 0 makes the next MoveNext skip the
 								// loop and return false.
 								state = 0;
-								current = core.CreateElement(core.CreateQName("F739", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F739", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F739", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F739", closure.var1_current)))))));
 								pos++;
 								return true;
 						}

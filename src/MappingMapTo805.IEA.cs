@@ -13,7 +13,7 @@ namespace Mapping
 	using Dalnezo.Mapforce;
 
 	using Dalnezo.Functions;
-	using CoreFunctions = Dalnezo.Functions.Core;
+	using Core = Dalnezo.Functions.Core;
 	using CoreTypes = Dalnezo.CoreTypes;
 
 	public partial class MappingMapTo805 : TraceProvider
@@ -63,12 +63,12 @@ namespace Mapping
 							// var1_filter_elements_nodename and re-emitted through ParseDecimal
 							// and DecimalToString, so the output holds the normalised decimal form
 							// of the text.
-							current = CoreFunctions.CreateElement( CoreFunctions.CreateQName("FI16", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode) CoreFunctions.First( CoreFunctions.FilterElements("FI16", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))) ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("FI16", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements("FI16", (IMFNode) Core.First(closure.var1_filter_elements_nodename))) ) ) ) ) );
 							pos++;
 							return true;
 						case 2:
 							state = 0;
-							current = CoreFunctions.CreateElement( CoreFunctions.CreateQName("FI12", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode) CoreFunctions.First( CoreFunctions.FilterElements("FI12", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))) ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("FI12", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements("FI12", (IMFNode) Core.First(closure.var1_filter_elements_nodename))) ) ) ) ) );
 							pos++;
 							return true;
 						}

@@ -4,7 +4,7 @@ using System.Xml.Xsl;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Types;
-using FunctionCore = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using Dalnezo;
 using CoreTypes = Dalnezo.CoreTypes;
 using Dalnezo.Mapforce;
@@ -37,7 +37,7 @@ namespace Mapping
 								// F98_1 is written without a presence check and takes the first
 								// F98_1 child of var1_first. Every later field in this sequence is
 								// optional.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F98_1","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F98_1", this.closure.var1_first)))));
+								this.current = Core.CreateElement(Core.CreateQName("F98_1","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", this.closure.var1_first)))));
 								this.pos++;
 								return true;
 							case 2: 
@@ -45,54 +45,54 @@ namespace Mapping
 								// This field is optional. It is written only when the pre-filtered
 								// sequence holds at least one node, and only the first node's text
 								// is copied; any further nodes are dropped.
-								if (!FunctionCore.Exists(this.closure.var2_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var2_filter_elements_nodename))
 								{
 									state = 5;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F93","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var2_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F93","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var2_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 5: 
 								state = 8;
-								if (!FunctionCore.Exists(this.closure.var3_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var3_filter_elements_nodename))
 								{
 									state = 8;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F66","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var3_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F66","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var3_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 8: 
 								state = 11;
-								if (!FunctionCore.Exists(this.closure.var4_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var4_filter_elements_nodename))
 								{
 									state = 11;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F67","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var4_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F67","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var4_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 11: 
 								state = 14;
-								if (!FunctionCore.Exists(this.closure.var5_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var5_filter_elements_nodename))
 								{
 									state = 14;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F706","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var5_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F706","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var5_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 14: 
 								state = 0;
 								// This is the last field, so absence ends the sequence with false
 								// instead of breaking. State is already 0.
-								if (!FunctionCore.Exists(this.closure.var6_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var6_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F98_2","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var6_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F98_2","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var6_filter_elements_nodename))));
 								this.pos++;
 								return true;
 						}
@@ -133,7 +133,7 @@ namespace Mapping
 								// The filter runs on the first MoveNext rather than at
 								// construction, so nothing is read from the source until the
 								// sequence is enumerated.
-								this.var2_filter_elements_nodename = FunctionCore.FilterElements("F93", this.closure.var1_current).GetEnumerator();
+								this.var2_filter_elements_nodename = Core.FilterElements("F93", this.closure.var1_current).GetEnumerator();
 								break;
 							case 2: 
 								// On exhaustion this moves to state 3 with a break rather than
@@ -143,7 +143,7 @@ namespace Mapping
 									state = 3;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F93","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
+								this.current = Core.CreateElement(Core.CreateQName("F93","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
 								// pos counts the elements yielded so far, so Position is 1 while
 								// the first element is current.
 								this.pos++;
@@ -223,7 +223,7 @@ namespace Mapping
 						{
 							case 1: 
 								state = 2;
-								this.var2_filter_elements_nodename = FunctionCore.FilterElements("F166", this.closure.var1_current).GetEnumerator();
+								this.var2_filter_elements_nodename = Core.FilterElements("F166", this.closure.var1_current).GetEnumerator();
 								break;
 							case 2: 
 								if (!this.var2_filter_elements_nodename.MoveNext())
@@ -231,7 +231,7 @@ namespace Mapping
 									state = 3;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F166","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
+								this.current = Core.CreateElement(Core.CreateQName("F166","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
 								this.pos++;
 								return true;
 							case 3: 
@@ -307,63 +307,63 @@ namespace Mapping
 								// First and FilterElements are evaluated twice for each field:
 								// once for the presence check and again for the value. Both calls
 								// must name the same child.
-								if (!FunctionCore.Exists(FunctionCore.FilterElements("F19", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F19", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))
 								{
 									state = 4;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F19","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F19", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F19","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 4: 
 								state = 7;
-								if (!FunctionCore.Exists(FunctionCore.FilterElements("F156", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F156", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))
 								{
 									state = 7;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F156","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F156", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F156","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 7: 
 								state = 10;
-								if (!FunctionCore.Exists(FunctionCore.FilterElements("F116", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F116", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))
 								{
 									state = 10;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F116","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F116", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F116","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 10: 
 								state = 13;
-								if (!FunctionCore.Exists(FunctionCore.FilterElements("F26", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F26", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))
 								{
 									state = 13;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F26","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F26", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F26","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 13: 
 								state = 16;
-								if (!FunctionCore.Exists(FunctionCore.FilterElements("F309", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F309", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))
 								{
 									state = 16;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F309","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F309", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F309","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 16: 
 								state = 0;
-								if (!FunctionCore.Exists(FunctionCore.FilterElements("F310", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F310", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))
 								{
 									state = 0;
 									// F310 is the last field, so absence ends the sequence here.
 									return false;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F310","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F310", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F310","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 						}
@@ -448,12 +448,12 @@ namespace Mapping
 							case 1: 
 								state = 2;
 								// F374 is written with no presence check.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F374","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F374", this.closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F374","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", this.closure.var1_current)))));
 								this.pos++;
 								return true;
 							case 2: 
 								state = 5;
-								if (!FunctionCore.Exists(this.closure.var2_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var2_filter_elements_nodename))
 								{
 									state = 5;
 									break;
@@ -461,12 +461,12 @@ namespace Mapping
 								// The value is parsed as a date and serialised again, so the
 								// output holds the CoreTypes date form rather than the source
 								// text.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F373","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var2_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F373","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var2_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 5: 
 								state = 8;
-								if (!FunctionCore.Exists(this.closure.var3_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var3_filter_elements_nodename))
 								{
 									state = 8;
 									break;
@@ -474,22 +474,22 @@ namespace Mapping
 								// The value is parsed as a time and serialised again, so the
 								// output holds the CoreTypes time form rather than the source
 								// text.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F337","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var3_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F337","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 8: 
 								state = 11;
-								if (!FunctionCore.Exists(this.closure.var4_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var4_filter_elements_nodename))
 								{
 									state = 11;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F623","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var4_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F623","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var4_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 11: 
 								state = 14;
-								if (!FunctionCore.Exists(this.closure.var5_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var5_filter_elements_nodename))
 								{
 									state = 14;
 									break;
@@ -497,27 +497,27 @@ namespace Mapping
 								// The value is parsed as a decimal and serialised again, so the
 								// output holds the CoreTypes decimal form rather than the source
 								// text.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F624","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var5_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F624","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var5_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 14: 
 								state = 17;
-								if (!FunctionCore.Exists(this.closure.var6_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var6_filter_elements_nodename))
 								{
 									state = 17;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F1250","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var6_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F1250","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var6_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 17: 
 								state = 0;
-								if (!FunctionCore.Exists(this.closure.var7_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var7_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F1251","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var7_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F1251","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var7_filter_elements_nodename))));
 								this.pos++;
 								return true;
 						}
@@ -584,42 +584,42 @@ namespace Mapping
 								state = 2;
 								// F366 and F93 are emitted even though they are never tested with
 								// Exists.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F366","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F366", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F366","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 2: 
 								state = 3;
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F93","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F93", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F93","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 3: 
 								state = 6;
-								if (!FunctionCore.Exists(FunctionCore.FilterElements("F365", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F365", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))
 								{
 									state = 6;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F365","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F365", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F365","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 6: 
 								state = 9;
-								if (!FunctionCore.Exists(FunctionCore.FilterElements("F364", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F364", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))
 								{
 									state = 9;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F364","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F364", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F364","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 9: 
 								state = 0;
-								if (!FunctionCore.Exists(FunctionCore.FilterElements("F443", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F443", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))
 								{
 									state = 0;
 									return false;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F443","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F443", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F443","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F443", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 						}
@@ -690,44 +690,44 @@ namespace Mapping
 								state = 2;
 								// F554 is parsed as a decimal and serialised again, so the output
 								// holds the CoreTypes decimal form rather than the source text.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F554","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F554", this.closure.var1_current)))))));
+								this.current = Core.CreateElement(Core.CreateQName("F554","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F554", this.closure.var1_current)))))));
 								this.pos++;
 								return true;
 							case 2: 
 								state = 3;
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F355","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F355", this.closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F355","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", this.closure.var1_current)))));
 								this.pos++;
 								return true;
 							case 3: 
 								state = 4;
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F93","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F93", this.closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F93","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", this.closure.var1_current)))));
 								this.pos++;
 								return true;
 							case 4: 
 								state = 5;
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F1311","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F1311", this.closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F1311","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1311", this.closure.var1_current)))));
 								this.pos++;
 								return true;
 							case 5: 
 								state = 8;
-								if (!FunctionCore.Exists(this.closure.var2_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var2_filter_elements_nodename))
 								{
 									state = 8;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F352","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var2_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F352","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var2_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 8: 
 								state = 0;
-								if (!FunctionCore.Exists(this.closure.var3_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var3_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
 								// F609 is parsed as a decimal and serialised again, so the output
 								// holds the CoreTypes decimal form rather than the source text.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F609","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var3_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F609","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 						}
@@ -805,14 +805,14 @@ namespace Mapping
 								state = 2;
 								// HL has no presence check. Its content is built from var1_first
 								// together with the var2 and var3 sequences.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("HL","http://www.kofax.com/2014/edixml"), new seq38_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("HL","http://www.kofax.com/2014/edixml"), new seq38_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 2: 
 								state = 0;
 								// REF is left out entirely when var4 is empty; no empty REF
 								// element is written.
-								if (!FunctionCore.Exists(this.closure.var4_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var4_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
@@ -820,7 +820,7 @@ namespace Mapping
 								// The var4 sequence that was just tested is passed on whole. The
 								// two QNames keep their argument order around it: var5, then var4,
 								// then var6.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq39_join(this.closure.var5_create_qname, this.closure.var4_filter_elements_nodename, this.closure.var6_create_qname));
+								this.current = Core.CreateElement(Core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq39_join(this.closure.var5_create_qname, this.closure.var4_filter_elements_nodename, this.closure.var6_create_qname));
 								this.pos++;
 								return true;
 						}

@@ -4,7 +4,7 @@ using Dalnezo;
 using Dalnezo.Types;
 using QName = Dalnezo.Types.QName;
 using Dalnezo.Mapforce;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -29,7 +29,7 @@ namespace Mapping
 							state = 2;
 							// F98_1 is emitted unconditionally, unlike the later fields, so the
 							// output always has at least this one element.
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F98_1", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -39,49 +39,49 @@ namespace Mapping
 							state = 5;
 							// Optional field: when the source has no such element, nothing is
 							// emitted for it and the loop moves straight on.
-							if ( ! CoreFunctions.Exists(closure.var2_filter_elements_nodename))
+							if ( ! Core.Exists(closure.var2_filter_elements_nodename))
 							{
 								state = 5;
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
 						case 5:
 							state = 8;
-							if ( ! CoreFunctions.Exists(closure.var3_filter_elements_nodename))
+							if ( ! Core.Exists(closure.var3_filter_elements_nodename))
 							{
 								state = 8;
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F66", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
 						case 8:
 							state = 11;
-							if ( ! CoreFunctions.Exists(closure.var4_filter_elements_nodename))
+							if ( ! Core.Exists(closure.var4_filter_elements_nodename))
 							{
 								state = 11;
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F67", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
 						case 11:
 							state = 14;
-							if ( ! CoreFunctions.Exists(closure.var5_filter_elements_nodename))
+							if ( ! Core.Exists(closure.var5_filter_elements_nodename))
 							{
 								state = 14;
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F706", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -89,13 +89,13 @@ namespace Mapping
 							// Last field: the state becomes 0 before returning, so the following
 							// MoveNext call reports the end.
 							state = 0;
-							if ( ! CoreFunctions.Exists(closure.var6_filter_elements_nodename))
+							if ( ! Core.Exists(closure.var6_filter_elements_nodename))
 							{
 								state = 0;
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -179,7 +179,7 @@ namespace Mapping
 						// source.
 						case 1:
 							state = 2;
-							var2_filter_elements_nodename = CoreFunctions.FilterElements("F93", closure.var1_current).GetEnumerator();
+							var2_filter_elements_nodename = Core.FilterElements("F93", closure.var1_current).GetEnumerator();
 							continue;
 						case 2:
 							// Stays in state 2 until the inner enumerator runs out, emitting one
@@ -191,7 +191,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -277,7 +277,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							var2_filter_elements_nodename = CoreFunctions.FilterElements("F166", closure.var1_current).GetEnumerator();
+							var2_filter_elements_nodename = Core.FilterElements("F166", closure.var1_current).GetEnumerator();
 							continue;
 						case 2:
 							state = 2;
@@ -287,7 +287,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F166", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -374,61 +374,61 @@ namespace Mapping
 							// The source sequence and First are evaluated again in every state.
 							// The same enumerable must therefore give the same first node on each
 							// pass, which is why callers pass a cached or repeatable sequence.
-							if ( ! CoreFunctions.Exists(CoreFunctions.FilterElements("F19", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+							if ( ! Core.Exists(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 4;
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F19", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F19", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 						case 4:
 							state = 7;
-							if ( ! CoreFunctions.Exists(CoreFunctions.FilterElements("F156", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+							if ( ! Core.Exists(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 7;
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F156", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F156", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 						case 7:
 							state = 10;
-							if ( ! CoreFunctions.Exists(CoreFunctions.FilterElements("F116", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+							if ( ! Core.Exists(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 10;
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F116", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F116", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 						case 10:
 							state = 13;
-							if ( ! CoreFunctions.Exists(CoreFunctions.FilterElements("F26", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+							if ( ! Core.Exists(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 13;
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F26", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F26", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 						case 13:
 							state = 16;
-							if ( ! CoreFunctions.Exists(CoreFunctions.FilterElements("F309", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+							if ( ! Core.Exists(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 16;
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F309", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F309", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -436,13 +436,13 @@ namespace Mapping
 							// Final optional field: the sequence ends here whether or not F310
 							// exists.
 							state = 0;
-							if ( ! CoreFunctions.Exists(CoreFunctions.FilterElements("F310", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+							if ( ! Core.Exists(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 0;
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F310", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F310", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -533,12 +533,12 @@ namespace Mapping
 							state = 2;
 							// Emitted without an Exists check, so F374 always appears first in the
 							// output.
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F374", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F374", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
-							if ( ! CoreFunctions.Exists(closure.var2_filter_elements_nodename))
+							if ( ! Core.Exists(closure.var2_filter_elements_nodename))
 							{
 								state = 5;
 								continue;
@@ -547,13 +547,13 @@ namespace Mapping
 								// F373 is parsed as a date and written back out. This normalises
 								// the text to the library's canonical date form rather than
 								// copying it as is.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F373", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 						case 5:
 							state = 8;
-							if ( ! CoreFunctions.Exists(closure.var3_filter_elements_nodename))
+							if ( ! Core.Exists(closure.var3_filter_elements_nodename))
 							{
 								state = 8;
 								continue;
@@ -561,25 +561,25 @@ namespace Mapping
 							{
 								// F337 is parsed as a time and reformatted the same way, so input
 								// in another accepted time form comes out in the canonical form.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F337", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 						case 8:
 							state = 11;
-							if ( ! CoreFunctions.Exists(closure.var4_filter_elements_nodename))
+							if ( ! Core.Exists(closure.var4_filter_elements_nodename))
 							{
 								state = 11;
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F623", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
 						case 11:
 							state = 14;
-							if ( ! CoreFunctions.Exists(closure.var5_filter_elements_nodename))
+							if ( ! Core.Exists(closure.var5_filter_elements_nodename))
 							{
 								state = 14;
 								continue;
@@ -588,31 +588,31 @@ namespace Mapping
 								// F624 goes through a decimal parse and back, normalising its
 								// numeric text. For example, a value with redundant zeros is
 								// written in the library's canonical decimal form.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F624", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 						case 14:
 							state = 17;
-							if ( ! CoreFunctions.Exists(closure.var6_filter_elements_nodename))
+							if ( ! Core.Exists(closure.var6_filter_elements_nodename))
 							{
 								state = 17;
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
 						case 17:
 							state = 0;
-							if ( ! CoreFunctions.Exists(closure.var7_filter_elements_nodename))
+							if ( ! Core.Exists(closure.var7_filter_elements_nodename))
 							{
 								state = 0;
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -694,49 +694,49 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F366", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F366", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							// This uses the next consecutive state because both leading fields are
 							// mandatory and neither can be skipped.
 							state = 3;
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F93", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", closure.var1_current)))));
 							pos++;
 							return true;
 						case 3:
 							state = 6;
-							if ( ! CoreFunctions.Exists(closure.var2_filter_elements_nodename))
+							if ( ! Core.Exists(closure.var2_filter_elements_nodename))
 							{
 								state = 6;
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F365", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F365", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
 						case 6:
 							state = 9;
-							if ( ! CoreFunctions.Exists(closure.var3_filter_elements_nodename))
+							if ( ! Core.Exists(closure.var3_filter_elements_nodename))
 							{
 								state = 9;
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F364", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F364", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
 						case 9:
 							state = 0;
-							if ( ! CoreFunctions.Exists(closure.var4_filter_elements_nodename))
+							if ( ! Core.Exists(closure.var4_filter_elements_nodename))
 							{
 								state = 0;
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F443", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F443", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -829,12 +829,12 @@ namespace Mapping
 							state = 2;
 							// CBS is always produced. Its first child takes its name from
 							// var1_create_qname rather than a fixed literal.
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("CBS", "http://www.kofax.com/2014/edixml"), new seq21_seq_(closure.var1_create_qname, closure.var2_first));
+							current = Core.CreateElement(Core.CreateQName("CBS", "http://www.kofax.com/2014/edixml"), new seq21_seq_(closure.var1_create_qname, closure.var2_first));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
-							if ( ! CoreFunctions.Exists(closure.var3_filter_elements_nodename))
+							if ( ! Core.Exists(closure.var3_filter_elements_nodename))
 							{
 								state = 5;
 								continue;
@@ -842,13 +842,13 @@ namespace Mapping
 							{
 								// JIL is emitted once, wrapping the whole filtered sequence, and
 								// only when that sequence has at least one item.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("JIL", "http://www.kofax.com/2014/edixml"), new seq22_join(closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname));
+								current = Core.CreateElement(Core.CreateQName("JIL", "http://www.kofax.com/2014/edixml"), new seq22_join(closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname));
 								pos++;
 								return true;
 							}
 						case 5:
 							state = 8;
-							if ( ! CoreFunctions.Exists(closure.var6_filter_elements_nodename))
+							if ( ! Core.Exists(closure.var6_filter_elements_nodename))
 							{
 								state = 8;
 								continue;
@@ -856,7 +856,7 @@ namespace Mapping
 							{
 								// LIN reuses var1_create_qname, the same name given to CBS's first
 								// child, so both children carry the same element name.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq23_join(closure.var6_filter_elements_nodename, closure.var1_create_qname));
+								current = Core.CreateElement(Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq23_join(closure.var6_filter_elements_nodename, closure.var1_create_qname));
 								pos++;
 								return true;
 							}
@@ -864,7 +864,7 @@ namespace Mapping
 							state = 9;
 							// The MSG enumerator is opened only after the fixed children are done,
 							// so MSG elements always come last.
-							var8_filter_elements_nodename = CoreFunctions.FilterElements("MSG", closure.var7_current).GetEnumerator();
+							var8_filter_elements_nodename = Core.FilterElements("MSG", closure.var7_current).GetEnumerator();
 							continue;
 						case 9:
 							state = 9;
@@ -877,10 +877,10 @@ namespace Mapping
 								// The F934 children are wrapped in a SequenceCache because
 								// seq24_join may test and read them more than once. Caching means
 								// the filter runs over the source once per MSG.
-								var9_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F934", (IMFNode)var8_filter_elements_nodename.Current));
+								var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F934", (IMFNode)var8_filter_elements_nodename.Current));
 								// A new cache is made for each MSG, so each output MSG only sees
 								// the F934 children of its own source MSG.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), new seq24_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), new seq24_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -967,19 +967,19 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = CoreFunctions.CreateElement(closure.var1_create_qname, CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F350", closure.var2_first)))));
+							current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F350", closure.var2_first)))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
 							// Parsing then reformatting F380 gives a canonical decimal text
 							// instead of the raw source string.
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F380", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F380", closure.var2_first)))))));
+							current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", closure.var2_first)))))));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F355", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F355", closure.var2_first)))));
+							current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", closure.var2_first)))));
 							pos++;
 							return true;
 						default:

@@ -2,7 +2,7 @@ using System.Collections;
 
 using Core = Dalnezo.Functions.Core;
 using CoreTypes = Dalnezo.CoreTypes;
-using EnumeratorBase = Dalnezo.Mapforce.MFEnumerator;
+using MFEnumerator = Dalnezo.Mapforce.MFEnumerator;
 
 
 namespace Mapping
@@ -71,7 +71,7 @@ namespace Mapping
 							// The finished group's enumerator is disposed and nulled before the
 							// next group opens. Dispose() below releases every field again, and
 							// nulling stops a second release of one already closed.
-							EnumeratorBase.Dispose(var11_filter_elements_nodename);
+							MFEnumerator.Dispose(var11_filter_elements_nodename);
 							var11_filter_elements_nodename = null;
 							var14_filter_elements_nodename = Core.FilterElements("DTM", closure.var10_current).GetEnumerator();
 							goto case 6;
@@ -100,7 +100,7 @@ namespace Mapping
 						case 7:
 
 							state = 9;
-							EnumeratorBase.Dispose(var14_filter_elements_nodename);
+							MFEnumerator.Dispose(var14_filter_elements_nodename);
 							var14_filter_elements_nodename = null;
 							var21_filter_elements_nodename = Core.FilterElements("QTY", closure.var10_current).GetEnumerator();
 							goto case 9;
@@ -120,7 +120,7 @@ namespace Mapping
 						case 10:
 
 							state = 12;
-							EnumeratorBase.Dispose(var21_filter_elements_nodename);
+							MFEnumerator.Dispose(var21_filter_elements_nodename);
 							var21_filter_elements_nodename = null;
 							var23_filter_elements_nodename = Core.FilterElements("AMT", closure.var10_current).GetEnumerator();
 							goto case 12;
@@ -141,7 +141,7 @@ namespace Mapping
 						case 13:
 
 							state = 15;
-							EnumeratorBase.Dispose(var23_filter_elements_nodename);
+							MFEnumerator.Dispose(var23_filter_elements_nodename);
 							var23_filter_elements_nodename = null;
 							var24_filter_elements_nodename = Core.FilterElements("PCT", closure.var10_current).GetEnumerator();
 							goto case 15;
@@ -160,7 +160,7 @@ namespace Mapping
 						case 16:
 
 							state = 18;
-							EnumeratorBase.Dispose(var24_filter_elements_nodename);
+							MFEnumerator.Dispose(var24_filter_elements_nodename);
 							var24_filter_elements_nodename = null;
 							var25_filter_elements_nodename = Core.FilterElements("RES", closure.var10_current).GetEnumerator();
 							goto case 18;
@@ -203,7 +203,7 @@ namespace Mapping
 						case 19:
 
 							state = 21;
-							EnumeratorBase.Dispose(var25_filter_elements_nodename);
+							MFEnumerator.Dispose(var25_filter_elements_nodename);
 							var25_filter_elements_nodename = null;
 							var47_filter_elements_nodename = Core.FilterElements("MIL", closure.var10_current).GetEnumerator();
 							goto case 21;
@@ -235,7 +235,7 @@ namespace Mapping
 						case 22:
 
 							state = 24;
-							EnumeratorBase.Dispose(var47_filter_elements_nodename);
+							MFEnumerator.Dispose(var47_filter_elements_nodename);
 							var47_filter_elements_nodename = null;
 							var59_filter_elements_nodename = Core.FilterElements("MSG", closure.var10_current).GetEnumerator();
 							goto case 24;
@@ -257,7 +257,7 @@ namespace Mapping
 							// State 0 is set before the last MSG enumerator is released, so every
 							// later MoveNext returns false at once.
 							state = 0;
-							EnumeratorBase.Dispose(var59_filter_elements_nodename);
+							MFEnumerator.Dispose(var59_filter_elements_nodename);
 							var59_filter_elements_nodename = null;
 							return false;
 						}
@@ -271,21 +271,21 @@ namespace Mapping
 				/// </summary>
 				public void Dispose()
 				{
-					EnumeratorBase.Dispose(var11_filter_elements_nodename);
+					MFEnumerator.Dispose(var11_filter_elements_nodename);
 					var11_filter_elements_nodename = null;
-					EnumeratorBase.Dispose(var14_filter_elements_nodename);
+					MFEnumerator.Dispose(var14_filter_elements_nodename);
 					var14_filter_elements_nodename = null;
-					EnumeratorBase.Dispose(var21_filter_elements_nodename);
+					MFEnumerator.Dispose(var21_filter_elements_nodename);
 					var21_filter_elements_nodename = null;
-					EnumeratorBase.Dispose(var23_filter_elements_nodename);
+					MFEnumerator.Dispose(var23_filter_elements_nodename);
 					var23_filter_elements_nodename = null;
-					EnumeratorBase.Dispose(var24_filter_elements_nodename);
+					MFEnumerator.Dispose(var24_filter_elements_nodename);
 					var24_filter_elements_nodename = null;
-					EnumeratorBase.Dispose(var25_filter_elements_nodename);
+					MFEnumerator.Dispose(var25_filter_elements_nodename);
 					var25_filter_elements_nodename = null;
-					EnumeratorBase.Dispose(var47_filter_elements_nodename);
+					MFEnumerator.Dispose(var47_filter_elements_nodename);
 					var47_filter_elements_nodename = null;
-					EnumeratorBase.Dispose(var59_filter_elements_nodename);
+					MFEnumerator.Dispose(var59_filter_elements_nodename);
 					var59_filter_elements_nodename = null;
 				}
 			}

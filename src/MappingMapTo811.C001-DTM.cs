@@ -6,8 +6,8 @@ using Dalnezo.Mapforce;
 using Dalnezo;
 using Dalnezo.Xml;
 
-using mfd = Dalnezo.Mapforce;
-using core = Dalnezo.Functions.Core;
+using Mapforce = Dalnezo.Mapforce;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -16,7 +16,7 @@ namespace Mapping
 		
 		partial class seq55_join : IEnumerable
 		{
-			partial class Enumerator : mfd.IMFEnumerator
+			partial class Enumerator : Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// Each call emits at most one element and returns. The next case is stored in
@@ -33,7 +33,7 @@ namespace Mapping
 							state = 2;
 							// F355_1 is the only field of this group written with no existence
 							// check, so this element is always emitted first.
-							current = core.CreateElement (core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_1", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
+							current = Core.CreateElement (Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))) );
 							pos++;
 							return true;
 						case 2:
@@ -41,7 +41,7 @@ namespace Mapping
 							// If an optional field is absent, control jumps straight to the next
 							// case within the same call. Absent fields produce no element and do
 							// not advance pos.
-							if(!core.Exists(core.FilterElements("F1018_1", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))
+							if(!Core.Exists(Core.FilterElements("F1018_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))
 							{
 								state = 5;
 								goto case 5;
@@ -49,7 +49,7 @@ namespace Mapping
 							// Numeric fields go through ParseDecimal and then DecimalToString
 							// rather than copying the node text, so the written value is the
 							// decimal's string form.
-							current = core.CreateElement (core.CreateQName("F1018_1", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1018_1", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = Core.CreateElement (Core.CreateQName("F1018_1", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						// The state numbers are only labels and the gaps between them carry no
@@ -57,136 +57,136 @@ namespace Mapping
 						// assignment and its goto target.
 						case 5:
 							state = 8;
-							if(!core.Exists(core.FilterElements("F649_1", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))
+							if(!Core.Exists(Core.FilterElements("F649_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))
 							{
 								state = 8;
 								goto case 8;
 							}
-							current = core.CreateElement (core.CreateQName("F649_1", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F649_1", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = Core.CreateElement (Core.CreateQName("F649_1", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						// The fields come in five groups, each of F355_n, F1018_n and F649_n.
 						// Within every group only F1018_n and F649_n are numeric.
 						case 8:
 							state = 11;
-							if(!core.Exists(core.FilterElements("F355_2", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))
+							if(!Core.Exists(Core.FilterElements("F355_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))
 							{
 								state = 11;
 								goto case 11;
 							}
-							current = core.CreateElement (core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_2", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
+							current = Core.CreateElement (Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))) );
 							pos++;
 							return true;
 						case 11:
 							state = 14;
-							if(!core.Exists(core.FilterElements("F1018_2", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))
+							if(!Core.Exists(Core.FilterElements("F1018_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))
 							{
 								state = 14;
 								goto case 14;
 							}
-							current = core.CreateElement (core.CreateQName("F1018_2", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1018_2", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = Core.CreateElement (Core.CreateQName("F1018_2", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						case 14:
 							state = 17;
-							if(!core.Exists(core.FilterElements("F649_2", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))
+							if(!Core.Exists(Core.FilterElements("F649_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))
 							{
 								state = 17;
 								goto case 17;
 							}
-							current = core.CreateElement (core.CreateQName("F649_2", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F649_2", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = Core.CreateElement (Core.CreateQName("F649_2", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						case 17:
 							state = 20;
-							if(!core.Exists(core.FilterElements("F355_3", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))
+							if(!Core.Exists(Core.FilterElements("F355_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))
 							{
 								state = 20;
 								goto case 20;
 							}
-							current = core.CreateElement (core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_3", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
+							current = Core.CreateElement (Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))) );
 							pos++;
 							return true;
 						case 20:
 							state = 23;
-							if(!core.Exists(core.FilterElements("F1018_3", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))
+							if(!Core.Exists(Core.FilterElements("F1018_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))
 							{
 								state = 23;
 								goto case 23;
 							}
-							current = core.CreateElement (core.CreateQName("F1018_3", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1018_3", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = Core.CreateElement (Core.CreateQName("F1018_3", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						case 23:
 							state = 26;
-							if(!core.Exists(core.FilterElements("F649_3", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))
+							if(!Core.Exists(Core.FilterElements("F649_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))
 							{
 								state = 26;
 								goto case 26;
 							}
-							current = core.CreateElement (core.CreateQName("F649_3", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F649_3", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = Core.CreateElement (Core.CreateQName("F649_3", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						case 26:
 							state = 29;
-							if(!core.Exists(core.FilterElements("F355_4", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))
+							if(!Core.Exists(Core.FilterElements("F355_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))
 							{
 								state = 29;
 								goto case 29;
 							}
-							current = core.CreateElement (core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_4", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
+							current = Core.CreateElement (Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))) );
 							pos++;
 							return true;
 						case 29:
 							state = 32;
-							if(!core.Exists(core.FilterElements("F1018_4", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))
+							if(!Core.Exists(Core.FilterElements("F1018_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))
 							{
 								state = 32;
 								goto case 32;
 							}
-							current = core.CreateElement (core.CreateQName("F1018_4", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1018_4", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = Core.CreateElement (Core.CreateQName("F1018_4", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						case 32:
 							state = 35;
-							if(!core.Exists(core.FilterElements("F649_4", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))
+							if(!Core.Exists(Core.FilterElements("F649_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))
 							{
 								state = 35;
 								goto case 35;
 							}
-							current = core.CreateElement (core.CreateQName("F649_4", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F649_4", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = Core.CreateElement (Core.CreateQName("F649_4", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						case 35:
 							state = 38;
-							if(!core.Exists(core.FilterElements("F355_5", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))
+							if(!Core.Exists(Core.FilterElements("F355_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))
 							{
 								state = 38;
 								goto case 38;
 							}
-							current = core.CreateElement (core.CreateQName("F355_5", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_5", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
+							current = Core.CreateElement (Core.CreateQName("F355_5", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))) );
 							pos++;
 							return true;
 						case 38:
 							state = 41;
-							if(!core.Exists(core.FilterElements("F1018_5", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))
+							if(!Core.Exists(Core.FilterElements("F1018_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))
 							{
 								state = 41;
 								goto case 41;
 							}
-							current = core.CreateElement (core.CreateQName("F1018_5", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1018_5", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = Core.CreateElement (Core.CreateQName("F1018_5", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						// The last optional field has no successor. If it is absent the sequence
 						// ends here, and state is already 0.
 						case 41:
 							state = 0;
-							if(!core.Exists(core.FilterElements("F649_5", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))
+							if(!Core.Exists(Core.FilterElements("F649_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))
 							{
 								state = 0;
 								return false;
 							}
-							current = core.CreateElement (core.CreateQName("F649_5", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F649_5", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = Core.CreateElement (Core.CreateQName("F649_5", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 					}
@@ -207,7 +207,7 @@ namespace Mapping
 		class seq56_join : IEnumerable
 		{
 			/// <summary>
-			/// var1_filter_elements_nodename is enumerated again by every field through core.First.
+			/// var1_filter_elements_nodename is enumerated again by every field through Core.First.
 			/// It must therefore return the same first node on each pass.
 			/// </summary>
 			public seq56_join (IEnumerable var1_filter_elements_nodename, Dalnezo.Types.QName var2_create_qname)
@@ -222,7 +222,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			class Enumerator : mfd.IMFEnumerator
+			class Enumerator : Mapforce.IMFEnumerator
 			{
 				/// <summary>
 				/// current holds the last element produced and is overwritten on each successful
@@ -259,7 +259,7 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = core.CreateElement (core.CreateQName("F336", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F336", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
+							current = Core.CreateElement (Core.CreateQName("F336", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F336", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))) );
 							pos++;
 							return true;
 
@@ -268,7 +268,7 @@ namespace Mapping
 							// The element name comes from var2_create_qname, while the value is
 							// still read from the F355 child. Renaming this output element only
 							// changes what the caller passes in.
-							current = core.CreateElement (closure.var2_create_qname, core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
+							current = Core.CreateElement (closure.var2_create_qname, Core.Box (CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))) );
 							pos++;
 							return true;
 
@@ -276,27 +276,27 @@ namespace Mapping
 							state = 4;
 							// F380_1 and F380_2 are numeric and required, so they are parsed as
 							// decimals with no existence check.
-							current = core.CreateElement (core.CreateQName("F380_1", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F380_1", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = Core.CreateElement (Core.CreateQName("F380_1", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 
 						case 4:
 							state = 5;
-							current = core.CreateElement (core.CreateQName("F380_2", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F380_2", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = Core.CreateElement (Core.CreateQName("F380_2", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						case 5:
 							state = 0;
 								// F782 is the only optional field here. Without it, the sequence
 								// ends after four elements.
-								if(!core.Exists(core.FilterElements("F782", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))
+								if(!Core.Exists(Core.FilterElements("F782", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))
 								{
 									state = 0;
 									return false;
 								}
 							
 
-							current = core.CreateElement (core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F782", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = Core.CreateElement (Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", (IMFNode)Core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 					}
@@ -343,7 +343,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			class Enumerator : mfd.IMFEnumerator
+			class Enumerator : Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -371,7 +371,7 @@ namespace Mapping
 						case 1:
 							state = 2;
 							// F963 is emitted unconditionally and always comes first.
-							current = core.CreateElement (core.CreateQName("F963", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F963", closure.var1_current )))) );
+							current = Core.CreateElement (Core.CreateQName("F963", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F963", closure.var1_current )))) );
 							pos++;
 							return true;
 
@@ -379,80 +379,80 @@ namespace Mapping
 							state = 5;
 							// Every later field is checked for existence, because each var2 to
 							// var9 sequence may be empty.
-							if(!core.Exists(closure.var2_filter_elements_nodename))
+							if(!Core.Exists(closure.var2_filter_elements_nodename))
 							{
 								state = 5;
 								goto case 5;
 							}
 							// F782, F954 and F828 are numeric and go through decimal parsing.
 							// F955, F956, F441, F662 and F325 are copied as text.
-							current = core.CreateElement (core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename) ))) ));
+							current = Core.CreateElement (Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename) ))) ));
 							pos++;
 							return true;
 
 						case 5:
 							state = 8;
-							if(!core.Exists(closure.var3_filter_elements_nodename))
+							if(!Core.Exists(closure.var3_filter_elements_nodename))
 							{
 								state = 8;
 								goto case 8;
 							}
-							current = core.CreateElement (core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename) ))) ));
+							current = Core.CreateElement (Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename) ))) ));
 							pos++;
 							return true;
 
 						case 8:
 							state = 11;
-							if(!core.Exists(closure.var4_filter_elements_nodename))
+							if(!Core.Exists(closure.var4_filter_elements_nodename))
 							{
 								state = 11;
 								goto case 11;
 							}
-							current = core.CreateElement (core.CreateQName("F955", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))) );
+							current = Core.CreateElement (Core.CreateQName("F955", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))) );
 							pos++;
 							return true;
 
 						case 11:
 							state = 14;
-							if(!core.Exists(closure.var5_filter_elements_nodename))
+							if(!Core.Exists(closure.var5_filter_elements_nodename))
 							{
 								state = 14;
 								goto case 14;
 							}
-							current = core.CreateElement (core.CreateQName("F956", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(closure.var5_filter_elements_nodename))) );
+							current = Core.CreateElement (Core.CreateQName("F956", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))) );
 							pos++;
 							return true;
 
 						case 14:
 							state = 17;
-							if(!core.Exists(closure.var6_filter_elements_nodename))
+							if(!Core.Exists(closure.var6_filter_elements_nodename))
 							{
 								state = 17;
 								goto case 17;
 							}
-							current = core.CreateElement (core.CreateQName("F441", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(closure.var6_filter_elements_nodename))) );
+							current = Core.CreateElement (Core.CreateQName("F441", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))) );
 							pos++;
 							return true;
 
 						case 17:
 							state = 20;
-							if(!core.Exists(closure.var7_filter_elements_nodename))
+							if(!Core.Exists(closure.var7_filter_elements_nodename))
 							{
 								state = 20;
 								goto case 20;
 							}
-							current = core.CreateElement (core.CreateQName("F662", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(closure.var7_filter_elements_nodename))) );
+							current = Core.CreateElement (Core.CreateQName("F662", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))) );
 							pos++;
 							return true;
 
 						case 20:
 							state = 23;
-							if(!core.Exists(closure.var8_filter_elements_nodename))
+							if(!Core.Exists(closure.var8_filter_elements_nodename))
 							{
 								state = 23;
 								goto case 23;
 							}
-							current = core.CreateElement (core.CreateQName("F828", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var8_filter_elements_nodename))))) );
+							current = Core.CreateElement (Core.CreateQName("F828", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))))) );
 							pos++;
 							return true;
 
@@ -460,12 +460,12 @@ namespace Mapping
 							state = 0;
 							// F325 closes the sequence, and when it is absent the enumerator
 							// finishes without emitting it.
-							if(!core.Exists(closure.var9_filter_elements_nodename))
+							if(!Core.Exists(closure.var9_filter_elements_nodename))
 							{
 								state = 0;
 								return false;
 							}
-							current = core.CreateElement (core.CreateQName("F325", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(closure.var9_filter_elements_nodename))) );
+							current = Core.CreateElement (Core.CreateQName("F325", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))) );
 							pos++;
 							return true;
 					}
@@ -493,7 +493,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			class Enumerator : mfd.IMFEnumerator
+			class Enumerator : Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;
@@ -521,29 +521,29 @@ namespace Mapping
 						case 1:
 							state = 2;
 							// F128 is read without an existence check, so it is always emitted.
-							current = core.CreateElement (core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F128", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ));
+							current = Core.CreateElement (Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)Core.First(closure.var1_filter_elements_nodename) ))) ));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
 							// When F127 is missing, the code falls through to F352 within the same
 							// call, so one MoveNext can still yield F352.
-							if( !core.Exists(core.FilterElements("F127", (IMFNode)core.First(closure.var1_filter_elements_nodename))) )
+							if( !Core.Exists(Core.FilterElements("F127", (IMFNode)Core.First(closure.var1_filter_elements_nodename))) )
 							{
 							    state = 5;
 							    goto case 5;
 							}
-							current = core.CreateElement (core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F127", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
+							current = Core.CreateElement (Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))) );
 							pos++;
 							return true;
 						case 5:
 							state = 0;
-							if( !core.Exists(core.FilterElements("F352", (IMFNode)core.First(closure.var1_filter_elements_nodename))) )
+							if( !Core.Exists(Core.FilterElements("F352", (IMFNode)Core.First(closure.var1_filter_elements_nodename))) )
 							{
 							   state = 0;
 							   return false;
 							}
-							current = core.CreateElement (core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F352", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
+							current = Core.CreateElement (Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", (IMFNode)Core.First(closure.var1_filter_elements_nodename) )))) );
 							pos++;
 							return true;
 					}
@@ -582,7 +582,7 @@ namespace Mapping
 				return new Enumerator(this);
 			}
 
-			partial class Enumerator : mfd.IMFEnumerator
+			partial class Enumerator : Mapforce.IMFEnumerator
 			{
 				object current;
 				int pos;

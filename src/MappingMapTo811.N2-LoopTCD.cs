@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using c = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -67,7 +67,7 @@ namespace Mapping
 								// The filter is opened here, on the first MoveNext, not in the
 								// constructor. Building the sequence therefore reads nothing from
 								// the source node until it is enumerated.
-								var2_filter_elements_nodename = c.FilterElements("F93", closure.var1_current).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F93", closure.var1_current).GetEnumerator();
 								break;
 							case 2:
 								state = 2;
@@ -81,7 +81,7 @@ namespace Mapping
 									// fixed edixml namespace, and carries the source node's string
 									// value. Each call yields exactly one element for each
 									// matching source child.
-									current = c.CreateElement(c.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+									current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -157,7 +157,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_nodename = c.FilterElements("F166", closure.var1_current).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F166", closure.var1_current).GetEnumerator();
 								break;
 							case 2:
 								state = 2;
@@ -167,7 +167,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = c.CreateElement(c.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+									current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -237,58 +237,58 @@ namespace Mapping
 								state = 4;
 								// Only the first matching child counts. A second F19 under the
 								// same node is not copied.
-								if (!c.Exists(c.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 4;
 								}
-								current = c.CreateElement(c.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
-								if (!c.Exists(c.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 7;
 								}
-								current = c.CreateElement(c.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
-								if (!c.Exists(c.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 10;
 								}
-								current = c.CreateElement(c.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
 								state = 13;
-								if (!c.Exists(c.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 13;
 								}
-								current = c.CreateElement(c.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 13:
 								state = 16;
-								if (!c.Exists(c.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 16;
 								}
-								current = c.CreateElement(c.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							// This is the last field, so the state goes to 0 before the check.
 							// Whether F310 is present or not, the next MoveNext returns false.
 							case 16:
 								state = 0;
-								if (!c.Exists(c.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									return false;
 								}
-								current = c.CreateElement(c.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -351,7 +351,7 @@ namespace Mapping
 							// of var1_current.
 							case 1:
 								state = 2;
-								current = c.CreateElement(c.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -359,20 +359,20 @@ namespace Mapping
 								// F127 and F352 come from sequences the caller has already
 								// filtered, so only presence and the first item are checked here.
 								// Any further items in those sequences are ignored.
-								if (!c.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 5;
 								}
-								current = c.CreateElement(c.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 0;
-								if (!c.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									return false;
 								}
-								current = c.CreateElement(c.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -441,55 +441,55 @@ namespace Mapping
 								state = 2;
 								// Unconditional, like F128 in seq98_join. The first F366 child of
 								// var1_current always becomes the leading element.
-								current = c.CreateElement(c.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F366", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
-								if (!c.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 5;
 								}
-								current = c.CreateElement(c.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
-								if (!c.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 8;
 								}
 								// The _1 and _2 element names are fixed output names. Their values
 								// come from var3/var4 and var5/var6 respectively, so swapping
 								// constructor arguments swaps which value lands under which name.
-								current = c.CreateElement(c.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
-								if (!c.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									goto case 11;
 								}
-								current = c.CreateElement(c.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
-								if (!c.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									goto case 14;
 								}
-								current = c.CreateElement(c.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 14:
 								state = 0;
-								if (!c.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									return false;
 								}
-								current = c.CreateElement(c.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}

@@ -6,7 +6,7 @@ namespace Mapping
 	using Dalnezo.Xml;
 	using DalnezoXML = Dalnezo.Xml;
 	using Dalnezo.Mapforce;
-	using CoreFunctions = Dalnezo.Functions.Core;
+	using Core = Dalnezo.Functions.Core;
 
 	public partial class MappingMapTo811 : Dalnezo.TraceProvider
 	{
@@ -36,7 +36,7 @@ namespace Mapping
 								// produced even when the source has no F963 element. Any later
 								// step that relies on it being present needs the source to supply
 								// it.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F963", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F963", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F963", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F963", closure.var1_current)))));
 								pos++;
 								return true;
 		
@@ -46,65 +46,65 @@ namespace Mapping
 								// one MoveNext call never returns an empty result while later
 								// fields are still pending.
 								state = 5;
-								if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) 
 								{ state = 5; goto case 5; }
 								// The text is parsed as a decimal and written back out, so the
 								// value is normalised rather than copied verbatim. Text that does
 								// not parse as a decimal cannot be passed through here the way the
 								// plain string fields are.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))))));
 								pos++;
 								return true;
 		
 							case 5:
 								state = 8;
-								if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) 
 								{ state = 8; goto case 8; }
 								// This uses the same decimal round trip as F782. F955, F956, F441
 								// and F662 below are copied as text without parsing.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))))));
 								pos++;
 								return true;
 		
 							case 8:
 								state = 11;
-								if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var4_filter_elements_nodename)) 
 								{ state = 11; goto case 11; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F955", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F955", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 		
 							case 11:
 								state = 14;
-								if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var5_filter_elements_nodename)) 
 								{ state = 14; goto case 14; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F956", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F956", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 		
 							case 14:
 								state = 17;
-								if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var6_filter_elements_nodename)) 
 								{ state = 17; goto case 17; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F441", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F441", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 		
 							case 17:
 								state = 20;
-								if (!CoreFunctions.Exists(closure.var7_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var7_filter_elements_nodename)) 
 								{ state = 20; goto case 20; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F662", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F662", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 		
 							case 20:
 								state = 23;
-								if (!CoreFunctions.Exists(closure.var8_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var8_filter_elements_nodename)) 
 								{ state = 23; goto case 23; }
 								// F828 is the last field that is normalised as a decimal. F325
 								// after it is copied as text.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F828", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var8_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F828", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename)))))));
 								pos++;
 								return true;
 		
@@ -113,9 +113,9 @@ namespace Mapping
 								// every later MoveNext call returns false whether or not F325 was
 								// present.
 								state = 0;
-								if (!CoreFunctions.Exists(closure.var9_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var9_filter_elements_nodename)) 
 								{ state = 0; return false; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F325", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F325", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 		
@@ -215,7 +215,7 @@ namespace Mapping
 								state = 2;
 								// N1 is always emitted first, and seq70_join builds its content
 								// lazily from the captured sequences.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq70_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq70_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 		
@@ -223,7 +223,7 @@ namespace Mapping
 								state = 3;
 								// The N2 enumerator is created only when this state is reached, so
 								// the source is not filtered until the caller iterates this far.
-								var8_filter_elements_nodename = CoreFunctions.FilterElements("N2", closure.var7_current).GetEnumerator();
+								var8_filter_elements_nodename = Core.FilterElements("N2", closure.var7_current).GetEnumerator();
 								goto case 3;
 							
 							case 3:
@@ -235,7 +235,7 @@ namespace Mapping
 								{ state = 4; goto case 4; }
 								else
 								{
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq71_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq71_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -247,7 +247,7 @@ namespace Mapping
 								// second time.
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_nodename);
 								var8_filter_elements_nodename = null;
-								var9_filter_elements_nodename = CoreFunctions.FilterElements("N3", closure.var7_current).GetEnumerator();
+								var9_filter_elements_nodename = Core.FilterElements("N3", closure.var7_current).GetEnumerator();
 								goto case 6;
 							
 							case 6:
@@ -256,7 +256,7 @@ namespace Mapping
 								{ state = 7; goto case 7; }
 								else
 								{
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq72_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq72_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -267,15 +267,15 @@ namespace Mapping
 								var9_filter_elements_nodename = null;
 								// At most one N4 is emitted. seq73_join reads only the first
 								// element of this sequence.
-								if (!CoreFunctions.Exists(closure.var10_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var10_filter_elements_nodename)) 
 								{ state = 11; goto case 11; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq73_join(closure.var10_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq73_join(closure.var10_filter_elements_nodename));
 								pos++;
 								return true;
 		
 							case 11:
 								state = 12;
-								var11_filter_elements_nodename = CoreFunctions.FilterElements("PER", closure.var7_current).GetEnumerator();
+								var11_filter_elements_nodename = Core.FilterElements("PER", closure.var7_current).GetEnumerator();
 								goto case 12;
 							
 							case 12:
@@ -288,16 +288,16 @@ namespace Mapping
 									// existence test in seq74_join and the later read do not
 									// filter the source twice. The caches are rebuilt for every
 									// PER element.
-									var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-									var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-									var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-									var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-									var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+									var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+									var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+									var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+									var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+									var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 									// The fourth and fifth sequences are passed as F364_2 and then
 									// F365_2, which is not the order they were built in (F364_1,
 									// F364_2, F365_2). Any change to seq74_join's parameter order
 									// must keep this mapping.
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq74_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq74_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -399,49 +399,49 @@ namespace Mapping
 								state = 2;
 								// F98_1 has no existence check, so it is emitted even when the
 								// first node has no such child.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F98_1", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
 								pos++;
 								return true;
 		
 							case 2:
 								state = 5;
-								if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) 
 								{ state = 5; goto case 5; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 		
 							case 5:
 								state = 8;
-								if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) 
 								{ state = 8; goto case 8; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 		
 							case 8:
 								state = 11;
-								if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var4_filter_elements_nodename)) 
 								{ state = 11; goto case 11; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 		
 							case 11:
 								state = 14;
-								if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var5_filter_elements_nodename)) 
 								{ state = 14; goto case 14; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 		
 							case 14:
 								state = 0;
-								if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var6_filter_elements_nodename)) 
 								{ state = 0; return false; }
 								// F98_2 is the final field. A missing value ends the sequence at
 								// once through state 0.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 		
@@ -516,7 +516,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_nodename = CoreFunctions.FilterElements("F93", closure.var1_current).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F93", closure.var1_current).GetEnumerator();
 								goto case 2;
 							
 							case 2:
@@ -525,7 +525,7 @@ namespace Mapping
 								{ state = 3; goto case 3; }
 								else
 								{
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+									current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -610,7 +610,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_nodename = CoreFunctions.FilterElements("F166", closure.var1_current).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F166", closure.var1_current).GetEnumerator();
 								goto case 2;
 							
 							case 2:
@@ -619,7 +619,7 @@ namespace Mapping
 								{ state = 3; goto case 3; }
 								else
 								{
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+									current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -706,50 +706,50 @@ namespace Mapping
 								// again for the read. This sequence is not wrapped in a cache
 								// inside this class, so repeated evaluation is the cost of keeping
 								// each field independent.
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename)))) 
+								if (!Core.Exists(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 								{ state = 4; goto case 4; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 		
 							case 4:
 								state = 7;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename)))) 
+								if (!Core.Exists(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 								{ state = 7; goto case 7; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 		
 							case 7:
 								state = 10;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename)))) 
+								if (!Core.Exists(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 								{ state = 10; goto case 10; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 		
 							case 10:
 								state = 13;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename)))) 
+								if (!Core.Exists(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 								{ state = 13; goto case 13; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 		
 							case 13:
 								state = 16;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename)))) 
+								if (!Core.Exists(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 								{ state = 16; goto case 16; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 		
 							case 16:
 								// F310 is the last field, and its absence ends the N4 content.
 								state = 0;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename)))) 
+								if (!Core.Exists(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 								{ state = 0; return false; }
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 		

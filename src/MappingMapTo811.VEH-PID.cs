@@ -5,7 +5,7 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using AConverters = Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 using AConversions = Dalnezo.Functions;
 using Dalnezo.Functions;
 

@@ -12,7 +12,7 @@ namespace Mapping
   using global::Dalnezo.Types;
   using global::Dalnezo.Mapforce;
   using global::Dalnezo.Functions;
-  using core = global::Dalnezo.Functions.Core;
+  using Core = global::Dalnezo.Functions.Core;
 
   public partial class MappingMapTo812 : TraceProvider
   {
@@ -37,7 +37,7 @@ namespace Mapping
                 // Only the first node of var1_filter_elements_nodename is searched, and only for
                 // direct children with this name. Whether the field exists is decided from that
                 // one parent node.
-                if (!core.Exists(core.FilterElements("F356", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F356", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 4;
                   goto case 4;
@@ -45,7 +45,7 @@ namespace Mapping
                 // Amount fields go through ParseDecimal and DecimalToString, so the output holds
                 // the library's decimal text rather than the source characters. Text fields such
                 // as F355_1 are copied without conversion.
-                current = core.CreateElement(core.CreateQName(@"F356", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F356", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+                current = Core.CreateElement(Core.CreateQName(@"F356", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F356", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
                 // pos counts the elements yielded so far and is what Position reports.
                 pos++;
                 return true;
@@ -54,12 +54,12 @@ namespace Mapping
               case 4:
               {
                 state = 7;
-                if (!core.Exists(core.FilterElements("F357", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F357", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 7;
                   goto case 7;
                 }
-                current = core.CreateElement(core.CreateQName(@"F357", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F357", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+                current = Core.CreateElement(Core.CreateQName(@"F357", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F357", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
@@ -67,14 +67,14 @@ namespace Mapping
               case 7:
               {
                 state = 10;
-                if (!core.Exists(core.FilterElements("F355_1", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F355_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 10;
                   goto case 10;
                 }
                 // Only the first F355_1 child is copied. Any further siblings with the same name
                 // are ignored.
-                current = core.CreateElement(core.CreateQName(@"F355_1", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_1", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName(@"F355_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -82,12 +82,12 @@ namespace Mapping
               case 10:
               {
                 state = 13;
-                if (!core.Exists(core.FilterElements("F103", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F103", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 13;
                   goto case 13;
                 }
-                current = core.CreateElement(core.CreateQName(@"F103", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F103", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName(@"F103", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F103", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -95,12 +95,12 @@ namespace Mapping
               case 13:
               {
                 state = 16;
-                if (!core.Exists(core.FilterElements("F187", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F187", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 16;
                   goto case 16;
                 }
-                current = core.CreateElement(core.CreateQName(@"F187", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F187", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName(@"F187", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F187", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -108,12 +108,12 @@ namespace Mapping
               case 16:
               {
                 state = 19;
-                if (!core.Exists(core.FilterElements("F384", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F384", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 19;
                   goto case 19;
                 }
-                current = core.CreateElement(core.CreateQName(@"F384", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F384", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+                current = Core.CreateElement(Core.CreateQName(@"F384", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F384", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
@@ -121,12 +121,12 @@ namespace Mapping
               case 19:
               {
                 state = 22;
-                if (!core.Exists(core.FilterElements("F355_2", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F355_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 22;
                   goto case 22;
                 }
-                current = core.CreateElement(core.CreateQName(@"F355_2", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_2", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName(@"F355_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -134,12 +134,12 @@ namespace Mapping
               case 22:
               {
                 state = 25;
-                if (!core.Exists(core.FilterElements("F385", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F385", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 25;
                   goto case 25;
                 }
-                current = core.CreateElement(core.CreateQName(@"F385", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F385", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+                current = Core.CreateElement(Core.CreateQName(@"F385", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F385", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
@@ -147,12 +147,12 @@ namespace Mapping
               case 25:
               {
                 state = 28;
-                if (!core.Exists(core.FilterElements("F355_3", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F355_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 28;
                   goto case 28;
                 }
-                current = core.CreateElement(core.CreateQName(@"F355_3", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_3", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName(@"F355_3", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -160,12 +160,12 @@ namespace Mapping
               case 28:
               {
                 state = 31;
-                if (!core.Exists(core.FilterElements("F82", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F82", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 31;
                   goto case 31;
                 }
-                current = core.CreateElement(core.CreateQName(@"F82", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F82", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+                current = Core.CreateElement(Core.CreateQName(@"F82", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F82", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
@@ -173,12 +173,12 @@ namespace Mapping
               case 31:
               {
                 state = 34;
-                if (!core.Exists(core.FilterElements("F189", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F189", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 34;
                   goto case 34;
                 }
-                current = core.CreateElement(core.CreateQName(@"F189", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F189", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+                current = Core.CreateElement(Core.CreateQName(@"F189", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F189", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
@@ -186,12 +186,12 @@ namespace Mapping
               case 34:
               {
                 state = 37;
-                if (!core.Exists(core.FilterElements("F65", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F65", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 37;
                   goto case 37;
                 }
-                current = core.CreateElement(core.CreateQName(@"F65", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F65", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+                current = Core.CreateElement(Core.CreateQName(@"F65", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F65", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
@@ -201,14 +201,14 @@ namespace Mapping
               case 37:
               {
                 state = 0;
-                if (!core.Exists(core.FilterElements("F355_4", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F355_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 0;
                   // An absent last field ends the sequence at once instead of yielding an empty
                   // element.
                   goto default;
                 }
-                current = core.CreateElement(core.CreateQName(@"F355_4", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_4", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName(@"F355_4", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -332,7 +332,7 @@ namespace Mapping
               case 1:
               {
                 state = 2;
-                current = core.CreateElement(core.CreateQName(@"F248", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F248", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName(@"F248", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F248", closure.var1_current)))));
                 pos++;
                 return true;
               }
@@ -340,12 +340,12 @@ namespace Mapping
               case 2:
               {
                 state = 5;
-                if (!core.Exists(closure.var2_filter_elements_nodename))
+                if (!Core.Exists(closure.var2_filter_elements_nodename))
                 {
                   state = 5;
                   goto case 5;
                 }
-                current = core.CreateElement(core.CreateQName(@"F1300", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName(@"F1300", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -353,12 +353,12 @@ namespace Mapping
               case 5:
               {
                 state = 8;
-                if (!core.Exists(closure.var3_filter_elements_nodename))
+                if (!Core.Exists(closure.var3_filter_elements_nodename))
                 {
                   state = 8;
                   goto case 8;
                 }
-                current = core.CreateElement(core.CreateQName(@"F559", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName(@"F559", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -366,12 +366,12 @@ namespace Mapping
               case 8:
               {
                 state = 11;
-                if (!core.Exists(closure.var4_filter_elements_nodename))
+                if (!Core.Exists(closure.var4_filter_elements_nodename))
                 {
                   state = 11;
                   goto case 11;
                 }
-                current = core.CreateElement(core.CreateQName(@"F1301", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName(@"F1301", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -379,7 +379,7 @@ namespace Mapping
               case 11:
               {
                 state = 14;
-                if (!core.Exists(closure.var5_filter_elements_nodename))
+                if (!Core.Exists(closure.var5_filter_elements_nodename))
                 {
                   state = 14;
                   goto case 14;
@@ -387,7 +387,7 @@ namespace Mapping
                 // The element name here comes from the caller through var6_create_qname, not from
                 // a literal. Changing the output name of this field therefore happens where
                 // seq31_join is constructed.
-                current = core.CreateElement(closure.var6_create_qname, core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var5_filter_elements_nodename))))));
+                current = Core.CreateElement(closure.var6_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -395,12 +395,12 @@ namespace Mapping
               case 14:
               {
                 state = 17;
-                if (!core.Exists(closure.var7_filter_elements_nodename))
+                if (!Core.Exists(closure.var7_filter_elements_nodename))
                 {
                   state = 17;
                   goto case 17;
                 }
-                current = core.CreateElement(core.CreateQName(@"F378", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var7_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName(@"F378", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -408,12 +408,12 @@ namespace Mapping
               case 17:
               {
                 state = 20;
-                if (!core.Exists(closure.var8_filter_elements_nodename))
+                if (!Core.Exists(closure.var8_filter_elements_nodename))
                 {
                   state = 20;
                   goto case 20;
                 }
-                current = core.CreateElement(core.CreateQName(@"F332", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var8_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName(@"F332", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -421,12 +421,12 @@ namespace Mapping
               case 20:
               {
                 state = 23;
-                if (!core.Exists(closure.var9_filter_elements_nodename))
+                if (!Core.Exists(closure.var9_filter_elements_nodename))
                 {
                   state = 23;
                   goto case 23;
                 }
-                current = core.CreateElement(core.CreateQName(@"F359", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var9_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName(@"F359", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -434,12 +434,12 @@ namespace Mapping
               case 23:
               {
                 state = 26;
-                if (!core.Exists(closure.var10_filter_elements_nodename))
+                if (!Core.Exists(closure.var10_filter_elements_nodename))
                 {
                   state = 26;
                   goto case 26;
                 }
-                current = core.CreateElement(core.CreateQName(@"F355", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var10_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName(@"F355", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -451,7 +451,7 @@ namespace Mapping
                 state = 27;
                 // The enumerator is opened once and kept in a field, so the loop in case 27 can
                 // resume across separate MoveNext calls.
-                var11_filter_elements_nodename = core.FilterElements("F339", closure.var1_current).GetEnumerator();
+                var11_filter_elements_nodename = Core.FilterElements("F339", closure.var1_current).GetEnumerator();
                 goto case 27;
               }
               
@@ -467,7 +467,7 @@ namespace Mapping
                 }
                 // Each repeated F339 is converted as a decimal, the same way as the single amount
                 // fields.
-                current = core.CreateElement(core.CreateQName(@"F339", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)var11_filter_elements_nodename.Current)))));
+                current = Core.CreateElement(Core.CreateQName(@"F339", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)var11_filter_elements_nodename.Current)))));
                 pos++;
                 return true;
               }
@@ -480,12 +480,12 @@ namespace Mapping
                 // The field is set to null after release so that Dispose does not release the same
                 // enumerator a second time.
                 MFEnumerator.Dispose(var11_filter_elements_nodename); var11_filter_elements_nodename = null;
-                if (!core.Exists(closure.var12_filter_elements_nodename))
+                if (!Core.Exists(closure.var12_filter_elements_nodename))
                 {
                   state = 32;
                   goto case 32;
                 }
-                current = core.CreateElement(core.CreateQName(@"F331", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var12_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName(@"F331", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -493,12 +493,12 @@ namespace Mapping
               case 32:
               {
                 state = 35;
-                if (!core.Exists(closure.var13_filter_elements_nodename))
+                if (!Core.Exists(closure.var13_filter_elements_nodename))
                 {
                   state = 35;
                   goto case 35;
                 }
-                current = core.CreateElement(core.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var13_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -506,12 +506,12 @@ namespace Mapping
               case 35:
               {
                 state = 38;
-                if (!core.Exists(closure.var14_filter_elements_nodename))
+                if (!Core.Exists(closure.var14_filter_elements_nodename))
                 {
                   state = 38;
                   goto case 38;
                 }
-                current = core.CreateElement(core.CreateQName(@"F770", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var14_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName(@"F770", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -521,12 +521,12 @@ namespace Mapping
               case 38:
               {
                 state = 0;
-                if (!core.Exists(closure.var15_filter_elements_nodename))
+                if (!Core.Exists(closure.var15_filter_elements_nodename))
                 {
                   state = 0;
                   goto default;
                 }
-                current = core.CreateElement(core.CreateQName(@"F352", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var15_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName(@"F352", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -632,7 +632,7 @@ namespace Mapping
               case 1:
               {
                 state = 2;
-                current = core.CreateElement(core.CreateQName(@"F128", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F128", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName(@"F128", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
                 pos++;
                 return true;
               }
@@ -640,12 +640,12 @@ namespace Mapping
               case 2:
               {
                 state = 5;
-                if (!core.Exists(closure.var2_filter_elements_nodename))
+                if (!Core.Exists(closure.var2_filter_elements_nodename))
                 {
                   state = 5;
                   goto case 5;
                 }
-                current = core.CreateElement(core.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -653,12 +653,12 @@ namespace Mapping
               case 5:
               {
                 state = 8;
-                if (!core.Exists(closure.var3_filter_elements_nodename))
+                if (!Core.Exists(closure.var3_filter_elements_nodename))
                 {
                   state = 8;
                   goto case 8;
                 }
-                current = core.CreateElement(core.CreateQName(@"F369", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName(@"F369", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -666,14 +666,14 @@ namespace Mapping
               case 8:
               {
                 state = 11;
-                if (!core.Exists(closure.var4_filter_elements_nodename))
+                if (!Core.Exists(closure.var4_filter_elements_nodename))
                 {
                   state = 11;
                   goto case 11;
                 }
                 // F373 goes through ParseDate and DateToString, so the output holds the library's
                 // date text rather than the original characters.
-                current = core.CreateElement(core.CreateQName(@"F373", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName(@"F373", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -681,14 +681,14 @@ namespace Mapping
               case 11:
               {
                 state = 14;
-                if (!core.Exists(closure.var5_filter_elements_nodename))
+                if (!Core.Exists(closure.var5_filter_elements_nodename))
                 {
                   state = 14;
                   goto case 14;
                 }
                 // F337 goes through ParseTime and TimeToString in the same way, so only the
                 // reformatted time is written.
-                current = core.CreateElement(core.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)core.First(closure.var5_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -698,12 +698,12 @@ namespace Mapping
               case 14:
               {
                 state = 0;
-                if (!core.Exists(closure.var6_filter_elements_nodename))
+                if (!Core.Exists(closure.var6_filter_elements_nodename))
                 {
                   state = 0;
                   goto default;
                 }
-                current = core.CreateElement(core.CreateQName(@"F623", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var6_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName(@"F623", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
                 pos++;
                 return true;
               }

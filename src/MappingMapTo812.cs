@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using FnCore = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping

@@ -8,7 +8,7 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using M = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
@@ -72,7 +72,7 @@ namespace Mapping
 							// first; only F934 is optional. Every element here shares one
 							// namespace literal repeated at each call, so a change to it must be
 							// made at every call or the output mixes namespaces.
-							current = Core.CreateElement(Core.CreateQName("F933", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F933", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F933", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F933", closure.var1_current)))));
 							// pos counts the elements yielded so far, so Position is 1 while the
 							// first element is current.
 							pos++;
@@ -80,7 +80,7 @@ namespace Mapping
 						case 2:	// func-call: core:create-element / <xsl:call-template>
 							state = 0;
 							if (!Core.Exists(closure.var2_filter_elements_nodename)) { state = 0; return false; }
-							current = Core.CreateElement(Core.CreateQName("F934", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F934", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -165,13 +165,13 @@ namespace Mapping
 							if (!Core.Exists(closure.var1_filter_elements_nodename)) { state = 4; goto case 4; }
 							// Only the first node of each filter is used; repeated source elements
 							// after the first are not emitted.
-							current = Core.CreateElement(Core.CreateQName("F737", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F737", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:	// func-call: core:exists / <xsl:call-template>
 							state = 7;
 							if (!Core.Exists(closure.var2_filter_elements_nodename)) { state = 7; goto case 7; }
-							current = Core.CreateElement(Core.CreateQName("F738", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F738", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 7:	// func-call: core:exists / <xsl:call-template>
@@ -180,7 +180,7 @@ namespace Mapping
 							// F739 goes through a decimal parse and back to text rather than being
 							// copied, so its source text must parse as a decimal. The same holds
 							// for F740 and F741.
-							current = Core.CreateElement(Core.CreateQName("F739", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F739", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 10:	// func-call: core:exists / <xsl:call-template>
@@ -194,31 +194,31 @@ namespace Mapping
 						case 13:	// func-call: core:exists / <xsl:call-template>
 							state = 16;
 							if (!Core.Exists(closure.var5_filter_elements_nodename)) { state = 16; goto case 16; }
-							current = Core.CreateElement(Core.CreateQName("F740", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F740", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 16:	// func-call: core:exists / <xsl:call-template>
 							state = 19;
 							if (!Core.Exists(closure.var6_filter_elements_nodename)) { state = 19; goto case 19; }
-							current = Core.CreateElement(Core.CreateQName("F741", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F741", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 19:	// func-call: core:exists / <xsl:call-template>
 							state = 22;
 							if (!Core.Exists(closure.var7_filter_elements_nodename)) { state = 22; goto case 22; }
-							current = Core.CreateElement(Core.CreateQName("F935", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F935", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 22:	// func-call: core:exists / <xsl:call-template>
 							state = 25;
 							if (!Core.Exists(closure.var8_filter_elements_nodename)) { state = 25; goto case 25; }
-							current = Core.CreateElement(Core.CreateQName("F936", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F936", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 25:	// func-call: core:exists / <xsl:call-template>
 							state = 28;
 							if (!Core.Exists(closure.var9_filter_elements_nodename)) { state = 28; goto case 28; }
-							current = Core.CreateElement(Core.CreateQName("F752", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F752", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 28:	// func-call: core:create-element / <xsl:call-template>
@@ -226,7 +226,7 @@ namespace Mapping
 							// Last field: the enumeration ends here whether F1373 is present or
 							// not, and state is already 0 so any later MoveNext returns false.
 							if (!Core.Exists(closure.var10_filter_elements_nodename)) { state = 0; return false; }
-							current = Core.CreateElement(Core.CreateQName("F1373", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1373", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -286,7 +286,7 @@ namespace Mapping
 							// F355_1 is always emitted and always first. The rest follows in
 							// triples F355_n, F1018_n, F649_n for n = 1 to 5, each present only
 							// when the source has it.
-							current = Core.CreateElement(Core.CreateQName("F355_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F355_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:	// func-call: core:exists / <xsl:call-template>
@@ -297,79 +297,79 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements("F1018_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 5; goto case 5; }
 							// F1018_n and F649_n are parsed as decimals and written back as text,
 							// so their source text must be numeric; F355_n is copied as text.
-							current = Core.CreateElement(Core.CreateQName("F1018_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F1018_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 5:	// func-call: core:exists / <xsl:call-template>
 							state = 8;
 							if (!Core.Exists(Core.FilterElements("F649_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 8; goto case 8; }
-							current = Core.CreateElement(Core.CreateQName("F649_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F649_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 8:	// func-call: core:exists / <xsl:call-template>
 							state = 11;
 							if (!Core.Exists(Core.FilterElements("F355_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 11; goto case 11; }
-							current = Core.CreateElement(Core.CreateQName("F355_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F355_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 11:	// func-call: core:exists / <xsl:call-template>
 							state = 14;
 							if (!Core.Exists(Core.FilterElements("F1018_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 14; goto case 14; }
-							current = Core.CreateElement(Core.CreateQName("F1018_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F1018_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 14:	// func-call: core:exists / <xsl:call-template>
 							state = 17;
 							if (!Core.Exists(Core.FilterElements("F649_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 17; goto case 17; }
-							current = Core.CreateElement(Core.CreateQName("F649_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F649_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 17:	// func-call: core:exists / <xsl:call-template>
 							state = 20;
 							if (!Core.Exists(Core.FilterElements("F355_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 20; goto case 20; }
-							current = Core.CreateElement(Core.CreateQName("F355_3", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F355_3", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 20:	// func-call: core:exists / <xsl:call-template>
 							state = 23;
 							if (!Core.Exists(Core.FilterElements("F1018_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 23; goto case 23; }
-							current = Core.CreateElement(Core.CreateQName("F1018_3", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F1018_3", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 23:	// func-call: core:exists / <xsl:call-template>
 							state = 26;
 							if (!Core.Exists(Core.FilterElements("F649_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 26; goto case 26; }
-							current = Core.CreateElement(Core.CreateQName("F649_3", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F649_3", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 26:	// func-call: core:exists / <xsl:call-template>
 							state = 29;
 							if (!Core.Exists(Core.FilterElements("F355_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 29; goto case 29; }
-							current = Core.CreateElement(Core.CreateQName("F355_4", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F355_4", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 29:	// func-call: core:exists / <xsl:call-template>
 							state = 32;
 							if (!Core.Exists(Core.FilterElements("F1018_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 32; goto case 32; }
-							current = Core.CreateElement(Core.CreateQName("F1018_4", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F1018_4", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 32:	// func-call: core:exists / <xsl:call-template>
 							state = 35;
 							if (!Core.Exists(Core.FilterElements("F649_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 35; goto case 35; }
-							current = Core.CreateElement(Core.CreateQName("F649_4", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F649_4", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 35:	// func-call: core:exists / <xsl:call-template>
 							state = 38;
 							if (!Core.Exists(Core.FilterElements("F355_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 38; goto case 38; }
-							current = Core.CreateElement(Core.CreateQName("F355_5", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F355_5", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 38:	// func-call: core:exists / <xsl:call-template>
 							state = 41;
 							if (!Core.Exists(Core.FilterElements("F1018_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 41; goto case 41; }
-							current = Core.CreateElement(Core.CreateQName("F1018_5", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F1018_5", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 41:	// func-call: core:create-element / <xsl:call-template>
@@ -377,7 +377,7 @@ namespace Mapping
 							// F649_5 is the last field, and the enumerator ends after this state
 							// whether or not it is present.
 							if (!Core.Exists(Core.FilterElements("F649_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state = 0; return false; }
-							current = Core.CreateElement(Core.CreateQName("F649_5", @"http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F649_5", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 					}

@@ -5,7 +5,7 @@ using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using dalnezo = Dalnezo;
-using core = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -125,7 +125,7 @@ namespace Mapping
 							// F128 is emitted without an existence check, so every result of this
 							// sequence starts with an F128 element. Only F127 and F352 are
 							// optional.
-							current = core.CreateElement(core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F128", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 							
 							pos++;
 							return true;
@@ -135,19 +135,19 @@ namespace Mapping
 							// resumes at that case on the next call. Each field is emitted at most
 							// once, always in the fixed order F128, F127, F352.
 							state = 5;
-							if (!core.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								goto case 5;
 							
-							current = core.CreateElement(core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							
 							pos++;
 							return true;
 						 case 5:
 							state = 0;
-							if (!core.Exists(closure.var3_filter_elements_nodename))
+							if (!Core.Exists(closure.var3_filter_elements_nodename))
 								return false;
 							
-							current = core.CreateElement(core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							
 							pos++;
 							return true;
@@ -193,67 +193,67 @@ namespace Mapping
 					{
 						 case 1:
 							state = 2;
-							current = core.CreateElement(core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F374", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							
 							pos++;
 							return true;
 						 case 2:
 							state = 5;
-							if (!core.Exists(core.FilterElements("F373", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F373", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 5;
 							
 							// F373 goes through a date parse and is written back as a date string,
 							// so it is not copied as raw text. Its element name comes from the
 							// caller-supplied QName instead of a literal, unlike the other fields
 							// here.
-							current = core.CreateElement(closure.var2_create_qname, core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F373", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(closure.var2_create_qname, Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						 case 5:
 							state = 8;
-							if (!core.Exists(core.FilterElements("F337", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 8;
 							
 							// F337 is parsed as a time and re-serialized, so the output holds the
 							// time type's string form instead of the source text.
-							current = core.CreateElement(core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F337", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						 case 8:
 							state = 11;
-							if (!core.Exists(core.FilterElements("F623", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F623", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 11;
 							
-							current = core.CreateElement(core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F623", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F623", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							
 							pos++;
 							return true;
 						 case 11:
 							state = 14;
-							if (!core.Exists(core.FilterElements("F624", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F624", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 14;
 							
 							// F624 is parsed as a decimal and re-serialized, so the output holds
 							// the decimal type's canonical form instead of the source text.
-							current = core.CreateElement(core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F624", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F624", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							
 							pos++;
 							return true;
 						 case 14:
 							state = 17;
-							if (!core.Exists(core.FilterElements("F1250", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F1250", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 17;
 							
-							current = core.CreateElement(core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1250", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							
 							pos++;
 							return true;
 						 case 17:
 							state = 0;
-							if (!core.Exists(core.FilterElements("F1251", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F1251", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								return false;
 							
-							current = core.CreateElement(core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1251", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							
 							pos++;
 							return true;
@@ -295,52 +295,52 @@ namespace Mapping
 							state = 2;
 							// F366 is read straight from the current node, while the other fields
 							// arrive as sequences the caller has already filtered.
-							current = core.CreateElement(core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F366", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
 							
 							pos++;
 							return true;
 						 case 2:
 							state = 5;
-							if (!core.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								goto case 5;
 							
-							current = core.CreateElement(core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							
 							pos++;
 							return true;
 						 case 5:
 							state = 8;
-							if (!core.Exists(closure.var3_filter_elements_nodename))
+							if (!Core.Exists(closure.var3_filter_elements_nodename))
 								goto case 8;
 							
-							current = core.CreateElement(core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							
 							pos++;
 							return true;
 						 case 8:
 							state = 11;
-							if (!core.Exists(closure.var4_filter_elements_nodename))
+							if (!Core.Exists(closure.var4_filter_elements_nodename))
 								goto case 11;
 							
-							current = core.CreateElement(core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							
 							pos++;
 							return true;
 						 case 11:
 							state = 14;
-							if (!core.Exists(closure.var5_filter_elements_nodename))
+							if (!Core.Exists(closure.var5_filter_elements_nodename))
 								goto case 14;
 							
-							current = core.CreateElement(core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							
 							pos++;
 							return true;
 						 case 14:
 							state = 0;
-							if (!core.Exists(closure.var6_filter_elements_nodename))
+							if (!Core.Exists(closure.var6_filter_elements_nodename))
 								return false;
 							
-							current = core.CreateElement(core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							
 							pos++;
 							return true;
@@ -404,61 +404,61 @@ namespace Mapping
 							// The decimal round trip normalizes the amount to the decimal type's
 							// string form. The value must parse as a decimal, because it is not
 							// copied verbatim.
-							current = core.CreateElement(core.CreateQName("F354", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F354", closure.var1_first)))))));
+							current = Core.CreateElement(Core.CreateQName("F354", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F354", closure.var1_first)))))));
 							
 							pos++;
 							return true;
 						 case 2:
 							state = 5;
-							if (!core.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								goto case 5;
 							
-							current = core.CreateElement(core.CreateQName("F347", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F347", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							
 							pos++;
 							return true;
 						 case 5:
 							state = 8;
-							if (!core.Exists(closure.var3_filter_elements_nodename))
+							if (!Core.Exists(closure.var3_filter_elements_nodename))
 								goto case 8;
 							
-							current = core.CreateElement(core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 							
 							pos++;
 							return true;
 						 case 8:
 							state = 11;
-							if (!core.Exists(closure.var4_filter_elements_nodename))
+							if (!Core.Exists(closure.var4_filter_elements_nodename))
 								goto case 11;
 							
-							current = core.CreateElement(core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							
 							pos++;
 							return true;
 						 case 11:
 							state = 14;
-							if (!core.Exists(closure.var5_filter_elements_nodename))
+							if (!Core.Exists(closure.var5_filter_elements_nodename))
 								goto case 14;
 							
-							current = core.CreateElement(core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var5_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 							
 							pos++;
 							return true;
 						 case 14:
 							state = 17;
-							if (!core.Exists(closure.var6_filter_elements_nodename))
+							if (!Core.Exists(closure.var6_filter_elements_nodename))
 								goto case 17;
 							
-							current = core.CreateElement(core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							
 							pos++;
 							return true;
 						 case 17:
 							state = 0;
-							if (!core.Exists(closure.var7_filter_elements_nodename))
+							if (!Core.Exists(closure.var7_filter_elements_nodename))
 								return false;
 							
-							current = core.CreateElement(core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							
 							pos++;
 							return true;
@@ -520,7 +520,7 @@ namespace Mapping
 					{
 						 case 1:
 							state = 2;
-							current = core.CreateElement(core.CreateQName("F96", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F96", closure.var1_first)))))));
+							current = Core.CreateElement(Core.CreateQName("F96", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F96", closure.var1_first)))))));
 							
 							pos++;
 							return true;
@@ -528,7 +528,7 @@ namespace Mapping
 							state = 0;
 							// The element name for F329 comes from the caller-supplied QName, so
 							// the output name can differ from the source name.
-							current = core.CreateElement(closure.var2_create_qname, core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F329", closure.var1_first)))));
+							current = Core.CreateElement(closure.var2_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F329", closure.var1_first)))));
 							
 							pos++;
 							return true;
@@ -580,13 +580,13 @@ namespace Mapping
 					{
 						 case 1:
 							state = 2;
-							current = core.CreateElement(core.CreateQName("F97", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F97", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F97", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F97", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							
 							pos++;
 							return true;
 						 case 2:
 							state = 0;
-							current = core.CreateElement(core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F28", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F28", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							
 							pos++;
 							return true;
@@ -636,13 +636,13 @@ namespace Mapping
 					{
 						 case 1:
 							state = 2;
-							current = core.CreateElement(core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI16", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI16", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							
 							pos++;
 							return true;
 						 case 2:
 							state = 0;
-							current = core.CreateElement(core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI12", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI12", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							
 							pos++;
 							return true;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using Dalnezo.Mapforce;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using CoreTypes = Dalnezo.CoreTypes;
 using Dalnezo.Types;
 
@@ -29,27 +29,27 @@ namespace Mapping
 							// that follow.
 							case 1:
 								state = 2;
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F248","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F248", this.closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F248","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F248", this.closure.var1_first)))));
 								pos++;
 								return true;
 							
 							case 2:
 								state = 5;
-								if (!CoreFunctions.Exists(this.closure.var2_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var2_filter_elements_nodename))
 								{
 									state = 5; continue; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F559","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F559","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							
 							case 5:
 								state = 8;
-								if (!CoreFunctions.Exists(this.closure.var3_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var3_filter_elements_nodename))
 								{
 									state = 8; continue; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F560","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F560","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							
@@ -58,123 +58,123 @@ namespace Mapping
 							// absent.
 							case 8:
 								state = 9;
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F331","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F331", this.closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F331","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F331", this.closure.var1_first)))));
 								pos++;
 								return true;
 							
 							case 9:
 								state = 12;
-								if (!CoreFunctions.Exists(this.closure.var4_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var4_filter_elements_nodename))
 								{
 									state = 12; continue; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F341","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F341","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							
 							case 12:
 								state = 15;
-								if (!CoreFunctions.Exists(this.closure.var5_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var5_filter_elements_nodename))
 								{
 									state = 15; continue; 
 								}
 								// The amount text is parsed as a decimal and formatted back to a
 								// string, so the output carries the runtime's decimal form rather
 								// than the raw source text.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F359","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F359","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							case 15:
 								state = 18;
-								if (!CoreFunctions.Exists(this.closure.var6_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var6_filter_elements_nodename))
 								{
 									state = 18; continue; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F360","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var6_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F360","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							case 18:
 								state = 21;
-								if (!CoreFunctions.Exists(this.closure.var7_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var7_filter_elements_nodename))
 								{
 									state = 21; continue; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F378","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F378","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							
 							case 21:
 								state = 24;
-								if (!CoreFunctions.Exists(this.closure.var8_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var8_filter_elements_nodename))
 								{
 									state = 24; continue; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F332","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var8_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F332","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var8_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							case 24:
 								state = 27;
-								if (!CoreFunctions.Exists(this.closure.var9_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var9_filter_elements_nodename))
 								{
 									state = 27; continue; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F339","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var9_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F339","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var9_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							case 27:
 								state = 30;
-								if (!CoreFunctions.Exists(this.closure.var10_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var10_filter_elements_nodename))
 								{
 									state = 30; continue; 
 								}
 								// The element name comes from a QName built by the caller rather
 								// than created here. A renamed element must be changed where that
 								// QName is made.
-								current = CoreFunctions.CreateElement(this.closure.var11_create_qname,CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(this.closure.var11_create_qname,Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							
 							case 30:
 								state = 33;
-								if (!CoreFunctions.Exists(this.closure.var12_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var12_filter_elements_nodename))
 								{
 									state = 33; continue; 
 								}
-								current = CoreFunctions.CreateElement(this.closure.var13_create_qname,CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var12_filter_elements_nodename))))));
+								current = Core.CreateElement(this.closure.var13_create_qname,Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var12_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							case 33:
 								state = 36;
-								if (!CoreFunctions.Exists(this.closure.var14_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var14_filter_elements_nodename))
 								{
 									state = 36; continue; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F352","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var14_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var14_filter_elements_nodename))));
 								pos++;
 								return true;
 							
 							case 36:
 								state = 39;
-								if (!CoreFunctions.Exists(this.closure.var15_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var15_filter_elements_nodename))
 								{
 									state = 39; continue; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F150","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var15_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F150","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var15_filter_elements_nodename))));
 								pos++;
 								return true;
 							
 							case 39:
 								state = 42;
-								if (!CoreFunctions.Exists(this.closure.var16_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var16_filter_elements_nodename))
 								{
 									state = 42; continue; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F822","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var16_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F822","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var16_filter_elements_nodename))));
 								pos++;
 								return true;
 							
@@ -182,11 +182,11 @@ namespace Mapping
 							// instead of continuing. With state 0 the loop would end anyway.
 							case 42:
 								state = 0;
-								if (!CoreFunctions.Exists(this.closure.var17_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var17_filter_elements_nodename))
 								{
 									state = 0; return false; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F662","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var17_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F662","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var17_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -295,79 +295,79 @@ namespace Mapping
 							// caller filtered and are emitted only when present.
 							case 1:
 								state = 2;
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F963","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F963", this.closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F963","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F963", this.closure.var1_current)))));
 								pos++;
 								return true;
 							
 							case 2:
 								state = 5;
-								if (!CoreFunctions.Exists(this.closure.var2_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var2_filter_elements_nodename))
 								{
 									state = 5; continue; 
 								}
 								// The element name comes from the QName passed in, and the value
 								// is written as a normalized decimal.
-								current = CoreFunctions.CreateElement(this.closure.var3_create_qname,CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(this.closure.var3_create_qname,Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							case 5:
 								state = 8;
-								if (!CoreFunctions.Exists(this.closure.var4_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var4_filter_elements_nodename))
 								{
 									state = 8; continue; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F954","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var4_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F954","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							case 8:
 								state = 11;
-								if (!CoreFunctions.Exists(this.closure.var5_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var5_filter_elements_nodename))
 								{
 									state = 11; continue; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F955","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F955","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							
 							case 11:
 								state = 14;
-								if (!CoreFunctions.Exists(this.closure.var6_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var6_filter_elements_nodename))
 								{
 									state = 14; continue; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F956","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F956","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							
 							case 14:
 								state = 17;
-								if (!CoreFunctions.Exists(this.closure.var7_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var7_filter_elements_nodename))
 								{
 									state = 17; continue; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F441","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F441","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							
 							case 17:
 								state = 20;
-								if (!CoreFunctions.Exists(this.closure.var8_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var8_filter_elements_nodename))
 								{
 									state = 20; continue; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F662","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F662","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							
 							case 20:
 								state = 23;
-								if (!CoreFunctions.Exists(this.closure.var9_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var9_filter_elements_nodename))
 								{
 									state = 23; continue; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F828","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var9_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F828","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var9_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
@@ -375,11 +375,11 @@ namespace Mapping
 							// ends here, and when present it is the last element yielded.
 							case 23:
 								state = 0;
-								if (!CoreFunctions.Exists(this.closure.var10_filter_elements_nodename))
+								if (!Core.Exists(this.closure.var10_filter_elements_nodename))
 								{
 									state = 0; return false; 
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F325","http://www.kofax.com/2014/edixml"),CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(this.closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F325","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -505,7 +505,7 @@ namespace Mapping
 								state = 2;
 								// The same QName from the closure is passed both to ADX's content
 								// and to every LoopIT1, so changing it affects both places.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("ADX","http://www.kofax.com/2014/edixml"),new seq76_join(this.closure.var1_create_qname, this.closure.var2_first, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("ADX","http://www.kofax.com/2014/edixml"),new seq76_join(this.closure.var1_create_qname, this.closure.var2_first, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -513,7 +513,7 @@ namespace Mapping
 							// first NTE is produced in state 3 on the same call.
 							case 2:
 								state = 3;
-								var6_filter_elements_nodename = CoreFunctions.FilterElements("NTE", this.closure.var5_current).GetEnumerator();
+								var6_filter_elements_nodename = Core.FilterElements("NTE", this.closure.var5_current).GetEnumerator();
 								continue;
 							
 							// The state stays at 3 while NTE nodes remain, giving one NTE element
@@ -528,8 +528,8 @@ namespace Mapping
 								// The F363 children are wrapped in a SequenceCache before being
 								// handed to the child join, which both tests and reads the
 								// sequence.
-								var7_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F363", (IMFNode)var6_filter_elements_nodename.Current));
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("NTE","http://www.kofax.com/2014/edixml"),new seq77_join(var7_filter_elements_nodename, (IMFNode)var6_filter_elements_nodename.Current));
+								var7_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F363", (IMFNode)var6_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("NTE","http://www.kofax.com/2014/edixml"),new seq77_join(var7_filter_elements_nodename, (IMFNode)var6_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							
@@ -540,7 +540,7 @@ namespace Mapping
 								state = 6;
 								MFEnumerator.Dispose(var6_filter_elements_nodename);
 								var6_filter_elements_nodename = null;
-								var8_filter_elements_nodename = CoreFunctions.FilterElements("PER", this.closure.var5_current).GetEnumerator();
+								var8_filter_elements_nodename = Core.FilterElements("PER", this.closure.var5_current).GetEnumerator();
 								continue;
 							
 							case 6:
@@ -552,12 +552,12 @@ namespace Mapping
 								// The five filtered sequences are built per PER node. The order
 								// they are passed to seq78_join differs from the order built here
 								// and must match that constructor's parameters.
-								var9_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F93", (IMFNode)var8_filter_elements_nodename.Current));
-								var10_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F365_1", (IMFNode)var8_filter_elements_nodename.Current));
-								var11_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F364_2", (IMFNode)var8_filter_elements_nodename.Current));
-								var12_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F365_2", (IMFNode)var8_filter_elements_nodename.Current));
-								var13_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F364_1", (IMFNode)var8_filter_elements_nodename.Current));
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("PER","http://www.kofax.com/2014/edixml"),new seq78_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var10_filter_elements_nodename, var13_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename));
+								var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F93", (IMFNode)var8_filter_elements_nodename.Current));
+								var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_1", (IMFNode)var8_filter_elements_nodename.Current));
+								var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_2", (IMFNode)var8_filter_elements_nodename.Current));
+								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_2", (IMFNode)var8_filter_elements_nodename.Current));
+								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_1", (IMFNode)var8_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("PER","http://www.kofax.com/2014/edixml"),new seq78_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var10_filter_elements_nodename, var13_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -567,7 +567,7 @@ namespace Mapping
 								state = 9;
 								MFEnumerator.Dispose(var8_filter_elements_nodename);
 								var8_filter_elements_nodename = null;
-								var14_filter_elements_nodename = CoreFunctions.FilterElements("LoopREF", this.closure.var5_current).GetEnumerator();
+								var14_filter_elements_nodename = Core.FilterElements("LoopREF", this.closure.var5_current).GetEnumerator();
 								continue;
 							
 							case 9:
@@ -579,10 +579,10 @@ namespace Mapping
 								// Only the first REF inside each LoopREF is used. Its F127 and
 								// F352 children feed the child join, while the LoopREF node itself
 								// is passed for the rest.
-								var15_first = (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("REF", (IMFNode)var14_filter_elements_nodename.Current));
-								var16_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F127", var15_first));
-								var17_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F352", var15_first));
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("LoopREF","http://www.kofax.com/2014/edixml"),new seq79_join(var15_first, var16_filter_elements_nodename, var17_filter_elements_nodename, (IMFNode)var14_filter_elements_nodename.Current));
+								var15_first = (IMFNode)Core.First(Core.FilterElements("REF", (IMFNode)var14_filter_elements_nodename.Current));
+								var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", var15_first));
+								var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", var15_first));
+								current = Core.CreateElement(Core.CreateQName("LoopREF","http://www.kofax.com/2014/edixml"),new seq79_join(var15_first, var16_filter_elements_nodename, var17_filter_elements_nodename, (IMFNode)var14_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							
@@ -592,7 +592,7 @@ namespace Mapping
 								state = 12;
 								MFEnumerator.Dispose(var14_filter_elements_nodename);
 								var14_filter_elements_nodename = null;
-								var18_filter_elements_nodename = CoreFunctions.FilterElements("LoopIT1", this.closure.var5_current).GetEnumerator();
+								var18_filter_elements_nodename = Core.FilterElements("LoopIT1", this.closure.var5_current).GetEnumerator();
 								continue;
 							
 							case 12:
@@ -604,38 +604,38 @@ namespace Mapping
 								// These two QNames are created again on every LoopIT1 iteration
 								// and passed to seq82_join, along with the shared QName from the
 								// closure.
-								var19_create_qname = CoreFunctions.CreateQName("F212","http://www.kofax.com/2014/edixml");
-								var20_create_qname = CoreFunctions.CreateQName("F355","http://www.kofax.com/2014/edixml");
+								var19_create_qname = Core.CreateQName("F212","http://www.kofax.com/2014/edixml");
+								var20_create_qname = Core.CreateQName("F355","http://www.kofax.com/2014/edixml");
 								// Only the first IT1 in each LoopIT1 supplies the field values.
 								// The filters below cover the F234 and F235 children numbered 01
 								// to 10, plus F350 and F639.
-								var21_first = (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("IT1", (IMFNode)var18_filter_elements_nodename.Current));
-								var22_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_07", var21_first));
-								var23_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_05", var21_first));
-								var24_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_03", var21_first));
-								var25_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_01", var21_first));
-								var26_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F350", var21_first));
-								var27_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_06", var21_first));
-								var28_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_04", var21_first));
-								var29_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_02", var21_first));
-								var30_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_07", var21_first));
-								var31_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_05", var21_first));
-								var32_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_03", var21_first));
-								var33_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_01", var21_first));
-								var34_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_09", var21_first));
-								var35_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F639", var21_first));
-								var36_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_06", var21_first));
-								var37_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_04", var21_first));
-								var38_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_02", var21_first));
-								var39_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_10", var21_first));
-								var40_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_08", var21_first));
-								var41_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_08", var21_first));
-								var42_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F235_09", var21_first));
-								var43_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F234_10", var21_first));
+								var21_first = (IMFNode)Core.First(Core.FilterElements("IT1", (IMFNode)var18_filter_elements_nodename.Current));
+								var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_07", var21_first));
+								var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_05", var21_first));
+								var24_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_03", var21_first));
+								var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_01", var21_first));
+								var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F350", var21_first));
+								var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_06", var21_first));
+								var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_04", var21_first));
+								var29_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_02", var21_first));
+								var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_07", var21_first));
+								var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_05", var21_first));
+								var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_03", var21_first));
+								var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_01", var21_first));
+								var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_09", var21_first));
+								var35_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F639", var21_first));
+								var36_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_06", var21_first));
+								var37_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_04", var21_first));
+								var38_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_02", var21_first));
+								var39_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_10", var21_first));
+								var40_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_08", var21_first));
+								var41_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_08", var21_first));
+								var42_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F235_09", var21_first));
+								var43_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_10", var21_first));
 								// The arguments follow seq82_join's parameter order, not the
 								// numbering of the variables. Swapping two of them would put one
 								// field's value under another field's name without any error.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("LoopIT1","http://www.kofax.com/2014/edixml"),new seq82_join(var26_filter_elements_nodename, var21_first, var20_create_qname, var19_create_qname, var35_filter_elements_nodename, var25_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var29_filter_elements_nodename, var24_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename, var28_filter_elements_nodename, var23_filter_elements_nodename, var31_filter_elements_nodename, var36_filter_elements_nodename, var27_filter_elements_nodename, var22_filter_elements_nodename, var30_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var42_filter_elements_nodename, var34_filter_elements_nodename, var39_filter_elements_nodename, var43_filter_elements_nodename, (IMFNode)var18_filter_elements_nodename.Current, this.closure.var1_create_qname));
+								current = Core.CreateElement(Core.CreateQName("LoopIT1","http://www.kofax.com/2014/edixml"),new seq82_join(var26_filter_elements_nodename, var21_first, var20_create_qname, var19_create_qname, var35_filter_elements_nodename, var25_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var29_filter_elements_nodename, var24_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename, var28_filter_elements_nodename, var23_filter_elements_nodename, var31_filter_elements_nodename, var36_filter_elements_nodename, var27_filter_elements_nodename, var22_filter_elements_nodename, var30_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var42_filter_elements_nodename, var34_filter_elements_nodename, var39_filter_elements_nodename, var43_filter_elements_nodename, (IMFNode)var18_filter_elements_nodename.Current, this.closure.var1_create_qname));
 								pos++;
 								return true;
 							

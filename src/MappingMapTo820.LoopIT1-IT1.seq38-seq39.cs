@@ -4,7 +4,7 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using DalnezoXml = Dalnezo.Xml;   
+using DalnezoXML = Dalnezo.Xml;   
 
 namespace Mapping
 {  

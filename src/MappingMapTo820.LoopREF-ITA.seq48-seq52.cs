@@ -4,7 +4,7 @@ namespace Mapping
 	using System.Collections.Generic;
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using XFunctions = Dalnezo.Functions.Core;
+	using Core = Dalnezo.Functions.Core;
 	
 	public partial class MappingMapTo820 : Dalnezo.TraceProvider
 	{

@@ -4,7 +4,7 @@ using System.Collections.Concurrent;
 using System.Linq;
 using System.Linq.Expressions;
 using Dalnezo.Mapforce;
-using CoreAddin = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 namespace Mapping
@@ -34,7 +34,7 @@ namespace Mapping
 
 								// The state is advanced before returning, so the next MoveNext
 								// continues with the DTM loop instead of emitting REF again.
-								current = CoreAddin.CreateElement(CoreAddin.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq36_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq36_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 								// pos counts the items yielded so far and is exposed through
 								// Position. It increases only when an item is actually returned.
 								pos++;
@@ -46,7 +46,7 @@ namespace Mapping
 								// opened only after REF has been yielded. It stays open across
 								// calls until state 4 or Dispose releases it.
 								state = 3;
-								var5_filter_elements_nodename = CoreAddin.FilterElements("DTM", closure.var4_current).GetEnumerator();
+								var5_filter_elements_nodename = Core.FilterElements("DTM", closure.var4_current).GetEnumerator();
 							}
 							// This falls through into the loop body so the first DTM is read in
 							// the same call that opened the enumerator.
@@ -71,18 +71,18 @@ namespace Mapping
 									// which would otherwise evaluate the filter twice. New caches
 									// are created for every DTM, so values never carry over from
 									// one segment to the next.
-									var6_filter_elements_nodename = new CoreAddin.SequenceCache(CoreAddin.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
-									var7_filter_elements_nodename = new CoreAddin.SequenceCache(CoreAddin.FilterElements("F624", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
-									var8_filter_elements_nodename = new CoreAddin.SequenceCache(CoreAddin.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
-									var9_filter_elements_nodename = new CoreAddin.SequenceCache(CoreAddin.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
-									var10_filter_elements_nodename = new CoreAddin.SequenceCache(CoreAddin.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
-									var11_filter_elements_nodename = new CoreAddin.SequenceCache(CoreAddin.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
+									var6_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
+									var7_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F624", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
+									var8_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
+									var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
+									var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
+									var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
 									// The arguments are passed in the order the seq37_join
 									// constructor expects: F373, F337, F623, F624, F1250, F1251.
 									// That is not the order they were fetched above, and it fixes
 									// the order of the output children. Swapping two arguments
 									// would put a value under the wrong element name.
-									current = CoreAddin.CreateElement(CoreAddin.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq37_join((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, var11_filter_elements_nodename, var10_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq37_join((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, var11_filter_elements_nodename, var10_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -161,18 +161,18 @@ namespace Mapping
 								// var1_first.
 								state = 2;
 
-								current = CoreAddin.CreateElement(CoreAddin.CreateQName("F128", "http://www.kofax.com/2014/edixml"), CoreAddin.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreAddin.First(CoreAddin.FilterElements("F128", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_first)))));
 								pos++;
 								return true;
 							}
 							// The state numbers are not consecutive. Only the transitions between
 							// them matter, and 2 moves on to 5.
 							case 2: state = 5;
-							if (CoreAddin.Exists(closure.var2_filter_elements_nodename))
+							if (Core.Exists(closure.var2_filter_elements_nodename))
 							{
 								// Only the first item of the sequence is used, so repeated F127
 								// values in the source are dropped.
-								current = CoreAddin.CreateElement(CoreAddin.CreateQName("F127", "http://www.kofax.com/2014/edixml"), CoreAddin.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreAddin.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -184,9 +184,9 @@ namespace Mapping
 							// The state is set to 0 before the check, so this is the last item:
 							// the next call returns false whether or not F352 was emitted.
 							case 5: state = 0;
-							if (CoreAddin.Exists(closure.var3_filter_elements_nodename))
+							if (Core.Exists(closure.var3_filter_elements_nodename))
 							{
-								current = CoreAddin.CreateElement(CoreAddin.CreateQName("F352", "http://www.kofax.com/2014/edixml"), CoreAddin.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreAddin.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -265,17 +265,17 @@ namespace Mapping
 
 								// F374 is read straight from the source DTM node and has no Exists
 								// guard, unlike the fields after it.
-								current = CoreAddin.CreateElement(CoreAddin.CreateQName("F374", "http://www.kofax.com/2014/edixml"), CoreAddin.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreAddin.First(CoreAddin.FilterElements("F374", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 								pos++;
 								return true;
 							}
 							case 2: state = 5;
-							if (CoreAddin.Exists(closure.var2_filter_elements_nodename))
+							if (Core.Exists(closure.var2_filter_elements_nodename))
 							{
 								// The text is parsed as a date and written back with DateToString,
 								// so the output follows the target date format rather than copying
 								// the source text.
-								current = CoreAddin.CreateElement(CoreAddin.CreateQName("F373", "http://www.kofax.com/2014/edixml"), CoreAddin.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreAddin.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -288,11 +288,11 @@ namespace Mapping
 							{
 								state = 8;
 
-								if (CoreAddin.Exists(closure.var3_filter_elements_nodename))
+								if (Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									// The text is parsed as a time and reformatted the same way,
 									// instead of being copied as is.
-									current = CoreAddin.CreateElement(CoreAddin.CreateQName("F337", "http://www.kofax.com/2014/edixml"), CoreAddin.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreAddin.First(closure.var3_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -306,10 +306,10 @@ namespace Mapping
 							{
 								state = 11;
 
-								if (CoreAddin.Exists(closure.var4_filter_elements_nodename))
+								if (Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									// F623 is copied as text with no conversion.
-									current = CoreAddin.CreateElement(CoreAddin.CreateQName("F623", "http://www.kofax.com/2014/edixml"), CoreAddin.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreAddin.First(closure.var4_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -323,12 +323,12 @@ namespace Mapping
 							{
 								state = 14;
 
-								if (CoreAddin.Exists(closure.var5_filter_elements_nodename))
+								if (Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									// The text goes through ParseDecimal and DecimalToString, so
 									// the number is normalized to the target decimal format
 									// instead of being copied verbatim.
-									current = CoreAddin.CreateElement(CoreAddin.CreateQName("F624", "http://www.kofax.com/2014/edixml"), CoreAddin.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreAddin.First(closure.var5_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -342,9 +342,9 @@ namespace Mapping
 							{
 								state = 17;
 
-								if (CoreAddin.Exists(closure.var6_filter_elements_nodename))
+								if (Core.Exists(closure.var6_filter_elements_nodename))
 								{
-									current = CoreAddin.CreateElement(CoreAddin.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), CoreAddin.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreAddin.First(closure.var6_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -357,9 +357,9 @@ namespace Mapping
 							// This is the last possible child. The state is set to 0 up front, so
 							// the sequence ends after this step in either branch.
 							case 17: state = 0;
-							if (CoreAddin.Exists(closure.var7_filter_elements_nodename))
+							if (Core.Exists(closure.var7_filter_elements_nodename))
 							{
-								current = CoreAddin.CreateElement(CoreAddin.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), CoreAddin.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreAddin.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}

@@ -6,7 +6,7 @@ using System.Xml.Xsl;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using DalnezoXml = Dalnezo.Xml;
+using DalnezoXML = Dalnezo.Xml;
 using Core = Dalnezo.Functions.Core;
 
 namespace Mapping

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using MF = Dalnezo.Mapforce;
+using Mapforce = Dalnezo.Mapforce;
 
 namespace Mapping
 {

@@ -2,7 +2,7 @@ using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 
-using MF_fnCore = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping {
 	public partial class MappingMapTo822 : Dalnezo.TraceProvider {
@@ -27,17 +27,17 @@ namespace Mapping {
 						{
 						case 1:
 							state = 2;
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F479", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F479", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName(@"F479", @"http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F479", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F142", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F142", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName(@"F142", @"http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F142", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F124", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F124", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName(@"F124", @"http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F124", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
@@ -45,14 +45,14 @@ namespace Mapping {
 							// F373 is parsed as a date and written back with DateToString, so the
 							// output holds the date in its normalised text form, not the raw
 							// source string.
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F373", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F373", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName(@"F373", @"http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F373", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 5:
 							state = 6;
 							// F337 goes through the same parse-and-format round trip as a time
 							// value.
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F337", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F337", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 6:
@@ -60,19 +60,19 @@ namespace Mapping {
 							// F28 is parsed as a decimal and formatted again, so the output is the
 							// decimal's canonical text rather than the text as it appeared in the
 							// source.
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F28", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F28", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName(@"F28", @"http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F28", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 7:
 							state = 8;
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F455", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F455", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName(@"F455", @"http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F455", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 8:
 							// Setting state to 0 here makes this the last element; the next
 							// MoveNext call returns false.
 							state = 0;
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F480", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F480", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName(@"F480", @"http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F480", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -228,12 +228,12 @@ namespace Mapping {
 							state = 2;
 							// The header segment comes first. The same qname in var2_create_qname
 							// is reused later by the trailer segment.
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"ST", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq7_seq_(closure.var1_first, closure.var2_create_qname));
+							current = Core.CreateElement(Core.CreateQName(@"ST", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq7_seq_(closure.var1_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"BGN", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName(@"BGN", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
 							pos++;
 							return true;
 						case 3:
@@ -241,7 +241,7 @@ namespace Mapping {
 							state = 4;
 							// The loop enumerator is kept in a field because MoveNext returns once
 							// per item and has to pick up where it left off on the next call.
-							var11_filter_elements_nodename = MF_fnCore.FilterElements(@"DTM", closure.var10_current).GetEnumerator();
+							var11_filter_elements_nodename = Core.FilterElements(@"DTM", closure.var10_current).GetEnumerator();
 							break;
 						case 4:
 							// This state stays at 4 while items remain, so each call emits one DTM
@@ -255,16 +255,16 @@ namespace Mapping {
 							  // Each child filter is wrapped in a SequenceCache so that it is
 							  // evaluated once per DTM element, even if the child sequence reads
 							  // it more than once.
-							  var12_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F373", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-							  var13_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F624", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-							  var14_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F337", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-							  var15_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F1250", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-							  var16_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F1251", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-							  var17_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F623", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+							  var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F373", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+							  var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F624", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+							  var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F337", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+							  var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F1250", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+							  var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F1251", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+							  var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F623", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 							  // The arguments do not follow the order in which the caches were
 							  // built (F337 and F623 come before F624). They must match the
 							  // parameter order of seq9_join.
-							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"DTM", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq9_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, closure.var4_create_qname, var14_filter_elements_nodename, var17_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename));
+							  current = Core.CreateElement(Core.CreateQName(@"DTM", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq9_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, closure.var4_create_qname, var14_filter_elements_nodename, var17_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename));
 							  pos++;
 							  return true;
 							}
@@ -280,13 +280,13 @@ namespace Mapping {
 							// This element's name comes from var18_create_qname, not from a
 							// literal. It is the same qname that is passed into every LoopN1
 							// child.
-							current = MF_fnCore.CreateElement(closure.var18_create_qname, new MappingMapTo822.seq10_join(closure.var19_create_qname, closure.var20_first, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename));
+							current = Core.CreateElement(closure.var18_create_qname, new MappingMapTo822.seq10_join(closure.var19_create_qname, closure.var20_first, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename));
 							pos++;
 							return true;
 						case 7:
 							// start of loop over filter_elements_nodename [612:19]
 							state = 8;
-							var26_filter_elements_nodename = MF_fnCore.FilterElements(@"N2", closure.var10_current).GetEnumerator();
+							var26_filter_elements_nodename = Core.FilterElements(@"N2", closure.var10_current).GetEnumerator();
 							break;
 						case 8:
 							state = 8;
@@ -297,7 +297,7 @@ namespace Mapping {
 							{
 							  // One N2 element is written for each N2 source element, with no
 							  // caching; seq11_map receives the source node directly.
-							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"N2", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq11_map((Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
+							  current = Core.CreateElement(Core.CreateQName(@"N2", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq11_map((Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
 							  pos++;
 							  return true;
 							}
@@ -310,7 +310,7 @@ namespace Mapping {
 							MFEnumerator.Dispose(var26_filter_elements_nodename);
 							var26_filter_elements_nodename = null;
 							// start of loop over filter_elements_nodename [616:19]
-							var27_filter_elements_nodename = MF_fnCore.FilterElements(@"N3", closure.var10_current).GetEnumerator();
+							var27_filter_elements_nodename = Core.FilterElements(@"N3", closure.var10_current).GetEnumerator();
 							break;
 						case 11:
 							state = 11;
@@ -319,7 +319,7 @@ namespace Mapping {
 							}
 							else
 							{
-							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"N3", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq12_map((Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
+							  current = Core.CreateElement(Core.CreateQName(@"N3", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq12_map((Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
 							  pos++;
 							  return true;
 							}
@@ -333,13 +333,13 @@ namespace Mapping {
 							MFEnumerator.Dispose(var27_filter_elements_nodename);
 							var27_filter_elements_nodename = null;
 							// check filter_elements_nodename [622:20]
-							if (!MF_fnCore.Exists(closure.var28_filter_elements_nodename))
+							if (!Core.Exists(closure.var28_filter_elements_nodename))
 							{
 							  state = 16;
 							}
 							else
 							{
-							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"N4", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq13_join(closure.var28_filter_elements_nodename));
+							  current = Core.CreateElement(Core.CreateQName(@"N4", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq13_join(closure.var28_filter_elements_nodename));
 							  pos++;
 							  return true;
 							}
@@ -348,7 +348,7 @@ namespace Mapping {
 							// start of loop over filter_elements_nodename [634:65]
 							state = 17;
 							// Contact segments: one PER element per source PER.
-							var29_filter_elements_nodename = MF_fnCore.FilterElements(@"PER", closure.var10_current).GetEnumerator();
+							var29_filter_elements_nodename = Core.FilterElements(@"PER", closure.var10_current).GetEnumerator();
 							break;
 						case 17:
 							state = 17;
@@ -357,15 +357,15 @@ namespace Mapping {
 							}
 							else
 							{
-							  var30_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F93", (Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
-							  var31_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F365_1", (Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
-							  var32_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F365_2", (Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
-							  var33_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F364_1", (Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
-							  var34_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F364_2", (Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							  var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F93", (Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							  var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F365_1", (Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							  var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F365_2", (Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							  var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F364_1", (Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+							  var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F364_2", (Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
 							  // The caches are passed in a different order from the one they were
 							  // built in (F364_1 before F365_2). The order must match seq14_join's
 							  // parameters.
-							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"PER", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq14_join((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current, var30_filter_elements_nodename, var31_filter_elements_nodename, var33_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename));
+							  current = Core.CreateElement(Core.CreateQName(@"PER", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq14_join((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current, var30_filter_elements_nodename, var31_filter_elements_nodename, var33_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename));
 							  pos++;
 							  return true;
 							}
@@ -376,7 +376,7 @@ namespace Mapping {
 							MFEnumerator.Dispose(var29_filter_elements_nodename);
 							var29_filter_elements_nodename = null;
 							// start of loop over filter_elements_nodename [661:262]
-							var35_filter_elements_nodename = MF_fnCore.FilterElements(@"LoopRTE", closure.var10_current).GetEnumerator();
+							var35_filter_elements_nodename = Core.FilterElements(@"LoopRTE", closure.var10_current).GetEnumerator();
 							break;
 						case 20:
 							state = 20;
@@ -385,15 +385,15 @@ namespace Mapping {
 							}
 							else
 							{
-							  var36_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"DTM", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
+							  var36_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"DTM", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
 							  // Only the first RTE under each LoopRTE is used. Its fields are
 							  // filtered from var37_first, while DTM is taken from the loop node
 							  // itself.
-							  var37_first = (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"RTE", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
-							  var38_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F607_2", var37_first));
-							  var39_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F782", var37_first));
-							  var40_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F607_1", var37_first));
-							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"LoopRTE", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq15_join(var37_first, var39_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename, var36_filter_elements_nodename, closure.var4_create_qname));
+							  var37_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"RTE", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
+							  var38_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F607_2", var37_first));
+							  var39_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F782", var37_first));
+							  var40_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F607_1", var37_first));
+							  current = Core.CreateElement(Core.CreateQName(@"LoopRTE", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq15_join(var37_first, var39_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename, var36_filter_elements_nodename, closure.var4_create_qname));
 							  pos++;
 							  return true;
 							}
@@ -406,7 +406,7 @@ namespace Mapping {
 							MFEnumerator.Dispose(var35_filter_elements_nodename);
 							var35_filter_elements_nodename = null;
 							// check filter_elements_nodename [668:20]
-							if (!MF_fnCore.Exists(closure.var41_filter_elements_nodename))
+							if (!Core.Exists(closure.var41_filter_elements_nodename))
 							{
 							  state = 25;
 							}
@@ -414,7 +414,7 @@ namespace Mapping {
 							{
 							  // CUR reuses var19_create_qname, the same qname that the element at
 							  // state 5 passes to seq10_join.
-							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"CUR", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq18_join(closure.var19_create_qname, closure.var41_filter_elements_nodename));
+							  current = Core.CreateElement(Core.CreateQName(@"CUR", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq18_join(closure.var19_create_qname, closure.var41_filter_elements_nodename));
 							  pos++;
 							  return true;
 							}
@@ -422,7 +422,7 @@ namespace Mapping {
 						case 25:
 							// start of loop over filter_elements_nodename [680:227]
 							state = 26;
-							var42_filter_elements_nodename = MF_fnCore.FilterElements(@"LoopN1", closure.var10_current).GetEnumerator();
+							var42_filter_elements_nodename = Core.FilterElements(@"LoopN1", closure.var10_current).GetEnumerator();
 							break;
 						case 26:
 							state = 26;
@@ -431,20 +431,20 @@ namespace Mapping {
 							}
 							else
 							{
-							  var43_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"N4", (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current));
-							  var44_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"CUR", (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current));
+							  var43_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"N4", (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current));
+							  var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"CUR", (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current));
 							  // Only the first N1 under each LoopN1 is read. N4 and CUR come from
 							  // the loop node, not from the N1 element.
-							  var45_first = (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"N1", (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current));
-							  var46_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F67", var45_first));
-							  var47_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F98_2", var45_first));
-							  var48_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F66", var45_first));
-							  var49_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F93", var45_first));
-							  var50_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F706", var45_first));
+							  var45_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"N1", (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current));
+							  var46_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F67", var45_first));
+							  var47_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F98_2", var45_first));
+							  var48_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F66", var45_first));
+							  var49_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F93", var45_first));
+							  var50_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F706", var45_first));
 							  // seq19_join gets both the N1 node and the whole LoopN1 node, plus
 							  // the three qnames shared with the other segments, so its parameter
 							  // order has to be kept exactly.
-							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"LoopN1", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq19_join(closure.var18_create_qname, closure.var19_create_qname, var45_first, var49_filter_elements_nodename, var48_filter_elements_nodename, var46_filter_elements_nodename, var50_filter_elements_nodename, var47_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current, var43_filter_elements_nodename, var44_filter_elements_nodename, closure.var4_create_qname));
+							  current = Core.CreateElement(Core.CreateQName(@"LoopN1", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq19_join(closure.var18_create_qname, closure.var19_create_qname, var45_first, var49_filter_elements_nodename, var48_filter_elements_nodename, var46_filter_elements_nodename, var50_filter_elements_nodename, var47_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current, var43_filter_elements_nodename, var44_filter_elements_nodename, closure.var4_create_qname));
 							  pos++;
 							  return true;
 							}
@@ -456,14 +456,14 @@ namespace Mapping {
 							var42_filter_elements_nodename = null;
 							// The totals segment is written once, after every loop has finished,
 							// and always, with no existence check.
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"CTT", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq40_join(closure.var51_first, closure.var52_filter_elements_nodename, closure.var53_filter_elements_nodename, closure.var54_filter_elements_nodename, closure.var55_filter_elements_nodename, closure.var56_filter_elements_nodename, closure.var57_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName(@"CTT", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq40_join(closure.var51_first, closure.var52_filter_elements_nodename, closure.var53_filter_elements_nodename, closure.var54_filter_elements_nodename, closure.var55_filter_elements_nodename, closure.var56_filter_elements_nodename, closure.var57_filter_elements_nodename));
 							pos++;
 							return true;
 						case 29:
 							// The trailer segment is last. It reuses var2_create_qname from the
 							// header, so both ends write an element with the same name.
 							state = 0;
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"SE", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq41_seq_(closure.var58_first, closure.var2_create_qname));
+							current = Core.CreateElement(Core.CreateQName(@"SE", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq41_seq_(closure.var58_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						}
@@ -534,14 +534,14 @@ namespace Mapping {
 						{
 						case 1:
 							state = 2;
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F143", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F143", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName(@"F143", @"http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F143", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
 							state = 0;
 							// The element name comes from var2_create_qname, the same qname that
 							// seq41_seq_ receives for the trailer.
-							current = MF_fnCore.CreateElement(closure.var2_create_qname,MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F329", closure.var1_first)))));
+							current = Core.CreateElement(closure.var2_create_qname,Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F329", closure.var1_first)))));
 							pos++;
 							return true;
 						}

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using DalnezoFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -89,8 +89,8 @@ namespace Mapping
 							case 1:
   							  	state = 2;
 								
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("RTE", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("RTE", "http://www.galtarix.com/2014/edixml"),
 												// generate content for element 'RTE'
 												new seq30_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename)
 											);
@@ -107,8 +107,8 @@ namespace Mapping
                                     return false;
 							  	}
 								
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"),
 												// generate content for element 'DTM'
 												new seq31_join(closure.var5_filter_elements_nodename, closure.var6_create_qname)
 											);
@@ -222,16 +222,16 @@ namespace Mapping
 								
 											// F1387 is mandatory here: the text of the first F1387
 											// child is copied without any check that one exists.
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F1387", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F1387", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// filter 'F1387'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F1387"
 														// node
 														, closure.var1_first
@@ -250,10 +250,10 @@ namespace Mapping
 											// so the output holds normalised decimal text rather
 											// than the raw source string. Text that does not parse
 											// as a decimal fails at this step.
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F953", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F953", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.DecimalToString(
 												// convert value to 'Decimal'
@@ -261,9 +261,9 @@ namespace Mapping
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// filter 'F953'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F953"
 														// node
 														, closure.var1_first
@@ -290,10 +290,10 @@ namespace Mapping
                                     goto case 6;
 							  	}
 								
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F782", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.DecimalToString(
 												// convert value to 'Decimal'
@@ -301,7 +301,7 @@ namespace Mapping
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// node
 													closure.var2_filter_elements_nodename
 												)
@@ -323,10 +323,10 @@ namespace Mapping
                                     goto case 9;
 							  	}
 								
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F607_1", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F607_1", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.DecimalToString(
 												// convert value to 'Decimal'
@@ -334,7 +334,7 @@ namespace Mapping
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// node
 													closure.var3_filter_elements_nodename
 												)
@@ -356,10 +356,10 @@ namespace Mapping
                                     return false;
 							  	}
 								
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F607_2", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F607_2", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.DecimalToString(
 												// convert value to 'Decimal'
@@ -367,7 +367,7 @@ namespace Mapping
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// node
 													closure.var4_filter_elements_nodename
 												)
@@ -474,21 +474,21 @@ namespace Mapping
 											// The mandatory F374 is read from the first matching
 											// node only. Later nodes in the sequence are ignored
 											// by every step of this class.
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F374", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// filter 'F374'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F374"
 														// node
 														,
 														// node-first
-														(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+														(Dalnezo.Mapforce.IMFNode)Core.First(
 															// node
 															closure.var1_filter_elements_nodename
 														)
@@ -508,12 +508,12 @@ namespace Mapping
   							  	state = 5;
                                 if (!Dalnezo.Functions.Core.Exists(
 													// filter 'F373'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F373"
 														// node
 														,
 														// node-first
-														(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+														(Dalnezo.Mapforce.IMFNode)Core.First(
 															// node
 															closure.var1_filter_elements_nodename
 														)
@@ -528,10 +528,10 @@ namespace Mapping
 											// The date element takes its name from the qname
 											// passed in, not from a literal. Its name can
 											// therefore differ from the source field F373.
-											current = DalnezoFunctions.CreateElement(
+											current = Core.CreateElement(
 												closure.var2_create_qname,
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.DateToString(
 												// convert value to 'Date'
@@ -539,14 +539,14 @@ namespace Mapping
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// filter 'F373'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F373"
 														// node
 														,
 														// node-first
-														(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+														(Dalnezo.Mapforce.IMFNode)Core.First(
 															// node
 															closure.var1_filter_elements_nodename
 														)
@@ -565,12 +565,12 @@ namespace Mapping
   							  	state = 8;
                                 if (!Dalnezo.Functions.Core.Exists(
 													// filter 'F337'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F337"
 														// node
 														,
 														// node-first
-														(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+														(Dalnezo.Mapforce.IMFNode)Core.First(
 															// node
 															closure.var1_filter_elements_nodename
 														)
@@ -585,10 +585,10 @@ namespace Mapping
 											// The time value is parsed and printed again, in the
 											// same way as the date. The output therefore holds a
 											// normalised time string.
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.TimeToString(
 												// convert value to 'Time'
@@ -596,14 +596,14 @@ namespace Mapping
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// filter 'F337'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F337"
 														// node
 														,
 														// node-first
-														(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+														(Dalnezo.Mapforce.IMFNode)Core.First(
 															// node
 															closure.var1_filter_elements_nodename
 														)
@@ -622,12 +622,12 @@ namespace Mapping
   							  	state = 11;
                                 if (!Dalnezo.Functions.Core.Exists(
 													// filter 'F623'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F623"
 														// node
 														,
 														// node-first
-														(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+														(Dalnezo.Mapforce.IMFNode)Core.First(
 															// node
 															closure.var1_filter_elements_nodename
 														)
@@ -641,21 +641,21 @@ namespace Mapping
 								
 											// F623 is copied as text without conversion, unlike
 											// F624, which goes through decimal normalisation.
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// filter 'F623'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F623"
 														// node
 														,
 														// node-first
-														(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+														(Dalnezo.Mapforce.IMFNode)Core.First(
 															// node
 															closure.var1_filter_elements_nodename
 														)
@@ -672,12 +672,12 @@ namespace Mapping
   							  	state = 14;
                                 if (!Dalnezo.Functions.Core.Exists(
 													// filter 'F624'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F624"
 														// node
 														,
 														// node-first
-														(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+														(Dalnezo.Mapforce.IMFNode)Core.First(
 															// node
 															closure.var1_filter_elements_nodename
 														)
@@ -689,10 +689,10 @@ namespace Mapping
                                     goto case 14;
 							  	}
 								
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F624", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.DecimalToString(
 												// convert value to 'Decimal'
@@ -700,14 +700,14 @@ namespace Mapping
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// filter 'F624'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F624"
 														// node
 														,
 														// node-first
-														(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+														(Dalnezo.Mapforce.IMFNode)Core.First(
 															// node
 															closure.var1_filter_elements_nodename
 														)
@@ -726,12 +726,12 @@ namespace Mapping
   							  	state = 17;
                                 if (!Dalnezo.Functions.Core.Exists(
 													// filter 'F1250'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F1250"
 														// node
 														,
 														// node-first
-														(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+														(Dalnezo.Mapforce.IMFNode)Core.First(
 															// node
 															closure.var1_filter_elements_nodename
 														)
@@ -743,21 +743,21 @@ namespace Mapping
                                     goto case 17;
 							  	}
 								
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// filter 'F1250'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F1250"
 														// node
 														,
 														// node-first
-														(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+														(Dalnezo.Mapforce.IMFNode)Core.First(
 															// node
 															closure.var1_filter_elements_nodename
 														)
@@ -776,12 +776,12 @@ namespace Mapping
   							  	state = 0;
                                 if (!Dalnezo.Functions.Core.Exists(
 													// filter 'F1251'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F1251"
 														// node
 														,
 														// node-first
-														(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+														(Dalnezo.Mapforce.IMFNode)Core.First(
 															// node
 															closure.var1_filter_elements_nodename
 														)
@@ -793,21 +793,21 @@ namespace Mapping
                                     return false;
 							  	}
 								
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// filter 'F1251'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F1251"
 														// node
 														,
 														// node-first
-														(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+														(Dalnezo.Mapforce.IMFNode)Core.First(
 															// node
 															closure.var1_filter_elements_nodename
 														)
@@ -926,8 +926,8 @@ namespace Mapping
 							case 1:
   							  	state = 2;
 								
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("BAL", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("BAL", "http://www.galtarix.com/2014/edixml"),
 												// generate content for element 'BAL'
 												new seq33_seq_(closure.var1_first, closure.var2_create_qname, closure.var3_create_qname)
 											);
@@ -938,7 +938,7 @@ namespace Mapping
 							case 2:
   							  	state = 3;
                               	var5_filter_elements_nodename = 	// filter 'AMT'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"AMT"
 														// node
 														, closure.var4_current
@@ -959,8 +959,8 @@ namespace Mapping
 											// still points at this AMT node. The node is passed in
 											// as a value, so later moves do not change the content
 											// built here.
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"),
 												// generate content for element 'AMT'
 												new seq34_seq_(closure.var2_create_qname, (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, closure.var3_create_qname)
 											);
@@ -975,7 +975,7 @@ namespace Mapping
                               	Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter_elements_nodename);
                               	var5_filter_elements_nodename = null;
                               	var6_filter_elements_nodename = 	// filter 'DTM'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"DTM"
 														// node
 														, closure.var4_current
@@ -993,37 +993,37 @@ namespace Mapping
 											// The DTM builder can then test for existence and read
 											// the first item without filtering the node again.
 											var7_filter_elements_nodename = 	// filter 'F373'
-													new Dalnezo.Functions.Core.SequenceCache(DalnezoFunctions.FilterElements(
+													new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements(
 														"F373"
 														// node
 														, (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current
 													));
 											var8_filter_elements_nodename = 	// filter 'F624'
-													new Dalnezo.Functions.Core.SequenceCache(DalnezoFunctions.FilterElements(
+													new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements(
 														"F624"
 														// node
 														, (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current
 													));
 											var9_filter_elements_nodename = 	// filter 'F337'
-													new Dalnezo.Functions.Core.SequenceCache(DalnezoFunctions.FilterElements(
+													new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements(
 														"F337"
 														// node
 														, (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current
 													));
 											var10_filter_elements_nodename = 	// filter 'F1250'
-													new Dalnezo.Functions.Core.SequenceCache(DalnezoFunctions.FilterElements(
+													new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements(
 														"F1250"
 														// node
 														, (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current
 													));
 											var11_filter_elements_nodename = 	// filter 'F1251'
-													new Dalnezo.Functions.Core.SequenceCache(DalnezoFunctions.FilterElements(
+													new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements(
 														"F1251"
 														// node
 														, (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current
 													));
 											var12_filter_elements_nodename = 	// filter 'F623'
-													new Dalnezo.Functions.Core.SequenceCache(DalnezoFunctions.FilterElements(
+													new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements(
 														"F623"
 														// node
 														, (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current
@@ -1032,8 +1032,8 @@ namespace Mapping
 											// the seq35_join constructor expects. The order of its
 											// arguments is not the order they are filled here, so
 											// a reordering here must match the constructor.
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"),
 												// generate content for element 'DTM'
 												new seq35_join((Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename, closure.var13_create_qname, var9_filter_elements_nodename, var12_filter_elements_nodename, var8_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename)
 											);
@@ -1163,16 +1163,16 @@ namespace Mapping
 							case 1:
   							  	state = 2;
 								
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F951", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F951", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// filter 'F951'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F951"
 														// node
 														, closure.var1_first
@@ -1189,16 +1189,16 @@ namespace Mapping
 							case 2:
   							  	state = 3;
 								
-											current = DalnezoFunctions.CreateElement(
+											current = Core.CreateElement(
 												closure.var2_create_qname,
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// filter 'F522'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F522"
 														// node
 														, closure.var1_first
@@ -1216,10 +1216,10 @@ namespace Mapping
 											// The decimal is parsed and printed again, so the
 											// amount is written as normalised decimal text. Text
 											// that is not a number fails here.
-											current = DalnezoFunctions.CreateElement(
+											current = Core.CreateElement(
 												closure.var3_create_qname,
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.DecimalToString(
 												// convert value to 'Decimal'
@@ -1227,9 +1227,9 @@ namespace Mapping
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// filter 'F782'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F782"
 														// node
 														, closure.var1_first
@@ -1343,16 +1343,16 @@ namespace Mapping
 							case 1:
   							  	state = 2;
 								
-											current = DalnezoFunctions.CreateElement(
+											current = Core.CreateElement(
 												closure.var1_create_qname,
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// filter 'F522'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F522"
 														// node
 														, closure.var2_current
@@ -1367,10 +1367,10 @@ namespace Mapping
 							case 2:
   							  	state = 0;
 								
-											current = DalnezoFunctions.CreateElement(
+											current = Core.CreateElement(
 												closure.var3_create_qname,
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.DecimalToString(
 												// convert value to 'Decimal'
@@ -1378,9 +1378,9 @@ namespace Mapping
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// filter 'F782'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F782"
 														// node
 														, closure.var2_current
@@ -1505,16 +1505,16 @@ namespace Mapping
 							case 1:
   							  	state = 2;
 								
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F374", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// filter 'F374'
-													DalnezoFunctions.FilterElements(
+													Core.FilterElements(
 														"F374"
 														// node
 														, closure.var1_current
@@ -1537,10 +1537,10 @@ namespace Mapping
                                     goto case 5;
 							  	}
 								
-											current = DalnezoFunctions.CreateElement(
+											current = Core.CreateElement(
 												closure.var3_create_qname,
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.DateToString(
 												// convert value to 'Date'
@@ -1548,7 +1548,7 @@ namespace Mapping
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// node
 													closure.var2_filter_elements_nodename
 												)
@@ -1570,10 +1570,10 @@ namespace Mapping
                                     goto case 8;
 							  	}
 								
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.TimeToString(
 												// convert value to 'Time'
@@ -1581,7 +1581,7 @@ namespace Mapping
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// node
 													closure.var4_filter_elements_nodename
 												)
@@ -1601,14 +1601,14 @@ namespace Mapping
                                     goto case 11;
 							  	}
 								
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// node
 													closure.var5_filter_elements_nodename
 												)
@@ -1628,10 +1628,10 @@ namespace Mapping
 								
 											// F624 is the only numeric field in DTM, and it is
 											// normalised as a decimal.
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F624", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.DecimalToString(
 												// convert value to 'Decimal'
@@ -1639,7 +1639,7 @@ namespace Mapping
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// node
 													closure.var6_filter_elements_nodename
 												)
@@ -1659,14 +1659,14 @@ namespace Mapping
                                     goto case 17;
 							  	}
 								
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// node
 													closure.var7_filter_elements_nodename
 												)
@@ -1686,14 +1686,14 @@ namespace Mapping
                                     return false;
 							  	}
 								
-											current = DalnezoFunctions.CreateElement(
-												DalnezoFunctions.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"),
+											current = Core.CreateElement(
+												Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"),
 												// convert value to 'Box'
-												DalnezoFunctions.Box(
+												Core.Box(
 												// convert value to 'String'
 												Dalnezo.CoreTypes.NodeToString(
 												// node-first
-												(Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(
+												(Dalnezo.Mapforce.IMFNode)Core.First(
 													// node
 													closure.var8_filter_elements_nodename
 												)

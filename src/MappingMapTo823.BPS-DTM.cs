@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using dalnezo = Dalnezo;
 using Dalnezo.Xml;
-using ff = Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using coreTypes = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping
 {
@@ -98,7 +98,7 @@ namespace Mapping
 								// The three fixed elements have no Exists check, so their steps
 								// run whether or not the child is present. Only the first matching
 								// child is read; later duplicates are ignored.
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F591", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F591", closure.var1_first)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F591", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F591", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2: // yield element F782
@@ -109,12 +109,12 @@ namespace Mapping
 								// DecimalToString, so it must parse as a decimal. The output is
 								// the form DecimalToString produces, which need not match the
 								// source spelling.
-								current = ff.Core.CreateElement(closure.var2_create_qname, ff.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F782", closure.var1_first)))))));
+								current = Functions.Core.CreateElement(closure.var2_create_qname, Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F782", closure.var1_first)))))));
 								pos++;
 								return true;
 							case 3: // yield element F305
 								state = 4;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F305", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F305", closure.var1_first)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F305", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F305", closure.var1_first)))));
 								pos++;
 								return true;
 							case 4: // filter pivot for conditional filter F506_1
@@ -122,90 +122,90 @@ namespace Mapping
 								// the next pivot (7), so the element is left out entirely rather
 								// than written empty. The same pattern repeats for each optional
 								// field below.
-								state = ff.Core.Exists(closure.var3_filter_elements_nodename) ? 5 : 7;
+								state = Functions.Core.Exists(closure.var3_filter_elements_nodename) ? 5 : 7;
 								continue;
 							case 5: // yield element F506_1
 								state = 7;
 								// Only the first node of the sequence is used, and any further
 								// matches are dropped.
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F506_1", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F506_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 7: // filter pivot for conditional filter F507_1
-								state = ff.Core.Exists(closure.var4_filter_elements_nodename) ? 8 : 10;
+								state = Functions.Core.Exists(closure.var4_filter_elements_nodename) ? 8 : 10;
 								continue;
 							case 8: // yield element F507_1
 								state = 10;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F507_1", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F507_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 10: // filter pivot for conditional filter F508_1
-								state = ff.Core.Exists(closure.var5_filter_elements_nodename) ? 11 : 13;
+								state = Functions.Core.Exists(closure.var5_filter_elements_nodename) ? 11 : 13;
 								continue;
 							case 11: // yield element F508_1
 								state = 13;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F508_1", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F508_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 13: // filter pivot for conditional filter F509
-								state = ff.Core.Exists(closure.var6_filter_elements_nodename) ? 14 : 16;
+								state = Functions.Core.Exists(closure.var6_filter_elements_nodename) ? 14 : 16;
 								continue;
 							case 14: // yield element F509
 								state = 16;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F509", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F509", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 16: // filter pivot for conditional filter F510
-								state = ff.Core.Exists(closure.var7_filter_elements_nodename) ? 17 : 19;
+								state = Functions.Core.Exists(closure.var7_filter_elements_nodename) ? 17 : 19;
 								continue;
 							case 17: // yield element F510
 								state = 19;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F510", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var7_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F510", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 19: // filter pivot for conditional filter F506_2
-								state = ff.Core.Exists(closure.var8_filter_elements_nodename) ? 20 : 22;
+								state = Functions.Core.Exists(closure.var8_filter_elements_nodename) ? 20 : 22;
 								continue;
 							case 20: // yield element F506_2
 								state = 22;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F506_2", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var8_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F506_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 22: // filter pivot for conditional filter F507_2
-								state = ff.Core.Exists(closure.var9_filter_elements_nodename) ? 23 : 25;
+								state = Functions.Core.Exists(closure.var9_filter_elements_nodename) ? 23 : 25;
 								continue;
 							case 23: // yield element F507_2
 								state = 25;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F507_2", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var9_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F507_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 25: // filter pivot for conditional filter F508_2
-								state = ff.Core.Exists(closure.var10_filter_elements_nodename) ? 26 : 28;
+								state = Functions.Core.Exists(closure.var10_filter_elements_nodename) ? 26 : 28;
 								continue;
 							case 26: // yield element F508_2
 								state = 28;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F508_2", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var10_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F508_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 28: // filter pivot for conditional filter F513
-								state = ff.Core.Exists(closure.var11_filter_elements_nodename) ? 29 : 31;
+								state = Functions.Core.Exists(closure.var11_filter_elements_nodename) ? 29 : 31;
 								continue;
 							case 29: // yield element F513
 								state = 31;
 								// The date is parsed with ParseDate and re-serialised with
 								// DateToString, so the source text must be a valid date. F727
 								// below does the same.
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F513", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var11_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F513", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 31: // filter pivot for conditional filter F727
 								// The last pivot leads to 0 either way, ending the sequence after
 								// F727 or at once when it is absent.
-								state = ff.Core.Exists(closure.var12_filter_elements_nodename) ? 32 : 0;
+								state = Functions.Core.Exists(closure.var12_filter_elements_nodename) ? 32 : 0;
 								continue;
 							case 32: // yield element F727
 								state = 0;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F727", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var12_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F727", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -270,49 +270,49 @@ namespace Mapping
 						{
 							case 1: // yield element F98_1
 								state = 2;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F98_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F98_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2: // yield element F100_1
 								state = 3;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F100_1", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F100_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F100_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F100_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 3: // filter pivot for conditional filter F280
 								// Each optional child is looked up twice, once for Exists and once
 								// for its value. Both lookups are made against the same first
 								// node.
-								state = ff.Core.Exists(ff.Core.FilterElements("F280", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 4 : 6;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F280", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 4 : 6;
 								continue;
 							case 4: // yield element F280
 								state = 6;
 								// F280 goes through ParseDecimal and DecimalToString like F782, so
 								// its text must parse as a decimal.
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F280", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F280", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F280", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F280", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 6: // filter pivot for conditional filter F98_2
-								state = ff.Core.Exists(ff.Core.FilterElements("F98_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 7 : 9;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F98_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 7 : 9;
 								continue;
 							case 7: // yield element F98_2
 								state = 9;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F98_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F98_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 9: // filter pivot for conditional filter F100_2
-								state = ff.Core.Exists(ff.Core.FilterElements("F100_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 10 : 12;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F100_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 10 : 12;
 								continue;
 							case 10: // yield element F100_2
 								state = 12;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F100_2", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F100_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F100_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F100_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 12: // filter pivot for conditional filter F669
-								state = ff.Core.Exists(ff.Core.FilterElements("F669", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 13 : 15;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F669", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 13 : 15;
 								continue;
 							case 13: // yield element F669
 								state = 15;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F669", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F669", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F669", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F669", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							// F374_n, F373_n and F337_n repeat as five numbered groups (_1 to _5)
@@ -320,126 +320,126 @@ namespace Mapping
 							// on its own, so a group can be written in part, for example F374_2
 							// and F337_2 without F373_2.
 							case 15: // filter pivot for conditional filter F374_1
-								state = ff.Core.Exists(ff.Core.FilterElements("F374_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 16 : 18;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F374_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 16 : 18;
 								continue;
 							case 16: // yield element F374_1
 								state = 18;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F374_1", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F374_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 18: // filter pivot for conditional filter F373_1
-								state = ff.Core.Exists(ff.Core.FilterElements("F373_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 19 : 21;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F373_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 19 : 21;
 								continue;
 							case 19: // yield element F373_1
 								state = 21;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F373_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F373_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 21: // filter pivot for conditional filter F337_1
-								state = ff.Core.Exists(ff.Core.FilterElements("F337_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 22 : 24;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F337_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 22 : 24;
 								continue;
 							case 22: // yield element F337_1
 								state = 24;
 								// Times are parsed with ParseTime and re-serialised with
 								// TimeToString, so the source text must be a valid time.
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F337_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F337_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 24: // filter pivot for conditional filter F374_2
-								state = ff.Core.Exists(ff.Core.FilterElements("F374_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 25 : 27;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F374_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 25 : 27;
 								continue;
 							case 25: // yield element F374_2
 								state = 27;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F374_2", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F374_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 27: // filter pivot for conditional filter F373_2
-								state = ff.Core.Exists(ff.Core.FilterElements("F373_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 28 : 30;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F373_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 28 : 30;
 								continue;
 							case 28: // yield element F373_2
 								state = 30;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F373_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F373_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 30: // filter pivot for conditional filter F337_2
-								state = ff.Core.Exists(ff.Core.FilterElements("F337_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 31 : 33;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F337_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 31 : 33;
 								continue;
 							case 31: // yield element F337_2
 								state = 33;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F337_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F337_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 33: // filter pivot for conditional filter F374_3
-								state = ff.Core.Exists(ff.Core.FilterElements("F374_3", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 34 : 36;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F374_3", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 34 : 36;
 								continue;
 							case 34: // yield element F374_3
 								state = 36;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F374_3", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F374_3", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374_3", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 36: // filter pivot for conditional filter F373_3
-								state = ff.Core.Exists(ff.Core.FilterElements("F373_3", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 37 : 39;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F373_3", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 37 : 39;
 								continue;
 							case 37: // yield element F373_3
 								state = 39;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F373_3", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F373_3", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F373_3", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 39: // filter pivot for conditional filter F337_3
-								state = ff.Core.Exists(ff.Core.FilterElements("F337_3", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 40 : 42;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F337_3", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 40 : 42;
 								continue;
 							case 40: // yield element F337_3
 								state = 42;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F337_3", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F337_3", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337_3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F337_3", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 42: // filter pivot for conditional filter F374_4
-								state = ff.Core.Exists(ff.Core.FilterElements("F374_4", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 43 : 45;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F374_4", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 43 : 45;
 								continue;
 							case 43: // yield element F374_4
 								state = 45;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F374_4", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F374_4", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_4", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374_4", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 45: // filter pivot for conditional filter F373_4
-								state = ff.Core.Exists(ff.Core.FilterElements("F373_4", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 46 : 48;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F373_4", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 46 : 48;
 								continue;
 							case 46: // yield element F373_4
 								state = 48;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F373_4", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F373_4", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_4", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F373_4", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 48: // filter pivot for conditional filter F337_4
-								state = ff.Core.Exists(ff.Core.FilterElements("F337_4", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 49 : 51;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F337_4", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 49 : 51;
 								continue;
 							case 49: // yield element F337_4
 								state = 51;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F337_4", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F337_4", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337_4", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F337_4", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 51: // filter pivot for conditional filter F374_5
-								state = ff.Core.Exists(ff.Core.FilterElements("F374_5", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 52 : 54;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F374_5", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 52 : 54;
 								continue;
 							case 52: // yield element F374_5
 								state = 54;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F374_5", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F374_5", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_5", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374_5", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 54: // filter pivot for conditional filter F373_5
-								state = ff.Core.Exists(ff.Core.FilterElements("F373_5", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 55 : 57;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F373_5", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 55 : 57;
 								continue;
 							case 55: // yield element F373_5
 								state = 57;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F373_5", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F373_5", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_5", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F373_5", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 57: // filter pivot for conditional filter F337_5
 								// Last pivot; both outcomes end the sequence.
-								state = ff.Core.Exists(ff.Core.FilterElements("F337_5", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))) ? 58 : 0;
+								state = Functions.Core.Exists(Functions.Core.FilterElements("F337_5", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))) ? 58 : 0;
 								continue;
 							case 58: // yield element F337_5
 								state = 0;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F337_5", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F337_5", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337_5", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F337_5", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -507,7 +507,7 @@ namespace Mapping
 						{
 							case 1: // yield element F128
 								state = 2;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F128", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2: // filter pivot for conditional filter F127
@@ -515,19 +515,19 @@ namespace Mapping
 								// var2_filter_elements_nodename, so it must yield the same nodes
 								// each time. The same applies to var3_filter_elements_nodename for
 								// F352.
-								state = ff.Core.Exists(closure.var2_filter_elements_nodename) ? 3 : 5;
+								state = Functions.Core.Exists(closure.var2_filter_elements_nodename) ? 3 : 5;
 								continue;
 							case 3: // yield element F127
 								state = 5;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5: // filter pivot for conditional filter F352
-								state = ff.Core.Exists(closure.var3_filter_elements_nodename) ? 6 : 0;
+								state = Functions.Core.Exists(closure.var3_filter_elements_nodename) ? 6 : 0;
 								continue;
 							case 6: // yield element F352
 								state = 0;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 						}

@@ -2,7 +2,7 @@ using Dalnezo;
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using core = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using static Dalnezo.CoreTypes;
 
 namespace Mapping
@@ -32,10 +32,10 @@ namespace Mapping
 							// always emitted when enumeration starts.
 							case 1:
 								state = 2;
-								// Every step calls core.First on the closure sequence again, so
+								// Every step calls Core.First on the closure sequence again, so
 								// each emitted element re-reads the source rather than using a
 								// cached node.
-								current = core.CreateElement(core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(core.FilterElements("F355_1", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F355_1", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								return true;
 							case 2:
@@ -46,86 +46,86 @@ namespace Mapping
 								// The test and the value read each run their own FilterElements
 								// call. Renaming the field in one call but not the other would
 								// desync them.
-								if (!core.Exists(core.FilterElements("F1018_1", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))) break;
+								if (!Core.Exists(Core.FilterElements("F1018_1", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) break;
 								// The text goes through ParseDecimal and DecimalToString, so the
 								// output holds the decimal's string form rather than the source
 								// characters verbatim.
-								current = core.CreateElement(core.CreateQName("F1018_1", "http://www.galtarix.com/2014/edixml"), core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(core.FilterElements("F1018_1", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F1018_1", "http://www.galtarix.com/2014/edixml"), Core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F1018_1", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
-								if (!core.Exists(core.FilterElements("F649_1", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))) break;
+								if (!Core.Exists(Core.FilterElements("F649_1", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) break;
 								// Each field is tested on its own. A missing quantity in one
 								// triple does not suppress the rest of that triple or later
 								// triples.
-								current = core.CreateElement(core.CreateQName("F649_1", "http://www.galtarix.com/2014/edixml"), core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(core.FilterElements("F649_1", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F649_1", "http://www.galtarix.com/2014/edixml"), Core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F649_1", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
-								if (!core.Exists(core.FilterElements("F355_2", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))) break;
-								current = core.CreateElement(core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(core.FilterElements("F355_2", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))))))));
+								if (!Core.Exists(Core.FilterElements("F355_2", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) break;
+								current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F355_2", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
-								if (!core.Exists(core.FilterElements("F1018_2", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))) break;
-								current = core.CreateElement(core.CreateQName("F1018_2", "http://www.galtarix.com/2014/edixml"), core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(core.FilterElements("F1018_2", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))))))))));
+								if (!Core.Exists(Core.FilterElements("F1018_2", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) break;
+								current = Core.CreateElement(Core.CreateQName("F1018_2", "http://www.galtarix.com/2014/edixml"), Core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F1018_2", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))))));
 								pos++;
 								return true;
 							case 14:
 								state = 17;
-								if (!core.Exists(core.FilterElements("F649_2", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))) break;
-								current = core.CreateElement(core.CreateQName("F649_2", "http://www.galtarix.com/2014/edixml"), core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(core.FilterElements("F649_2", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))))))))));
+								if (!Core.Exists(Core.FilterElements("F649_2", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) break;
+								current = Core.CreateElement(Core.CreateQName("F649_2", "http://www.galtarix.com/2014/edixml"), Core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F649_2", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))))));
 								pos++;
 								return true;
 							case 17:
 								state = 20;
-								if (!core.Exists(core.FilterElements("F355_3", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))) break;
-								current = core.CreateElement(core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(core.FilterElements("F355_3", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))))))));
+								if (!Core.Exists(Core.FilterElements("F355_3", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) break;
+								current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F355_3", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								return true;
 							case 20:
 								state = 23;
-								if (!core.Exists(core.FilterElements("F1018_3", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))) break;
-								current = core.CreateElement(core.CreateQName("F1018_3", "http://www.galtarix.com/2014/edixml"), core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(core.FilterElements("F1018_3", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))))))))));
+								if (!Core.Exists(Core.FilterElements("F1018_3", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) break;
+								current = Core.CreateElement(Core.CreateQName("F1018_3", "http://www.galtarix.com/2014/edixml"), Core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F1018_3", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))))));
 								pos++;
 								return true;
 							case 23:
 								state = 26;
-								if (!core.Exists(core.FilterElements("F649_3", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))) break;
-								current = core.CreateElement(core.CreateQName("F649_3", "http://www.galtarix.com/2014/edixml"), core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(core.FilterElements("F649_3", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))))))))));
+								if (!Core.Exists(Core.FilterElements("F649_3", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) break;
+								current = Core.CreateElement(Core.CreateQName("F649_3", "http://www.galtarix.com/2014/edixml"), Core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F649_3", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))))));
 								pos++;
 								return true;
 							case 26:
 								state = 29;
-								if (!core.Exists(core.FilterElements("F355_4", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))) break;
-								current = core.CreateElement(core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(core.FilterElements("F355_4", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))))))));
+								if (!Core.Exists(Core.FilterElements("F355_4", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) break;
+								current = Core.CreateElement(Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F355_4", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								return true;
 							case 29:
 								state = 32;
-								if (!core.Exists(core.FilterElements("F1018_4", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))) break;
-								current = core.CreateElement(core.CreateQName("F1018_4", "http://www.galtarix.com/2014/edixml"), core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(core.FilterElements("F1018_4", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))))))))));
+								if (!Core.Exists(Core.FilterElements("F1018_4", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) break;
+								current = Core.CreateElement(Core.CreateQName("F1018_4", "http://www.galtarix.com/2014/edixml"), Core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F1018_4", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))))));
 								pos++;
 								return true;
 							case 32:
 								state = 35;
-								if (!core.Exists(core.FilterElements("F649_4", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))) break;
-								current = core.CreateElement(core.CreateQName("F649_4", "http://www.galtarix.com/2014/edixml"), core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(core.FilterElements("F649_4", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))))))))));
+								if (!Core.Exists(Core.FilterElements("F649_4", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) break;
+								current = Core.CreateElement(Core.CreateQName("F649_4", "http://www.galtarix.com/2014/edixml"), Core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F649_4", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))))));
 								pos++;
 								return true;
 							case 35:
 								state = 38;
-								if (!core.Exists(core.FilterElements("F355_5", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))) break;
-								current = core.CreateElement(core.CreateQName("F355_5", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(core.FilterElements("F355_5", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))))))));
+								if (!Core.Exists(Core.FilterElements("F355_5", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) break;
+								current = Core.CreateElement(Core.CreateQName("F355_5", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F355_5", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								return true;
 							case 38:
 								state = 41;
-								if (!core.Exists(core.FilterElements("F1018_5", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))) break;
-								current = core.CreateElement(core.CreateQName("F1018_5", "http://www.galtarix.com/2014/edixml"), core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(core.FilterElements("F1018_5", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))))))))));
+								if (!Core.Exists(Core.FilterElements("F1018_5", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) break;
+								current = Core.CreateElement(Core.CreateQName("F1018_5", "http://www.galtarix.com/2014/edixml"), Core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F1018_5", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))))));
 								pos++;
 								return true;
 							case 41:
@@ -133,8 +133,8 @@ namespace Mapping
 								// loop ends and MoveNext returns false.
 								state = 0;
 								{
-									if (!core.Exists(core.FilterElements("F649_5", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))) break;
-									current = core.CreateElement(core.CreateQName("F649_5", "http://www.galtarix.com/2014/edixml"), core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(core.FilterElements("F649_5", ((Dalnezo.Mapforce.IMFNode)(core.First(closure.var1_filter_elements_nodename)))))))))))));
+									if (!Core.Exists(Core.FilterElements("F649_5", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) break;
+									current = Core.CreateElement(Core.CreateQName("F649_5", "http://www.galtarix.com/2014/edixml"), Core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F649_5", ((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))))));
 									pos++;
 									return true;
 								}
@@ -230,45 +230,45 @@ namespace Mapping
 								state_ = 2;
 								// F755 is read straight from var1_current with no existence check,
 								// so it is always produced.
-								current_ = core.CreateElement(core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(core.FilterElements("F755", closure_.var1_current))))))));
+								current_ = Core.CreateElement(Core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F755", closure_.var1_current))))))));
 								pos_++;
 								return true;
 							case 2:
 								state_ = 5;
-								if (!core.Exists(closure_.var2_filter_elements_nodename)) break;
-								current_ = core.CreateElement(core.CreateQName("F756", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(closure_.var2_filter_elements_nodename)))))));
+								if (!Core.Exists(closure_.var2_filter_elements_nodename)) break;
+								current_ = Core.CreateElement(Core.CreateQName("F756", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(closure_.var2_filter_elements_nodename)))))));
 								pos_++;
 								return true;
 							case 5:
 								state_ = 8;
-								if (!core.Exists(closure_.var3_filter_elements_nodename)) break;
+								if (!Core.Exists(closure_.var3_filter_elements_nodename)) break;
 								// F757 is the only field of this group written through decimal
 								// normalisation. The rest are copied as text.
-								current_ = core.CreateElement(core.CreateQName("F757", "http://www.galtarix.com/2014/edixml"), core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(closure_.var3_filter_elements_nodename)))))))));
+								current_ = Core.CreateElement(Core.CreateQName("F757", "http://www.galtarix.com/2014/edixml"), Core.Box(DecimalToString(ParseDecimal(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(closure_.var3_filter_elements_nodename)))))))));
 								pos_++;
 								return true;
 							case 8:
 								state_ = 11;
-								if (!core.Exists(closure_.var4_filter_elements_nodename)) break;
-								current_ = core.CreateElement(core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(closure_.var4_filter_elements_nodename)))))));
+								if (!Core.Exists(closure_.var4_filter_elements_nodename)) break;
+								current_ = Core.CreateElement(Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(closure_.var4_filter_elements_nodename)))))));
 								pos_++;
 								return true;
 							case 11:
 								state_ = 14;
-								if (!core.Exists(closure_.var5_filter_elements_nodename)) break;
-								current_ = core.CreateElement(core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(closure_.var5_filter_elements_nodename)))))));
+								if (!Core.Exists(closure_.var5_filter_elements_nodename)) break;
+								current_ = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(closure_.var5_filter_elements_nodename)))))));
 								pos_++;
 								return true;
 							case 14:
 								state_ = 17;
-								if (!core.Exists(closure_.var6_filter_elements_nodename)) break;
-								current_ = core.CreateElement(core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(closure_.var6_filter_elements_nodename)))))));
+								if (!Core.Exists(closure_.var6_filter_elements_nodename)) break;
+								current_ = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(closure_.var6_filter_elements_nodename)))))));
 								pos_++;
 								return true;
 							case 17:
 								state_ = 20;
-								if (!core.Exists(closure_.var7_filter_elements_nodename)) break;
-								current_ = core.CreateElement(core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(closure_.var7_filter_elements_nodename)))))));
+								if (!Core.Exists(closure_.var7_filter_elements_nodename)) break;
+								current_ = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(closure_.var7_filter_elements_nodename)))))));
 								pos_++;
 								return true;
 							case 20:
@@ -276,10 +276,10 @@ namespace Mapping
 								// sequence.
 								state_ = 0;
 								{
-									if (!core.Exists(closure_.var8_filter_elements_nodename)) break;
+									if (!Core.Exists(closure_.var8_filter_elements_nodename)) break;
 									// C002 is a composite. Its children come from a lazily
 									// enumerated seq53_map over the same source sequence.
-									current_ = core.CreateElement(core.CreateQName("C002", "http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq53_map(closure_.var8_filter_elements_nodename));
+									current_ = Core.CreateElement(Core.CreateQName("C002", "http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq53_map(closure_.var8_filter_elements_nodename));
 									pos_++;
 									return true;
 								}
@@ -347,7 +347,7 @@ namespace Mapping
 								state_ = 2;
 								// The child enumerator is opened once, on the first call, and then
 								// walked across later calls in state 2.
-								var2_filter_elements_nodename = core.FilterElements("F704", (((Dalnezo.Mapforce.IMFNode)(core.First(closure_.var1_filter_elements_nodename))))).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F704", (((Dalnezo.Mapforce.IMFNode)(Core.First(closure_.var1_filter_elements_nodename))))).GetEnumerator();
 								// `break` falls through to state 2 in the same call, so the first
 								// F704 is returned without an extra MoveNext.
 								break;
@@ -362,7 +362,7 @@ namespace Mapping
 									state_ = 3;
 									break;
 								}
-								current_ = core.CreateElement(core.CreateQName("F704", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current_ = Core.CreateElement(Core.CreateQName("F704", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								pos_++;
 								return true;
 
@@ -452,40 +452,40 @@ namespace Mapping
 								// Unlike the other joins, even the first state checks for
 								// existence, so nothing is emitted unconditionally.
 								state_ = 4;
-								if (!core.Exists(closure_.var1_filter_elements_nodename)) break;
-								current_ = core.CreateElement(core.CreateQName("F349", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(closure_.var1_filter_elements_nodename)))))));
+								if (!Core.Exists(closure_.var1_filter_elements_nodename)) break;
+								current_ = Core.CreateElement(Core.CreateQName("F349", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(closure_.var1_filter_elements_nodename)))))));
 								pos_++;
 								return true;
 							case 4:
 								state_ = 7;
-								if (!core.Exists(closure_.var2_filter_elements_nodename)) break;
-								current_ = core.CreateElement(core.CreateQName("F753", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(closure_.var2_filter_elements_nodename)))))));
+								if (!Core.Exists(closure_.var2_filter_elements_nodename)) break;
+								current_ = Core.CreateElement(Core.CreateQName("F753", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(closure_.var2_filter_elements_nodename)))))));
 								pos_++;
 								return true;
 							case 7:
 								state_ = 10;
-								if (!core.Exists(closure_.var3_filter_elements_nodename)) break;
-								current_ = core.CreateElement(core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(closure_.var3_filter_elements_nodename)))))));
+								if (!Core.Exists(closure_.var3_filter_elements_nodename)) break;
+								current_ = Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(closure_.var3_filter_elements_nodename)))))));
 								pos_++;
 								return true;
 							case 10:
 								state_ = 13;
-								if (!core.Exists(closure_.var4_filter_elements_nodename)) break;
-								current_ = core.CreateElement(core.CreateQName("F754", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(closure_.var4_filter_elements_nodename)))))));
+								if (!Core.Exists(closure_.var4_filter_elements_nodename)) break;
+								current_ = Core.CreateElement(Core.CreateQName("F754", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(closure_.var4_filter_elements_nodename)))))));
 								pos_++;
 								return true;
 							case 13:
 								state_ = 16;
-								if (!core.Exists(closure_.var5_filter_elements_nodename)) break;
-								current_ = core.CreateElement(core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(closure_.var5_filter_elements_nodename)))))));
+								if (!Core.Exists(closure_.var5_filter_elements_nodename)) break;
+								current_ = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(closure_.var5_filter_elements_nodename)))))));
 								pos_++;
 								return true;
 							case 16:
 								// State 0 is set first, so a missing F400 ends the enumeration.
 								state_ = 0;
 								{
-									if (!core.Exists(closure_.var6_filter_elements_nodename)) break;
-									current_ = core.CreateElement(core.CreateQName("F400", "http://www.galtarix.com/2014/edixml"), core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(core.First(closure_.var6_filter_elements_nodename)))))));
+									if (!Core.Exists(closure_.var6_filter_elements_nodename)) break;
+									current_ = Core.CreateElement(Core.CreateQName("F400", "http://www.galtarix.com/2014/edixml"), Core.Box(NodeToString((((Dalnezo.Mapforce.IMFNode)(Core.First(closure_.var6_filter_elements_nodename)))))));
 									pos_++;
 									return true;
 								}

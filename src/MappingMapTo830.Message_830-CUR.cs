@@ -4,10 +4,10 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections;
 using System.Collections.Generic;
-using xml = Dalnezo.Xml;
+using DalnezoXML = Dalnezo.Xml;
 using Dalnezo.Types;
 using dalnezo = Dalnezo;
-using core = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -130,12 +130,12 @@ namespace Mapping
 								// The next state is stored before returning, so the following
 								// MoveNext call resumes at the second element.
 								state = 2;
-								current = core.CreateElement(core.CreateQName("F143", @"http://www.galtarix.com/2014/edixml"), core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(@"F143", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F143", @"http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F143", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = core.CreateElement(closure.var2_create_qname, core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(@"F329", closure.var1_first)))));
+								current = Core.CreateElement(closure.var2_create_qname, Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F329", closure.var1_first)))));
 								pos++;
 								return true;
 						}
@@ -148,7 +148,7 @@ namespace Mapping
 			}
 		}
 		/// <summary>
-		/// Builds the header fields in a fixed output order. Fields checked with core.Exists are
+		/// Builds the header fields in a fixed output order. Fields checked with Core.Exists are
 		/// optional and are left out when their source is empty; all the others are always emitted
 		/// from the first matching child of var1_first. The order of the cases is the output order,
 		/// so any reordering changes the document.
@@ -227,7 +227,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = core.CreateElement(core.CreateQName("F353", @"http://www.galtarix.com/2014/edixml"), core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(@"F353", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F353", @"http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F353", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
@@ -236,32 +236,32 @@ namespace Mapping
 								// and still yields exactly one element. For example, if both F127
 								// and F328 are empty, the second call yields F675.
 								state = 5;
-								if (!core.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 5;
 									goto case 5;
 								}
-								current = core.CreateElement(core.CreateQName("F127", @"http://www.galtarix.com/2014/edixml"), core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127", @"http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
-								if (!core.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 8;
 									goto case 8;
 								}
-								current = core.CreateElement(core.CreateQName("F328", @"http://www.galtarix.com/2014/edixml"), core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F328", @"http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								current = core.CreateElement(core.CreateQName("F675", @"http://www.galtarix.com/2014/edixml"), core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(@"F675", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F675", @"http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F675", closure.var1_first)))));
 								pos++;
 								return true;
 							case 9:
 								state = 10;
-								current = core.CreateElement(core.CreateQName("F676", @"http://www.galtarix.com/2014/edixml"), core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(@"F676", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F676", @"http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F676", closure.var1_first)))));
 								pos++;
 								return true;
 							case 10:
@@ -271,76 +271,76 @@ namespace Mapping
 								// rather than the input text as it stood. This field and F373_3
 								// are mandatory; F373_2 and F373_4 go through the same conversion
 								// but are optional.
-								current = core.CreateElement(closure.var4_create_qname, core.Box(dalnezo.CoreTypes.DateToString(dalnezo.CoreTypes.ParseDate(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(@"F373_1", closure.var1_first)))))));
+								current = Core.CreateElement(closure.var4_create_qname, Core.Box(dalnezo.CoreTypes.DateToString(dalnezo.CoreTypes.ParseDate(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F373_1", closure.var1_first)))))));
 								pos++;
 								return true;
 							case 11:
 								// An absent F373_2 falls through to the mandatory F373_3, so the
 								// dates stay in 1-2-3-4 order with gaps allowed only at 2 and 4.
 								state = 14;
-								if (!core.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									state = 14;
 									goto case 14;
 								}
-								current = core.CreateElement(core.CreateQName("F373_2", @"http://www.galtarix.com/2014/edixml"), core.Box(dalnezo.CoreTypes.DateToString(dalnezo.CoreTypes.ParseDate(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F373_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.DateToString(dalnezo.CoreTypes.ParseDate(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 14:
 								state = 15;
-								current = core.CreateElement(closure.var6_create_qname, core.Box(dalnezo.CoreTypes.DateToString(dalnezo.CoreTypes.ParseDate(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(@"F373_3", closure.var1_first)))))));
+								current = Core.CreateElement(closure.var6_create_qname, Core.Box(dalnezo.CoreTypes.DateToString(dalnezo.CoreTypes.ParseDate(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F373_3", closure.var1_first)))))));
 								pos++;
 								return true;
 							case 15:
 								state = 18;
-								if (!core.Exists(closure.var7_filter_elements_nodename))
+								if (!Core.Exists(closure.var7_filter_elements_nodename))
 								{
 									state = 18;
 									goto case 18;
 								}
-								current = core.CreateElement(core.CreateQName("F373_4", @"http://www.galtarix.com/2014/edixml"), core.Box(dalnezo.CoreTypes.DateToString(dalnezo.CoreTypes.ParseDate(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var7_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F373_4", @"http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.DateToString(dalnezo.CoreTypes.ParseDate(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 18:
 								state = 21;
-								if (!core.Exists(closure.var8_filter_elements_nodename))
+								if (!Core.Exists(closure.var8_filter_elements_nodename))
 								{
 									state = 21;
 									goto case 21;
 								}
-								current = core.CreateElement(core.CreateQName("F367", @"http://www.galtarix.com/2014/edixml"), core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F367", @"http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 21:
 								state = 24;
-								if (!core.Exists(closure.var9_filter_elements_nodename))
+								if (!Core.Exists(closure.var9_filter_elements_nodename))
 								{
 									state = 24;
 									goto case 24;
 								}
-								current = core.CreateElement(core.CreateQName("F324", @"http://www.galtarix.com/2014/edixml"), core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F324", @"http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 24:
 								state = 27;
-								if (!core.Exists(closure.var10_filter_elements_nodename))
+								if (!Core.Exists(closure.var10_filter_elements_nodename))
 								{
 									state = 27;
 									goto case 27;
 								}
-								current = core.CreateElement(core.CreateQName("F783", @"http://www.galtarix.com/2014/edixml"), core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F783", @"http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 27:
 								// This is the last field, so an empty F306 source ends the
 								// sequence with false instead of jumping to another case.
 								state = 0;
-								if (!core.Exists(closure.var11_filter_elements_nodename))
+								if (!Core.Exists(closure.var11_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
-								current = core.CreateElement(core.CreateQName("F306", @"http://www.galtarix.com/2014/edixml"), core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var11_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F306", @"http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -406,17 +406,17 @@ namespace Mapping
 								// Moves to state 4 before the check, so F3 is produced on this
 								// same call when F363 is absent.
 								state = 4;
-								if (!core.Exists(closure.var1_filter_elements_nodename))
+								if (!Core.Exists(closure.var1_filter_elements_nodename))
 								{
 									state = 4;
 									goto case 4;
 								}
-								current = core.CreateElement(core.CreateQName("F363", @"http://www.galtarix.com/2014/edixml"), core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F363", @"http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
 								state = 0;
-								current = core.CreateElement(core.CreateQName("F3", @"http://www.galtarix.com/2014/edixml"), core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(@"F3", closure.var2_current)))));
+								current = Core.CreateElement(Core.CreateQName("F3", @"http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3", closure.var2_current)))));
 								pos++;
 								return true;
 						}

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using MF = Dalnezo.Mapforce;
+using Mapforce = Dalnezo.Mapforce;
 using Core = Dalnezo.Functions.Core;
 
 
@@ -15,7 +15,7 @@ namespace Mapping
     {
         private partial class seq70_join : System.Collections.IEnumerable
         {
-            private partial class Enumerator : MF.IMFEnumerator
+            private partial class Enumerator : Mapforce.IMFEnumerator
             {
                 #region IMFEnumerator Members
                 /// <summary>
@@ -41,7 +41,7 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))
 									)
 								);
                             // pos increases only on a yield. For example, if only F366 and F364_1
@@ -65,7 +65,7 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var2_filter_elements_nodename))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))
 									)
 								);
                             pos++;
@@ -81,7 +81,7 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var3_filter_elements_nodename))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))
 									)
 								);
                             pos++;
@@ -97,7 +97,7 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var4_filter_elements_nodename))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))
 									)
 								);
                             pos++;
@@ -113,7 +113,7 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var5_filter_elements_nodename))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))
 									)
 								);
                             pos++;
@@ -131,7 +131,7 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var6_filter_elements_nodename))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))
 									)
 								);
                             pos++;
@@ -158,14 +158,14 @@ namespace Mapping
         /// </summary>
         private class seq71_join : IEnumerable
         {
-            MF.IMFNode var1_current;
+            Mapforce.IMFNode var1_current;
             IEnumerable var2_filter_elements_nodename;
             IEnumerable var3_filter_elements_nodename;
             IEnumerable var4_filter_elements_nodename;
             IEnumerable var5_filter_elements_nodename;
             IEnumerable var6_filter_elements_nodename;
             IEnumerable var7_filter_elements_nodename;
-            public seq71_join(MF.IMFNode var1_current, IEnumerable var2_filter_elements_nodename, IEnumerable var3_filter_elements_nodename, IEnumerable var4_filter_elements_nodename, IEnumerable var5_filter_elements_nodename, IEnumerable var6_filter_elements_nodename, IEnumerable var7_filter_elements_nodename)
+            public seq71_join(Mapforce.IMFNode var1_current, IEnumerable var2_filter_elements_nodename, IEnumerable var3_filter_elements_nodename, IEnumerable var4_filter_elements_nodename, IEnumerable var5_filter_elements_nodename, IEnumerable var6_filter_elements_nodename, IEnumerable var7_filter_elements_nodename)
             {
                 this.var1_current = var1_current;
                 this.var2_filter_elements_nodename = var2_filter_elements_nodename;
@@ -179,7 +179,7 @@ namespace Mapping
             {
                 return new Enumerator(this);
             }
-            class Enumerator : MF.IMFEnumerator
+            class Enumerator : Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -233,7 +233,7 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))
 									)
 								);
                             // pos counts only the elements actually yielded, so skipped optional
@@ -260,7 +260,7 @@ namespace Mapping
 									Core.Box(
 										CoreTypes.DateToString(
 											CoreTypes.ParseDate(
-												CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var2_filter_elements_nodename))
+												CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))
 											)
 										)
 									)
@@ -282,7 +282,7 @@ namespace Mapping
 									Core.Box(
 										CoreTypes.TimeToString(
 											CoreTypes.ParseTime(
-												CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var3_filter_elements_nodename))
+												CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))
 											)
 										)
 									)
@@ -300,7 +300,7 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var4_filter_elements_nodename))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))
 									)
 								);
                             pos++;
@@ -321,7 +321,7 @@ namespace Mapping
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
-												CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var5_filter_elements_nodename))
+												CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))
 											)
 										)
 									)
@@ -339,7 +339,7 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var6_filter_elements_nodename))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))
 									)
 								);
                             pos++;
@@ -357,7 +357,7 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var7_filter_elements_nodename))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))
 									)
 								);
                             pos++;
@@ -379,7 +379,7 @@ namespace Mapping
         /// </summary>
         private class seq72_join : System.Collections.IEnumerable
         {
-            MF.IMFNode var1_first;
+            Mapforce.IMFNode var1_first;
             QName var2_create_qname;
             IEnumerable var3_filter_elements_nodename;
             IEnumerable var4_filter_elements_nodename;
@@ -390,7 +390,7 @@ namespace Mapping
             IEnumerable var9_filter_elements_nodename;
             IEnumerable var10_filter_elements_nodename;
             IEnumerable var11_filter_elements_nodename;
-            public seq72_join(MF.IMFNode var1_first, QName var2_create_qname, IEnumerable var3_filter_elements_nodename, IEnumerable var4_filter_elements_nodename, IEnumerable var5_filter_elements_nodename, IEnumerable var6_filter_elements_nodename, IEnumerable var7_filter_elements_nodename, IEnumerable var8_filter_elements_nodename, IEnumerable var9_filter_elements_nodename, IEnumerable var10_filter_elements_nodename, IEnumerable var11_filter_elements_nodename)
+            public seq72_join(Mapforce.IMFNode var1_first, QName var2_create_qname, IEnumerable var3_filter_elements_nodename, IEnumerable var4_filter_elements_nodename, IEnumerable var5_filter_elements_nodename, IEnumerable var6_filter_elements_nodename, IEnumerable var7_filter_elements_nodename, IEnumerable var8_filter_elements_nodename, IEnumerable var9_filter_elements_nodename, IEnumerable var10_filter_elements_nodename, IEnumerable var11_filter_elements_nodename)
             {
                 this.var1_first = var1_first;
                 this.var2_create_qname = var2_create_qname;
@@ -408,7 +408,7 @@ namespace Mapping
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : MF.IMFEnumerator
+            private class Enumerator : Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -513,7 +513,7 @@ namespace Mapping
         /// </summary>
         private class seq73_join : System.Collections.IEnumerable
         {
-            MF.IMFNode var1_first;
+            Mapforce.IMFNode var1_first;
             QName var2_create_qname;
             IEnumerable var3_filter_elements_nodename;
             IEnumerable var4_filter_elements_nodename;
@@ -523,7 +523,7 @@ namespace Mapping
             IEnumerable var8_filter_elements_nodename;
             IEnumerable var9_filter_elements_nodename;
             IEnumerable var10_filter_elements_nodename;
-            public seq73_join(MF.IMFNode var1_first, QName var2_create_qname, IEnumerable var3_filter_elements_nodename, IEnumerable var4_filter_elements_nodename, IEnumerable var5_filter_elements_nodename, IEnumerable var6_filter_elements_nodename, IEnumerable var7_filter_elements_nodename, IEnumerable var8_filter_elements_nodename, IEnumerable var9_filter_elements_nodename, IEnumerable var10_filter_elements_nodename)
+            public seq73_join(Mapforce.IMFNode var1_first, QName var2_create_qname, IEnumerable var3_filter_elements_nodename, IEnumerable var4_filter_elements_nodename, IEnumerable var5_filter_elements_nodename, IEnumerable var6_filter_elements_nodename, IEnumerable var7_filter_elements_nodename, IEnumerable var8_filter_elements_nodename, IEnumerable var9_filter_elements_nodename, IEnumerable var10_filter_elements_nodename)
             {
                 this.var1_first = var1_first;
                 this.var2_create_qname = var2_create_qname;
@@ -540,7 +540,7 @@ namespace Mapping
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : MF.IMFEnumerator
+            private class Enumerator : Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -587,7 +587,7 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F235", closure.var1_first)))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F235", closure.var1_first)))
 									)
 								);
                             pos++;
@@ -598,7 +598,7 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F234", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F234", closure.var1_first)))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F234", closure.var1_first)))
 									)
 								);
                             pos++;
@@ -609,7 +609,7 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F355_1", closure.var1_first)))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F355_1", closure.var1_first)))
 									)
 								);
                             pos++;
@@ -625,7 +625,7 @@ namespace Mapping
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
-												CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F380", closure.var1_first)))
+												CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F380", closure.var1_first)))
 											)
 										)
 									)
@@ -648,7 +648,7 @@ namespace Mapping
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
-												CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var3_filter_elements_nodename))
+												CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))
 											)
 										)
 									)
@@ -668,7 +668,7 @@ namespace Mapping
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
-												CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var4_filter_elements_nodename))
+												CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))
 											)
 										)
 									)
@@ -688,7 +688,7 @@ namespace Mapping
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
-												CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var5_filter_elements_nodename))
+												CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))
 											)
 										)
 									)
@@ -709,7 +709,7 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var6_filter_elements_nodename))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))
 									)
 								);
                             pos++;
@@ -727,7 +727,7 @@ namespace Mapping
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
-												CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var7_filter_elements_nodename))
+												CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))
 											)
 										)
 									)
@@ -745,7 +745,7 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var8_filter_elements_nodename))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))
 									)
 								);
                             pos++;
@@ -763,7 +763,7 @@ namespace Mapping
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
-												CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var9_filter_elements_nodename))
+												CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))
 											)
 										)
 									)
@@ -783,7 +783,7 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var10_filter_elements_nodename))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))
 									)
 								);
                             pos++;
@@ -821,7 +821,7 @@ namespace Mapping
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : MF.IMFEnumerator
+            private class Enumerator : Mapforce.IMFEnumerator
             {
                 object current;
                 int pos;
@@ -868,7 +868,7 @@ namespace Mapping
                             // The first node of the source sequence is looked up again in every
                             // case rather than kept. The existence test and the value read must
                             // both use that same first node.
-                            if (!Core.Exists(Core.FilterElements("F687", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+                            if (!Core.Exists(Core.FilterElements("F687", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                             {
                                 state = 4;
                                 goto case 4;
@@ -877,14 +877,14 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F687", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F687", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F687", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									)
 								);
                             pos++;
                             return true;
                         case 4:
                             state = 7;
-                            if (!Core.Exists(Core.FilterElements("F236", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+                            if (!Core.Exists(Core.FilterElements("F236", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                             {
                                 state = 7;
                                 goto case 7;
@@ -893,14 +893,14 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F236", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F236", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F236", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									)
 								);
                             pos++;
                             return true;
                         case 7:
                             state = 10;
-                            if (!Core.Exists(Core.FilterElements("F212", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+                            if (!Core.Exists(Core.FilterElements("F212", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                             {
                                 state = 10;
                                 goto case 10;
@@ -913,7 +913,7 @@ namespace Mapping
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
-												CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F212", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+												CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F212", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 											)
 										)
 									)
@@ -924,7 +924,7 @@ namespace Mapping
                         // name instead of a fixed F380 name.
                         case 10:
                             state = 13;
-                            if (!Core.Exists(Core.FilterElements("F380", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+                            if (!Core.Exists(Core.FilterElements("F380", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                             {
                                 state = 13;
                                 goto case 13;
@@ -935,7 +935,7 @@ namespace Mapping
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
-												CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F380", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+												CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F380", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 											)
 										)
 									)
@@ -944,7 +944,7 @@ namespace Mapping
                             return true;
                         case 13:
                             state = 16;
-                            if (!Core.Exists(Core.FilterElements("F355", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+                            if (!Core.Exists(Core.FilterElements("F355", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                             {
                                 state = 16;
                                 goto case 16;
@@ -953,14 +953,14 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F355", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F355", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									)
 								);
                             pos++;
                             return true;
                         case 16:
                             state = 19;
-                            if (!Core.Exists(Core.FilterElements("F648", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+                            if (!Core.Exists(Core.FilterElements("F648", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                             {
                                 state = 19;
                                 goto case 19;
@@ -969,14 +969,14 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F648", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F648", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F648", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									)
 								);
                             pos++;
                             return true;
                         case 19:
                             state = 22;
-                            if (!Core.Exists(Core.FilterElements("F649", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+                            if (!Core.Exists(Core.FilterElements("F649", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                             {
                                 state = 22;
                                 goto case 22;
@@ -987,7 +987,7 @@ namespace Mapping
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
-												CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F649", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+												CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F649", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 											)
 										)
 									)
@@ -996,7 +996,7 @@ namespace Mapping
                             return true;
                         case 22:
                             state = 25;
-                            if (!Core.Exists(Core.FilterElements("F782", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+                            if (!Core.Exists(Core.FilterElements("F782", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                             {
                                 state = 25;
                                 goto case 25;
@@ -1007,7 +1007,7 @@ namespace Mapping
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
-												CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F782", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+												CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F782", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 											)
 										)
 									)
@@ -1018,7 +1018,7 @@ namespace Mapping
                         // CTP element can hold anywhere from zero to nine children.
                         case 25:
                             state = 0;
-                            if (!Core.Exists(Core.FilterElements("F639", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+                            if (!Core.Exists(Core.FilterElements("F639", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                             {
                                 state = 0;
                                 return false;
@@ -1027,7 +1027,7 @@ namespace Mapping
 								Core.CreateElement(
 									Core.CreateQName("F639", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
-										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F639", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
+										CoreTypes.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F639", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									)
 								);
                             pos++;

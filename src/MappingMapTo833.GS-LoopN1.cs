@@ -3,9 +3,9 @@ namespace Mapping {
 	using Dalnezo.Types;
 	using CoreTypes = Dalnezo.CoreTypes;
 
-	using MF = Dalnezo.Mapforce;
+	using Mapforce = Dalnezo.Mapforce;
 	using Dalnezo.Mapforce;
-	using core = Dalnezo.Functions.Core;
+	using Core = Dalnezo.Functions.Core;
 
 
 	using System.Security.Cryptography;
@@ -47,7 +47,7 @@ namespace Mapping {
 								// Every field in this sequence is read from the first node of the
 								// cached filter result. The target element keeps the same local
 								// name as the source element it is copied from.
-								current = core.CreateElement(core.CreateQName("F479",@"http://www.galtarix.com/2014/edixml"),core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F479",(IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F479",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F479",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -55,7 +55,7 @@ namespace Mapping {
 							case 2:
 							{
 								state = 3;
-								current = core.CreateElement(core.CreateQName("F142",@"http://www.galtarix.com/2014/edixml"),core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F142",(IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F142",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F142",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -63,7 +63,7 @@ namespace Mapping {
 							case 3:
 							{
 								state = 4;
-								current = core.CreateElement(core.CreateQName("F124",@"http://www.galtarix.com/2014/edixml"),core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F124",(IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F124",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F124",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -73,7 +73,7 @@ namespace Mapping {
 								state = 5;
 								// The date is parsed and then written back out, so the output is
 								// reformatted rather than copied as raw source text.
-								current = core.CreateElement(core.CreateQName("F373",@"http://www.galtarix.com/2014/edixml"),core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F373",(IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F373",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -83,7 +83,7 @@ namespace Mapping {
 								state = 6;
 								// The time is normalised the same way: it is parsed first and then
 								// formatted back to a string.
-								current = core.CreateElement(core.CreateQName("F337",@"http://www.galtarix.com/2014/edixml"),core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F337",(IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F337",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -94,7 +94,7 @@ namespace Mapping {
 								// The decimal is parsed and formatted again, so the output uses
 								// the runtime's canonical decimal form rather than the source
 								// spelling.
-								current = core.CreateElement(core.CreateQName("F28",@"http://www.galtarix.com/2014/edixml"),core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F28",(IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F28",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F28",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -102,7 +102,7 @@ namespace Mapping {
 							case 7:
 							{
 								state = 8;
-								current = core.CreateElement(core.CreateQName("F455",@"http://www.galtarix.com/2014/edixml"),core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F455",(IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F455",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F455",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -112,7 +112,7 @@ namespace Mapping {
 								// This is the last field. State 0 makes the next MoveNext fall
 								// through the loop and return false.
 								state = 0;
-								current = core.CreateElement(core.CreateQName("F480",@"http://www.galtarix.com/2014/edixml"),core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F480",(IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F480",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F480",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -242,7 +242,7 @@ namespace Mapping {
 								// The header is built from the captured source node. The qname
 								// passed here is shared with the trailer, which is given the same
 								// qname in the final state.
-								current = core.CreateElement(core.CreateQName("ST",@"http://www.galtarix.com/2014/edixml"),new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+								current = Core.CreateElement(Core.CreateQName("ST",@"http://www.galtarix.com/2014/edixml"),new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 								pos++;
 								return true;
 							}
@@ -253,7 +253,7 @@ namespace Mapping {
 								// The beginning segment receives pre-filtered optional field
 								// sequences. Each of them is checked with Exists before it is
 								// emitted.
-								current = core.CreateElement(core.CreateQName("BGN",@"http://www.galtarix.com/2014/edixml"),new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("BGN",@"http://www.galtarix.com/2014/edixml"),new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -264,7 +264,7 @@ namespace Mapping {
 								// The inner loop enumerator is created once on entering state 4.
 								// State 4 then re-enters itself for every LoopN1 source node and
 								// yields one LoopN1 element each time.
-								var11_filter_elements_nodename = core.FilterElements("LoopN1", closure.var10_current).GetEnumerator();
+								var11_filter_elements_nodename = Core.FilterElements("LoopN1", closure.var10_current).GetEnumerator();
 								goto case 4;
 							} case 4: {
 								state = 4;
@@ -277,19 +277,19 @@ namespace Mapping {
 								}
 								// Only the first N1 inside each LoopN1 is mapped. Any further N1
 								// elements in the same loop are ignored.
-								var12_first = (IMFNode)core.First(core.FilterElements("N1", (IMFNode)var11_filter_elements_nodename.Current));
+								var12_first = (IMFNode)Core.First(Core.FilterElements("N1", (IMFNode)var11_filter_elements_nodename.Current));
 								// The filtered fields are wrapped in SequenceCache. The child
 								// sequence can then test Exists and read First without filtering
 								// the same node again.
-								var13_filter_elements_nodename = new core.SequenceCache(core.FilterElements("F66", var12_first));
-								var14_filter_elements_nodename = new core.SequenceCache(core.FilterElements("F98_2", var12_first));
-								var15_filter_elements_nodename = new core.SequenceCache(core.FilterElements("F67", var12_first));
-								var16_filter_elements_nodename = new core.SequenceCache(core.FilterElements("F93", var12_first));
-								var17_filter_elements_nodename = new core.SequenceCache(core.FilterElements("F706", var12_first));
+								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", var12_first));
+								var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F98_2", var12_first));
+								var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", var12_first));
+								var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F93", var12_first));
+								var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F706", var12_first));
 								// The child receives the cached sequences in an order that differs
 								// from how they are built here. Its constructor parameters are
 								// positional, so their order must not be changed.
-								current = core.CreateElement(core.CreateQName("LoopN1",@"http://www.galtarix.com/2014/edixml"),new seq9_join(var12_first, var16_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var14_filter_elements_nodename, (IMFNode)var11_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("LoopN1",@"http://www.galtarix.com/2014/edixml"),new seq9_join(var12_first, var16_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var14_filter_elements_nodename, (IMFNode)var11_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -303,7 +303,7 @@ namespace Mapping {
 								// The CRO loop uses the same parent node as the N1 loop. All
 								// LoopCRO output therefore follows all LoopN1 output, whatever
 								// order the two appear in the source.
-								var18_filter_elements_nodename = core.FilterElements("LoopCRO", closure.var10_current).GetEnumerator();
+								var18_filter_elements_nodename = Core.FilterElements("LoopCRO", closure.var10_current).GetEnumerator();
 								goto case 7;
 							} case 7: {
 								state = 7;
@@ -312,18 +312,18 @@ namespace Mapping {
 									state = 8;
 									goto case 8;
 								}
-								var19_create_qname = core.CreateQName("F1250",@"http://www.galtarix.com/2014/edixml");
-								var20_create_qname = core.CreateQName("F1251",@"http://www.galtarix.com/2014/edixml");
+								var19_create_qname = Core.CreateQName("F1250",@"http://www.galtarix.com/2014/edixml");
+								var20_create_qname = Core.CreateQName("F1251",@"http://www.galtarix.com/2014/edixml");
 								// The LN1 children of the current loop node are cached once for
 								// each LoopCRO repetition.
-								var21_filter_elements_nodename = new core.SequenceCache(core.FilterElements("LN1", (IMFNode)var18_filter_elements_nodename.Current));
-								var22_create_qname = core.CreateQName("F235",@"http://www.galtarix.com/2014/edixml");
-								var23_create_qname = core.CreateQName("F234",@"http://www.galtarix.com/2014/edixml");
+								var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("LN1", (IMFNode)var18_filter_elements_nodename.Current));
+								var22_create_qname = Core.CreateQName("F235",@"http://www.galtarix.com/2014/edixml");
+								var23_create_qname = Core.CreateQName("F234",@"http://www.galtarix.com/2014/edixml");
 								// Only the first CRO in each LoopCRO is used.
-								var24_first = (IMFNode)core.First(core.FilterElements("CRO", (IMFNode)var18_filter_elements_nodename.Current));
+								var24_first = (IMFNode)Core.First(Core.FilterElements("CRO", (IMFNode)var18_filter_elements_nodename.Current));
 								// The BGN qname captured by the outer sequence is passed into each
 								// line item as well.
-								current = core.CreateElement(core.CreateQName("LoopCRO",@"http://www.galtarix.com/2014/edixml"),new seq17_join(var19_create_qname, var24_first, var20_create_qname, var22_create_qname, var23_create_qname, (IMFNode)var18_filter_elements_nodename.Current, var21_filter_elements_nodename, closure.var4_create_qname));
+								current = Core.CreateElement(Core.CreateQName("LoopCRO",@"http://www.galtarix.com/2014/edixml"),new seq17_join(var19_create_qname, var24_first, var20_create_qname, var22_create_qname, var23_create_qname, (IMFNode)var18_filter_elements_nodename.Current, var21_filter_elements_nodename, closure.var4_create_qname));
 								pos++;
 								return true;
 							}
@@ -335,7 +335,7 @@ namespace Mapping {
 								var18_filter_elements_nodename = null;
 								// The trailer takes the same qname as the header, so the two
 								// segments share that element.
-								current = core.CreateElement(core.CreateQName("SE",@"http://www.galtarix.com/2014/edixml"),new seq87_seq_(closure.var25_first, closure.var2_create_qname));
+								current = Core.CreateElement(Core.CreateQName("SE",@"http://www.galtarix.com/2014/edixml"),new seq87_seq_(closure.var25_first, closure.var2_create_qname));
 								pos++;
 								return true;
 							}
@@ -421,7 +421,7 @@ namespace Mapping {
 								state = 2;
 								// The first header field copies the source element with the same
 								// name.
-								current = core.CreateElement(core.CreateQName("F143",@"http://www.galtarix.com/2014/edixml"),core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F143",closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F143",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F143",closure.var1_first)))));
 								pos++;
 								return true;
 							}
@@ -431,7 +431,7 @@ namespace Mapping {
 								state = 0;
 								// The second header field takes its element name from the caller,
 								// while its value comes from the source F329.
-								current = core.CreateElement(closure.var2_create_qname,core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F329",closure.var1_first)))));
+								current = Core.CreateElement(closure.var2_create_qname,Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F329",closure.var1_first)))));
 								pos++;
 								return true;
 							}
@@ -520,7 +520,7 @@ namespace Mapping {
 							case 1:
 							{
 								state = 2;
-								current = core.CreateElement(core.CreateQName("F353",@"http://www.galtarix.com/2014/edixml"),core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F353",closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F353",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F353",closure.var1_first)))));
 								pos++;
 								return true;
 							}
@@ -528,7 +528,7 @@ namespace Mapping {
 							case 2:
 							{
 								state = 3;
-								current = core.CreateElement(core.CreateQName("F127_1",@"http://www.galtarix.com/2014/edixml"),core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F127_1",closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F127_1",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127_1",closure.var1_first)))));
 								pos++;
 								return true;
 							}
@@ -538,7 +538,7 @@ namespace Mapping {
 								state = 4;
 								// The date field is named by the caller's qname, and its value is
 								// reformatted through date parsing.
-								current = core.CreateElement(closure.var2_create_qname,core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F373",closure.var1_first)))))));
+								current = Core.CreateElement(closure.var2_create_qname,Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373",closure.var1_first)))))));
 								pos++;
 								return true;
 							}
@@ -550,7 +550,7 @@ namespace Mapping {
 								// yielding anything. A missing field leaves no empty element in
 								// the output.
 								state = 7;
-								if (!core.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 7;
 									goto case 7;
@@ -558,7 +558,7 @@ namespace Mapping {
 								
 								// The time is emitted only when its cached sequence is non-empty.
 								// The value is then reformatted through time parsing.
-								current = core.CreateElement(core.CreateQName("F337",@"http://www.galtarix.com/2014/edixml"),core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F337",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -567,13 +567,13 @@ namespace Mapping {
 							case 7:
 							{
 								state = 10;
-								if (!core.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									state = 10;
 									goto case 10;
 								}
 								
-								current = core.CreateElement(core.CreateQName("F623",@"http://www.galtarix.com/2014/edixml"),core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F623",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -582,13 +582,13 @@ namespace Mapping {
 							case 10:
 							{
 								state = 13;
-								if (!core.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									state = 13;
 									goto case 13;
 								}
 								
-								current = core.CreateElement(core.CreateQName("F127_2",@"http://www.galtarix.com/2014/edixml"),core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127_2",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -597,13 +597,13 @@ namespace Mapping {
 							case 13:
 							{
 								state = 16;
-								if (!core.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									state = 16;
 									goto case 16;
 								}
 								
-								current = core.CreateElement(core.CreateQName("F640",@"http://www.galtarix.com/2014/edixml"),core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F640",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -614,13 +614,13 @@ namespace Mapping {
 								// F306 is the last optional field. When it is absent, the sequence
 								// ends here and returns false right away.
 								state = 0;
-								if (!core.Exists(closure.var7_filter_elements_nodename))
+								if (!Core.Exists(closure.var7_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
 								
-								current = core.CreateElement(core.CreateQName("F306",@"http://www.galtarix.com/2014/edixml"),core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F306",@"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}

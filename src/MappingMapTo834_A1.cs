@@ -6,7 +6,7 @@ using System.IO;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using XTPZ = Dalnezo.Types;
+using Types = Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.TextParser;
 namespace Mapping

@@ -6,7 +6,7 @@ using System.Collections;
 using System.Linq;
 using System.Xml.Serialization;
 using Dalnezo.Xml;
-using DalnezoTypes = Dalnezo.Types;
+using Types = Dalnezo.Types;
 namespace Mapping
 {
 	public partial class MappingMapTo835 : Dalnezo.TraceProvider
@@ -28,7 +28,7 @@ namespace Mapping
 								// fixed order: SVC, then every DTM, CAS, REF, AMT and QTY found
 								// under closure.var16_current. The order of the states decides the
 								// element order in the output, so moving a state reorders the XML.
-								current = Core.CreateElement(Core.CreateQName("SVC", "http://www.galtarix.com/2014/edixml"), new seq36_join(((DalnezoTypes.QName)(closure.var1_create_qname)), ((Dalnezo.Mapforce.IMFNode)(closure.var2_first)), ((DalnezoTypes.QName)(closure.var3_create_qname)), ((System.Collections.IEnumerable)(closure.var4_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var5_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var6_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var7_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var8_filter_elements_nodename)), ((DalnezoTypes.QName)(closure.var9_create_qname)), ((Dalnezo.Mapforce.IMFNode)(closure.var10_first)), ((DalnezoTypes.QName)(closure.var11_create_qname)), ((System.Collections.IEnumerable)(closure.var12_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var13_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var14_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var15_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("SVC", "http://www.galtarix.com/2014/edixml"), new seq36_join(((Types.QName)(closure.var1_create_qname)), ((Dalnezo.Mapforce.IMFNode)(closure.var2_first)), ((Types.QName)(closure.var3_create_qname)), ((System.Collections.IEnumerable)(closure.var4_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var5_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var6_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var7_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var8_filter_elements_nodename)), ((Types.QName)(closure.var9_create_qname)), ((Dalnezo.Mapforce.IMFNode)(closure.var10_first)), ((Types.QName)(closure.var11_create_qname)), ((System.Collections.IEnumerable)(closure.var12_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var13_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var14_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var15_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 2:
@@ -111,7 +111,7 @@ namespace Mapping
 									// match the seq40_join constructor exactly. The QName values
 									// var9 and var11 are the same ones SVC uses for its amounts,
 									// so CAS amounts get the same element names.
-									current = Core.CreateElement(Core.CreateQName("CAS", "http://www.galtarix.com/2014/edixml"), new seq40_join(((Dalnezo.Mapforce.IMFNode)(var24_filter_elements_nodename.Current)), ((DalnezoTypes.QName)(closure.var9_create_qname)), var30_filter_elements_nodename, var39_filter_elements_nodename, var38_filter_elements_nodename, ((DalnezoTypes.QName)(closure.var11_create_qname)), var40_filter_elements_nodename, var37_filter_elements_nodename, var27_filter_elements_nodename, var36_filter_elements_nodename, var29_filter_elements_nodename, var33_filter_elements_nodename, var26_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename, var28_filter_elements_nodename, var34_filter_elements_nodename, var25_filter_elements_nodename, var31_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("CAS", "http://www.galtarix.com/2014/edixml"), new seq40_join(((Dalnezo.Mapforce.IMFNode)(var24_filter_elements_nodename.Current)), ((Types.QName)(closure.var9_create_qname)), var30_filter_elements_nodename, var39_filter_elements_nodename, var38_filter_elements_nodename, ((Types.QName)(closure.var11_create_qname)), var40_filter_elements_nodename, var37_filter_elements_nodename, var27_filter_elements_nodename, var36_filter_elements_nodename, var29_filter_elements_nodename, var33_filter_elements_nodename, var26_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename, var28_filter_elements_nodename, var34_filter_elements_nodename, var25_filter_elements_nodename, var31_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -158,7 +158,7 @@ namespace Mapping
 								{
 									// AMT passes only the node and one QName, with no field
 									// caches, so seq42_seq_ reads the AMT fields itself.
-									current = Core.CreateElement(Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq42_seq_(((Dalnezo.Mapforce.IMFNode)(var44_filter_elements_nodename.Current)), ((DalnezoTypes.QName)(closure.var45_create_qname))));
+									current = Core.CreateElement(Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq42_seq_(((Dalnezo.Mapforce.IMFNode)(var44_filter_elements_nodename.Current)), ((Types.QName)(closure.var45_create_qname))));
 									pos++;
 									return true;
 								}
@@ -223,35 +223,35 @@ namespace Mapping
 		/// </summary>
 		private class seq36_join : IEnumerable
 		{
-			private DalnezoTypes.QName var1_create_qname;
+			private Types.QName var1_create_qname;
 			private Dalnezo.Mapforce.IMFNode var2_first;
-			private DalnezoTypes.QName var3_create_qname;
+			private Types.QName var3_create_qname;
 			private System.Collections.IEnumerable var4_filter_elements_nodename;
 			private System.Collections.IEnumerable var5_filter_elements_nodename;
 			private System.Collections.IEnumerable var6_filter_elements_nodename;
 			private System.Collections.IEnumerable var7_filter_elements_nodename;
 			private System.Collections.IEnumerable var8_filter_elements_nodename;
-			private DalnezoTypes.QName var9_create_qname;
+			private Types.QName var9_create_qname;
 			private Dalnezo.Mapforce.IMFNode var10_first;
-			private DalnezoTypes.QName var11_create_qname;
+			private Types.QName var11_create_qname;
 			private System.Collections.IEnumerable var12_filter_elements_nodename;
 			private System.Collections.IEnumerable var13_filter_elements_nodename;
 			private System.Collections.IEnumerable var14_filter_elements_nodename;
 			private System.Collections.IEnumerable var15_filter_elements_nodename;
 			
-			public seq36_join(DalnezoTypes.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_first, DalnezoTypes.QName var3_create_qname, System.Collections.IEnumerable var4_filter_elements_nodename, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename, System.Collections.IEnumerable var7_filter_elements_nodename, System.Collections.IEnumerable var8_filter_elements_nodename, DalnezoTypes.QName var9_create_qname, Dalnezo.Mapforce.IMFNode var10_first, DalnezoTypes.QName var11_create_qname, System.Collections.IEnumerable var12_filter_elements_nodename, System.Collections.IEnumerable var13_filter_elements_nodename, System.Collections.IEnumerable var14_filter_elements_nodename, System.Collections.IEnumerable var15_filter_elements_nodename)
+			public seq36_join(Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_first, Types.QName var3_create_qname, System.Collections.IEnumerable var4_filter_elements_nodename, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename, System.Collections.IEnumerable var7_filter_elements_nodename, System.Collections.IEnumerable var8_filter_elements_nodename, Types.QName var9_create_qname, Dalnezo.Mapforce.IMFNode var10_first, Types.QName var11_create_qname, System.Collections.IEnumerable var12_filter_elements_nodename, System.Collections.IEnumerable var13_filter_elements_nodename, System.Collections.IEnumerable var14_filter_elements_nodename, System.Collections.IEnumerable var15_filter_elements_nodename)
 			{
-				this.var1_create_qname = (DalnezoTypes.QName)var1_create_qname;
+				this.var1_create_qname = (Types.QName)var1_create_qname;
 				this.var2_first = (Dalnezo.Mapforce.IMFNode)var2_first;
-				this.var3_create_qname = (DalnezoTypes.QName)var3_create_qname;
+				this.var3_create_qname = (Types.QName)var3_create_qname;
 				this.var4_filter_elements_nodename = (System.Collections.IEnumerable)var4_filter_elements_nodename;
 				this.var5_filter_elements_nodename = (System.Collections.IEnumerable)var5_filter_elements_nodename;
 				this.var6_filter_elements_nodename = (System.Collections.IEnumerable)var6_filter_elements_nodename;
 				this.var7_filter_elements_nodename = (System.Collections.IEnumerable)var7_filter_elements_nodename;
 				this.var8_filter_elements_nodename = (System.Collections.IEnumerable)var8_filter_elements_nodename;
-				this.var9_create_qname = (DalnezoTypes.QName)var9_create_qname;
+				this.var9_create_qname = (Types.QName)var9_create_qname;
 				this.var10_first = (Dalnezo.Mapforce.IMFNode)var10_first;
-				this.var11_create_qname = (DalnezoTypes.QName)var11_create_qname;
+				this.var11_create_qname = (Types.QName)var11_create_qname;
 				this.var12_filter_elements_nodename = (System.Collections.IEnumerable)var12_filter_elements_nodename;
 				this.var13_filter_elements_nodename = (System.Collections.IEnumerable)var13_filter_elements_nodename;
 				this.var14_filter_elements_nodename = (System.Collections.IEnumerable)var14_filter_elements_nodename;
@@ -311,7 +311,7 @@ namespace Mapping
 							case 0: return false;
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("C003_1", "http://www.galtarix.com/2014/edixml"), new seq37_join(((DalnezoTypes.QName)(closure.var1_create_qname)), ((Dalnezo.Mapforce.IMFNode)(closure.var2_first)), ((DalnezoTypes.QName)(closure.var3_create_qname)), ((System.Collections.IEnumerable)(closure.var4_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var5_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var6_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var7_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("C003_1", "http://www.galtarix.com/2014/edixml"), new seq37_join(((Types.QName)(closure.var1_create_qname)), ((Dalnezo.Mapforce.IMFNode)(closure.var2_first)), ((Types.QName)(closure.var3_create_qname)), ((System.Collections.IEnumerable)(closure.var4_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var5_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var6_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var7_filter_elements_nodename)), ((System.Collections.IEnumerable)(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 2:
@@ -321,12 +321,12 @@ namespace Mapping
 								// the number's text form. These two amounts are therefore
 								// required, and what happens on a missing or non-numeric value
 								// depends on ParseDecimal.
-								current = Core.CreateElement(((DalnezoTypes.QName)(closure.var9_create_qname)), Core.Box(Dalnezo.CoreTypes.DecimalToString(((decimal)(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F782_1", ((Dalnezo.Mapforce.IMFNode)(closure.var10_first)))))))))))));
+								current = Core.CreateElement(((Types.QName)(closure.var9_create_qname)), Core.Box(Dalnezo.CoreTypes.DecimalToString(((decimal)(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F782_1", ((Dalnezo.Mapforce.IMFNode)(closure.var10_first)))))))))))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Core.CreateElement(((DalnezoTypes.QName)(closure.var11_create_qname)), Core.Box(Dalnezo.CoreTypes.DecimalToString(((decimal)(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F782_2", ((Dalnezo.Mapforce.IMFNode)(closure.var10_first)))))))))))));
+								current = Core.CreateElement(((Types.QName)(closure.var11_create_qname)), Core.Box(Dalnezo.CoreTypes.DecimalToString(((decimal)(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F782_2", ((Dalnezo.Mapforce.IMFNode)(closure.var10_first)))))))))))));
 								pos++;
 								return true;
 							case 4:
@@ -341,7 +341,7 @@ namespace Mapping
 								}
 								// This optional value is copied as text with no decimal
 								// conversion, unlike the amounts and the F380 quantities.
-								current = Core.CreateElement(((DalnezoTypes.QName)(closure.var3_create_qname)), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Core.First((System.Collections.IEnumerable)(closure.var12_filter_elements_nodename)))))));
+								current = Core.CreateElement(((Types.QName)(closure.var3_create_qname)), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Core.First((System.Collections.IEnumerable)(closure.var12_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 7:
@@ -362,7 +362,7 @@ namespace Mapping
 								// C003_2 is written only when its source list is non-empty.
 								// seq38_join gets the same two QNames as C003_1, so both
 								// composites use matching child element names.
-								current = Core.CreateElement(Core.CreateQName("C003_2", "http://www.galtarix.com/2014/edixml"), new seq38_join(((DalnezoTypes.QName)(closure.var1_create_qname)), ((System.Collections.IEnumerable)(closure.var14_filter_elements_nodename)), ((DalnezoTypes.QName)(closure.var3_create_qname))));
+								current = Core.CreateElement(Core.CreateQName("C003_2", "http://www.galtarix.com/2014/edixml"), new seq38_join(((Types.QName)(closure.var1_create_qname)), ((System.Collections.IEnumerable)(closure.var14_filter_elements_nodename)), ((Types.QName)(closure.var3_create_qname))));
 								pos++;
 								return true;
 							case 13:
@@ -396,20 +396,20 @@ namespace Mapping
 		/// </summary>
 		private class seq37_join : IEnumerable
 		{
-			private DalnezoTypes.QName var1_create_qname;
+			private Types.QName var1_create_qname;
 			private Dalnezo.Mapforce.IMFNode var2_first;
-			private DalnezoTypes.QName var3_create_qname;
+			private Types.QName var3_create_qname;
 			private System.Collections.IEnumerable var4_filter_elements_nodename;
 			private System.Collections.IEnumerable var5_filter_elements_nodename;
 			private System.Collections.IEnumerable var6_filter_elements_nodename;
 			private System.Collections.IEnumerable var7_filter_elements_nodename;
 			private System.Collections.IEnumerable var8_filter_elements_nodename;
 			
-			public seq37_join(DalnezoTypes.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_first, DalnezoTypes.QName var3_create_qname, System.Collections.IEnumerable var4_filter_elements_nodename, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename, System.Collections.IEnumerable var7_filter_elements_nodename, System.Collections.IEnumerable var8_filter_elements_nodename)
+			public seq37_join(Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_first, Types.QName var3_create_qname, System.Collections.IEnumerable var4_filter_elements_nodename, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename, System.Collections.IEnumerable var7_filter_elements_nodename, System.Collections.IEnumerable var8_filter_elements_nodename)
 			{
-				this.var1_create_qname = (DalnezoTypes.QName)var1_create_qname;
+				this.var1_create_qname = (Types.QName)var1_create_qname;
 				this.var2_first = (Dalnezo.Mapforce.IMFNode)var2_first;
-				this.var3_create_qname = (DalnezoTypes.QName)var3_create_qname;
+				this.var3_create_qname = (Types.QName)var3_create_qname;
 				this.var4_filter_elements_nodename = (System.Collections.IEnumerable)var4_filter_elements_nodename;
 				this.var5_filter_elements_nodename = (System.Collections.IEnumerable)var5_filter_elements_nodename;
 				this.var6_filter_elements_nodename = (System.Collections.IEnumerable)var6_filter_elements_nodename;
@@ -467,12 +467,12 @@ namespace Mapping
 								// F235 and F234 are taken from the first matching child of
 								// var2_first with no Exists check, so they are always emitted,
 								// even when the source lacks them.
-								current = Core.CreateElement(((DalnezoTypes.QName)(closure.var1_create_qname)), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F235", ((Dalnezo.Mapforce.IMFNode)(closure.var2_first)))))))));
+								current = Core.CreateElement(((Types.QName)(closure.var1_create_qname)), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F235", ((Dalnezo.Mapforce.IMFNode)(closure.var2_first)))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Core.CreateElement(((DalnezoTypes.QName)(closure.var3_create_qname)), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F234", ((Dalnezo.Mapforce.IMFNode)(closure.var2_first)))))))));
+								current = Core.CreateElement(((Types.QName)(closure.var3_create_qname)), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F234", ((Dalnezo.Mapforce.IMFNode)(closure.var2_first)))))))));
 								pos++;
 								return true;
 							case 3:
@@ -542,15 +542,15 @@ namespace Mapping
 			/// seq38_join builds the second composite from a single filtered list and the two
 			/// QNames it shares with C003_1.
 			/// </summary>
-			private DalnezoTypes.QName var1_create_qname;
+			private Types.QName var1_create_qname;
 			private System.Collections.IEnumerable var2_filter_elements_nodename;
-			private DalnezoTypes.QName var3_create_qname;
+			private Types.QName var3_create_qname;
 			
-			public seq38_join(DalnezoTypes.QName var1_create_qname, System.Collections.IEnumerable var2_filter_elements_nodename, DalnezoTypes.QName var3_create_qname)
+			public seq38_join(Types.QName var1_create_qname, System.Collections.IEnumerable var2_filter_elements_nodename, Types.QName var3_create_qname)
 			{
-				this.var1_create_qname = (DalnezoTypes.QName)var1_create_qname;
+				this.var1_create_qname = (Types.QName)var1_create_qname;
 				this.var2_filter_elements_nodename = (System.Collections.IEnumerable)var2_filter_elements_nodename;
-				this.var3_create_qname = (DalnezoTypes.QName)var3_create_qname;
+				this.var3_create_qname = (Types.QName)var3_create_qname;
 			}
 			
 			public System.Collections.IEnumerator GetEnumerator()

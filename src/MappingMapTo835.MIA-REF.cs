@@ -5,7 +5,7 @@ namespace Mapping {
     using Dalnezo.Xml;
     using System.Xml.XPath;
     using System.Linq;
-    using MapForceFunctions = global::Dalnezo.Functions.Core;
+    using Core = global::Dalnezo.Functions.Core;
 
     public partial class MappingMapTo835 : global::Dalnezo.TraceProvider {
         private partial class seq28_join : System.Collections.IEnumerable {

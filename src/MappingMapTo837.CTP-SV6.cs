@@ -6,7 +6,7 @@ using System.Web;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using dalnezo = Dalnezo.Types;
+using Types = Dalnezo.Types;
 namespace Mapping
 {
 	public partial class MappingMapTo837 : Dalnezo.TraceProvider

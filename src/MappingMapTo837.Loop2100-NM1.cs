@@ -4,7 +4,7 @@ using System.Linq;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -27,7 +27,7 @@ namespace Mapping
 								// Loop2200. Each state moves to the next group only after the
 								// previous enumerator is exhausted, so reordering the states
 								// changes the element order in the output document.
-								current = CoreFunctions.CreateElement(closure.var1_create_qname, new MappingMapTo837.seq28_join(closure.var2_create_qname, closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_create_qname, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
+								current = Core.CreateElement(closure.var1_create_qname, new MappingMapTo837.seq28_join(closure.var2_create_qname, closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_create_qname, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -37,7 +37,7 @@ namespace Mapping
 								// return, so the while loop runs again right away and the next
 								// state yields the first item. No empty step is ever returned to
 								// the caller.
-								var14_filter_elements_nodename = CoreFunctions.FilterElements("DTP", closure.var13_current).GetEnumerator();
+								var14_filter_elements_nodename = Core.FilterElements("DTP", closure.var13_current).GetEnumerator();
 								break;
 
 							case 3:
@@ -53,7 +53,7 @@ namespace Mapping
 									break;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq29_seq_((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq29_seq_((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 								pos++;
 								return true;
 
@@ -66,7 +66,7 @@ namespace Mapping
 								// that are still open when the consumer stops early.
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_nodename);
 								var14_filter_elements_nodename = null;
-								var15_filter_elements_nodename = CoreFunctions.FilterElements("Loop2110", closure.var13_current).GetEnumerator();
+								var15_filter_elements_nodename = Core.FilterElements("Loop2110", closure.var13_current).GetEnumerator();
 								break;
 
 							case 6:
@@ -81,24 +81,24 @@ namespace Mapping
 								// built before the child element is created, because the child
 								// sequence is read lazily after this call returns. It reads them
 								// through its closure, not through this enumerator.
-								var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-								var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("DMG", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("DMG", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
 								// Only the first NM1 in the loop is used. Any further NM1 segments
 								// in the same Loop2110 are ignored.
-								var18_first = (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("NM1", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-								var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F67", var18_first));
-								var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F1037", var18_first));
-								var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F1038", var18_first));
-								var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F1039", var18_first));
-								var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F1035", var18_first));
-								var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F66", var18_first));
-								var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F1036", var18_first));
+								var18_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F67", var18_first));
+								var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1037", var18_first));
+								var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1038", var18_first));
+								var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1039", var18_first));
+								var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1035", var18_first));
+								var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F66", var18_first));
+								var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1036", var18_first));
 								// The arguments are passed in a different order from the field
 								// declarations (F1035, F1036, F1037, F1038, F1039, F66, F67). The
 								// position of each argument decides which output slot of
 								// seq30_join reads it, so reordering them moves values into the
 								// wrong target elements.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("Loop2110", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq30_join(var18_first, var23_filter_elements_nodename, var25_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var19_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, closure.var26_create_qname, closure.var6_create_qname));
+								current = Core.CreateElement(Core.CreateQName("Loop2110", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq30_join(var18_first, var23_filter_elements_nodename, var25_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var19_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, closure.var26_create_qname, closure.var6_create_qname));
 								pos++;
 								return true;
 
@@ -106,7 +106,7 @@ namespace Mapping
 								state = 9;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_nodename);
 								var15_filter_elements_nodename = null;
-								var27_filter_elements_nodename = CoreFunctions.FilterElements("Loop2200", closure.var13_current).GetEnumerator();
+								var27_filter_elements_nodename = Core.FilterElements("Loop2200", closure.var13_current).GetEnumerator();
 								break;
 
 							case 9:
@@ -119,14 +119,14 @@ namespace Mapping
 
 								// Only the first PAT segment of each Loop2200 feeds the field
 								// lookups passed to seq38_join.
-								var28_first = (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("PAT", (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
-								var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F1250", var28_first));
-								var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F1069", var28_first));
-								var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F1220", var28_first));
-								var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F584", var28_first));
-								var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F1251", var28_first));
-								var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F1384", var28_first));
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("Loop2200", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq38_join(var30_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename, var29_filter_elements_nodename, var33_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, closure.var26_create_qname, closure.var6_create_qname, closure.var35_create_qname, closure.var36_create_qname, closure.var1_create_qname, closure.var2_create_qname));
+								var28_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("PAT", (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
+								var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1250", var28_first));
+								var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1069", var28_first));
+								var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1220", var28_first));
+								var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F584", var28_first));
+								var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1251", var28_first));
+								var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1384", var28_first));
+								current = Core.CreateElement(Core.CreateQName("Loop2200", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq38_join(var30_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename, var29_filter_elements_nodename, var33_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, closure.var26_create_qname, closure.var6_create_qname, closure.var35_create_qname, closure.var36_create_qname, closure.var1_create_qname, closure.var2_create_qname));
 								pos++;
 								return true;
 
@@ -213,7 +213,7 @@ namespace Mapping
 								state = 2;
 								// F1138 is written without an Exists check, so this element is
 								// produced even when the source has no F1138.
-								current = CoreFunctions.CreateElement(closure.var1_create_qname, CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1138", closure.var2_first)))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1138", closure.var2_first)))));
 								pos++;
 								return true;
 
@@ -222,7 +222,7 @@ namespace Mapping
 								// Each optional field follows the same pattern. If the source is
 								// empty, goto jumps to the next field's check within the same
 								// call, so a missing field adds no element and no empty step.
-								if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 5;
 									goto case 5;
@@ -230,13 +230,13 @@ namespace Mapping
 
 								// Only the first item of each field sequence is copied; extra
 								// repeats are dropped.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1069", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1069", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 
 							case 5:
 								state = 8;
-								if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									state = 8;
 									goto case 8;
@@ -245,67 +245,67 @@ namespace Mapping
 								// The element name for this slot comes from the caller as
 								// var5_create_qname instead of being built here. This lets the
 								// parent share one QName instance.
-								current = CoreFunctions.CreateElement(closure.var5_create_qname, CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(closure.var5_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 
 							case 8:
 								state = 11;
-								if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									state = 11;
 									goto case 11;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 
 							case 11:
 								state = 14;
-								if (!CoreFunctions.Exists(closure.var7_filter_elements_nodename))
+								if (!Core.Exists(closure.var7_filter_elements_nodename))
 								{
 									state = 14;
 									goto case 14;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1336", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1336", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 
 							case 14:
 								state = 17;
-								if (!CoreFunctions.Exists(closure.var8_filter_elements_nodename))
+								if (!Core.Exists(closure.var8_filter_elements_nodename))
 								{
 									state = 17;
 									goto case 17;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1143", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1143", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 
 							case 17:
 								state = 20;
-								if (!CoreFunctions.Exists(closure.var9_filter_elements_nodename))
+								if (!Core.Exists(closure.var9_filter_elements_nodename))
 								{
 									state = 20;
 									goto case 20;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 
 							case 20:
 								state = 23;
-								if (!CoreFunctions.Exists(closure.var10_filter_elements_nodename))
+								if (!Core.Exists(closure.var10_filter_elements_nodename))
 								{
 									state = 23;
 									goto case 23;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F584", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F584", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -313,13 +313,13 @@ namespace Mapping
 								// This is the last field. If it is missing, the method returns
 								// false at once because there is nothing left to jump to.
 								state = 0;
-								if (!CoreFunctions.Exists(closure.var11_filter_elements_nodename))
+								if (!Core.Exists(closure.var11_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1032", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var11_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1032", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -410,13 +410,13 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F374", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F374", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 								pos++;
 								return true;
 
 							case 2:
 								state = 3;
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1250", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -424,7 +424,7 @@ namespace Mapping
 								// The state is set to 0 before the last element is returned, so
 								// the next call ends the sequence.
 								state = 0;
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1251", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -508,13 +508,13 @@ namespace Mapping
 								state = 2;
 								// The NM1 fields were looked up by the caller from the first
 								// source NM1 and are passed through in the same slot order.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("NM1", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq31_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("NM1", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq31_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 								pos++;
 								return true;
 
 							case 2:
 								state = 3;
-								var10_filter_elements_nodename = CoreFunctions.FilterElements("N2", closure.var9_current).GetEnumerator();
+								var10_filter_elements_nodename = Core.FilterElements("N2", closure.var9_current).GetEnumerator();
 								break;
 
 							case 3:
@@ -525,7 +525,7 @@ namespace Mapping
 									break;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq32_map((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq32_map((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
 								pos++;
 								return true;
 
@@ -533,7 +533,7 @@ namespace Mapping
 								state = 6;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_nodename);
 								var10_filter_elements_nodename = null;
-								var11_filter_elements_nodename = CoreFunctions.FilterElements("N3", closure.var9_current).GetEnumerator();
+								var11_filter_elements_nodename = Core.FilterElements("N3", closure.var9_current).GetEnumerator();
 								break;
 
 							case 6:
@@ -544,7 +544,7 @@ namespace Mapping
 									break;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq33_map((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq33_map((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 								pos++;
 								return true;
 
@@ -555,7 +555,7 @@ namespace Mapping
 								// N4 and DMG are written once at most, even when the source loop
 								// repeats them. The Exists check uses the cached sequence built by
 								// the caller.
-								if (!CoreFunctions.Exists(closure.var12_filter_elements_nodename))
+								if (!Core.Exists(closure.var12_filter_elements_nodename))
 								{
 									state = 11;
 									// If there is no N4, break lets the loop go straight on to the
@@ -563,25 +563,25 @@ namespace Mapping
 									break;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq34_join(closure.var12_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq34_join(closure.var12_filter_elements_nodename));
 								pos++;
 								return true;
 
 							case 11:
 								state = 14;
-								if (!CoreFunctions.Exists(closure.var13_filter_elements_nodename))
+								if (!Core.Exists(closure.var13_filter_elements_nodename))
 								{
 									state = 14;
 									break;
 								}
 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DMG", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq35_join(closure.var13_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("DMG", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq35_join(closure.var13_filter_elements_nodename));
 								pos++;
 								return true;
 
 							case 14:
 								state = 15;
-								var14_filter_elements_nodename = CoreFunctions.FilterElements("PER", closure.var9_current).GetEnumerator();
+								var14_filter_elements_nodename = Core.FilterElements("PER", closure.var9_current).GetEnumerator();
 								break;
 
 							case 15:
@@ -595,15 +595,15 @@ namespace Mapping
 								// Each PER field lookup is wrapped in a SequenceCache. This lets
 								// the child sequence test for existence and then read the first
 								// item from the same cached sequence.
-								var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
-								var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
-								var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
-								var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
-								var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+								var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+								var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+								var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+								var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+								var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 								// The arguments pass F364_1 before F365_2, which differs from the
 								// declaration order above. The position of each argument is what
 								// routes each value to its output slot.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq36_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq36_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -611,7 +611,7 @@ namespace Mapping
 								state = 18;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_nodename);
 								var14_filter_elements_nodename = null;
-								var20_filter_elements_nodename = CoreFunctions.FilterElements("REF", closure.var9_current).GetEnumerator();
+								var20_filter_elements_nodename = Core.FilterElements("REF", closure.var9_current).GetEnumerator();
 								break;
 
 							case 18:
@@ -622,11 +622,11 @@ namespace Mapping
 									break;
 								}
 
-								var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
-								var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreFunctions.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
+								var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
+								var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
 								// The two QNames for REF come from the closure, and the two field
 								// caches are created fresh for each REF segment.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq37_join(closure.var23_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, closure.var24_create_qname, var22_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new MappingMapTo837.seq37_join(closure.var23_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, closure.var24_create_qname, var22_filter_elements_nodename));
 								pos++;
 								return true;
 

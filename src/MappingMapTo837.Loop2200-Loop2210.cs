@@ -7,7 +7,7 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using CoreFunc = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using NodeSet = System.Collections.IEnumerable;
 
 namespace Mapping
@@ -158,7 +158,7 @@ namespace Mapping
         				        // The enumerator is opened lazily, only after PAT has been
         				        // yielded, and it walks the Loop2210 children of the current node
         				        // in document order.
-        				        var8_filter_elements_nodename = CoreFunc.FilterElements("Loop2210", this.closure.var7_current).GetEnumerator();
+        				        var8_filter_elements_nodename = Core.FilterElements("Loop2210", this.closure.var7_current).GetEnumerator();
         				        goto case 3;
         			        case 3:
         				        // This case is re-entered on each MoveNext. Only exhausting the
@@ -170,28 +170,28 @@ namespace Mapping
         							// SequenceCache objects are created each time, so an element
         							// yielded earlier keeps the sequences of its own source item
         							// rather than those of the next one.
-        							var9_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("N4", (IMFNode)var8_filter_elements_nodename.Current));
+        							var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("N4", (IMFNode)var8_filter_elements_nodename.Current));
         					
-        							var10_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("DMG", (IMFNode)var8_filter_elements_nodename.Current));
+        							var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("DMG", (IMFNode)var8_filter_elements_nodename.Current));
         					
         							// Only the first NM1 under this Loop2210 is used; any further
         							// NM1 elements are ignored. All the name fields below are read
         							// from that one node.
-        							var11_first = (IMFNode)Dalnezo.Functions.Core.First(CoreFunc.FilterElements("NM1", (IMFNode)var8_filter_elements_nodename.Current));
+        							var11_first = (IMFNode)Dalnezo.Functions.Core.First(Core.FilterElements("NM1", (IMFNode)var8_filter_elements_nodename.Current));
         					
-        							var12_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F67", var11_first));
+        							var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", var11_first));
         					
-        							var13_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1037", var11_first));
+        							var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1037", var11_first));
         					
-        							var14_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1038", var11_first));
+        							var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1038", var11_first));
         					
-        							var15_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1039", var11_first));
+        							var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1039", var11_first));
         					
-        							var16_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1035", var11_first));
+        							var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1035", var11_first));
         					
-        							var17_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F66", var11_first));
+        							var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", var11_first));
         					
-        							var18_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1036", var11_first));
+        							var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1036", var11_first));
         					
         				        // The seq40_join argument order does not follow the variable
         				        // numbering. Its constructor takes NM1, then F1035, F1036, F1037,
@@ -209,7 +209,7 @@ namespace Mapping
         				        // The Loop2210 enumerator is released before the Loop2300 one is
         				        // opened, so at most one of the two is live at a time.
         				        Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_nodename); var8_filter_elements_nodename = null;
-        				        var21_filter_elements_nodename = CoreFunc.FilterElements("Loop2300", this.closure.var7_current).GetEnumerator();
+        				        var21_filter_elements_nodename = Core.FilterElements("Loop2300", this.closure.var7_current).GetEnumerator();
         				        goto case 6;
         			        case 6:
         				        state = 6; // try next item in 'filter-elements($current, 'Loop2300')', or else go to 0
@@ -221,82 +221,82 @@ namespace Mapping
         							// As with Loop2210, each cache is rebuilt for each Loop2300
         							// item, so every yielded Loop2300 element holds only the
         							// segments of its own source item.
-        							var22_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("UR", (IMFNode)var21_filter_elements_nodename.Current));
+        							var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("UR", (IMFNode)var21_filter_elements_nodename.Current));
         					
-        							var23_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("CR2", (IMFNode)var21_filter_elements_nodename.Current));
+        							var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("CR2", (IMFNode)var21_filter_elements_nodename.Current));
         					
-        							var24_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("CR5", (IMFNode)var21_filter_elements_nodename.Current));
+        							var24_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("CR5", (IMFNode)var21_filter_elements_nodename.Current));
         					
-        							var25_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("LS_1", (IMFNode)var21_filter_elements_nodename.Current));
+        							var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("LS_1", (IMFNode)var21_filter_elements_nodename.Current));
         					
-        							var26_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("CR3", (IMFNode)var21_filter_elements_nodename.Current));
+        							var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("CR3", (IMFNode)var21_filter_elements_nodename.Current));
         					
-        							var27_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("HCP", (IMFNode)var21_filter_elements_nodename.Current));
+        							var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("HCP", (IMFNode)var21_filter_elements_nodename.Current));
         					
-        							var28_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("LE_2", (IMFNode)var21_filter_elements_nodename.Current));
+        							var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("LE_2", (IMFNode)var21_filter_elements_nodename.Current));
         					
-        							var29_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("CL1", (IMFNode)var21_filter_elements_nodename.Current));
+        							var29_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("CL1", (IMFNode)var21_filter_elements_nodename.Current));
         					
-        							var30_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("LS_2", (IMFNode)var21_filter_elements_nodename.Current));
+        							var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("LS_2", (IMFNode)var21_filter_elements_nodename.Current));
         					
-        							var31_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("DN1", (IMFNode)var21_filter_elements_nodename.Current));
+        							var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("DN1", (IMFNode)var21_filter_elements_nodename.Current));
         					
-        							var32_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("DSB", (IMFNode)var21_filter_elements_nodename.Current));
+        							var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("DSB", (IMFNode)var21_filter_elements_nodename.Current));
         					
-        							var33_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("CN1", (IMFNode)var21_filter_elements_nodename.Current));
+        							var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("CN1", (IMFNode)var21_filter_elements_nodename.Current));
         					
-        							var34_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("LE_1", (IMFNode)var21_filter_elements_nodename.Current));
+        							var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("LE_1", (IMFNode)var21_filter_elements_nodename.Current));
         					
-        							var35_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("CR1", (IMFNode)var21_filter_elements_nodename.Current));
+        							var35_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("CR1", (IMFNode)var21_filter_elements_nodename.Current));
         					
-        							var36_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("CR8", (IMFNode)var21_filter_elements_nodename.Current));
+        							var36_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("CR8", (IMFNode)var21_filter_elements_nodename.Current));
         					
         							// Only the first CLM under this Loop2300 is used. All the
         							// F-fields below are read from that node, and any later CLM is
         							// ignored.
-        							var37_first = (IMFNode)Dalnezo.Functions.Core.First(CoreFunc.FilterElements("CLM", (IMFNode)var21_filter_elements_nodename.Current));
+        							var37_first = (IMFNode)Dalnezo.Functions.Core.First(Core.FilterElements("CLM", (IMFNode)var21_filter_elements_nodename.Current));
         					
-        							var38_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1338", var37_first));
+        							var38_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1338", var37_first));
         					
-        							var39_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1029", var37_first));
+        							var39_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1029", var37_first));
         					
-        							var40_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1073_3", var37_first));
+        							var40_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1073_3", var37_first));
         					
-        							var41_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1073_1", var37_first));
+        							var41_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1073_1", var37_first));
         					
-        							var42_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1343", var37_first));
+        							var42_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1343", var37_first));
         					
-        							var43_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1032", var37_first));
+        							var43_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1032", var37_first));
         					
-        							var44_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1363", var37_first));
+        							var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1363", var37_first));
         					
-        							var45_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1325", var37_first));
+        							var45_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1325", var37_first));
         					
-        							var46_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F782", var37_first));
+        							var46_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F782", var37_first));
         					
-        							var47_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1383", var37_first));
+        							var47_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1383", var37_first));
         					
-        							var48_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1073_4", var37_first));
+        							var48_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1073_4", var37_first));
         					
-        							var49_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F26", var37_first));
+        							var49_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F26", var37_first));
         					
-        							var50_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1359", var37_first));
+        							var50_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1359", var37_first));
         					
-        							var51_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F156", var37_first));
+        							var51_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F156", var37_first));
         					
-        							var52_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1366", var37_first));
+        							var52_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1366", var37_first));
         					
-        							var53_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1332", var37_first));
+        							var53_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1332", var37_first));
         					
-        							var54_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1331", var37_first));
+        							var54_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1331", var37_first));
         					
-        							var55_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1351", var37_first));
+        							var55_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1351", var37_first));
         					
-        							var56_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1073_2", var37_first));
+        							var56_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1073_2", var37_first));
         					
-        							var57_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1360", var37_first));
+        							var57_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1360", var37_first));
         					
-        							var58_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1073_5", var37_first));
+        							var58_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1073_5", var37_first));
         					
         				        // The seq48_join arguments are passed in a fixed order that mixes
         				        // CLM fields, sibling segments and the shared QNames. They are

@@ -10,7 +10,7 @@ namespace Mapping
 	using Dalnezo.Xml;
 	
 	using Dalnezo.Mapforce;
-	using CoreHelper = Dalnezo.Functions.Core;
+	using Core = Dalnezo.Functions.Core;
 
     /// <summary>
     /// Mapping MapTo837_Q1

@@ -1,8 +1,8 @@
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using dalnezo = Dalnezo.Functions;
-using core = Dalnezo.Functions.Core;
+using Functions = Dalnezo.Functions;
+using Core = Dalnezo.Functions.Core;
 namespace Mapping
 {
 	public partial class MappingMapTo837_Q1 : TraceProvider
@@ -78,14 +78,14 @@ namespace Mapping
 								state = 2;
 								// The name element always comes first, before any REF. Its two
 								// children are built by seq166_seq_ from the same source sequence.
-								current = core.CreateElement(closure.var1_create_qname, new seq166_seq_(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname));
+								current = Core.CreateElement(closure.var1_create_qname, new seq166_seq_(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname));
 								pos++;
 								return true;
 							case 2:
 								// The REF search starts at the first source node only. If that
 								// node has no REF children, state 3 goes straight to state 4, and
 								// the block is just the name element.
-								var5_filter_elements_nodename = core.FilterElements("REF", (IMFNode)core.First(closure.var3_filter_elements_nodename)).GetEnumerator();
+								var5_filter_elements_nodename = Core.FilterElements("REF", (IMFNode)Core.First(closure.var3_filter_elements_nodename)).GetEnumerator();
 								state = 3;
 							break;
 							case 3:
@@ -100,7 +100,7 @@ namespace Mapping
 									// Each REF child in document order becomes one REF element in
 									// the edixml namespace. Its two children are built by
 									// seq167_seq_.
-									current = core.CreateElement(core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq167_seq_(closure.var6_create_qname, (IMFNode)var5_filter_elements_nodename.Current, closure.var7_create_qname));
+									current = Core.CreateElement(Core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq167_seq_(closure.var6_create_qname, (IMFNode)var5_filter_elements_nodename.Current, closure.var7_create_qname));
 									pos++;
 									return true;
 								}
@@ -179,7 +179,7 @@ namespace Mapping
 								state = 2;
 								// Only the first NM1 and its first F98 are read. Any repeats are
 								// ignored.
-								current = core.CreateElement(closure.var1_create_qname, core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F98", (IMFNode)core.First(core.FilterElements("NM1", (IMFNode)core.First(closure.var2_filter_elements_nodename))))))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
@@ -187,7 +187,7 @@ namespace Mapping
 								// Looks up NM1 again rather than reusing the result from state 1,
 								// so both values come from the same first NM1. The state is set to
 								// 0 before returning, so the next call returns false.
-								current = core.CreateElement(closure.var3_create_qname, core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1065", (IMFNode)core.First(core.FilterElements("NM1", (IMFNode)core.First(closure.var2_filter_elements_nodename))))))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1065", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -248,13 +248,13 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = core.CreateElement(closure.var1_create_qname, core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F128", closure.var2_current)))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var2_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
 								// Setting state 0 here ends the sequence after the second item.
-								current = core.CreateElement(closure.var3_create_qname, core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F127", closure.var2_current)))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127", closure.var2_current)))));
 								pos++;
 								return true;
 						}
@@ -323,12 +323,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = core.CreateElement(closure.var1_create_qname, new seq169_seq_(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname));
+								current = Core.CreateElement(closure.var1_create_qname, new seq169_seq_(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname));
 								pos++;
 								return true;
 							case 2:
 								// Only REF children of the first source node are scanned.
-								var5_filter_elements_nodename = core.FilterElements("REF", (IMFNode)core.First(closure.var3_filter_elements_nodename)).GetEnumerator();
+								var5_filter_elements_nodename = Core.FilterElements("REF", (IMFNode)Core.First(closure.var3_filter_elements_nodename)).GetEnumerator();
 								state = 3;
 							break;
 							case 3:
@@ -340,7 +340,7 @@ namespace Mapping
 								{
 									// One REF element in the edixml namespace is produced for each
 									// REF child found, with its children built from F128 and F127.
-									current = core.CreateElement(core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq170_seq_(closure.var6_create_qname, (IMFNode)var5_filter_elements_nodename.Current, closure.var7_create_qname));
+									current = Core.CreateElement(Core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq170_seq_(closure.var6_create_qname, (IMFNode)var5_filter_elements_nodename.Current, closure.var7_create_qname));
 									pos++;
 									return true;
 								}
@@ -411,12 +411,12 @@ namespace Mapping
 							// and then F1065.
 							case 1:
 								state = 2;
-								current = core.CreateElement(closure.var1_create_qname, core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F98", (IMFNode)core.First(core.FilterElements("NM1", (IMFNode)core.First(closure.var2_filter_elements_nodename))))))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = core.CreateElement(closure.var3_create_qname, core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1065", (IMFNode)core.First(core.FilterElements("NM1", (IMFNode)core.First(closure.var2_filter_elements_nodename))))))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1065", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -474,12 +474,12 @@ namespace Mapping
 							// Repeats are ignored.
 							case 1:
 								state = 2;
-								current = core.CreateElement(closure.var1_create_qname, core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F128", closure.var2_current)))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var2_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = core.CreateElement(closure.var3_create_qname, core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F127", closure.var2_current)))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127", closure.var2_current)))));
 								pos++;
 								return true;
 						}
@@ -547,13 +547,13 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = core.CreateElement(closure.var1_create_qname, new seq172_seq_(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname));
+								current = Core.CreateElement(closure.var1_create_qname, new seq172_seq_(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname));
 								pos++;
 								return true;
 							case 2:
 								// Only REF children of the first source node are scanned. With
 								// none, only the name element is produced.
-								var5_filter_elements_nodename = core.FilterElements("REF", (IMFNode)core.First(closure.var3_filter_elements_nodename)).GetEnumerator();
+								var5_filter_elements_nodename = Core.FilterElements("REF", (IMFNode)Core.First(closure.var3_filter_elements_nodename)).GetEnumerator();
 								state = 3;
 							break;
 							case 3:
@@ -563,7 +563,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = core.CreateElement(core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq173_seq_(closure.var6_create_qname, (IMFNode)var5_filter_elements_nodename.Current, closure.var7_create_qname));
+									current = Core.CreateElement(Core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq173_seq_(closure.var6_create_qname, (IMFNode)var5_filter_elements_nodename.Current, closure.var7_create_qname));
 									pos++;
 									return true;
 								}
@@ -631,12 +631,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = core.CreateElement(closure.var1_create_qname, core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F98", (IMFNode)core.First(core.FilterElements("NM1", (IMFNode)core.First(closure.var2_filter_elements_nodename))))))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = core.CreateElement(closure.var3_create_qname, core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1065", (IMFNode)core.First(core.FilterElements("NM1", (IMFNode)core.First(closure.var2_filter_elements_nodename))))))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1065", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -692,12 +692,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = core.CreateElement(closure.var1_create_qname, core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F128", closure.var2_current)))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var2_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = core.CreateElement(closure.var3_create_qname, core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F127", closure.var2_current)))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127", closure.var2_current)))));
 								pos++;
 								return true;
 						}
@@ -765,12 +765,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = core.CreateElement(closure.var1_create_qname, new seq175_seq_(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname));
+								current = Core.CreateElement(closure.var1_create_qname, new seq175_seq_(closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_create_qname));
 								pos++;
 								return true;
 							case 2:
 								// Only REF children of the first source node are scanned.
-								var5_filter_elements_nodename = core.FilterElements("REF", (IMFNode)core.First(closure.var3_filter_elements_nodename)).GetEnumerator();
+								var5_filter_elements_nodename = Core.FilterElements("REF", (IMFNode)Core.First(closure.var3_filter_elements_nodename)).GetEnumerator();
 								state = 3;
 							break;
 							case 3:
@@ -782,7 +782,7 @@ namespace Mapping
 								{
 									// One REF element in the edixml namespace is produced for each
 									// REF child, passing the REF node to seq176_seq_.
-									current = core.CreateElement(core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq176_seq_(closure.var6_create_qname, (IMFNode)var5_filter_elements_nodename.Current, closure.var7_create_qname));
+									current = Core.CreateElement(Core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq176_seq_(closure.var6_create_qname, (IMFNode)var5_filter_elements_nodename.Current, closure.var7_create_qname));
 									pos++;
 									return true;
 								}
@@ -850,12 +850,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = core.CreateElement(closure.var1_create_qname, core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F98", (IMFNode)core.First(core.FilterElements("NM1", (IMFNode)core.First(closure.var2_filter_elements_nodename))))))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = core.CreateElement(closure.var3_create_qname, core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1065", (IMFNode)core.First(core.FilterElements("NM1", (IMFNode)core.First(closure.var2_filter_elements_nodename))))))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1065", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}

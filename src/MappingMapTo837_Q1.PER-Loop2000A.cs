@@ -7,7 +7,7 @@ using System.Xml.Schema;
 
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -43,65 +43,65 @@ namespace Mapping
 						{
 							case 1:
 							state = 2;
-							current = CoreFunctions.CreateElement(
+							current = Core.CreateElement(
 								closure.var1_create_qname, 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F98", closure.var2_first))))));
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98", closure.var2_first))))));
 							pos++;
 							return true;
 							
 							case 2:
 							state = 3;
-							current = CoreFunctions.CreateElement(
+							current = Core.CreateElement(
 								closure.var3_create_qname, 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1065", closure.var2_first))))));
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1065", closure.var2_first))))));
 							pos++;
 							return true;
 							
 							case 3:
 							state = 4;
-							current = CoreFunctions.CreateElement(
+							current = Core.CreateElement(
 								closure.var4_create_qname, 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1035", closure.var2_first))))));
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1035", closure.var2_first))))));
 							pos++;
 							return true;
 							
 							case 4:
 							state = 7;
-							if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename)) {
+							if (!Core.Exists(closure.var5_filter_elements_nodename)) {
 								state = 7;
 								goto case 7;
 							}
-							current = CoreFunctions.CreateElement(
-								CoreFunctions.CreateQName("F1036", "http://www.kofax.com/2014/edixml"), 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename)))));
+							current = Core.CreateElement(
+								Core.CreateQName("F1036", "http://www.kofax.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 							pos++;
 							return true;
 							
 							case 7:
 							state = 10;
-							if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename)) {
+							if (!Core.Exists(closure.var6_filter_elements_nodename)) {
 								state = 10;
 								goto case 10;
 							}
-							current = CoreFunctions.CreateElement(
-								CoreFunctions.CreateQName("F1037", "http://www.kofax.com/2014/edixml"), 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename)))));
+							current = Core.CreateElement(
+								Core.CreateQName("F1037", "http://www.kofax.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
 							pos++;
 							return true;
 							
 							case 10:
 							state = 11;
-							current = CoreFunctions.CreateElement(
+							current = Core.CreateElement(
 								closure.var7_create_qname, 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F66", closure.var2_first))))));
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F66", closure.var2_first))))));
 							pos++;
 							return true;
 							
 							case 11:
 							state = 0;
-							current = CoreFunctions.CreateElement(
+							current = Core.CreateElement(
 								closure.var8_create_qname, 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F67", closure.var2_first))))));
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F67", closure.var2_first))))));
 							pos++;
 							return true;
 							
@@ -176,85 +176,85 @@ namespace Mapping
 						{
 							case 1:
 							state = 2;
-							current = CoreFunctions.CreateElement(
-								CoreFunctions.CreateQName("F366", "http://www.kofax.com/2014/edixml"), 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F366", closure.var1_current))))));
+							current = Core.CreateElement(
+								Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current))))));
 							pos++;
 							return true;
 							
 							case 2:
 							state = 5;
-							if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename)) {
+							if (!Core.Exists(closure.var2_filter_elements_nodename)) {
 								state = 5;
 								goto case 5;
 							}
-							current = CoreFunctions.CreateElement(
-								CoreFunctions.CreateQName("F93", "http://www.kofax.com/2014/edixml"), 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename)))));
+							current = Core.CreateElement(
+								Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 							pos++;
 							return true;
 							
 							case 5:
 							state = 6;
-							current = CoreFunctions.CreateElement(
-								CoreFunctions.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F365_1", closure.var1_current))))));
+							current = Core.CreateElement(
+								Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F365_1", closure.var1_current))))));
 							pos++;
 							return true;
 							
 							case 6:
 							state = 7;
-							current = CoreFunctions.CreateElement(
-								CoreFunctions.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F364_1", closure.var1_current))))));
+							current = Core.CreateElement(
+								Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F364_1", closure.var1_current))))));
 							pos++;
 							return true;
 							
 							case 7:
 							state = 10;
-							if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename)) {
+							if (!Core.Exists(closure.var3_filter_elements_nodename)) {
 								state = 10;
 								goto case 10;
 							}
-							current = CoreFunctions.CreateElement(
-								CoreFunctions.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename)))));
+							current = Core.CreateElement(
+								Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 							pos++;
 							return true;
 							
 							case 10:
 							state = 13;
-							if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename)) {
+							if (!Core.Exists(closure.var4_filter_elements_nodename)) {
 								state = 13;
 								goto case 13;
 							}
-							current = CoreFunctions.CreateElement(
-								CoreFunctions.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename)))));
+							current = Core.CreateElement(
+								Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
 							pos++;
 							return true;
 							
 							case 13:
 							state = 16;
-							if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename)) {
+							if (!Core.Exists(closure.var5_filter_elements_nodename)) {
 								state = 16;
 								goto case 16;
 							}
-							current = CoreFunctions.CreateElement(
-								CoreFunctions.CreateQName("F365_3", "http://www.kofax.com/2014/edixml"), 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename)))));
+							current = Core.CreateElement(
+								Core.CreateQName("F365_3", "http://www.kofax.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 							pos++;
 							return true;
 							
 							case 16:
 							state = 0;
-							if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename)) {
+							if (!Core.Exists(closure.var6_filter_elements_nodename)) {
 								state = 0;
 								return false;
 							}
-							current = CoreFunctions.CreateElement(
-								CoreFunctions.CreateQName("F364_3", "http://www.kofax.com/2014/edixml"), 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename)))));
+							current = Core.CreateElement(
+								Core.CreateQName("F364_3", "http://www.kofax.com/2014/edixml"), 
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
 							pos++;
 							return true;
 							
@@ -329,41 +329,41 @@ namespace Mapping
 						{
 							case 1:
 							state = 2;
-							current = CoreFunctions.CreateElement(
+							current = Core.CreateElement(
 								closure.var1_create_qname, 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F98", closure.var2_first))))));
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98", closure.var2_first))))));
 							pos++;
 							return true;
 							
 							case 2:
 							state = 3;
-							current = CoreFunctions.CreateElement(
+							current = Core.CreateElement(
 								closure.var3_create_qname, 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1065", closure.var2_first))))));
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1065", closure.var2_first))))));
 							pos++;
 							return true;
 							
 							case 3:
 							state = 4;
-							current = CoreFunctions.CreateElement(
+							current = Core.CreateElement(
 								closure.var4_create_qname, 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1035", closure.var2_first))))));
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1035", closure.var2_first))))));
 							pos++;
 							return true;
 							
 							case 4:
 							state = 5;
-							current = CoreFunctions.CreateElement(
+							current = Core.CreateElement(
 								closure.var5_create_qname, 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F66", closure.var2_first))))));
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F66", closure.var2_first))))));
 							pos++;
 							return true;
 							
 							case 5:
 							state = 0;
-							current = CoreFunctions.CreateElement(
+							current = Core.CreateElement(
 								closure.var6_create_qname, 
-								CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F67", closure.var2_first))))));
+								Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F67", closure.var2_first))))));
 							pos++;
 							return true;
 							

@@ -7,7 +7,7 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
-using CoreExtensions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using MappingExtensions = Mapping.MappingMapTo837_Q1;
 
 namespace Mapping
@@ -26,47 +26,47 @@ public partial class MappingMapTo837_Q1 : Dalnezo.TraceProvider
 						{
 							case 1:
 								state = 2;
-								current = CoreExtensions.CreateElement(closure.var1_create_qname, CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(CoreExtensions.FilterElements("F235", closure.var2_first)))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F235", closure.var2_first)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = CoreExtensions.CreateElement(closure.var3_create_qname, CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(CoreExtensions.FilterElements("F234", closure.var2_first)))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F234", closure.var2_first)))));
 								pos++;
 								return true;
 							case 3:
 								state = 6;
-								if (!CoreExtensions.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F1339_1", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1339_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 6:
 								state = 9;
-								if (!CoreExtensions.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F1339_2", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1339_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 9:
 								state = 12;
-								if (!CoreExtensions.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F1339_3", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1339_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 12:
 								state = 15;
-								if (!CoreExtensions.Exists(closure.var7_filter_elements_nodename))
+								if (!Core.Exists(closure.var7_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F1339_4", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1339_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 15:
 								state = 0;
-								if (!CoreExtensions.Exists(closure.var8_filter_elements_nodename))
+								if (!Core.Exists(closure.var8_filter_elements_nodename))
 									return false;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F352", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 						default:
@@ -160,129 +160,129 @@ public partial class MappingMapTo837_Q1 : Dalnezo.TraceProvider
 						{
 							case 1:
 								state = 2;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F1033", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(CoreExtensions.FilterElements("F1033", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1033", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1033", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F1034_1", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(CoreExtensions.FilterElements("F1034_1", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1034_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1034_1", closure.var1_current)))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F782_1", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(CoreExtensions.FilterElements("F782_1", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F782_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782_1", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
-								if (!CoreExtensions.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F380_1", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F380_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
-								if (!CoreExtensions.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F1034_2", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1034_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 10:
 								state = 13;
-								if (!CoreExtensions.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F782_2", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var4_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F782_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 13:
 								state = 16;
-								if (!CoreExtensions.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F380_2", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F380_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 16:
 								state = 19;
-								if (!CoreExtensions.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F1034_3", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1034_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 19:
 								state = 22;
-								if (!CoreExtensions.Exists(closure.var7_filter_elements_nodename))
+								if (!Core.Exists(closure.var7_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F782_3", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var7_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F782_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 22:
 								state = 25;
-								if (!CoreExtensions.Exists(closure.var8_filter_elements_nodename))
+								if (!Core.Exists(closure.var8_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F380_3", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var8_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F380_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 25:
 								state = 28;
-								if (!CoreExtensions.Exists(closure.var9_filter_elements_nodename))
+								if (!Core.Exists(closure.var9_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F1034_4", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1034_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 28:
 								state = 31;
-								if (!CoreExtensions.Exists(closure.var10_filter_elements_nodename))
+								if (!Core.Exists(closure.var10_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F782_4", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var10_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F782_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 31:
 								state = 34;
-								if (!CoreExtensions.Exists(closure.var11_filter_elements_nodename))
+								if (!Core.Exists(closure.var11_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F380_4", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var11_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F380_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 34:
 								state = 37;
-								if (!CoreExtensions.Exists(closure.var12_filter_elements_nodename))
+								if (!Core.Exists(closure.var12_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F1034_5", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var12_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1034_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 37:
 								state = 40;
-								if (!CoreExtensions.Exists(closure.var13_filter_elements_nodename))
+								if (!Core.Exists(closure.var13_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F782_5", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var13_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F782_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 40:
 								state = 43;
-								if (!CoreExtensions.Exists(closure.var14_filter_elements_nodename))
+								if (!Core.Exists(closure.var14_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F380_5", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var14_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F380_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 43:
 								state = 46;
-								if (!CoreExtensions.Exists(closure.var15_filter_elements_nodename))
+								if (!Core.Exists(closure.var15_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F1034_6", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var15_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1034_6", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 46:
 								state = 49;
-								if (!CoreExtensions.Exists(closure.var16_filter_elements_nodename))
+								if (!Core.Exists(closure.var16_filter_elements_nodename))
 									continue;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F782_6", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var16_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F782_6", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var16_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 49:
 								state = 0;
-								if (!CoreExtensions.Exists(closure.var17_filter_elements_nodename))
+								if (!Core.Exists(closure.var17_filter_elements_nodename))
 									return false;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F380_6", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(closure.var17_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F380_6", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var17_filter_elements_nodename))))));
 								pos++;
 								return true;
 						default:
@@ -351,17 +351,17 @@ public partial class MappingMapTo837_Q1 : Dalnezo.TraceProvider
 						{
 							case 1:
 								state = 2;
-								current = CoreExtensions.CreateElement(closure.var1_create_qname, CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(CoreExtensions.FilterElements("F374", closure.var2_first)))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var2_first)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = CoreExtensions.CreateElement(closure.var3_create_qname, CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(CoreExtensions.FilterElements("F1250", closure.var2_first)))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250", closure.var2_first)))));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								current = CoreExtensions.CreateElement(closure.var4_create_qname, CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(CoreExtensions.FilterElements("F1251", closure.var2_first)))));
+								current = Core.CreateElement(closure.var4_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251", closure.var2_first)))));
 								pos++;
 								return true;
 						default:
@@ -426,12 +426,12 @@ public partial class MappingMapTo837_Q1 : Dalnezo.TraceProvider
 						{
 							case 1:
 								state = 2;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("F522", "http://www.kofax.com/2014/edixml"), CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(CoreExtensions.FilterElements("F522", (IMFNode)CoreExtensions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F522", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F522", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = CoreExtensions.CreateElement(closure.var2_create_qname, CoreExtensions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(CoreExtensions.FilterElements("F782", (IMFNode)CoreExtensions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(closure.var2_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						default:
@@ -509,12 +509,12 @@ public partial class MappingMapTo837_Q1 : Dalnezo.TraceProvider
 						{
 							case 1:
 								state = 2;
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), new seq501_seq_(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname));
+								current = Core.CreateElement(Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), new seq501_seq_(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								var5_filter_elements_nodename = CoreExtensions.FilterElements("FRM", closure.var4_current).GetEnumerator();
+								var5_filter_elements_nodename = Core.FilterElements("FRM", closure.var4_current).GetEnumerator();
 								continue;
 							case 3:
 								state = 3;
@@ -523,11 +523,11 @@ public partial class MappingMapTo837_Q1 : Dalnezo.TraceProvider
 									state = 4;
 									continue;
 								}
-								var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreExtensions.FilterElements("F1073", (IMFNode)var5_filter_elements_nodename.Current));
-								var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreExtensions.FilterElements("F127", (IMFNode)var5_filter_elements_nodename.Current));
-								var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreExtensions.FilterElements("F332", (IMFNode)var5_filter_elements_nodename.Current));
-								var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(CoreExtensions.FilterElements("F373", (IMFNode)var5_filter_elements_nodename.Current));
-								current = CoreExtensions.CreateElement(CoreExtensions.CreateQName("FRM", "http://www.kofax.com/2014/edixml"), new seq502_join((IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, var7_filter_elements_nodename, closure.var10_create_qname, var9_filter_elements_nodename, closure.var11_create_qname, var8_filter_elements_nodename));
+								var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1073", (IMFNode)var5_filter_elements_nodename.Current));
+								var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F127", (IMFNode)var5_filter_elements_nodename.Current));
+								var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F332", (IMFNode)var5_filter_elements_nodename.Current));
+								var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F373", (IMFNode)var5_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("FRM", "http://www.kofax.com/2014/edixml"), new seq502_join((IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, var7_filter_elements_nodename, closure.var10_create_qname, var9_filter_elements_nodename, closure.var11_create_qname, var8_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
@@ -601,12 +601,12 @@ public partial class MappingMapTo837_Q1 : Dalnezo.TraceProvider
 						{
 							case 1:
 								state = 2;
-								current = CoreExtensions.CreateElement(closure.var1_create_qname, CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(CoreExtensions.FilterElements("F1270", closure.var2_first)))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1270", closure.var2_first)))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = CoreExtensions.CreateElement(closure.var3_create_qname, CoreExtensions.Box(CoreTypes.NodeToString((IMFNode)CoreExtensions.First(CoreExtensions.FilterElements("F1271", closure.var2_first)))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1271", closure.var2_first)))));
 								pos++;
 								return true;
 						default:

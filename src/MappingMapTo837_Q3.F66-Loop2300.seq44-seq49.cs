@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using MF = Dalnezo.Mapforce;
+using Mapforce = Dalnezo.Mapforce;
 using M = Mapping;
 
 namespace Mapping {
@@ -21,7 +21,7 @@ namespace Mapping {
 			public IEnumerator GetEnumerator() {
 				return new seq44_seq_.Enumerator(this);
 			}
-			private class Enumerator : MF.IMFEnumerator {
+			private class Enumerator : Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq44_seq_ closure;
@@ -97,7 +97,7 @@ namespace Mapping {
 			public IEnumerator GetEnumerator() {
 				return new seq45_map.Enumerator(this);
 			}
-			private class Enumerator : MF.IMFEnumerator {
+			private class Enumerator : Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq45_map closure;
@@ -135,7 +135,7 @@ namespace Mapping {
 						// released enumerator.
 						case 3:
 							state = 0;
-							MF.MFEnumerator.Dispose(var2_filter_elements_nodename); var2_filter_elements_nodename = null;
+							Mapforce.MFEnumerator.Dispose(var2_filter_elements_nodename); var2_filter_elements_nodename = null;
 							return false;
 						default:
 							return false;
@@ -148,7 +148,7 @@ namespace Mapping {
 				/// cleared so it never holds an enumerator that has already been released.
 				/// </summary>
 				public void Dispose() {
-					MF.MFEnumerator.Dispose(var2_filter_elements_nodename); var2_filter_elements_nodename = null;
+					Mapforce.MFEnumerator.Dispose(var2_filter_elements_nodename); var2_filter_elements_nodename = null;
 				}
 				#endregion
 			}
@@ -167,7 +167,7 @@ namespace Mapping {
 			public IEnumerator GetEnumerator() {
 				return new seq46_join.Enumerator(this);
 			}
-			private class Enumerator : MF.IMFEnumerator {
+			private class Enumerator : Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq46_join closure;
@@ -260,7 +260,7 @@ namespace Mapping {
 			public IEnumerator GetEnumerator() {
 				return new seq47_seq_.Enumerator(this);
 			}
-			private class Enumerator : MF.IMFEnumerator {
+			private class Enumerator : Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq47_seq_ closure;
@@ -309,7 +309,7 @@ namespace Mapping {
 			public IEnumerator GetEnumerator() {
 				return new seq48_seq_.Enumerator(this);
 			}
-			private class Enumerator : MF.IMFEnumerator {
+			private class Enumerator : Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq48_seq_ closure;
@@ -477,7 +477,7 @@ namespace Mapping {
 			public IEnumerator GetEnumerator() {
 				return new seq49_join.Enumerator(this);
 			}
-			private partial class Enumerator : MF.IMFEnumerator {
+			private partial class Enumerator : Mapforce.IMFEnumerator {
 				private object current;
 				private int pos = 0;
 				private seq49_join closure;

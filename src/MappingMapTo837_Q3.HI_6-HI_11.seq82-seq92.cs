@@ -1,6 +1,6 @@
 using Dalnezo;
 using Dalnezo.Types;
-using AT = Dalnezo.Types;
+using Types = Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using System.Collections;

@@ -4,9 +4,9 @@ namespace Mapping {
 	using System;
 	using System.Xml.XPath;
 	using System.Collections.Generic;
-	using ET_1 = Dalnezo.Types;
-	using NS = Dalnezo.Functions.Core;
-	using NET = Dalnezo.Mapforce;
+	using Types = Dalnezo.Types;
+	using Core = Dalnezo.Functions.Core;
+	using Mapforce = Dalnezo.Mapforce;
 	using S1 = Mapping;
 	
 	
@@ -47,7 +47,7 @@ namespace Mapping {
 								// The text is parsed as a decimal and written back, so the output
 								// carries the number in a standard form rather than the source
 								// text copied as it stands.
-								current = NS.CreateElement(NS.CreateQName("FI16", @"http://www.kofax.com/2014/edixml"), NS.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) NS.First(NS.FilterElements("FI16", (Dalnezo.Mapforce.IMFNode) NS.First(this.closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("FI16", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI16", (Dalnezo.Mapforce.IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
 								// pos counts the items returned, so Position is 1 after the first
 								// successful MoveNext.
 								pos++;
@@ -55,7 +55,7 @@ namespace Mapping {
 							}
 							case 2: {
 								state = 0;
-								current = NS.CreateElement(NS.CreateQName("FI12", @"http://www.kofax.com/2014/edixml"), NS.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) NS.First(NS.FilterElements("FI12", (Dalnezo.Mapforce.IMFNode) NS.First(this.closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("FI12", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("FI12", (Dalnezo.Mapforce.IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}

@@ -8,7 +8,7 @@ using Dalnezo.Xml;
 
 
 namespace Mapping {
-	using Xml = Dalnezo.Xml;
+	using DalnezoXML = Dalnezo.Xml;
 
 	
 	public partial class MappingMapTo837_Q3 : Dalnezo.TraceProvider

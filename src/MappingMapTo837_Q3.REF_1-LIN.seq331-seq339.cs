@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Types;
-using DalnezoFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -65,12 +65,12 @@ namespace Mapping
 								// the same lookup of F127 follows in state 2. No Exists check
 								// guards either lookup, so both elements are always emitted, even
 								// when the source lacks the child.
-								current = DalnezoFunctions.CreateElement(closure.var1_create_qname, DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F128", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = DalnezoFunctions.CreateElement(closure.var3_create_qname, DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -126,12 +126,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = DalnezoFunctions.CreateElement(closure.var1_create_qname, DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F128", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = DalnezoFunctions.CreateElement(closure.var3_create_qname, DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -187,12 +187,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = DalnezoFunctions.CreateElement(closure.var1_create_qname, DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F128", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = DalnezoFunctions.CreateElement(closure.var3_create_qname, DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -248,7 +248,7 @@ namespace Mapping
 								state = 2;
 								// F522 is copied as text under a fixed F522 QName in the edixml
 								// namespace. Only the second element's name comes from the caller.
-								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F522", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F522", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F522", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F522", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -257,7 +257,7 @@ namespace Mapping
 								// a string, so the output carries the normalized decimal form
 								// rather than the raw source spelling. Text that does not parse as
 								// a decimal fails in ParseDecimal.
-								current = DalnezoFunctions.CreateElement(closure.var2_create_qname, DalnezoFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(closure.var2_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -311,12 +311,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F522", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F522", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F522", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F522", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = DalnezoFunctions.CreateElement(closure.var2_create_qname, DalnezoFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(closure.var2_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -367,12 +367,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F363", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F363", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F363", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F363", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F352", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -432,7 +432,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F1473", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F1473", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1473", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1473", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -440,7 +440,7 @@ namespace Mapping
 								// The enumerator is held as a field so that state 3 can resume it
 								// across MoveNext calls. It is disposed in state 4, or in Dispose
 								// if enumeration stops early.
-								var2_filter_elements_nodename = DalnezoFunctions.FilterElements("F782_1", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F782_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 								goto case 3;
 							// Yields one decimal element for each F782_1 child, in source order.
 							// With no F782_1 children, nothing is emitted and control falls
@@ -453,7 +453,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(closure.var3_create_qname, DalnezoFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
+									current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
 									pos++;
 									return true;
 								}
@@ -469,13 +469,13 @@ namespace Mapping
 								// it is read. When a field is absent, state is advanced and
 								// control falls through by goto to the next check, so one MoveNext
 								// call can skip several absent fields before it yields or ends.
-								if(!DalnezoFunctions.Exists(DalnezoFunctions.FilterElements("F127_1", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F127_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 8;
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F127_1", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -485,7 +485,7 @@ namespace Mapping
 							// case label and the preceding goto agree.
 							case 8:
 								state = 11;
-								if(!DalnezoFunctions.Exists(DalnezoFunctions.FilterElements("F118", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F118", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 11;
 								}
@@ -494,79 +494,79 @@ namespace Mapping
 									// F118 goes through ParseDecimal and DecimalToString. Like
 									// F782_2 and F380, it is normalized numerically rather than
 									// copied as text.
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F118", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F118", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))))));
+									current = Core.CreateElement(Core.CreateQName("F118", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F118", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
 								goto case 11;
 							case 11:
 								state = 14;
-								if(!DalnezoFunctions.Exists(DalnezoFunctions.FilterElements("F127_2", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F127_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 14;
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F127_2", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
 								goto case 14;
 							case 14:
 								state = 17;
-								if(!DalnezoFunctions.Exists(DalnezoFunctions.FilterElements("F782_2", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F782_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 17;
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F782_2", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F782_2", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))))));
+									current = Core.CreateElement(Core.CreateQName("F782_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F782_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
 								goto case 17;
 							case 17:
 								state = 20;
-								if(!DalnezoFunctions.Exists(DalnezoFunctions.FilterElements("F234_1", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F234_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 20;
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F234_1", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F234_1", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F234_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
 								goto case 20;
 							case 20:
 								state = 23;
-								if(!DalnezoFunctions.Exists(DalnezoFunctions.FilterElements("F235", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F235", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 23;
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F235", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F235", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F235", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
 								goto case 23;
 							case 23:
 								state = 26;
-								if(!DalnezoFunctions.Exists(DalnezoFunctions.FilterElements("F234_2", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F234_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 26;
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F234_2", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F234_2", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F234_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
 								goto case 26;
 							case 26:
 								state = 29;
-								if(!DalnezoFunctions.Exists(DalnezoFunctions.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 29;
 								}
@@ -575,46 +575,46 @@ namespace Mapping
 									// F355 and F380 are emitted under QNames supplied by the
 									// caller, not under fixed edixml names, so their output names
 									// depend on the constructor arguments.
-									current = DalnezoFunctions.CreateElement(closure.var4_create_qname, DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(closure.var4_create_qname, Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
 								goto case 29;
 							case 29:
 								state = 32;
-								if(!DalnezoFunctions.Exists(DalnezoFunctions.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 32;
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(closure.var5_create_qname, DalnezoFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))))));
+									current = Core.CreateElement(closure.var5_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
 								goto case 32;
 							case 32:
 								state = 35;
-								if(!DalnezoFunctions.Exists(DalnezoFunctions.FilterElements("F901", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F901", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 35;
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F901", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F901", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F901", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F901", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
 								goto case 35;
 							case 35:
 								state = 38;
-								if(!DalnezoFunctions.Exists(DalnezoFunctions.FilterElements("F1526", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F1526", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 38;
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F1526", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F1526", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F1526", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1526", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -624,12 +624,12 @@ namespace Mapping
 							// into a fall-through.
 							case 38:
 								state = 0;
-								if(!DalnezoFunctions.Exists(DalnezoFunctions.FilterElements("F1527", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F1527", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 0;
 									return false;
 								}
-								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F1527", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F1527", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1527", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1527", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -703,12 +703,12 @@ namespace Mapping
 								// The child content is passed as a lazy seq339_seq_, so LIN's
 								// children are produced only when CreateElement or a later
 								// consumer enumerates it.
-								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq339_seq_(closure.var1_filter_elements_nodename, closure.var2_create_qname));
+								current = Core.CreateElement(Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq339_seq_(closure.var1_filter_elements_nodename, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("CTP", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq340_seq_(closure.var3_create_qname, closure.var1_filter_elements_nodename, closure.var4_create_qname));
+								current = Core.CreateElement(Core.CreateQName("CTP", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq340_seq_(closure.var3_create_qname, closure.var1_filter_elements_nodename, closure.var4_create_qname));
 								pos++;
 								return true;
 							// The check looks for a child named REF, but the element it creates
@@ -716,12 +716,12 @@ namespace Mapping
 							// change the other.
 							case 3:
 								state = 0;
-								if(!DalnezoFunctions.Exists(DalnezoFunctions.FilterElements("REF", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("REF", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 0;
 									return false;
 								}
-								current = DalnezoFunctions.CreateElement(closure.var5_create_qname, new MappingMapTo837_Q3.seq341_seq_(closure.var6_create_qname, closure.var1_filter_elements_nodename, closure.var7_create_qname));
+								current = Core.CreateElement(closure.var5_create_qname, new MappingMapTo837_Q3.seq341_seq_(closure.var6_create_qname, closure.var1_filter_elements_nodename, closure.var7_create_qname));
 								pos++;
 								return true;
 						}

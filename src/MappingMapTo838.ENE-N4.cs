@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic; 
 using System.Linq; 
 using Dalnezo.Types; 
-using ff2 = Dalnezo.Functions.Core; 
+using Core = Dalnezo.Functions.Core; 
 
 namespace Mapping {
 	public partial class MappingMapTo838 : Dalnezo.TraceProvider {
@@ -45,7 +45,7 @@ namespace Mapping {
 								// F709, F365 and F364 are written without an Exists check, so
 								// these three elements are always emitted, and in this order. Only
 								// F66 and F67 below are skipped when the source has no value.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F709", global::Mapping.MappingMapTo838.MapForceNamespace), ff2.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff2.First(ff2.FilterElements("F709", _closure.var1_first)))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F709", global::Mapping.MappingMapTo838.MapForceNamespace), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F709", _closure.var1_first)))));
 								// pos counts the elements yielded so far, which Position reports.
 								// It goes up only on paths that return true.
 								++this.pos;
@@ -53,13 +53,13 @@ namespace Mapping {
 							}
 							case 2: {
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365", global::Mapping.MappingMapTo838.MapForceNamespace), ff2.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff2.First(ff2.FilterElements("F365", _closure.var1_first)))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365", global::Mapping.MappingMapTo838.MapForceNamespace), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F365", _closure.var1_first)))));
 								++this.pos;
 								return true;
 							}
 							case 3: {
 								this.state = 4;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364", global::Mapping.MappingMapTo838.MapForceNamespace), ff2.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff2.First(ff2.FilterElements("F364", _closure.var1_first)))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364", global::Mapping.MappingMapTo838.MapForceNamespace), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F364", _closure.var1_first)))));
 								++this.pos;
 								return true;
 							}
@@ -68,11 +68,11 @@ namespace Mapping {
 								// falls straight through to case 7 in the same MoveNext call, so
 								// the caller never sees an empty step.
 								this.state = 7;
-								if (!ff2.Exists(_closure.var2_filter_elements_nodename)) {
+								if (!Core.Exists(_closure.var2_filter_elements_nodename)) {
 									state = 7;
 									goto case 7;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66", global::Mapping.MappingMapTo838.MapForceNamespace), ff2.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff2.First(_closure.var2_filter_elements_nodename))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66", global::Mapping.MappingMapTo838.MapForceNamespace), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(_closure.var2_filter_elements_nodename))));
 								++this.pos;
 								return true;
 							}
@@ -81,11 +81,11 @@ namespace Mapping {
 							// label positions and are never counted.
 							case 7: {
 								this.state = 0;
-								if (!ff2.Exists(_closure.var3_filter_elements_nodename)) {
+								if (!Core.Exists(_closure.var3_filter_elements_nodename)) {
 									state = 0;
 									return false;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67", global::Mapping.MappingMapTo838.MapForceNamespace), ff2.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff2.First(_closure.var3_filter_elements_nodename))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67", global::Mapping.MappingMapTo838.MapForceNamespace), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(_closure.var3_filter_elements_nodename))));
 								++this.pos;
 								return true;
 							}
@@ -184,7 +184,7 @@ namespace Mapping {
 								// The enumerator is stored in a field, not a local, because
 								// MoveNext returns after each N2. Each later call has to resume
 								// the same enumeration.
-								var8_filter_elements_nodename = ff2.FilterElements("N2", _closure.var7_current).GetEnumerator();
+								var8_filter_elements_nodename = Core.FilterElements("N2", _closure.var7_current).GetEnumerator();
 								goto case 3;
 							}
 							case 3: {
@@ -207,7 +207,7 @@ namespace Mapping {
 								// enumeration stops early.
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_nodename);
 								var8_filter_elements_nodename = null;
-								var9_filter_elements_nodename = ff2.FilterElements("N3", _closure.var7_current).GetEnumerator();
+								var9_filter_elements_nodename = Core.FilterElements("N3", _closure.var7_current).GetEnumerator();
 								goto case 6;
 							}
 							case 6: {
@@ -227,7 +227,7 @@ namespace Mapping {
 								this.state = 11;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter_elements_nodename);
 								var9_filter_elements_nodename = null;
-								if (!ff2.Exists(_closure.var10_filter_elements_nodename)) {
+								if (!Core.Exists(_closure.var10_filter_elements_nodename)) {
 									state = 11;
 									goto case 11;
 								}
@@ -237,7 +237,7 @@ namespace Mapping {
 							}
 							case 11: {
 								this.state = 12;
-								var11_filter_elements_nodename = ff2.FilterElements("TPD", _closure.var7_current).GetEnumerator();
+								var11_filter_elements_nodename = Core.FilterElements("TPD", _closure.var7_current).GetEnumerator();
 								goto case 12;
 							}
 							case 12: {
@@ -250,9 +250,9 @@ namespace Mapping {
 								// the child join can test for existence and then read the first
 								// item from the same sequence. They are rebuilt for every TPD, so
 								// values never carry over between repeated segments.
-								var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F23", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-								var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F22", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-								var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+								var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F23", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+								var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F22", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+								var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TPD", global::Mapping.MappingMapTo838.MapForceNamespace), new seq63_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename));
 								++this.pos;
 								return true;
@@ -261,7 +261,7 @@ namespace Mapping {
 								this.state = 15;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter_elements_nodename);
 								var11_filter_elements_nodename = null;
-								var15_filter_elements_nodename = ff2.FilterElements("PID", _closure.var7_current).GetEnumerator();
+								var15_filter_elements_nodename = Core.FilterElements("PID", _closure.var7_current).GetEnumerator();
 								goto case 15;
 							}
 							case 15: {
@@ -270,13 +270,13 @@ namespace Mapping {
 									this.state = 16;
 									goto case 16;
 								}
-								var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F750", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-								var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F822", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-								var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F559", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-								var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F1073", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-								var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F751", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-								var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-								var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F752", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F750", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F822", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F559", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1073", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F751", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F752", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
 								// The arguments follow the constructor's parameter order, not the
 								// order in which the caches were built above (F750, F559, F751,
 								// F352, F752, then F822, F1073). Keep this order when adding or
@@ -289,7 +289,7 @@ namespace Mapping {
 								this.state = 18;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_nodename);
 								var15_filter_elements_nodename = null;
-								var23_filter_elements_nodename = ff2.FilterElements("N9", _closure.var7_current).GetEnumerator();
+								var23_filter_elements_nodename = Core.FilterElements("N9", _closure.var7_current).GetEnumerator();
 								goto case 18;
 							}
 							case 18: {
@@ -298,11 +298,11 @@ namespace Mapping {
 									this.state = 19;
 									goto case 19;
 								}
-								var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-								var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F369", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-								var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-								var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-								var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+								var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+								var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F369", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+								var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+								var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+								var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
 								// var29_create_qname is made once by the caller and shared by
 								// every N9 element. Only the per-N9 field caches are new each
 								// time.
@@ -314,7 +314,7 @@ namespace Mapping {
 								this.state = 21;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter_elements_nodename);
 								var23_filter_elements_nodename = null;
-								var30_filter_elements_nodename = ff2.FilterElements("PER", _closure.var7_current).GetEnumerator();
+								var30_filter_elements_nodename = Core.FilterElements("PER", _closure.var7_current).GetEnumerator();
 								goto case 21;
 							}
 							case 21: {
@@ -323,13 +323,13 @@ namespace Mapping {
 									this.state = 22;
 									goto case 22;
 								}
-								var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
+								var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 								// PER carries two F365/F364 pairs. The _1 and _2 suffixes keep the
 								// pairs apart, so the two do not merge.
-								var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
-								var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
-								var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
-								var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(ff2.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
+								var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
+								var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
+								var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
+								var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", global::Mapping.MappingMapTo838.MapForceNamespace), new seq66_join((Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var31_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename));
 								++this.pos;
 								return true;
@@ -410,7 +410,7 @@ namespace Mapping {
 								this.state = 2;
 								// F98_1 is read from var1_first directly rather than from a passed
 								// sequence, because it is not tested for existence.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1", global::Mapping.MappingMapTo838.MapForceNamespace), ff2.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff2.First(ff2.FilterElements("F98_1", _closure.var1_first)))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1", global::Mapping.MappingMapTo838.MapForceNamespace), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", _closure.var1_first)))));
 								++this.pos;
 								return true;
 							}
@@ -418,41 +418,41 @@ namespace Mapping {
 								// The skip target is set first, so a missing field moves on to the
 								// next case within the same call.
 								this.state = 5;
-								if (!ff2.Exists(_closure.var2_filter_elements)) {
+								if (!Core.Exists(_closure.var2_filter_elements)) {
 									state = 5;
 									goto case 5;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", global::Mapping.MappingMapTo838.MapForceNamespace), ff2.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff2.First(_closure.var2_filter_elements))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", global::Mapping.MappingMapTo838.MapForceNamespace), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(_closure.var2_filter_elements))));
 								++this.pos;
 								return true;
 							}
 							case 5: {
 								this.state = 8;
-								if (!ff2.Exists(_closure.var3_filter_elements)) {
+								if (!Core.Exists(_closure.var3_filter_elements)) {
 									state = 8;
 									goto case 8;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66", global::Mapping.MappingMapTo838.MapForceNamespace), ff2.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff2.First(_closure.var3_filter_elements))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66", global::Mapping.MappingMapTo838.MapForceNamespace), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(_closure.var3_filter_elements))));
 								++this.pos;
 								return true;
 							}
 							case 8: {
 								this.state = 11;
-								if (!ff2.Exists(_closure.var4_filter_elements)) {
+								if (!Core.Exists(_closure.var4_filter_elements)) {
 									state = 11;
 									goto case 11;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67", global::Mapping.MappingMapTo838.MapForceNamespace), ff2.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff2.First(_closure.var4_filter_elements))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67", global::Mapping.MappingMapTo838.MapForceNamespace), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(_closure.var4_filter_elements))));
 								++this.pos;
 								return true;
 							}
 							case 11: {
 								this.state = 14;
-								if (!ff2.Exists(_closure.var5_filter_elements)) {
+								if (!Core.Exists(_closure.var5_filter_elements)) {
 									state = 14;
 									goto case 14;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F706", global::Mapping.MappingMapTo838.MapForceNamespace), ff2.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff2.First(_closure.var5_filter_elements))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F706", global::Mapping.MappingMapTo838.MapForceNamespace), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(_closure.var5_filter_elements))));
 								++this.pos;
 								return true;
 							}
@@ -460,11 +460,11 @@ namespace Mapping {
 								// This is the last field. With no F98_2 the sequence ends with
 								// state 0.
 								this.state = 0;
-								if (!ff2.Exists(_closure.var6_filter_elements)) {
+								if (!Core.Exists(_closure.var6_filter_elements)) {
 									state = 0;
 									return false;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2", global::Mapping.MappingMapTo838.MapForceNamespace), ff2.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff2.First(_closure.var6_filter_elements))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2", global::Mapping.MappingMapTo838.MapForceNamespace), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(_closure.var6_filter_elements))));
 								++this.pos;
 								return true;
 							}
@@ -510,7 +510,7 @@ namespace Mapping {
 						switch(this.state) {
 							case 1: {
 								this.state = 2;
-								var2_filter_elements = ff2.FilterElements("F93", _closure.var1_current).GetEnumerator();
+								var2_filter_elements = Core.FilterElements("F93", _closure.var1_current).GetEnumerator();
 								goto case 2;
 							}
 							case 2: {
@@ -574,7 +574,7 @@ namespace Mapping {
 						switch(this.state) {
 							case 1: {
 								this.state = 2;
-								var2_filter_elements = ff2.FilterElements("F166", _closure.var1_current).GetEnumerator();
+								var2_filter_elements = Core.FilterElements("F166", _closure.var1_current).GetEnumerator();
 								goto case 2;
 							}
 							case 2: {

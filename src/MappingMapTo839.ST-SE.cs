@@ -10,7 +10,7 @@ using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using Dalnezo;
 using IQN = System.Xml.XmlQualifiedName;
-using QN = Dalnezo.Types.QName;
+using QName = Dalnezo.Types.QName;
 using Dalnezo.Functions;
 namespace Mapping
 {

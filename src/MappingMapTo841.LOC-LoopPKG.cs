@@ -6,7 +6,7 @@ using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using f = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using Dalnezo.Mapforce;
 namespace Mapping
 {
@@ -31,250 +31,250 @@ namespace Mapping
 						{
 							case 1 :
 								state = 2;
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F128_1",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F128_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F128_1",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F128_1", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true; 
 							case 2 :
 								state = 3;
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F127_1",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F127_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F127_1",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F127_1", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true; 
 							case 3 :
 								state = 6;
 								
-								if (!f.Exists (f.FilterElements (@"F352_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F352_1", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 6;
 									goto case 6;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F352_1",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F352_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F352_1",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F352_1", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 6 :
 								state = 9;
 								
-								if (!f.Exists (f.FilterElements (@"F127_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F127_2", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 9;
 									goto case 9;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F127_2",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F127_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F127_2",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F127_2", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 9 :
 								state = 12;
 								
-								if (!f.Exists (f.FilterElements (@"F729", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F729", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 12;
 									goto case 12;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F729",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F729", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F729",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F729", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 12 :
 								state = 15;
 								
-								if (!f.Exists (f.FilterElements (@"F128_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F128_2", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 15;
 									goto case 15;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F128_2",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F128_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F128_2",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F128_2", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 15 :
 								state = 18;
 								
-								if (!f.Exists (f.FilterElements (@"F127_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F127_3", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 18;
 									goto case 18;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F127_3",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F127_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F127_3",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F127_3", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 18 :
 								state = 21;
 								
-								if (!f.Exists (f.FilterElements (@"F352_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F352_2", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 21;
 									goto case 21;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F352_2",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F352_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F352_2",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F352_2", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 21 :
 								state = 24;
 								
-								if (!f.Exists (f.FilterElements (@"F127_4", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F127_4", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 24;
 									goto case 24;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F127_4",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F127_4", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F127_4",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F127_4", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 24 :
 								state = 27;
 								
-								if (!f.Exists (f.FilterElements (@"F739_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F739_1", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 27;
 									goto case 27;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_1",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F739_1",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F739_1", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))))); 
 								pos ++;
 								return true;
 							case 27 :
 								state = 30;
 								
-								if (!f.Exists (f.FilterElements (@"F355_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F355_1", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 30;
 									goto case 30;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_1",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F355_1",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F355_1", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 30 :
 								state = 33;
 								
-								if (!f.Exists (f.FilterElements (@"F739_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F739_2", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 33;
 									goto case 33;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_2",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F739_2",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F739_2", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))))); 
 								pos ++;
 								return true;
 							case 33 :
 								state = 36;
 								
-								if (!f.Exists (f.FilterElements (@"F355_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F355_2", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 36;
 									goto case 36;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_2",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F355_2",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F355_2", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 36 :
 								state = 39;
 								
-								if (!f.Exists (f.FilterElements (@"F739_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F739_3", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 39;
 									goto case 39;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_3",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F739_3",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F739_3", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))))); 
 								pos ++;
 								return true;
 							case 39 :
 								state = 42;
 								
-								if (!f.Exists (f.FilterElements (@"F355_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F355_3", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 42;
 									goto case 42;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_3",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F355_3",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F355_3", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 42 :
 								state = 45;
 								
-								if (!f.Exists (f.FilterElements (@"F739_4", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F739_4", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 45;
 									goto case 45;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_4",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_4", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F739_4",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F739_4", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))))); 
 								pos ++;
 								return true;
 							case 45 :
 								state = 48;
 								
-								if (!f.Exists (f.FilterElements (@"F355_4", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F355_4", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 48;
 									goto case 48;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_4",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_4", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F355_4",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F355_4", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 48 :
 								state = 51;
 								
-								if (!f.Exists (f.FilterElements (@"F739_5", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F739_5", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 51;
 									goto case 51;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_5",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_5", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F739_5",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F739_5", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))))); 
 								pos ++;
 								return true;
 							case 51 :
 								state = 54;
 								
-								if (!f.Exists (f.FilterElements (@"F355_5", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F355_5", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 54;
 									goto case 54;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_5",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_5", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F355_5",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F355_5", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 54 :
 								state = 57;
 								
-								if (!f.Exists (f.FilterElements (@"F739_6", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F739_6", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 57;
 									goto case 57;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_6",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_6", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F739_6",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F739_6", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))))); 
 								pos ++;
 								return true;
 							case 57 :
 								state = 60;
 								
-								if (!f.Exists (f.FilterElements (@"F355_6", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F355_6", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 60;
 									goto case 60;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_6",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_6", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F355_6",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F355_6", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 60 :
 								state = 63;
 								
-								if (!f.Exists (f.FilterElements (@"F128_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F128_3", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 63;
 									goto case 63;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F128_3",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F128_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F128_3",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F128_3", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 63 :
 								state = 66;
 								
-								if (!f.Exists (f.FilterElements (@"F127_5", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) 
+								if (!Core.Exists (Core.FilterElements (@"F127_5", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) 
 								{
 									state = 66;
 									goto case 66;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F127_5",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F127_5", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F127_5",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F127_5", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 66 :
 								state = 0;
 								
-								if (!f.Exists (f.FilterElements (@"F352_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) return false;
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F352_3",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F352_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								if (!Core.Exists (Core.FilterElements (@"F352_3", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))))) return false;
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F352_3",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F352_3", ((IMFNode)Core.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 						}
@@ -339,80 +339,80 @@ namespace Mapping
 						{
 							case 1 :
 								state = 2;
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F755",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F755", closure.var1_current)))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F755",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (Core.FilterElements (@"F755", closure.var1_current)))))); 
 								pos ++;
 								return true; 
 							case 2 :
 								state = 5;
 								
-								if (!f.Exists (closure.var2_filter_elements_nodename)) 
+								if (!Core.Exists (closure.var2_filter_elements_nodename)) 
 								{
 									state = 5;
 									goto case 5;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F756",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var2_filter_elements_nodename))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F756",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (closure.var2_filter_elements_nodename))))); 
 								pos ++;
 								return true;
 							case 5 :
 								state = 8;
 								
-								if (!f.Exists (closure.var3_filter_elements_nodename)) 
+								if (!Core.Exists (closure.var3_filter_elements_nodename)) 
 								{
 									state = 8;
 									goto case 8;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F757",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var3_filter_elements_nodename))))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F757",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (closure.var3_filter_elements_nodename))))))); 
 								pos ++;
 								return true;
 							case 8 :
 								state = 11;
 								
-								if (!f.Exists (closure.var4_filter_elements_nodename)) 
+								if (!Core.Exists (closure.var4_filter_elements_nodename)) 
 								{
 									state = 11;
 									goto case 11;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F98",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var4_filter_elements_nodename))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F98",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (closure.var4_filter_elements_nodename))))); 
 								pos ++;
 								return true;
 							case 11 :
 								state = 14;
 								
-								if (!f.Exists (closure.var5_filter_elements_nodename)) 
+								if (!Core.Exists (closure.var5_filter_elements_nodename)) 
 								{
 									state = 14;
 									goto case 14;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F66",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var5_filter_elements_nodename))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F66",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (closure.var5_filter_elements_nodename))))); 
 								pos ++;
 								return true;
 							case 14 :
 								state = 17;
 								
-								if (!f.Exists (closure.var6_filter_elements_nodename)) 
+								if (!Core.Exists (closure.var6_filter_elements_nodename)) 
 								{
 									state = 17;
 									goto case 17;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F67",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var6_filter_elements_nodename))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F67",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (closure.var6_filter_elements_nodename))))); 
 								pos ++;
 								return true;
 							case 17 :
 								state = 20;
 								
-								if (!f.Exists (closure.var7_filter_elements_nodename)) 
+								if (!Core.Exists (closure.var7_filter_elements_nodename)) 
 								{
 									state = 20;
 									goto case 20;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F352",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var7_filter_elements_nodename))))); 
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F352",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)Core.First (closure.var7_filter_elements_nodename))))); 
 								pos ++;
 								return true;
 							case 20 :
 								state = 0;
 								
-								if (!f.Exists (closure.var8_filter_elements_nodename)) return false;
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"C002",@"http://www.galtarix.com/2014/edixml"), (new seq44_map (closure.var8_filter_elements_nodename))); 
+								if (!Core.Exists (closure.var8_filter_elements_nodename)) return false;
+								current = (IMFNode)Core.CreateElement (Core.CreateQName (@"C002",@"http://www.galtarix.com/2014/edixml"), (new seq44_map (closure.var8_filter_elements_nodename))); 
 								pos ++;
 								return true;
 						}
@@ -464,13 +464,13 @@ namespace Mapping
 						{
 							case 1 :
 								state = 2;
-								var2_filter_elements_nodename = f.FilterElements (@"F704", ((IMFNode)f.First (closure.var1_filter_elements_nodename))).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements (@"F704", ((IMFNode)Core.First (closure.var1_filter_elements_nodename))).GetEnumerator();
 								goto case 2; // Jump to first iteration of inner loop
 							case 2 :
 								state = 2;
 								if(var2_filter_elements_nodename.MoveNext())
 								{
-									current = (IMFNode)f.CreateElement (f.CreateQName (@"F704",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)(IMFNode)var2_filter_elements_nodename.Current)))); 
+									current = (IMFNode)Core.CreateElement (Core.CreateQName (@"F704",@"http://www.galtarix.com/2014/edixml"), Core.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)(IMFNode)var2_filter_elements_nodename.Current)))); 
 									pos ++;
 									return true;
 								}

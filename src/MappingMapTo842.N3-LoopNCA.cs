@@ -4,7 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using CF = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping {
 	public partial class MappingMapTo842 : Dalnezo.TraceProvider {
@@ -30,11 +30,11 @@ namespace Mapping {
 					// The F166 child enumerator is opened once, on the first call. State 2 then
 					// keeps pulling from it, so each F166 child of the current node yields one
 					// target F166 element, in source order.
-					var2_filter_elements_nodename = CF.FilterElements( "F166", closure.var1_current ).GetEnumerator();
+					var2_filter_elements_nodename = Core.FilterElements( "F166", closure.var1_current ).GetEnumerator();
 				state2:
 					state = 2;
 					if ( var2_filter_elements_nodename.MoveNext() ) {
-						current = CF.CreateElement( CF.CreateQName( "F166", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) var2_filter_elements_nodename.Current ) ) );
+						current = Core.CreateElement( Core.CreateQName( "F166", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) var2_filter_elements_nodename.Current ) ) );
 						++pos;
 						return true;
 					}
@@ -117,60 +117,60 @@ namespace Mapping {
 					// When the field is absent, nothing is yielded for it and control falls
 					// through to the next field within the same call. One MoveNext may therefore
 					// skip several missing fields before it yields or ends.
-					if ( ! CF.Exists( CF.FilterElements( "F19", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) {
+					if ( ! Core.Exists( Core.FilterElements( "F19", (IMFNode) Core.First( closure.var1_filter_elements_nodename ) ) ) ) {
 						state = 4;
 						goto state4;
 					}
 					// Only the first matching child is used. Any extra F19 children of the node
 					// are ignored. The same applies to every field below.
-					current = CF.CreateElement( CF.CreateQName( "F19", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F19", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F19", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( Core.FilterElements( "F19", (IMFNode) Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 					++pos;
 					return true;
 				state4:
 					state = 7;
-					if ( ! CF.Exists( CF.FilterElements( "F156", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) {
+					if ( ! Core.Exists( Core.FilterElements( "F156", (IMFNode) Core.First( closure.var1_filter_elements_nodename ) ) ) ) {
 						state = 7;
 						goto state7;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F156", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F156", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F156", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( Core.FilterElements( "F156", (IMFNode) Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 					++pos;
 					return true;
 				state7:
 					state = 10;
-					if ( ! CF.Exists( CF.FilterElements( "F116", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) {
+					if ( ! Core.Exists( Core.FilterElements( "F116", (IMFNode) Core.First( closure.var1_filter_elements_nodename ) ) ) ) {
 						state = 10;
 						goto state10;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F116", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F116", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F116", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( Core.FilterElements( "F116", (IMFNode) Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 					++pos;
 					return true;
 				state10:
 					state = 13;
-					if ( ! CF.Exists( CF.FilterElements( "F26", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) {
+					if ( ! Core.Exists( Core.FilterElements( "F26", (IMFNode) Core.First( closure.var1_filter_elements_nodename ) ) ) ) {
 						state = 13;
 						goto state13;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F26", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F26", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F26", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( Core.FilterElements( "F26", (IMFNode) Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 					++pos;
 					return true;
 				state13:
 					state = 16;
-					if ( ! CF.Exists( CF.FilterElements( "F309", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) {
+					if ( ! Core.Exists( Core.FilterElements( "F309", (IMFNode) Core.First( closure.var1_filter_elements_nodename ) ) ) ) {
 						state = 16;
 						goto state16;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F309", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F309", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F309", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( Core.FilterElements( "F309", (IMFNode) Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 					++pos;
 					return true;
 				state16:
 					state = 0;
 					// This is the last field. If it is missing, the sequence ends here without
 					// yielding.
-					if ( ! CF.Exists( CF.FilterElements( "F310", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) {
+					if ( ! Core.Exists( Core.FilterElements( "F310", (IMFNode) Core.First( closure.var1_filter_elements_nodename ) ) ) ) {
 						state = 0;
 						return false;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F310", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F310", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F310", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( Core.FilterElements( "F310", (IMFNode) Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 					++pos;
 					return true;
 				}
@@ -234,27 +234,27 @@ namespace Mapping {
 					// F128 is emitted with no existence check, so this element is always the first
 					// item of the sequence. Its text comes from whatever the first F128 child
 					// yields.
-					current = CF.CreateElement( CF.CreateQName( "F128", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F128", closure.var1_current ) ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F128", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( Core.FilterElements( "F128", closure.var1_current ) ) ) ) );
 					++pos;
 					return true;
 				state2:
 					state = 5;
 					// The second and third items depend on the sequences passed in. These are
 					// tested for non-emptiness here rather than filtered from var1_current.
-					if ( ! CF.Exists( closure.var2_filter_elements_nodename ) ) {
+					if ( ! Core.Exists( closure.var2_filter_elements_nodename ) ) {
 						state = 5;
 						goto state5;
 					}
-					current = CF.CreateElement( closure.var3_create_qname, CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var2_filter_elements_nodename ) ) ) );
+					current = Core.CreateElement( closure.var3_create_qname, Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var2_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				state5:
 					state = 0;
-					if ( ! CF.Exists( closure.var4_filter_elements_nodename ) ) {
+					if ( ! Core.Exists( closure.var4_filter_elements_nodename ) ) {
 						state = 0;
 						return false;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F352", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var4_filter_elements_nodename ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F352", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var4_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				}
@@ -325,52 +325,52 @@ namespace Mapping {
 					state = 2;
 					// F366 is read straight from var1_current with no existence check, so it is
 					// always emitted first.
-					current = CF.CreateElement( CF.CreateQName( "F366", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F366", closure.var1_current ) ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F366", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( Core.FilterElements( "F366", closure.var1_current ) ) ) ) );
 					++pos;
 					return true;
 				state2:
 					state = 5;
-					if ( ! CF.Exists( closure.var2_filter_elements_nodename ) ) {
+					if ( ! Core.Exists( closure.var2_filter_elements_nodename ) ) {
 						state = 5;
 						goto state5;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F93", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var2_filter_elements_nodename ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F93", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var2_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				state5:
 					state = 8;
-					if ( ! CF.Exists( closure.var3_filter_elements_nodename ) ) {
+					if ( ! Core.Exists( closure.var3_filter_elements_nodename ) ) {
 						state = 8;
 						goto state8;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F365_1", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var3_filter_elements_nodename ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F365_1", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var3_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				state8:
 					state = 11;
-					if ( ! CF.Exists( closure.var4_filter_elements_nodename ) ) {
+					if ( ! Core.Exists( closure.var4_filter_elements_nodename ) ) {
 						state = 11;
 						goto state11;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F364_1", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var4_filter_elements_nodename ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F364_1", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var4_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				state11:
 					state = 14;
-					if ( ! CF.Exists( closure.var5_filter_elements_nodename ) ) {
+					if ( ! Core.Exists( closure.var5_filter_elements_nodename ) ) {
 						state = 14;
 						goto state14;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F365_2", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var5_filter_elements_nodename ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F365_2", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var5_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				state14:
 					state = 0;
-					if ( ! CF.Exists( closure.var6_filter_elements_nodename ) ) {
+					if ( ! Core.Exists( closure.var6_filter_elements_nodename ) ) {
 						state = 0;
 						return false;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F364_2", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var6_filter_elements_nodename ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F364_2", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var6_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				}
@@ -437,26 +437,26 @@ namespace Mapping {
 					state = 2;
 					// The LM content is built lazily by seq81_join from var1_first and the
 					// sequence passed in. Nothing is read until that child sequence is enumerated.
-					current = CF.CreateElement( CF.CreateQName( "LM", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo842.seq81_join( closure.var1_first, closure.var2_filter_elements_nodename ) );
+					current = Core.CreateElement( Core.CreateQName( "LM", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo842.seq81_join( closure.var1_first, closure.var2_filter_elements_nodename ) );
 					++pos;
 					return true;
 				state2:
 					state = 3;
 					// The LQ enumerator is opened once and is then advanced by state 3 on every
 					// later call. Each LQ child yields exactly one LQ element.
-					var4_filter_elements_nodename = CF.FilterElements( "LQ", closure.var3_current ).GetEnumerator();
+					var4_filter_elements_nodename = Core.FilterElements( "LQ", closure.var3_current ).GetEnumerator();
 				state3:
 					state = 3;
 					if ( var4_filter_elements_nodename.MoveNext() ) {
 						// Each field sequence is wrapped in SequenceCache because seq82_join
 						// enumerates it twice, once for Exists and once for First. The cache keeps
 						// the filter from running again on every pass.
-						var5_filter_elements_nodename = new CF.SequenceCache( CF.FilterElements( "F1271", (IMFNode) var4_filter_elements_nodename.Current ) );
-						var6_filter_elements_nodename = new CF.SequenceCache( CF.FilterElements( "F1270", (IMFNode) var4_filter_elements_nodename.Current ) );
+						var5_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements( "F1271", (IMFNode) var4_filter_elements_nodename.Current ) );
+						var6_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements( "F1270", (IMFNode) var4_filter_elements_nodename.Current ) );
 						// The arguments are passed as F1270 first, then F1271. seq82_join emits
 						// its first argument first, so F1270 precedes F1271 in each LQ. Swapping
 						// the arguments swaps the output order.
-						current = CF.CreateElement( CF.CreateQName( "LQ", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo842.seq82_join( var6_filter_elements_nodename, var5_filter_elements_nodename ) );
+						current = Core.CreateElement( Core.CreateQName( "LQ", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo842.seq82_join( var6_filter_elements_nodename, var5_filter_elements_nodename ) );
 						++pos;
 						return true;
 					}
@@ -531,16 +531,16 @@ namespace Mapping {
 					state = 2;
 					// F559 is taken from var1_first without an existence check, so it is always
 					// the first child of LM.
-					current = CF.CreateElement( CF.CreateQName( "F559", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F559", closure.var1_first ) ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F559", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( Core.FilterElements( "F559", closure.var1_first ) ) ) ) );
 					++pos;
 					return true;
 				state2:
 					state = 0;
-					if ( ! CF.Exists( closure.var2_filter_elements_nodename ) ) {
+					if ( ! Core.Exists( closure.var2_filter_elements_nodename ) ) {
 						state = 0;
 						return false;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F822", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var2_filter_elements_nodename ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F822", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var2_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				}
@@ -599,20 +599,20 @@ namespace Mapping {
 					state = 4;
 					// If F1270 is absent, the call falls through to the F1271 check, so a lone
 					// F1271 still becomes the first child.
-					if ( ! CF.Exists( closure.var1_filter_elements_nodename ) ) {
+					if ( ! Core.Exists( closure.var1_filter_elements_nodename ) ) {
 						state = 4;
 						goto state4;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F1270", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F1270", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var1_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				state4:
 					state = 0;
-					if ( ! CF.Exists( closure.var2_filter_elements_nodename ) ) {
+					if ( ! Core.Exists( closure.var2_filter_elements_nodename ) ) {
 						state = 0;
 						return false;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F1271", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var2_filter_elements_nodename ) ) ) );
+					current = Core.CreateElement( Core.CreateQName( "F1271", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var2_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				}

@@ -4,7 +4,7 @@ using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using AFC = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -23,7 +23,7 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 						case 1:
 						{
 							state = 2;
-							current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+							current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 								"NCA", "http://www.galtarix.com/2014/edixml"), new seq84_join
 							(
 								closure.var1_filter_elements_nodename, 
@@ -38,16 +38,16 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 						case 2:
 						{
 							state = 3;
-							var7_filter_elements_nodename = AFC.FilterElements ("NTE", closure.var6_current).GetEnumerator ();
+							var7_filter_elements_nodename = Core.FilterElements ("NTE", closure.var6_current).GetEnumerator ();
 							goto case 3;
 						}
 						case 3:
 						{
 							if (var7_filter_elements_nodename.MoveNext ())
 							{
-								var8_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var8_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F363", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+								current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 									"NTE", "http://www.galtarix.com/2014/edixml"), new seq85_join
 								(
 									var8_filter_elements_nodename, 
@@ -66,26 +66,26 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 						{
 							state = 6;
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter_elements_nodename); var7_filter_elements_nodename = null;
-							var9_filter_elements_nodename = AFC.FilterElements ("DTM", closure.var6_current).GetEnumerator ();
+							var9_filter_elements_nodename = Core.FilterElements ("DTM", closure.var6_current).GetEnumerator ();
 							goto case 6;
 						}
 						case 6:
 						{
 							if (var9_filter_elements_nodename.MoveNext ())
 							{
-								var10_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var10_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F373", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
-								var11_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var11_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F624", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
-								var12_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var12_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F1251", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
-								var13_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var13_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F623", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
-								var14_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var14_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F337", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
-								var15_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var15_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F1250", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
-								current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+								current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 									"DTM", "http://www.galtarix.com/2014/edixml"), new seq86_join
 								(
 									(Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, 
@@ -110,18 +110,18 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 						{
 							state = 9;
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter_elements_nodename); var9_filter_elements_nodename = null;
-							var17_filter_elements_nodename = AFC.FilterElements ("REF", closure.var6_current).GetEnumerator ();
+							var17_filter_elements_nodename = Core.FilterElements ("REF", closure.var6_current).GetEnumerator ();
 							goto case 9;
 						}
 						case 9:
 						{
 							if (var17_filter_elements_nodename.MoveNext ())
 							{
-								var18_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var18_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F127", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
-								var19_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var19_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F352", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
-								current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+								current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 									"REF", "http://www.galtarix.com/2014/edixml"), new seq87_join
 								(
 									(Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, 
@@ -142,30 +142,30 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 						{
 							state = 12;
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter_elements_nodename); var17_filter_elements_nodename = null;
-							var21_filter_elements_nodename = AFC.FilterElements ("LoopPWK", closure.var6_current).GetEnumerator ();
+							var21_filter_elements_nodename = Core.FilterElements ("LoopPWK", closure.var6_current).GetEnumerator ();
 							goto case 12;
 						}
 						case 12:
 						{
 							if (var21_filter_elements_nodename.MoveNext ())
 							{
-								var22_first = (Dalnezo.Mapforce.IMFNode)AFC.First (AFC.FilterElements (
+								var22_first = (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (
 									"PWK", (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current));
-								var23_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var23_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F66", var22_first));
-								var24_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var24_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F67", var22_first));
-								var25_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var25_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F757", var22_first));
-								var26_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var26_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"C002", var22_first));
-								var27_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var27_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F98", var22_first));
-								var28_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var28_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F756", var22_first));
-								var29_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var29_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F352", var22_first));
-								current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+								current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 									"LoopPWK", "http://www.galtarix.com/2014/edixml"), new seq88_join
 								(
 									var22_first, 
@@ -193,28 +193,28 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 						{
 							state = 15;
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter_elements_nodename); var21_filter_elements_nodename = null;
-							var30_filter_elements_nodename = AFC.FilterElements ("LoopN1", closure.var6_current).GetEnumerator ();
+							var30_filter_elements_nodename = Core.FilterElements ("LoopN1", closure.var6_current).GetEnumerator ();
 							goto case 15;
 						}
 						case 15:
 						{
 							if (var30_filter_elements_nodename.MoveNext ())
 							{
-								var31_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var31_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"N4", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
-								var32_first = (Dalnezo.Mapforce.IMFNode)AFC.First (AFC.FilterElements (
+								var32_first = (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (
 									"N1", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
-								var33_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var33_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F98_2", var32_first));
-								var34_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var34_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F67", var32_first));
-								var35_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var35_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F93", var32_first));
-								var36_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var36_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F66", var32_first));
-								var37_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var37_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F706", var32_first));
-								current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+								current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 									"LoopN1", "http://www.galtarix.com/2014/edixml"), new seq93_join
 								(
 									var32_first, 
@@ -240,18 +240,18 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 						{
 							state = 18;
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter_elements_nodename); var30_filter_elements_nodename = null;
-							var38_filter_elements_nodename = AFC.FilterElements ("LoopLM", closure.var6_current).GetEnumerator ();
+							var38_filter_elements_nodename = Core.FilterElements ("LoopLM", closure.var6_current).GetEnumerator ();
 							goto case 18;
 						}
 						case 18:
 						{
 							if (var38_filter_elements_nodename.MoveNext ())
 							{
-								var39_first = (Dalnezo.Mapforce.IMFNode)AFC.First (AFC.FilterElements (
+								var39_first = (Dalnezo.Mapforce.IMFNode)Core.First (Core.FilterElements (
 									"LM", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
-								var40_filter_elements_nodename = new AFC.SequenceCache (AFC.FilterElements (
+								var40_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements (
 									"F822", var39_first));
-								current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+								current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 									"LoopLM", "http://www.galtarix.com/2014/edixml"), new seq100_join
 								(
 									var39_first, 
@@ -334,9 +334,9 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 							{
 								case true:
 								{
-									current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+									current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 										"F350", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
-										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename))));
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -350,9 +350,9 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 							{
 								case true:
 								{
-									current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+									current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 										"F887", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
-										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)AFC.First(closure.var2_filter_elements_nodename))));
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -366,9 +366,9 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 							{
 								case true:
 								{
-									current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+									current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 										"F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
-										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)AFC.First(closure.var3_filter_elements_nodename))));
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -382,11 +382,11 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 							{
 								case true:
 								{
-									current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+									current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 										"F380", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 										CoreTypes.DecimalToString(
 										CoreTypes.ParseDecimal(
-										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)AFC.First(closure.var4_filter_elements_nodename)))))
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))))
 									);
 									pos++;
 									return true;
@@ -401,9 +401,9 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 							{
 								case true:
 								{
-									current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+									current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 										"F355", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
-										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)AFC.First(closure.var5_filter_elements_nodename))));
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -458,9 +458,9 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 							{
 								case true:
 								{
-									current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+									current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 										"F363", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
-										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)AFC.First(closure.var1_filter_elements_nodename))));
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -470,9 +470,9 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 						case 4:
 						{
 							state = 0;
-							current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+							current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 								"F3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
-								CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)AFC.First(AFC.FilterElements (
+								CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements (
 								"F3", closure.var2_current))))
 							);
 							pos++;
@@ -534,9 +534,9 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 						case 1:
 						{
 							state = 2;
-							current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+							current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 								"F374", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
-								CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)AFC.First(AFC.FilterElements (
+								CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements (
 								"F374", closure.var1_current))))
 							);
 							pos++;
@@ -549,10 +549,10 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 							{
 								case true:
 								{
-									current = AFC.CreateElement (closure.var3_create_qname, Dalnezo.Functions.Core.Box(
+									current = Core.CreateElement (closure.var3_create_qname, Dalnezo.Functions.Core.Box(
 										CoreTypes.DateToString(
 										CoreTypes.ParseDate(
-										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)AFC.First(closure.var2_filter_elements_nodename)))))
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))))
 									);
 									pos++;
 									return true;
@@ -567,11 +567,11 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 							{
 								case true:
 								{
-									current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+									current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 										"F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 										CoreTypes.TimeToString(
 										CoreTypes.ParseTime(
-										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)AFC.First(closure.var4_filter_elements_nodename)))))
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))))
 									);
 									pos++;
 									return true;
@@ -586,9 +586,9 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 							{
 								case true:
 								{
-									current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+									current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 										"F623", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
-										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)AFC.First(closure.var5_filter_elements_nodename))));
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -602,11 +602,11 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 							{
 								case true:
 								{
-									current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+									current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 										"F624", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 										CoreTypes.DecimalToString(
 										CoreTypes.ParseDecimal(
-										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)AFC.First(closure.var6_filter_elements_nodename)))))
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)))))
 									);
 									pos++;
 									return true;
@@ -621,9 +621,9 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 							{
 								case true:
 								{
-									current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+									current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 										"F1250", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
-										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)AFC.First(closure.var7_filter_elements_nodename))));
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -637,9 +637,9 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 							{
 								case true:
 								{
-									current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+									current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 										"F1251", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
-										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)AFC.First(closure.var8_filter_elements_nodename))));
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -694,9 +694,9 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 						case 1:
 						{
 							state = 2;
-							current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+							current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 								"F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
-								CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)AFC.First(AFC.FilterElements (
+								CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements (
 								"F128", closure.var1_current))))
 							);
 							pos++;
@@ -709,8 +709,8 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 							{
 								case true:
 								{
-									current = AFC.CreateElement (closure.var3_create_qname, Dalnezo.Functions.Core.Box(
-										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)AFC.First(closure.var2_filter_elements_nodename))));
+									current = Core.CreateElement (closure.var3_create_qname, Dalnezo.Functions.Core.Box(
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -724,9 +724,9 @@ public partial class MappingMapTo842 : Dalnezo.TraceProvider
 							{
 								case true:
 								{
-									current = AFC.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
+									current = Core.CreateElement ((Dalnezo.Types.QName)Dalnezo.Functions.Core.CreateQName(
 										"F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
-										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)AFC.First(closure.var4_filter_elements_nodename))));
+										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 									pos++;
 									return true;
 								}

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Xml.Linq;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using X = Dalnezo.Functions.Core;
-using V = Dalnezo.CoreTypes;
+using Core = Dalnezo.Functions.Core;
+using CoreTypes = Dalnezo.CoreTypes;
 
 
 
@@ -38,7 +38,7 @@ namespace Mapping
 								state = 4;
 								// F350 is optional. When the first LIN holds none, nothing is
 								// yielded here and control moves to F235_01 within the same call.
-								if (!X.Exists(X.FilterElements("F350", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F350", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 4;
 									goto case 4;
@@ -47,7 +47,7 @@ namespace Mapping
 								// later duplicates are never copied. The source node is looked up
 								// again here rather than reused from the check above. The value
 								// passed in is the field's string form.
-								current = X.CreateElement(X.CreateQName("F350", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F350", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F350", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F350", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								// pos counts only the elements actually yielded, so skipped fields
 								// do not advance it. For example, a line holding F350, the 01 pair
 								// and F234_03 yields four elements, with pos running from 1 to 4.
@@ -59,12 +59,12 @@ namespace Mapping
 								// Case 1 goes on to case 4 on both of its paths, and case 4 always
 								// goes on to case 5, so these two steps are never skipped.
 								state = 5;
-								current = X.CreateElement(X.CreateQName("F235_01", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_01", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F235_01", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F235_01", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = X.CreateElement(X.CreateQName("F234_01", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_01", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F234_01", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F234_01", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							// From here on every field follows the same pattern. If the first LIN
@@ -77,7 +77,7 @@ namespace Mapping
 								// swapping the assigned states would swap the elements in the
 								// output.
 								state = 9;
-								if (!X.Exists(X.FilterElements("F235_02", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F235_02", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 9;
 									// The goto keeps the skip inside the current call, so a run of
@@ -86,274 +86,274 @@ namespace Mapping
 									// checks in the call after F234_01.
 									goto case 9;
 								}
-								current = X.CreateElement(X.CreateQName("F235_02", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_02", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F235_02", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F235_02", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 9:
 								state = 12;
-								if (!X.Exists(X.FilterElements("F234_02", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F234_02", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 12;
 									goto case 12;
 								}
-								current = X.CreateElement(X.CreateQName("F234_02", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_02", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F234_02", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F234_02", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 12:
 								state = 15;
-								if (!X.Exists(X.FilterElements("F235_03", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F235_03", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 15;
 									goto case 15;
 								}
-								current = X.CreateElement(X.CreateQName("F235_03", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_03", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F235_03", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F235_03", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 15:
 								state = 18;
-								if (!X.Exists(X.FilterElements("F234_03", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F234_03", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 18;
 									goto case 18;
 								}
-								current = X.CreateElement(X.CreateQName("F234_03", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_03", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F234_03", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F234_03", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 18:
 								state = 21;
-								if (!X.Exists(X.FilterElements("F235_04", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F235_04", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 21;
 									goto case 21;
 								}
-								current = X.CreateElement(X.CreateQName("F235_04", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_04", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F235_04", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F235_04", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 21:
 								state = 24;
-								if (!X.Exists(X.FilterElements("F234_04", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F234_04", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 24;
 									goto case 24;
 								}
-								current = X.CreateElement(X.CreateQName("F234_04", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_04", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F234_04", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F234_04", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 24:
 								state = 27;
-								if (!X.Exists(X.FilterElements("F235_05", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F235_05", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 27;
 									goto case 27;
 								}
-								current = X.CreateElement(X.CreateQName("F235_05", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_05", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F235_05", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F235_05", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 27:
 								state = 30;
-								if (!X.Exists(X.FilterElements("F234_05", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F234_05", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 30;
 									goto case 30;
 								}
-								current = X.CreateElement(X.CreateQName("F234_05", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_05", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F234_05", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F234_05", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 30:
 								state = 33;
-								if (!X.Exists(X.FilterElements("F235_06", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F235_06", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 33;
 									goto case 33;
 								}
-								current = X.CreateElement(X.CreateQName("F235_06", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_06", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F235_06", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F235_06", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 33:
 								state = 36;
-								if (!X.Exists(X.FilterElements("F234_06", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F234_06", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 36;
 									goto case 36;
 								}
-								current = X.CreateElement(X.CreateQName("F234_06", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_06", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F234_06", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F234_06", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 36:
 								state = 39;
-								if (!X.Exists(X.FilterElements("F235_07", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F235_07", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 39;
 									goto case 39;
 								}
-								current = X.CreateElement(X.CreateQName("F235_07", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_07", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F235_07", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F235_07", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 39:
 								state = 42;
-								if (!X.Exists(X.FilterElements("F234_07", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F234_07", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 42;
 									goto case 42;
 								}
-								current = X.CreateElement(X.CreateQName("F234_07", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_07", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F234_07", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F234_07", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 42:
 								state = 45;
-								if (!X.Exists(X.FilterElements("F235_08", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F235_08", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 45;
 									goto case 45;
 								}
-								current = X.CreateElement(X.CreateQName("F235_08", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_08", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F235_08", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F235_08", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 45:
 								state = 48;
-								if (!X.Exists(X.FilterElements("F234_08", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F234_08", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 48;
 									goto case 48;
 								}
-								current = X.CreateElement(X.CreateQName("F234_08", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_08", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F234_08", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F234_08", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 48:
 								state = 51;
-								if (!X.Exists(X.FilterElements("F235_09", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F235_09", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 51;
 									goto case 51;
 								}
-								current = X.CreateElement(X.CreateQName("F235_09", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_09", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F235_09", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F235_09", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 51:
 								state = 54;
-								if (!X.Exists(X.FilterElements("F234_09", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F234_09", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 54;
 									goto case 54;
 								}
-								current = X.CreateElement(X.CreateQName("F234_09", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_09", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F234_09", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F234_09", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 54:
 								state = 57;
-								if (!X.Exists(X.FilterElements("F235_10", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F235_10", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 57;
 									goto case 57;
 								}
-								current = X.CreateElement(X.CreateQName("F235_10", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_10", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F235_10", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F235_10", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 57:
 								state = 60;
-								if (!X.Exists(X.FilterElements("F234_10", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F234_10", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 60;
 									goto case 60;
 								}
-								current = X.CreateElement(X.CreateQName("F234_10", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_10", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F234_10", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F234_10", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 60:
 								state = 63;
-								if (!X.Exists(X.FilterElements("F235_11", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F235_11", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 63;
 									goto case 63;
 								}
-								current = X.CreateElement(X.CreateQName("F235_11", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_11", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F235_11", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F235_11", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 63:
 								state = 66;
-								if (!X.Exists(X.FilterElements("F234_11", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F234_11", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 66;
 									goto case 66;
 								}
-								current = X.CreateElement(X.CreateQName("F234_11", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_11", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F234_11", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F234_11", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 66:
 								state = 69;
-								if (!X.Exists(X.FilterElements("F235_12", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F235_12", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 69;
 									goto case 69;
 								}
-								current = X.CreateElement(X.CreateQName("F235_12", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_12", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F235_12", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F235_12", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 69:
 								state = 72;
-								if (!X.Exists(X.FilterElements("F234_12", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F234_12", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 72;
 									goto case 72;
 								}
-								current = X.CreateElement(X.CreateQName("F234_12", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_12", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F234_12", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F234_12", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 72:
 								state = 75;
-								if (!X.Exists(X.FilterElements("F235_13", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F235_13", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 75;
 									goto case 75;
 								}
-								current = X.CreateElement(X.CreateQName("F235_13", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_13", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F235_13", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F235_13", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 75:
 								state = 78;
-								if (!X.Exists(X.FilterElements("F234_13", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F234_13", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 78;
 									goto case 78;
 								}
-								current = X.CreateElement(X.CreateQName("F234_13", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_13", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F234_13", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F234_13", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 78:
 								state = 81;
-								if (!X.Exists(X.FilterElements("F235_14", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F235_14", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 81;
 									goto case 81;
 								}
-								current = X.CreateElement(X.CreateQName("F235_14", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_14", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F235_14", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F235_14", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 81:
 								state = 84;
-								if (!X.Exists(X.FilterElements("F234_14", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F234_14", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 84;
 									goto case 84;
 								}
-								current = X.CreateElement(X.CreateQName("F234_14", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_14", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F234_14", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F234_14", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 84:
 								state = 87;
-								if (!X.Exists(X.FilterElements("F235_15", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F235_15", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 87;
 									goto case 87;
 								}
-								current = X.CreateElement(X.CreateQName("F235_15", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_15", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F235_15", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F235_15", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 87:
 								// This is the last field. State becomes 0 before the check, so the
 								// sequence ends after this call whether or not F234_15 is written.
 								state = 0;
-								if (!X.Exists(X.FilterElements("F234_15", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F234_15", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 0;
 									// With no F234_15 there is nothing left to yield, so the end
@@ -362,7 +362,7 @@ namespace Mapping
 								}
 								// When F234_15 is written, the next call finds state 0 and returns
 								// false from the bottom of the method.
-								current = X.CreateElement(X.CreateQName("F234_15", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_15", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F234_15", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F234_15", (IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}

@@ -5,7 +5,7 @@ using System.Web;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -29,46 +29,46 @@ namespace Mapping
                 state = 2;
                 // F98_1 has no Exists check, so it is written on every run, ahead of all the
                 // optional fields.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_1","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F98_1", closure.var1_first)))));
+                current = Core.CreateElement(Core.CreateQName("F98_1","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
                 pos++;
                 return true;
               case 2:
                 // The next state is set before the presence test, so continue moves on to the
                 // following field instead of testing this one again.
                 state = 5;
-                if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename))
+                if (!Core.Exists(closure.var2_filter_elements_nodename))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F93","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                 pos++;
                 return true;
               case 5:
                 state = 8;
-                if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename))
+                if (!Core.Exists(closure.var3_filter_elements_nodename))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F66","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F66","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                 pos++;
                 return true;
               case 8:
                 state = 11;
-                if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename))
+                if (!Core.Exists(closure.var4_filter_elements_nodename))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F67","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F67","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
                 pos++;
                 return true;
               case 11:
                 state = 14;
-                if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename))
+                if (!Core.Exists(closure.var5_filter_elements_nodename))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F706","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F706","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
                 pos++;
                 return true;
               case 14:
                 // The last field sets the finished state first. When F98_2 is absent the sequence
                 // ends here, because there is no later field to continue to.
                 state = 0;
-                if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename))
+                if (!Core.Exists(closure.var6_filter_elements_nodename))
                   return false;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_2","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F98_2","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
                 pos++;
                 return true;
               // State 0 is the finished state, so every further MoveNext call returns false.
@@ -148,7 +148,7 @@ namespace Mapping
             switch (state) {
               // The child enumerator is created lazily, on the first call. break leaves only the
               // switch, so the for loop goes straight into state 2 in the same call.
-              case 1: state = 2; var2_filter_elements_nodename = CoreFunctions.FilterElements("F93", closure.var1_current).GetEnumerator();
+              case 1: state = 2; var2_filter_elements_nodename = Core.FilterElements("F93", closure.var1_current).GetEnumerator();
                 break;
               case 2:
                 // When the source runs out, control moves to state 3 for cleanup instead of
@@ -156,7 +156,7 @@ namespace Mapping
                 if (!var2_filter_elements_nodename.MoveNext())
                   { state = 3; continue; }
                 // Each source node's text is copied as it stands, with no parsing or reformatting.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+                current = Core.CreateElement(Core.CreateQName("F93","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
                 pos++;
                 return true;
               case 3:
@@ -237,12 +237,12 @@ namespace Mapping
             switch (state) {
               // This is created on the first MoveNext call. As in seq55_map, break falls through
               // to state 2 within the same call.
-              case 1: state = 2; var2_filter_elements_nodename = CoreFunctions.FilterElements("F166", closure.var1_current).GetEnumerator();
+              case 1: state = 2; var2_filter_elements_nodename = Core.FilterElements("F166", closure.var1_current).GetEnumerator();
                 break;
               case 2:
                 if (!var2_filter_elements_nodename.MoveNext())
                   { state = 3; continue; }
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F166","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+                current = Core.CreateElement(Core.CreateQName("F166","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
                 pos++;
                 return true;
               case 3:
@@ -319,46 +319,46 @@ namespace Mapping
                 // Every step runs First and FilterElements on the input again, once for the test
                 // and once for the value. The input must therefore give the same first node on
                 // each pass.
-                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                   continue;
                 // When a node has several F19 children, only the first is copied.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F19","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F19","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 4:
                 state = 7;
-                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F156","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F156","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 7:
                 state = 10;
-                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F116","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F116","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 10:
                 state = 13;
-                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F26","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F26","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 13:
                 state = 16;
-                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F309","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F309","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 16:
                 // F310 is the last field, so an absent F310 ends the sequence directly.
                 state = 0;
-                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                   return false;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F310","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F310","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               default:
@@ -436,56 +436,56 @@ namespace Mapping
                 state = 2;
                 // F374 comes from the current node itself, not from a sequence passed in, and it
                 // has no presence check.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F374","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F374", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName("F374","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
                 pos++;
                 return true;
               case 2:
                 state = 5;
-                if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename))
+                if (!Core.Exists(closure.var2_filter_elements_nodename))
                   continue;
                 // The date text is parsed and then written back from the parsed value. The output
                 // follows the runtime's date form, not the source spelling.
-                current = CoreFunctions.CreateElement(closure.var3_create_qname, CoreFunctions.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))))));
+                current = Core.CreateElement(closure.var3_create_qname, Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 5:
                 state = 8;
-                if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename))
+                if (!Core.Exists(closure.var4_filter_elements_nodename))
                   continue;
                 // The time is normalised the same way as the date: it is parsed, then formatted
                 // again.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F337","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F337","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 8:
                 state = 11;
-                if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename))
+                if (!Core.Exists(closure.var5_filter_elements_nodename))
                   continue;
                 // F623 is copied as plain text, unlike its numeric neighbour F624.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F623","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F623","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
                 pos++;
                 return true;
               case 11:
                 state = 14;
-                if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename))
+                if (!Core.Exists(closure.var6_filter_elements_nodename))
                   continue;
                 // F624 is read as a decimal and rewritten from the parsed number, so its spelling
                 // can differ from the source text.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F624","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F624","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 14:
                 state = 17;
-                if (!CoreFunctions.Exists(closure.var7_filter_elements_nodename))
+                if (!Core.Exists(closure.var7_filter_elements_nodename))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1250","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var7_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F1250","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
                 pos++;
                 return true;
               case 17:
                 state = 0;
-                if (!CoreFunctions.Exists(closure.var8_filter_elements_nodename))
+                if (!Core.Exists(closure.var8_filter_elements_nodename))
                   return false;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1251","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var8_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F1251","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
                 pos++;
                 return true;
               default:
@@ -555,44 +555,44 @@ namespace Mapping
               case 1:
                 state = 2;
                 // Like F374 above, F688 is taken from the current node and has no Exists check.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F688","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F688", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName("F688","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F688", closure.var1_current)))));
                 pos++;
                 return true;
               case 2:
                 state = 5;
-                if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename))
+                if (!Core.Exists(closure.var2_filter_elements_nodename))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F352","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F352","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                 pos++;
                 return true;
               case 5:
                 state = 8;
-                if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename))
+                if (!Core.Exists(closure.var3_filter_elements_nodename))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F673","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F673","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                 pos++;
                 return true;
               case 8:
                 state = 11;
-                if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename))
+                if (!Core.Exists(closure.var4_filter_elements_nodename))
                   continue;
                 // F380 and F610 below go through decimal parsing and formatting. The other fields
                 // in this sequence are copied as plain text.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F380","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F380","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 11:
                 state = 14;
-                if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename))
+                if (!Core.Exists(closure.var5_filter_elements_nodename))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F522","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F522","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
                 pos++;
                 return true;
               case 14:
                 state = 0;
-                if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename))
+                if (!Core.Exists(closure.var6_filter_elements_nodename))
                   return false;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F610","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F610","http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
                 pos++;
                 return true;
               default:

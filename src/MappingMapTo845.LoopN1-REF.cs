@@ -4,7 +4,7 @@ using System.Linq;
 using System.Collections.Generic;
 using dalnezo = Dalnezo;
 using Dalnezo.Mapforce;
-using core = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 using Mapping;
 

@@ -1,10 +1,10 @@
 using System;
 using System.Linq;
-using Funcs = Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 using Core = Dalnezo.Functions.Core;
 using Lang = Dalnezo.Functions.Core;
 using System.Security.Cryptography;
-using Mfr = Dalnezo.Mapforce;
+using Mapforce = Dalnezo.Mapforce;
 using System.Collections.Generic;
 using System.Collections;
 using System.Resources;

@@ -4,8 +4,8 @@ using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using d = Dalnezo.CoreTypes;
-using cof = Dalnezo.Functions.Core;
+using CoreTypes = Dalnezo.CoreTypes;
+using Core = Dalnezo.Functions.Core;
 
 
 namespace Mapping
@@ -29,12 +29,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = cof.CreateElement(cof.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq16_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq16_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								var8_filter_elements_nodename = cof.FilterElements("N2", closure.var7_current).GetEnumerator();
+								var8_filter_elements_nodename = Core.FilterElements("N2", closure.var7_current).GetEnumerator();
 								goto case 3;
 							case 3:
 								// The state is set to its own value so that, after returning an
@@ -51,7 +51,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = cof.CreateElement(cof.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq17_map((IMFNode)var8_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq17_map((IMFNode)var8_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -62,7 +62,7 @@ namespace Mapping
 								// a second time.
 								MFEnumerator.Dispose(var8_filter_elements_nodename);
 								var8_filter_elements_nodename = null;
-								var9_filter_elements_nodename = cof.FilterElements("N3", closure.var7_current).GetEnumerator();
+								var9_filter_elements_nodename = Core.FilterElements("N3", closure.var7_current).GetEnumerator();
 								goto case 6;
 							case 6:
 								state = 6;
@@ -73,7 +73,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = cof.CreateElement(cof.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq18_map((IMFNode)var9_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq18_map((IMFNode)var9_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -84,7 +84,7 @@ namespace Mapping
 								// N4 is not a loop. It is emitted once when the prepared N4 source
 								// sequence has any item, and seq19_join reads only the first item
 								// of that sequence.
-								if (!cof.Exists(closure.var10_filter_elements_nodename))
+								if (!Core.Exists(closure.var10_filter_elements_nodename))
 								{
 									// Skipping N4 goes straight on to REF, so a missing N4 never
 									// stops the REF and PER segments from being produced.
@@ -93,13 +93,13 @@ namespace Mapping
 								}
 								else
 								{
-									current = cof.CreateElement(cof.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq19_join(closure.var10_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq19_join(closure.var10_filter_elements_nodename));
 									pos++;
 									return true;
 								}
 							case 11:
 								state = 12;
-								var11_filter_elements_nodename = cof.FilterElements("REF", closure.var7_current).GetEnumerator();
+								var11_filter_elements_nodename = Core.FilterElements("REF", closure.var7_current).GetEnumerator();
 								goto case 12;
 							case 12:
 								state = 12;
@@ -113,12 +113,12 @@ namespace Mapping
 									// These child sequences are built anew for each source REF.
 									// This ties F127 and F352 to the REF element currently being
 									// copied and not to an earlier one.
-									var12_filter_elements_nodename = new cof.SequenceCache(cof.FilterElements("F127", (IMFNode)var11_filter_elements_nodename.Current));
-									var13_filter_elements_nodename = new cof.SequenceCache(cof.FilterElements("F352", (IMFNode)var11_filter_elements_nodename.Current));
+									var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (IMFNode)var11_filter_elements_nodename.Current));
+									var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode)var11_filter_elements_nodename.Current));
 									// The F127 value is written under the element name supplied in
 									// var14_create_qname from the closure, not under a literal
 									// name like the other children.
-									current = cof.CreateElement(cof.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq20_join((IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, closure.var14_create_qname, var13_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq20_join((IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, closure.var14_create_qname, var13_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -126,7 +126,7 @@ namespace Mapping
 								state = 15;
 								MFEnumerator.Dispose(var11_filter_elements_nodename);
 								var11_filter_elements_nodename = null;
-								var15_filter_elements_nodename = cof.FilterElements("PER", closure.var7_current).GetEnumerator();
+								var15_filter_elements_nodename = Core.FilterElements("PER", closure.var7_current).GetEnumerator();
 								goto case 15;
 							case 15:
 								state = 15;
@@ -140,17 +140,17 @@ namespace Mapping
 									// The five PER child sequences are rebuilt for each source PER
 									// so that each target PER takes its values only from its own
 									// source element.
-									var16_filter_elements_nodename = new cof.SequenceCache(cof.FilterElements("F93", (IMFNode)var15_filter_elements_nodename.Current));
-									var17_filter_elements_nodename = new cof.SequenceCache(cof.FilterElements("F365_1", (IMFNode)var15_filter_elements_nodename.Current));
-									var18_filter_elements_nodename = new cof.SequenceCache(cof.FilterElements("F365_2", (IMFNode)var15_filter_elements_nodename.Current));
-									var19_filter_elements_nodename = new cof.SequenceCache(cof.FilterElements("F364_1", (IMFNode)var15_filter_elements_nodename.Current));
-									var20_filter_elements_nodename = new cof.SequenceCache(cof.FilterElements("F364_2", (IMFNode)var15_filter_elements_nodename.Current));
+									var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F93", (IMFNode)var15_filter_elements_nodename.Current));
+									var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_1", (IMFNode)var15_filter_elements_nodename.Current));
+									var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_2", (IMFNode)var15_filter_elements_nodename.Current));
+									var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_1", (IMFNode)var15_filter_elements_nodename.Current));
+									var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_2", (IMFNode)var15_filter_elements_nodename.Current));
 									// The argument order is deliberate and does not follow the
 									// variable numbering. seq21_join emits its optional children
 									// as F93, F365_1, F364_1, F365_2, F364_2, so F364_1 (var19)
 									// must come before F365_2 (var18). Swapping these arguments
 									// would reorder the PER children in the output.
-									current = cof.CreateElement(cof.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq21_join((IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq21_join((IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -265,58 +265,58 @@ namespace Mapping
 								state = 2;
 								// F98_1 is emitted without an existence check, so every N1 gets an
 								// F98_1 element whatever the source holds.
-								current = cof.CreateElement(cof.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(cof.FilterElements("F98_1", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
 								// The state moves on before the check. Whether F93 is emitted or
 								// skipped, the next call continues with F66.
 								state = 5;
-								if (!cof.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 5;
 								}
 								// Only the first item of each optional sequence is copied. Any
 								// further occurrences in the source are dropped.
-								current = cof.CreateElement(cof.CreateQName("F93", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
-								if (!cof.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 8;
 								}
-								current = cof.CreateElement(cof.CreateQName("F66", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
-								if (!cof.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									goto case 11;
 								}
-								current = cof.CreateElement(cof.CreateQName("F67", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
-								if (!cof.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									goto case 14;
 								}
-								current = cof.CreateElement(cof.CreateQName("F706", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 14:
 								// This is the last optional field. The state is zeroed before the
 								// check, so the sequence ends whether or not F98_2 is present.
 								state = 0;
-								if (!cof.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									return false;
 								}
-								current = cof.CreateElement(cof.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -395,7 +395,7 @@ namespace Mapping
 								state = 2;
 								// The filter is opened lazily on the first MoveNext, so creating
 								// the sequence does not touch the source.
-								var2_filter_elements_nodename = cof.FilterElements("F93", closure.var1_current).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F93", closure.var1_current).GetEnumerator();
 								goto case 2;
 							case 2:
 								state = 2;
@@ -406,7 +406,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = cof.CreateElement(cof.CreateQName("F93", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+									current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -489,7 +489,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								var2_filter_elements_nodename = cof.FilterElements("F166", closure.var1_current).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F166", closure.var1_current).GetEnumerator();
 								goto case 2;
 							case 2:
 								state = 2;
@@ -500,7 +500,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = cof.CreateElement(cof.CreateQName("F166", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+									current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -578,60 +578,60 @@ namespace Mapping
 								// The first item of the N4 sequence is looked up again at each
 								// step rather than stored. All six fields therefore come from the
 								// same first N4, and any later N4 elements are ignored.
-								if (!cof.Exists(cof.FilterElements("F19", (IMFNode)cof.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 4;
 								}
 								// Only the first F19 under that N4 is copied, even if several
 								// exist.
-								current = cof.CreateElement(cof.CreateQName("F19", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(cof.FilterElements("F19", (IMFNode)cof.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
-								if (!cof.Exists(cof.FilterElements("F156", (IMFNode)cof.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 7;
 								}
-								current = cof.CreateElement(cof.CreateQName("F156", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(cof.FilterElements("F156", (IMFNode)cof.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
-								if (!cof.Exists(cof.FilterElements("F116", (IMFNode)cof.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 10;
 								}
-								current = cof.CreateElement(cof.CreateQName("F116", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(cof.FilterElements("F116", (IMFNode)cof.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
 								state = 13;
-								if (!cof.Exists(cof.FilterElements("F26", (IMFNode)cof.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 13;
 								}
-								current = cof.CreateElement(cof.CreateQName("F26", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(cof.FilterElements("F26", (IMFNode)cof.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 13:
 								state = 16;
-								if (!cof.Exists(cof.FilterElements("F309", (IMFNode)cof.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 16;
 								}
-								current = cof.CreateElement(cof.CreateQName("F309", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(cof.FilterElements("F309", (IMFNode)cof.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 16:
 								// This is the last field, so the state is zeroed before the
 								// existence test and the sequence ends either way.
 								state = 0;
-								if (!cof.Exists(cof.FilterElements("F310", (IMFNode)cof.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									return false;
 								}
-								current = cof.CreateElement(cof.CreateQName("F310", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(cof.FilterElements("F310", (IMFNode)cof.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -706,29 +706,29 @@ namespace Mapping
 								state = 2;
 								// F128 is read straight from the current source REF and is emitted
 								// without an existence check.
-								current = cof.CreateElement(cof.CreateQName("F128", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(cof.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
-								if (!cof.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 5;
 								}
 								// The element name comes from var3_create_qname rather than a
 								// literal, so changing that QName renames this output element.
-								current = cof.CreateElement(closure.var3_create_qname, cof.Box(d.NodeToString((IMFNode)cof.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								// F352 is the last child. The state is cleared first, so missing
 								// F352 simply ends the REF.
 								state = 0;
-								if (!cof.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									return false;
 								}
-								current = cof.CreateElement(cof.CreateQName("F352", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -807,54 +807,54 @@ namespace Mapping
 								state = 2;
 								// F366 is the one unconditional PER child and is read from the
 								// source PER itself rather than from a prepared sequence.
-								current = cof.CreateElement(cof.CreateQName("F366", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(cof.FilterElements("F366", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
-								if (!cof.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 5;
 								}
-								current = cof.CreateElement(cof.CreateQName("F93", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
-								if (!cof.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 8;
 								}
-								current = cof.CreateElement(cof.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
-								if (!cof.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									goto case 11;
 								}
-								current = cof.CreateElement(cof.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
-								if (!cof.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									goto case 14;
 								}
-								current = cof.CreateElement(cof.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 14:
 								// The last optional child. The sequence ends here whether or not
 								// F364_2 exists.
 								state = 0;
-								if (!cof.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									return false;
 								}
-								current = cof.CreateElement(cof.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), cof.Box(d.NodeToString((IMFNode)cof.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}

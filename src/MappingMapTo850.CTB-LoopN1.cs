@@ -2,11 +2,11 @@ using System.Collections;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Xsl;
-using dc = Dalnezo.Xml;
+using DalnezoXML = Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using core = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using Mapping;
 
 namespace Mapping
@@ -66,7 +66,7 @@ namespace Mapping
 							// The first field is mandatory here. It is written with no Exists
 							// check, so it is emitted even when the F688 child is absent, from
 							// whatever NodeToString returns for that lookup.
-							this.current = core.CreateElement(core.CreateQName("F688","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F688", closure.var1_current))))));
+							this.current = Core.CreateElement(Core.CreateQName("F688","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F688", closure.var1_current))))));
 							goto _exit;
 						case 2:
 							this.state = 5;
@@ -74,39 +74,39 @@ namespace Mapping
 							// than an empty one. The goto skips straight to the next state's check
 							// inside the same MoveNext call, so absent fields never cost an extra
 							// call.
-							if (!core.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 		                    	        goto case 5;
-							this.current = core.CreateElement(core.CreateQName("F352","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var2_filter_elements_nodename)))));
+							this.current = Core.CreateElement(Core.CreateQName("F352","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 							goto _exit;
 						case 5:
 							this.state = 8;
-							if (!core.Exists(closure.var3_filter_elements_nodename))
+							if (!Core.Exists(closure.var3_filter_elements_nodename))
 		                    	        goto case 8;
-							this.current = core.CreateElement(core.CreateQName("F673","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var3_filter_elements_nodename)))));
+							this.current = Core.CreateElement(Core.CreateQName("F673","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 							goto _exit;
 						case 8:
 							this.state = 11;
-							if (!core.Exists(closure.var4_filter_elements_nodename))
+							if (!Core.Exists(closure.var4_filter_elements_nodename))
 		                    	        goto case 11;
 							// Parsing and re-serialising as decimal normalises the text form.
 							// Input that does not parse as a decimal fails inside ParseDecimal,
 							// and no fallback to the raw text exists.
-							this.current = core.CreateElement(core.CreateQName("F380","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var4_filter_elements_nodename)))))));
+							this.current = Core.CreateElement(Core.CreateQName("F380","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))))));
 							goto _exit;
 						case 11:
 							this.state = 14;
-							if (!core.Exists(closure.var5_filter_elements_nodename))
+							if (!Core.Exists(closure.var5_filter_elements_nodename))
 		                    	        goto case 14;
-							this.current = core.CreateElement(core.CreateQName("F522","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var5_filter_elements_nodename)))));
+							this.current = Core.CreateElement(Core.CreateQName("F522","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 							goto _exit;
 						case 14:
 							// The state is set to 0 before the check, so the sequence is finished
 							// whether or not F610 exists. Any later MoveNext hits the default
 							// branch and returns false.
 							this.state = 0;
-							if (!core.Exists(closure.var6_filter_elements_nodename))
+							if (!Core.Exists(closure.var6_filter_elements_nodename))
 		                    	        return false;
-							this.current = core.CreateElement(core.CreateQName("F610","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var6_filter_elements_nodename)))))));
+							this.current = Core.CreateElement(Core.CreateQName("F610","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)))))));
 							goto _exit;
 					}
 					}
@@ -196,59 +196,59 @@ namespace Mapping
 							return false;
 						case 1:
 							this.state = 2;
-							this.current = core.CreateElement(core.CreateQName("F963","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F963", closure.var1_current))))));
+							this.current = Core.CreateElement(Core.CreateQName("F963","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F963", closure.var1_current))))));
 							goto _exit;
 						case 2:
 							this.state = 5;
-							if (!core.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 		                    	        goto case 5;
 							// Decimal-typed fields go through ParseDecimal and then
 							// DecimalToString. The others here are copied as text unchanged.
-							this.current = core.CreateElement(core.CreateQName("F782","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var2_filter_elements_nodename)))))));
+							this.current = Core.CreateElement(Core.CreateQName("F782","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))))));
 							goto _exit;
 						case 5:
 							this.state = 8;
-							if (!core.Exists(closure.var3_filter_elements_nodename))
+							if (!Core.Exists(closure.var3_filter_elements_nodename))
 		                    	        goto case 8;
-							this.current = core.CreateElement(core.CreateQName("F954","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var3_filter_elements_nodename)))))));
+							this.current = Core.CreateElement(Core.CreateQName("F954","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))))));
 							goto _exit;
 						case 8:
 							this.state = 11;
-							if (!core.Exists(closure.var4_filter_elements_nodename))
+							if (!Core.Exists(closure.var4_filter_elements_nodename))
 		                    	        goto case 11;
-							this.current = core.CreateElement(core.CreateQName("F955","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var4_filter_elements_nodename)))));
+							this.current = Core.CreateElement(Core.CreateQName("F955","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
 							goto _exit;
 						case 11:
 							this.state = 14;
-							if (!core.Exists(closure.var5_filter_elements_nodename))
+							if (!Core.Exists(closure.var5_filter_elements_nodename))
 		                    	        goto case 14;
-							this.current = core.CreateElement(core.CreateQName("F956","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var5_filter_elements_nodename)))));
+							this.current = Core.CreateElement(Core.CreateQName("F956","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 							goto _exit;
 						case 14:
 							this.state = 17;
-							if (!core.Exists(closure.var6_filter_elements_nodename))
+							if (!Core.Exists(closure.var6_filter_elements_nodename))
 		                    	        goto case 17;
-							this.current = core.CreateElement(core.CreateQName("F441","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var6_filter_elements_nodename)))));
+							this.current = Core.CreateElement(Core.CreateQName("F441","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
 							goto _exit;
 						case 17:
 							this.state = 20;
-							if (!core.Exists(closure.var7_filter_elements_nodename))
+							if (!Core.Exists(closure.var7_filter_elements_nodename))
 		                    	        goto case 20;
-							this.current = core.CreateElement(core.CreateQName("F662","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var7_filter_elements_nodename)))));
+							this.current = Core.CreateElement(Core.CreateQName("F662","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename)))));
 							goto _exit;
 						case 20:
 							this.state = 23;
-							if (!core.Exists(closure.var8_filter_elements_nodename))
+							if (!Core.Exists(closure.var8_filter_elements_nodename))
 		                    	        goto case 23;
-							this.current = core.CreateElement(core.CreateQName("F828","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var8_filter_elements_nodename)))))));
+							this.current = Core.CreateElement(Core.CreateQName("F828","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename)))))));
 							goto _exit;
 						case 23:
 							// The final state ends the sequence whether or not F325 exists, so the
 							// most elements this sequence can yield is nine.
 							this.state = 0;
-							if (!core.Exists(closure.var9_filter_elements_nodename))
+							if (!Core.Exists(closure.var9_filter_elements_nodename))
 		                    	        return false;
-							this.current = core.CreateElement(core.CreateQName("F325","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var9_filter_elements_nodename)))));
+							this.current = Core.CreateElement(Core.CreateQName("F325","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename)))));
 							goto _exit;
 					}
 					}
@@ -334,14 +334,14 @@ namespace Mapping
 							this.state = 2;
 							// The N9 content is a lazy seq39_join. It is only evaluated when the
 							// created element's children are enumerated.
-							this.current = core.CreateElement(core.CreateQName("N9","http://www.kofax.com/2014/edixml"), new seq39_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+							this.current = Core.CreateElement(Core.CreateQName("N9","http://www.kofax.com/2014/edixml"), new seq39_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 							goto _exit;
 						case 2:
 							this.state = 3;
 							// The enumerator over the MSG children is opened once and stored in a
 							// field, so iteration can resume across MoveNext calls. It must be
 							// disposed in state 4 or in Dispose.
-							this.var8_filter_elements_nodename = core.FilterElements("MSG", closure.var7_current).GetEnumerator();
+							this.var8_filter_elements_nodename = Core.FilterElements("MSG", closure.var7_current).GetEnumerator();
 							goto case 3;
 						case 3:
 							// The state stays at 3 so that each later MoveNext advances to the
@@ -357,8 +357,8 @@ namespace Mapping
 								// The F934 lookup is wrapped in a SequenceCache. seq40_join calls
 								// both Exists and First on it, and the cache keeps those two calls
 								// working on the same evaluated result.
-								this.var9_filter_elements_nodename = new core.SequenceCache(core.FilterElements("F934", ((Dalnezo.Mapforce.IMFNode)this.var8_filter_elements_nodename.Current)));
-								this.current = core.CreateElement(core.CreateQName("MSG","http://www.kofax.com/2014/edixml"), new seq40_join(((Dalnezo.Mapforce.IMFNode)this.var8_filter_elements_nodename.Current), this.var9_filter_elements_nodename));
+								this.var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F934", ((Dalnezo.Mapforce.IMFNode)this.var8_filter_elements_nodename.Current)));
+								this.current = Core.CreateElement(Core.CreateQName("MSG","http://www.kofax.com/2014/edixml"), new seq40_join(((Dalnezo.Mapforce.IMFNode)this.var8_filter_elements_nodename.Current), this.var9_filter_elements_nodename));
 								goto _exit;
 							}
 						case 4:
@@ -449,41 +449,41 @@ namespace Mapping
 							return false;
 						case 1:
 							this.state = 2;
-							this.current = core.CreateElement(core.CreateQName("F128","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F128", closure.var1_first))))));
+							this.current = Core.CreateElement(Core.CreateQName("F128","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_first))))));
 							goto _exit;
 						case 2:
 							this.state = 5;
-							if (!core.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 		                    	        goto case 5;
-							this.current = core.CreateElement(core.CreateQName("F127","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var2_filter_elements_nodename)))));
+							this.current = Core.CreateElement(Core.CreateQName("F127","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 							goto _exit;
 						case 5:
 							this.state = 8;
-							if (!core.Exists(closure.var3_filter_elements_nodename))
+							if (!Core.Exists(closure.var3_filter_elements_nodename))
 		                    	        goto case 8;
-							this.current = core.CreateElement(core.CreateQName("F369","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var3_filter_elements_nodename)))));
+							this.current = Core.CreateElement(Core.CreateQName("F369","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 							goto _exit;
 						case 8:
 							this.state = 11;
-							if (!core.Exists(closure.var4_filter_elements_nodename))
+							if (!Core.Exists(closure.var4_filter_elements_nodename))
 		                    	        goto case 11;
 							// F373 is parsed as a date and written back in the library's canonical
 							// date form. Text that is not a valid date fails in ParseDate.
-							this.current = core.CreateElement(core.CreateQName("F373","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var4_filter_elements_nodename)))))));
+							this.current = Core.CreateElement(Core.CreateQName("F373","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))))));
 							goto _exit;
 						case 11:
 							this.state = 14;
-							if (!core.Exists(closure.var5_filter_elements_nodename))
+							if (!Core.Exists(closure.var5_filter_elements_nodename))
 		                    	        goto case 14;
 							// F337 gets the same treatment with time parsing. A malformed time
 							// fails here instead of being copied through.
-							this.current = core.CreateElement(core.CreateQName("F337","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var5_filter_elements_nodename)))))));
+							this.current = Core.CreateElement(Core.CreateQName("F337","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)))))));
 							goto _exit;
 						case 14:
 							this.state = 0;
-							if (!core.Exists(closure.var6_filter_elements_nodename))
+							if (!Core.Exists(closure.var6_filter_elements_nodename))
 		                    	        return false;
-							this.current = core.CreateElement(core.CreateQName("F623","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var6_filter_elements_nodename)))));
+							this.current = Core.CreateElement(Core.CreateQName("F623","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
 							goto _exit;
 					}
 					}
@@ -553,13 +553,13 @@ namespace Mapping
 							this.state = 2;
 							// F933 has no Exists guard, so an MSG element without F933 still
 							// produces an F933 element.
-							this.current = core.CreateElement(core.CreateQName("F933","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F933", closure.var1_current))))));
+							this.current = Core.CreateElement(Core.CreateQName("F933","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F933", closure.var1_current))))));
 							goto _exit;
 						case 2:
 							this.state = 0;
-							if (!core.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 		                    	        return false;
-							this.current = core.CreateElement(core.CreateQName("F934","http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)core.First(closure.var2_filter_elements_nodename)))));
+							this.current = Core.CreateElement(Core.CreateQName("F934","http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 							goto _exit;
 					}
 					}

@@ -6,7 +6,7 @@ using System.Xml.Xsl;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using A = Dalnezo.Xml;
+using DalnezoXML = Dalnezo.Xml;
 
 namespace Mapping
 {

@@ -4,7 +4,7 @@ using System.Web;
 			using Dalnezo.Types;
 			using Dalnezo.Xml;
 using Functions = Dalnezo.Functions;
-using StaticFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping

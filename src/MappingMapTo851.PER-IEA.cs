@@ -5,7 +5,7 @@ namespace Mapping {
 	using Dalnezo.Mapforce;
 	using Dalnezo.Types;
 	
-	using DT = Dalnezo.Types;
+	using Types = Dalnezo.Types;
 	
 	using Core = Dalnezo.Functions.Core;
 	using CoreTypes = Dalnezo.CoreTypes;

@@ -8,7 +8,7 @@ namespace Mapping
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Dalnezo;
-	using CoreFunc = Dalnezo.Functions.Core;
+	using Core = Dalnezo.Functions.Core;
 
 	public partial class MappingMapTo851 : TraceProvider
 	{
@@ -79,7 +79,7 @@ namespace Mapping
 				{
 					switch (index)
 					{
-						case 0: return CoreFunc.FilterElements("F349", closure.var1_current);
+						case 0: return Core.FilterElements("F349", closure.var1_current);
 						case 1: return closure.var2_filter_elements_nodename;
 						case 2: return closure.var3_filter_elements_nodename;
 						case 3: return closure.var4_filter_elements_nodename;
@@ -100,11 +100,11 @@ namespace Mapping
 						IEnumerable nodes = Source(index);
 						// Index 0 (F349) is always emitted. The other seven sources produce an
 						// element only when they contain at least one node.
-						if (index > 0 && !CoreFunc.Exists(nodes))
+						if (index > 0 && !Core.Exists(nodes))
 							continue;
 						// Only the first node of each source supplies the text, so extra nodes are
 						// ignored.
-						current = CoreFunc.CreateElement(CoreFunc.CreateQName(ElementNames[index], EdiXmlNamespace), CoreFunc.Box(CoreTypes.NodeToString((IMFNode)CoreFunc.First(nodes))));
+						current = Core.CreateElement(Core.CreateQName(ElementNames[index], EdiXmlNamespace), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(nodes))));
 						pos++;
 						return true;
 					}
@@ -216,14 +216,14 @@ namespace Mapping
 						int index = state++;
 						// Every field is looked up under the first node of the source sequence
 						// only. Any later nodes in that sequence are never read.
-						IEnumerable nodes = CoreFunc.FilterElements(FieldNames[index], (IMFNode)CoreFunc.First(closure.var1_filter_elements_nodename));
+						IEnumerable nodes = Core.FilterElements(FieldNames[index], (IMFNode)Core.First(closure.var1_filter_elements_nodename));
 						// The first RequiredCount fields (F98_1, F100_1) are always emitted. Every
 						// later field is skipped when the input has no element of that name.
-						if (index >= RequiredCount && !CoreFunc.Exists(nodes))
+						if (index >= RequiredCount && !Core.Exists(nodes))
 							continue;
 						// Each element carries the converted text of the first matching node,
 						// named after its field in the shared namespace.
-						current = CoreFunc.CreateElement(CoreFunc.CreateQName(FieldNames[index], EdiXmlNamespace), CoreFunc.Box(ToText((IMFNode)CoreFunc.First(nodes), FieldKinds[index])));
+						current = Core.CreateElement(Core.CreateQName(FieldNames[index], EdiXmlNamespace), Core.Box(ToText((IMFNode)Core.First(nodes), FieldKinds[index])));
 						// pos counts elements emitted, not fields visited, so skipped optional
 						// fields do not advance it.
 						pos++;

@@ -12,7 +12,7 @@ namespace Mapping
     using Dalnezo;
     using Dalnezo.Xml;
     using Dalnezo.Mapforce;
-    using f1 = Dalnezo.Functions.Core;
+    using Core = Dalnezo.Functions.Core;
     
     /// <summary>
     /// Mapping-Funktionen des MappingMapTo851 Projekts

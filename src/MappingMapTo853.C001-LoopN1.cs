@@ -10,7 +10,7 @@ using System.Web;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Serialization;
-using core = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 	namespace Mapping
 	{
@@ -44,75 +44,75 @@ using core = Dalnezo.Functions.Core;
 			// F355_1 has no presence check, so this element is always yielded. It is the only
 			// member of the five groups that is always written.
 			case 1: state = 2;
-			current = core.CreateElement(core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F355_1", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+			current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F355_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 			pos++; return true;
 		case 2: state = 5;
 			// An absent optional field yields nothing. The goto runs the next field in the same
 			// call, so a missing value never ends the sequence early.
-			if (!core.Exists(core.FilterElements("F1018_1", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) goto case 5;
+			if (!Core.Exists(Core.FilterElements("F1018_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 5;
 			// The amount is parsed and written back out, so the output carries the decimal's
 			// normal text form rather than the source text. Only the first matching source element
 			// is read.
-			current = core.CreateElement(core.CreateQName("F1018_1", "http://www.kofax.com/2014/edixml"
-						), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F1018_1", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+			current = Core.CreateElement(Core.CreateQName("F1018_1", "http://www.kofax.com/2014/edixml"
+						), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1018_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 			pos++; return true;
 		case 5: state = 8;
-			if (!core.Exists(core.FilterElements("F649_1", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) goto case 8;
-			current = core.CreateElement(core.CreateQName("F649_1", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F649_1", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+			if (!Core.Exists(Core.FilterElements("F649_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 8;
+			current = Core.CreateElement(Core.CreateQName("F649_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F649_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 			pos++; return true;
 		case 8: state = 11;
-			if (!core.Exists(core.FilterElements("F355_2", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) goto case 11;
-			current = core.CreateElement(core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F355_2", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+			if (!Core.Exists(Core.FilterElements("F355_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 11;
+			current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F355_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 			pos++; return true;
 		case 11: state = 14;
-			if (!core.Exists(core.FilterElements("F1018_2", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) goto case 14;
-			current = core.CreateElement(core.CreateQName("F1018_2", "http://www.kofax.com/2014/edixml"
-						), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F1018_2", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+			if (!Core.Exists(Core.FilterElements("F1018_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 14;
+			current = Core.CreateElement(Core.CreateQName("F1018_2", "http://www.kofax.com/2014/edixml"
+						), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1018_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 			pos++; return true;
 		case 14: state = 17;
-			if (!core.Exists(core.FilterElements("F649_2", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) goto case 17;
-			current = core.CreateElement(core.CreateQName("F649_2", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F649_2", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+			if (!Core.Exists(Core.FilterElements("F649_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 17;
+			current = Core.CreateElement(Core.CreateQName("F649_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F649_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 			pos++; return true;
 		case 17: state = 20;
-			if (!core.Exists(core.FilterElements("F355_3", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) goto case 20;
-			current = core.CreateElement(core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F355_3", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+			if (!Core.Exists(Core.FilterElements("F355_3", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 20;
+			current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F355_3", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 			pos++; return true;
 		case 20: state = 23;
-			if (!core.Exists(core.FilterElements("F1018_3", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) goto case 23;
-			current = core.CreateElement(core.CreateQName("F1018_3", "http://www.kofax.com/2014/edixml"
-						), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F1018_3", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+			if (!Core.Exists(Core.FilterElements("F1018_3", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 23;
+			current = Core.CreateElement(Core.CreateQName("F1018_3", "http://www.kofax.com/2014/edixml"
+						), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1018_3", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 			pos++; return true;
 		case 23: state = 26;
-			if (!core.Exists(core.FilterElements("F649_3", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) goto case 26;
-			current = core.CreateElement(core.CreateQName("F649_3", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F649_3", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+			if (!Core.Exists(Core.FilterElements("F649_3", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 26;
+			current = Core.CreateElement(Core.CreateQName("F649_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F649_3", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 			pos++; return true;
 		case 26: state = 29;
-			if (!core.Exists(core.FilterElements("F355_4", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) goto case 29;
-			current = core.CreateElement(core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F355_4", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+			if (!Core.Exists(Core.FilterElements("F355_4", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 29;
+			current = Core.CreateElement(Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F355_4", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 			pos++; return true;
 		case 29: state = 32;
-			if (!core.Exists(core.FilterElements("F1018_4", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) goto case 32;
-			current = core.CreateElement(core.CreateQName("F1018_4", "http://www.kofax.com/2014/edixml"
-						), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F1018_4", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+			if (!Core.Exists(Core.FilterElements("F1018_4", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 32;
+			current = Core.CreateElement(Core.CreateQName("F1018_4", "http://www.kofax.com/2014/edixml"
+						), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1018_4", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 			pos++; return true;
 		case 32: state = 35;
-			if (!core.Exists(core.FilterElements("F649_4", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) goto case 35;
-			current = core.CreateElement(core.CreateQName("F649_4", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F649_4", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+			if (!Core.Exists(Core.FilterElements("F649_4", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 35;
+			current = Core.CreateElement(Core.CreateQName("F649_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F649_4", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 			pos++; return true;
 		case 35: state = 38;
-			if (!core.Exists(core.FilterElements("F355_5", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) goto case 38;
-			current = core.CreateElement(core.CreateQName("F355_5", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F355_5", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+			if (!Core.Exists(Core.FilterElements("F355_5", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 38;
+			current = Core.CreateElement(Core.CreateQName("F355_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F355_5", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 			pos++; return true;
 		case 38: state = 41;
-			if (!core.Exists(core.FilterElements("F1018_5", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) goto case 41;
-			current = core.CreateElement(core.CreateQName("F1018_5", "http://www.kofax.com/2014/edixml"
-						), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F1018_5", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+			if (!Core.Exists(Core.FilterElements("F1018_5", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 41;
+			current = Core.CreateElement(Core.CreateQName("F1018_5", "http://www.kofax.com/2014/edixml"
+						), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1018_5", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 			pos++; return true;
 		case 41: state = 0;
 			// The last field has nothing to fall through to, so when it is absent the sequence
 			// ends here with no element.
-			if (!core.Exists(core.FilterElements("F649_5", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) return false;
-			current = core.CreateElement(core.CreateQName("F649_5", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F649_5", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+			if (!Core.Exists(Core.FilterElements("F649_5", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
+			current = Core.CreateElement(Core.CreateQName("F649_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F649_5", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 			pos++; return true;
 							}
 						}
@@ -203,35 +203,35 @@ using core = Dalnezo.Functions.Core;
 			case 1: state = 2;
 			// F140 and F91 are written without a presence check, so both elements are always
 			// yielded.
-			current = core.CreateElement(core.CreateQName("F140", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F140", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+			current = Core.CreateElement(Core.CreateQName("F140", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F140", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 			pos++; return true;
 		case 2: state = 3;
-			current = core.CreateElement(core.CreateQName("F91", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F91", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+			current = Core.CreateElement(Core.CreateQName("F91", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F91", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 			pos++; return true;
 		case 3: state = 6;
-			if (!core.Exists(core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) goto case 6;
-			current = core.CreateElement(core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+			if (!Core.Exists(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 6;
+			current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 			pos++; return true;
 		case 6: state = 9;
-			if (!core.Exists(core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) goto case 9;
-			current = core.CreateElement(core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+			if (!Core.Exists(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 9;
+			current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 			pos++; return true;
 		case 9: state = 12;
-			if (!core.Exists(core.FilterElements("F638", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) goto case 12;
-			current = core.CreateElement(core.CreateQName("F638", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F638", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+			if (!Core.Exists(Core.FilterElements("F638", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 12;
+			current = Core.CreateElement(Core.CreateQName("F638", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F638", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 			pos++; return true;
 		case 12: state = 15;
-			if (!core.Exists(core.FilterElements("F694", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)))) goto case 15;
-			current = core.CreateElement(core.CreateQName("F694", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F694", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+			if (!Core.Exists(Core.FilterElements("F694", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 15;
+			current = Core.CreateElement(Core.CreateQName("F694", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F694", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 			pos++; return true;
 		// Unlike the single-valued fields, F634 may repeat. Every occurrence becomes its own
 		// output element, in source order.
-		case 15: state = 16; var2_filter_elements_nodename = (core.FilterElements("F634", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))).GetEnumerator();
+		case 15: state = 16; var2_filter_elements_nodename = (Core.FilterElements("F634", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))).GetEnumerator();
 			goto case 16;
 		// State stays 16, so each later call resumes this loop and yields the next F634. When the
 		// loop is exhausted, control jumps to cleanup in the same call.
 		case 16: state = 16; if (!var2_filter_elements_nodename.MoveNext()) goto case 17;
-			current = core.CreateElement(core.CreateQName("F634", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))))); pos++; return true;
+			current = Core.CreateElement(Core.CreateQName("F634", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))))); pos++; return true;
 		// The inner enumerator is released as soon as the loop ends, not only when the caller
 		// disposes.
 		case 17: state = 0; MFEnumerator.Dispose(var2_filter_elements_nodename);var2_filter_elements_nodename=null;
@@ -320,34 +320,34 @@ using core = Dalnezo.Functions.Core;
 							switch (state) {
 							
 			case 1: state = 4;
-			if (!core.Exists(closure.var1_filter_elements_nodename)) goto case 4;
-			current = core.CreateElement(core.CreateQName("F432", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))));
+			if (!Core.Exists(closure.var1_filter_elements_nodename)) goto case 4;
+			current = Core.CreateElement(Core.CreateQName("F432", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 			pos++; return true;
 		case 4: state = 7;
-			if (!core.Exists(closure.var2_filter_elements_nodename)) goto case 7;
+			if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 7;
 			// The date is parsed and formatted again, so the output holds the date in its normal
 			// text form rather than the source spelling.
-			current = core.CreateElement(closure.var3_create_qname, core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var2_filter_elements_nodename))))));
+			current = Core.CreateElement(closure.var3_create_qname, Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 			pos++; return true;
 		case 7: state = 10;
-			if (!core.Exists(closure.var4_filter_elements_nodename)) goto case 10;
-			current = core.CreateElement(core.CreateQName("F176", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var4_filter_elements_nodename))));
+			if (!Core.Exists(closure.var4_filter_elements_nodename)) goto case 10;
+			current = Core.CreateElement(Core.CreateQName("F176", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 			pos++; return true;
 		case 10: state = 13;
-			if (!core.Exists(closure.var5_filter_elements_nodename)) goto case 13;
+			if (!Core.Exists(closure.var5_filter_elements_nodename)) goto case 13;
 			// The time is normalised the same way as the date, by parsing it and formatting it
 			// again.
-			current = core.CreateElement(core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var5_filter_elements_nodename))))));
+			current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 			pos++; return true;
 		case 13: state = 16;
-			if (!core.Exists(closure.var6_filter_elements_nodename)) goto case 16;
-			current = core.CreateElement(core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var6_filter_elements_nodename))));
+			if (!Core.Exists(closure.var6_filter_elements_nodename)) goto case 16;
+			current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 			pos++; return true;
 		case 16: state = 0;
 			// F624 is the last field. It is an amount, normalised like the others, and when it is
 			// absent the sequence ends with no element.
-			if (!core.Exists(closure.var7_filter_elements_nodename)) return false;
-			current = core.CreateElement(core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var7_filter_elements_nodename))))));
+			if (!Core.Exists(closure.var7_filter_elements_nodename)) return false;
+			current = Core.CreateElement(Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
 			pos++; return true;
 							}
 						}

@@ -5,7 +5,7 @@ using System.Xml;
 using System.Collections;
 using System.Web;
 using Dalnezo.Types;
-using EDIXML = Dalnezo.Xml;
+using DalnezoXML = Dalnezo.Xml;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;

@@ -7,7 +7,7 @@ using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Core = Dalnezo.Functions.Core;
-using tns = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping
 {
@@ -32,7 +32,7 @@ namespace Mapping
 							// emitted, even when the source has no such child.
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_1", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_1", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))));
 								pos = pos + 1;
 								return true;
 							// Each optional step sets state to the next step before checking, so
@@ -50,7 +50,7 @@ namespace Mapping
 								// F1018 and F649 values are parsed as decimals and written back
 								// out, so the output carries the decimal's own formatting rather
 								// than the source spelling. F355 values are copied as text.
-								current = Core.CreateElement(Core.CreateQName("F1018_1", "http://www.kofax.com/2014/edixml"), Core.Box(tns.DecimalToString(tns.ParseDecimal(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_1", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F1018_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_1", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
 								pos = pos + 1;
 								return true;
 							case 5:
@@ -60,7 +60,7 @@ namespace Mapping
 									state = 8;
 									goto case 8; // Fall trough with state = 8
 								}
-								current = Core.CreateElement(Core.CreateQName("F649_1", "http://www.kofax.com/2014/edixml"), Core.Box(tns.DecimalToString(tns.ParseDecimal(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_1", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F649_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_1", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
 								pos = pos + 1;
 								return true;
 							case 8:
@@ -70,7 +70,7 @@ namespace Mapping
 									state = 11;
 									goto case 11; // Fall trough with state = 11
 								}
-								current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_2", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_2", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))));
 								pos = pos + 1;
 								return true;
 							case 11:
@@ -80,7 +80,7 @@ namespace Mapping
 									state = 14;
 									goto case 14; // Fall trough with state = 14
 								}
-								current = Core.CreateElement(Core.CreateQName("F1018_2", "http://www.kofax.com/2014/edixml"), Core.Box(tns.DecimalToString(tns.ParseDecimal(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_2", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F1018_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_2", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
 								pos = pos + 1;
 								return true;
 							case 14:
@@ -90,7 +90,7 @@ namespace Mapping
 									state = 17;
 									goto case 17; // Fall trough with state = 17
 								}
-								current = Core.CreateElement(Core.CreateQName("F649_2", "http://www.kofax.com/2014/edixml"), Core.Box(tns.DecimalToString(tns.ParseDecimal(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_2", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F649_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_2", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
 								pos = pos + 1;
 								return true;
 							case 17:
@@ -100,7 +100,7 @@ namespace Mapping
 									state = 20;
 									goto case 20; // Fall trough with state = 20
 								}
-								current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_3", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_3", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))));
 								pos = pos + 1;
 								return true;
 							case 20:
@@ -110,7 +110,7 @@ namespace Mapping
 									state = 23;
 									goto case 23; // Fall trough with state = 23
 								}
-								current = Core.CreateElement(Core.CreateQName("F1018_3", "http://www.kofax.com/2014/edixml"), Core.Box(tns.DecimalToString(tns.ParseDecimal(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_3", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F1018_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_3", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
 								pos = pos + 1;
 								return true;
 							case 23:
@@ -120,7 +120,7 @@ namespace Mapping
 									state = 26;
 									goto case 26; // Fall trough with state = 26
 								}
-								current = Core.CreateElement(Core.CreateQName("F649_3", "http://www.kofax.com/2014/edixml"), Core.Box(tns.DecimalToString(tns.ParseDecimal(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_3", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F649_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_3", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
 								pos = pos + 1;
 								return true;
 							case 26:
@@ -130,7 +130,7 @@ namespace Mapping
 									state = 29;
 									goto case 29; // Fall trough with state = 29
 								}
-								current = Core.CreateElement(Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_4", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_4", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))));
 								pos = pos + 1;
 								return true;
 							case 29:
@@ -140,7 +140,7 @@ namespace Mapping
 									state = 32;
 									goto case 32; // Fall trough with state = 32
 								}
-								current = Core.CreateElement(Core.CreateQName("F1018_4", "http://www.kofax.com/2014/edixml"), Core.Box(tns.DecimalToString(tns.ParseDecimal(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_4", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F1018_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_4", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
 								pos = pos + 1;
 								return true;
 							case 32:
@@ -150,7 +150,7 @@ namespace Mapping
 									state = 35;
 									goto case 35; // Fall trough with state = 35
 								}
-								current = Core.CreateElement(Core.CreateQName("F649_4", "http://www.kofax.com/2014/edixml"), Core.Box(tns.DecimalToString(tns.ParseDecimal(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_4", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F649_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_4", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
 								pos = pos + 1;
 								return true;
 							case 35:
@@ -160,7 +160,7 @@ namespace Mapping
 									state = 38;
 									goto case 38; // Fall trough with state = 38
 								}
-								current = Core.CreateElement(Core.CreateQName("F355_5", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_5", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F355_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_5", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))));
 								pos = pos + 1;
 								return true;
 							case 38:
@@ -170,7 +170,7 @@ namespace Mapping
 									state = 41;
 									goto case 41; // Fall trough with state = 41
 								}
-								current = Core.CreateElement(Core.CreateQName("F1018_5", "http://www.kofax.com/2014/edixml"), Core.Box(tns.DecimalToString(tns.ParseDecimal(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_5", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F1018_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_5", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
 								pos = pos + 1;
 								return true;
 							case 41:
@@ -182,7 +182,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F649_5", "http://www.kofax.com/2014/edixml"), Core.Box(tns.DecimalToString(tns.ParseDecimal(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_5", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F649_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_5", (IMFNode)Core.First(Core.FilterElements("C001", closure.var1_current)))))))));
 								pos = pos + 1;
 								return true;
 						}
@@ -372,7 +372,7 @@ namespace Mapping
 								state = 2;
 								// F349 is emitted on every pass with no Exists check. Every later
 								// field is emitted only when present.
-								current = Core.CreateElement(Core.CreateQName("F349", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F349", (IMFNode)Core.First(Core.FilterElements("PID", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F349", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F349", (IMFNode)Core.First(Core.FilterElements("PID", closure.var1_current)))))));
 								pos = pos + 1;
 								return true;
 							case 2:
@@ -382,7 +382,7 @@ namespace Mapping
 									state = 5;
 									goto case 5; // Fall trough with state = 5
 								}
-								current = Core.CreateElement(Core.CreateQName("F750", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F750", (IMFNode)Core.First(Core.FilterElements("PID", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F750", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F750", (IMFNode)Core.First(Core.FilterElements("PID", closure.var1_current)))))));
 								pos = pos + 1;
 								return true;
 							case 5:
@@ -392,7 +392,7 @@ namespace Mapping
 									state = 8;
 									goto case 8; // Fall trough with state = 8
 								}
-								current = Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F559", (IMFNode)Core.First(Core.FilterElements("PID", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F559", (IMFNode)Core.First(Core.FilterElements("PID", closure.var1_current)))))));
 								pos = pos + 1;
 								return true;
 							case 8:
@@ -402,7 +402,7 @@ namespace Mapping
 									state = 11;
 									goto case 11; // Fall trough with state = 11
 								}
-								current = Core.CreateElement(Core.CreateQName("F751", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F751", (IMFNode)Core.First(Core.FilterElements("PID", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F751", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F751", (IMFNode)Core.First(Core.FilterElements("PID", closure.var1_current)))))));
 								pos = pos + 1;
 								return true;
 							case 11:
@@ -412,7 +412,7 @@ namespace Mapping
 									state = 14;
 									goto case 14; // Fall trough with state = 14
 								}
-								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", (IMFNode)Core.First(Core.FilterElements("PID", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", (IMFNode)Core.First(Core.FilterElements("PID", closure.var1_current)))))));
 								pos = pos + 1;
 								return true;
 							case 14:
@@ -422,7 +422,7 @@ namespace Mapping
 									state = 17;
 									goto case 17; // Fall trough with state = 17
 								}
-								current = Core.CreateElement(Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F752", (IMFNode)Core.First(Core.FilterElements("PID", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F752", (IMFNode)Core.First(Core.FilterElements("PID", closure.var1_current)))))));
 								pos = pos + 1;
 								return true;
 							case 17:
@@ -432,7 +432,7 @@ namespace Mapping
 									state = 20;
 									goto case 20; // Fall trough with state = 20
 								}
-								current = Core.CreateElement(Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F822", (IMFNode)Core.First(Core.FilterElements("PID", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F822", (IMFNode)Core.First(Core.FilterElements("PID", closure.var1_current)))))));
 								pos = pos + 1;
 								return true;
 							case 20:
@@ -444,7 +444,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073", (IMFNode)Core.First(Core.FilterElements("PID", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073", (IMFNode)Core.First(Core.FilterElements("PID", closure.var1_current)))))));
 								pos = pos + 1;
 								return true;
 						}
@@ -522,7 +522,7 @@ namespace Mapping
 									state = 4;
 									goto case 4; // Fall trough with state = 4
 								}
-								current = Core.CreateElement(Core.CreateQName("F737", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F737", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F737", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F737", closure.var1_current)))));
 								pos = pos + 1;
 								return true;
 							case 4:
@@ -532,7 +532,7 @@ namespace Mapping
 									state = 7;
 									goto case 7; // Fall trough with state = 7
 								}
-								current = Core.CreateElement(Core.CreateQName("F738", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F738", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F738", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F738", closure.var1_current)))));
 								pos = pos + 1;
 								return true;
 							case 7:
@@ -544,7 +544,7 @@ namespace Mapping
 								}
 								// F739, F740 and F741 are decimal-normalised. The other MEA fields
 								// are copied as text.
-								current = Core.CreateElement(Core.CreateQName("F739", "http://www.kofax.com/2014/edixml"), Core.Box(tns.DecimalToString(tns.ParseDecimal(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F739", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F739", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F739", closure.var1_current)))))));
 								pos = pos + 1;
 								return true;
 							case 10:
@@ -566,7 +566,7 @@ namespace Mapping
 									state = 16;
 									goto case 16; // Fall trough with state = 16
 								}
-								current = Core.CreateElement(Core.CreateQName("F740", "http://www.kofax.com/2014/edixml"), Core.Box(tns.DecimalToString(tns.ParseDecimal(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F740", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F740", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F740", closure.var1_current)))))));
 								pos = pos + 1;
 								return true;
 							case 16:
@@ -576,7 +576,7 @@ namespace Mapping
 									state = 19;
 									goto case 19; // Fall trough with state = 19
 								}
-								current = Core.CreateElement(Core.CreateQName("F741", "http://www.kofax.com/2014/edixml"), Core.Box(tns.DecimalToString(tns.ParseDecimal(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F741", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F741", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F741", closure.var1_current)))))));
 								pos = pos + 1;
 								return true;
 							case 19:
@@ -586,7 +586,7 @@ namespace Mapping
 									state = 22;
 									goto case 22; // Fall trough with state = 22
 								}
-								current = Core.CreateElement(Core.CreateQName("F935", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F935", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F935", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F935", closure.var1_current)))));
 								pos = pos + 1;
 								return true;
 							case 22:
@@ -596,7 +596,7 @@ namespace Mapping
 									state = 25;
 									goto case 25; // Fall trough with state = 25
 								}
-								current = Core.CreateElement(Core.CreateQName("F936", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F936", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F936", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F936", closure.var1_current)))));
 								pos = pos + 1;
 								return true;
 							case 25:
@@ -608,7 +608,7 @@ namespace Mapping
 									state = 28;
 									goto case 28; // Fall trough with state = 28
 								}
-								current = Core.CreateElement(Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F752", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F752", closure.var1_current)))));
 								pos = pos + 1;
 								return true;
 							case 28:
@@ -620,7 +620,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1373", "http://www.kofax.com/2014/edixml"), Core.Box(tns.NodeToString((IMFNode)Core.First(Core.FilterElements("F1373", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1373", closure.var1_current)))));
 								pos = pos + 1;
 								return true;
 						}

@@ -1,8 +1,8 @@
 namespace Mapping
 {
   using Dalnezo.Mapforce;
-  using NSCoreTypes = Dalnezo.CoreTypes;
-  using NSFunctions = Dalnezo.Functions.Core;
+  using CoreTypes = Dalnezo.CoreTypes;
+  using Core = Dalnezo.Functions.Core;
   
   public partial class MappingMapTo857 : Dalnezo.TraceProvider
   {
@@ -26,34 +26,34 @@ namespace Mapping
                 // The IT3 path is evaluated twice per field, once for the presence test and once
                 // for the value. The two results agree only while the input is unchanged during
                 // the step.
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F382", NSFunctions.First(NSFunctions.FilterElements("IT3", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) goto case 4;
+                if (!Core.Exists(Core.FilterElements("F382", Core.First(Core.FilterElements("IT3", Core.First(closure.var1_filter_elements_nodename))))) ) goto case 4;
                 // This field is numeric, so it is normalised through a decimal parse. F355, F368
                 // and F371 keep their source text.
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F382", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.DecimalToString(NSCoreTypes.ParseDecimal(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F382", NSFunctions.First(NSFunctions.FilterElements("IT3", NSFunctions.First(closure.var1_filter_elements_nodename))))))))));
+                current = Core.CreateElement(Core.CreateQName("F382", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F382", Core.First(Core.FilterElements("IT3", Core.First(closure.var1_filter_elements_nodename))))))))));
                 pos++;
                 return true;
               }
               case 4:
               {
                 state = 7;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F355", NSFunctions.First(NSFunctions.FilterElements("IT3", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) goto case 7;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F355", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F355", NSFunctions.First(NSFunctions.FilterElements("IT3", NSFunctions.First(closure.var1_filter_elements_nodename))))))));
+                if (!Core.Exists(Core.FilterElements("F355", Core.First(Core.FilterElements("IT3", Core.First(closure.var1_filter_elements_nodename))))) ) goto case 7;
+                current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F355", Core.First(Core.FilterElements("IT3", Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
               case 7:
               {
                 state = 10;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F368", NSFunctions.First(NSFunctions.FilterElements("IT3", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) goto case 10;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F368", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F368", NSFunctions.First(NSFunctions.FilterElements("IT3", NSFunctions.First(closure.var1_filter_elements_nodename))))))));
+                if (!Core.Exists(Core.FilterElements("F368", Core.First(Core.FilterElements("IT3", Core.First(closure.var1_filter_elements_nodename))))) ) goto case 10;
+                current = Core.CreateElement(Core.CreateQName("F368", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F368", Core.First(Core.FilterElements("IT3", Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
               case 10:
               {
                 state = 13;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F383", NSFunctions.First(NSFunctions.FilterElements("IT3", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) goto case 13;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F383", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.DecimalToString(NSCoreTypes.ParseDecimal(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F383", NSFunctions.First(NSFunctions.FilterElements("IT3", NSFunctions.First(closure.var1_filter_elements_nodename))))))))));
+                if (!Core.Exists(Core.FilterElements("F383", Core.First(Core.FilterElements("IT3", Core.First(closure.var1_filter_elements_nodename))))) ) goto case 13;
+                current = Core.CreateElement(Core.CreateQName("F383", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F383", Core.First(Core.FilterElements("IT3", Core.First(closure.var1_filter_elements_nodename))))))))));
                 pos++;
                 return true;
               }
@@ -62,8 +62,8 @@ namespace Mapping
                 state = 0;
                 // This is the final field, so a missing value ends the sequence here rather than
                 // jumping onward.
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F371", NSFunctions.First(NSFunctions.FilterElements("IT3", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) return false;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F371", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F371", NSFunctions.First(NSFunctions.FilterElements("IT3", NSFunctions.First(closure.var1_filter_elements_nodename))))))));
+                if (!Core.Exists(Core.FilterElements("F371", Core.First(Core.FilterElements("IT3", Core.First(closure.var1_filter_elements_nodename))))) ) return false;
+                current = Core.CreateElement(Core.CreateQName("F371", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F371", Core.First(Core.FilterElements("IT3", Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
@@ -148,19 +148,19 @@ namespace Mapping
                 // Only the first input node and its first PO4 child are read; later siblings with
                 // the same name are ignored. If there is no PO4, the Exists test is false and the
                 // state is skipped.
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F356", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) goto case 4;
+                if (!Core.Exists(Core.FilterElements("F356", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))) ) goto case 4;
                 // These numeric fields go through a decimal parse and back to text, so the emitted
                 // value is the decimal's text form, not the raw source text. The other fields are
                 // copied as text unchanged.
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F356", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.DecimalToString(NSCoreTypes.ParseDecimal(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F356", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))))))));
+                current = Core.CreateElement(Core.CreateQName("F356", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F356", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))))))));
                 pos++;
                 return true;
               }
               case 4:
               {
                 state = 7;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F357", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) goto case 7;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F357", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.DecimalToString(NSCoreTypes.ParseDecimal(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F357", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))))))));
+                if (!Core.Exists(Core.FilterElements("F357", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))) ) goto case 7;
+                current = Core.CreateElement(Core.CreateQName("F357", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F357", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))))))));
                 pos++;
                 return true;
               }
@@ -169,80 +169,80 @@ namespace Mapping
                 state = 10;
                 // F355_1 through F355_4 are separate element names, each looked up and emitted
                 // under its own name.
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F355_1", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) goto case 10;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F355_1", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))))));
+                if (!Core.Exists(Core.FilterElements("F355_1", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))) ) goto case 10;
+                current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F355_1", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
               case 10:
               {
                 state = 13;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F103", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) goto case 13;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F103", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F103", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))))));
+                if (!Core.Exists(Core.FilterElements("F103", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))) ) goto case 13;
+                current = Core.CreateElement(Core.CreateQName("F103", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F103", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
               case 13:
               {
                 state = 16;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F187", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) goto case 16;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F187", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F187", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))))));
+                if (!Core.Exists(Core.FilterElements("F187", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))) ) goto case 16;
+                current = Core.CreateElement(Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F187", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
               case 16:
               {
                 state = 19;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F384", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) goto case 19;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F384", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.DecimalToString(NSCoreTypes.ParseDecimal(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F384", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))))))));
+                if (!Core.Exists(Core.FilterElements("F384", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))) ) goto case 19;
+                current = Core.CreateElement(Core.CreateQName("F384", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F384", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))))))));
                 pos++;
                 return true;
               }
               case 19:
               {
                 state = 22;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F355_2", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) goto case 22;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F355_2", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))))));
+                if (!Core.Exists(Core.FilterElements("F355_2", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))) ) goto case 22;
+                current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F355_2", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
               case 22:
               {
                 state = 25;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F385", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) goto case 25;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F385", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.DecimalToString(NSCoreTypes.ParseDecimal(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F385", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))))))));
+                if (!Core.Exists(Core.FilterElements("F385", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))) ) goto case 25;
+                current = Core.CreateElement(Core.CreateQName("F385", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F385", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))))))));
                 pos++;
                 return true;
               }
               case 25:
               {
                 state = 28;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F355_3", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) goto case 28;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F355_3", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))))));
+                if (!Core.Exists(Core.FilterElements("F355_3", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))) ) goto case 28;
+                current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F355_3", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
               case 28:
               {
                 state = 31;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F82", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) goto case 31;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F82", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.DecimalToString(NSCoreTypes.ParseDecimal(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F82", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))))))));
+                if (!Core.Exists(Core.FilterElements("F82", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))) ) goto case 31;
+                current = Core.CreateElement(Core.CreateQName("F82", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F82", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))))))));
                 pos++;
                 return true;
               }
               case 31:
               {
                 state = 34;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F189", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) goto case 34;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F189", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.DecimalToString(NSCoreTypes.ParseDecimal(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F189", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))))))));
+                if (!Core.Exists(Core.FilterElements("F189", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))) ) goto case 34;
+                current = Core.CreateElement(Core.CreateQName("F189", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F189", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))))))));
                 pos++;
                 return true;
               }
               case 34:
               {
                 state = 37;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F65", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) goto case 37;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F65", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.DecimalToString(NSCoreTypes.ParseDecimal(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F65", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))))))));
+                if (!Core.Exists(Core.FilterElements("F65", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))) ) goto case 37;
+                current = Core.CreateElement(Core.CreateQName("F65", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F65", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))))))));
                 pos++;
                 return true;
               }
@@ -251,8 +251,8 @@ namespace Mapping
                 state = 0;
                 // This is the last state, and state is already 0. If the field is missing this
                 // returns false directly, and the enumerator is exhausted either way.
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F355_4", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))) ) return false;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F355_4", NSFunctions.First(NSFunctions.FilterElements("PO4", NSFunctions.First(closure.var1_filter_elements_nodename))))))));
+                if (!Core.Exists(Core.FilterElements("F355_4", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))) ) return false;
+                current = Core.CreateElement(Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F355_4", Core.First(Core.FilterElements("PO4", Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
@@ -325,7 +325,7 @@ namespace Mapping
                 state = 2;
                 // There is no Exists guard, unlike the optional fields elsewhere. The element is
                 // always created from the first F23 child.
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F23", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F23", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName("F23", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F23", closure.var1_current)))));
                 pos++;
                 return true;
               }
@@ -334,7 +334,7 @@ namespace Mapping
                 state = 0;
                 // Setting state to 0 before returning makes this the last element. The next
                 // MoveNext falls through the while and returns false.
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F22", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F22", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName("F22", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F22", closure.var1_current)))));
                 pos++;
                 return true;
               }
@@ -398,7 +398,7 @@ namespace Mapping
                 state = 2;
                 // This is the one mandatory field of this sequence. It is produced before any
                 // presence tests run.
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F963", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F963", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName("F963", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F963", closure.var1_current)))));
                 pos++;
                 return true;
               }
@@ -407,58 +407,58 @@ namespace Mapping
                 state = 5;
                 // Presence is tested on the node itself, not on a nested segment as in the IT3 and
                 // PO4 sequences.
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F782", closure.var1_current)) ) goto case 5;
+                if (!Core.Exists(Core.FilterElements("F782", closure.var1_current)) ) goto case 5;
                 // F782, F954 and F828 are normalised through a decimal parse. The other fields are
                 // copied as text.
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F782", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.DecimalToString(NSCoreTypes.ParseDecimal(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F782", closure.var1_current)))))));
+                current = Core.CreateElement(Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F782", closure.var1_current)))))));
                 pos++;
                 return true;
               }
               case 5:
               {
                 state = 8;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F954", closure.var1_current)) ) goto case 8;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F954", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.DecimalToString(NSCoreTypes.ParseDecimal(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F954", closure.var1_current)))))));
+                if (!Core.Exists(Core.FilterElements("F954", closure.var1_current)) ) goto case 8;
+                current = Core.CreateElement(Core.CreateQName("F954", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F954", closure.var1_current)))))));
                 pos++;
                 return true;
               }
               case 8:
               {
                 state = 11;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F955", closure.var1_current)) ) goto case 11;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F955", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F955", closure.var1_current)))));
+                if (!Core.Exists(Core.FilterElements("F955", closure.var1_current)) ) goto case 11;
+                current = Core.CreateElement(Core.CreateQName("F955", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F955", closure.var1_current)))));
                 pos++;
                 return true;
               }
               case 11:
               {
                 state = 14;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F956", closure.var1_current)) ) goto case 14;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F956", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F956", closure.var1_current)))));
+                if (!Core.Exists(Core.FilterElements("F956", closure.var1_current)) ) goto case 14;
+                current = Core.CreateElement(Core.CreateQName("F956", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F956", closure.var1_current)))));
                 pos++;
                 return true;
               }
               case 14:
               {
                 state = 17;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F441", closure.var1_current)) ) goto case 17;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F441", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F441", closure.var1_current)))));
+                if (!Core.Exists(Core.FilterElements("F441", closure.var1_current)) ) goto case 17;
+                current = Core.CreateElement(Core.CreateQName("F441", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F441", closure.var1_current)))));
                 pos++;
                 return true;
               }
               case 17:
               {
                 state = 20;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F662", closure.var1_current)) ) goto case 20;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F662", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F662", closure.var1_current)))));
+                if (!Core.Exists(Core.FilterElements("F662", closure.var1_current)) ) goto case 20;
+                current = Core.CreateElement(Core.CreateQName("F662", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F662", closure.var1_current)))));
                 pos++;
                 return true;
               }
               case 20:
               {
                 state = 23;
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F828", closure.var1_current)) ) goto case 23;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F828", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.DecimalToString(NSCoreTypes.ParseDecimal(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F828", closure.var1_current)))))));
+                if (!Core.Exists(Core.FilterElements("F828", closure.var1_current)) ) goto case 23;
+                current = Core.CreateElement(Core.CreateQName("F828", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F828", closure.var1_current)))))));
                 pos++;
                 return true;
               }
@@ -467,8 +467,8 @@ namespace Mapping
                 state = 0;
                 // Last field: state is already 0, so a missing value ends the sequence without
                 // yielding.
-                if (!NSFunctions.Exists(NSFunctions.FilterElements("F325", closure.var1_current)) ) return false;
-                current = NSFunctions.CreateElement(NSFunctions.CreateQName("F325", "http://www.kofax.com/2014/edixml"), NSFunctions.Box(NSCoreTypes.NodeToString(NSFunctions.First(NSFunctions.FilterElements("F325", closure.var1_current)))));
+                if (!Core.Exists(Core.FilterElements("F325", closure.var1_current)) ) return false;
+                current = Core.CreateElement(Core.CreateQName("F325", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F325", closure.var1_current)))));
                 pos++;
                 return true;
               }

@@ -2,7 +2,7 @@ using sys = System;
 using cs = System.Collections.Generic;
 using System.Linq; // [Extension] System.Xml.Linq.Extensions, System.Xml, System.Xml.Linq
 using dalnezo = Dalnezo;
-using ff = Dalnezo.Functions.Core; // file://internal.mapforce/dalnezo_functionlibrary/core_functionsBuiltIn.cs
+using Core = Dalnezo.Functions.Core; // file://internal.mapforce/dalnezo_functionlibrary/core_functionsBuiltIn.cs
 
 namespace Mapping
 {
@@ -34,7 +34,7 @@ namespace Mapping
                 // return, the following call resumes at the next field instead of yielding this
                 // one again.
                 state = 4;
-                if (!ff.Exists(closure.var1_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var1_filter_elements_nodename)) 
                 {
                   state = 4;
                   // An empty source means no element for this field, so control goes straight to
@@ -44,168 +44,168 @@ namespace Mapping
                 // Only the first node of the source is used, and any further nodes are ignored.
                 // The text is parsed as a decimal and written back as decimal text, so F213 holds
                 // the normalised number rather than the raw source text.
-                current = ff.CreateElement(ff.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var1_filter_elements_nodename))))));
                 // The count of yielded elements is raised before returning, so Position is 1 after
                 // the first element.
                 ++pos; return true;
               case 4:
                 state = 7;
-                if (!ff.Exists(closure.var2_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var2_filter_elements_nodename)) 
                 {
                   state = 7;
                   goto case 7;
                 }
-                current = ff.CreateElement(ff.CreateQName("F60", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var2_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F60", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var2_filter_elements_nodename))))));
                 ++pos; return true;
               case 7:
                 state = 10;
-                if (!ff.Exists(closure.var3_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var3_filter_elements_nodename)) 
                 {
                   state = 10;
                   goto case 10;
                 }
                 // F122_1 is copied as plain text with no decimal parse, unlike F213, F60 and F58
                 // around it.
-                current = ff.CreateElement(ff.CreateQName("F122_1", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var3_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F122_1", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var3_filter_elements_nodename))));
                 ++pos; return true;
               case 10:
                 state = 13;
-                if (!ff.Exists(closure.var4_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var4_filter_elements_nodename)) 
                 {
                   state = 13;
                   goto case 13;
                 }
-                current = ff.CreateElement(ff.CreateQName("F58", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var4_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F58", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var4_filter_elements_nodename))))));
                 ++pos; return true;
               case 13:
                 state = 16;
-                if (!ff.Exists(closure.var5_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var5_filter_elements_nodename)) 
                 {
                   state = 16;
                   goto case 16;
                 }
-                current = ff.CreateElement(ff.CreateQName("F191", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var5_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F191", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var5_filter_elements_nodename))))));
                 ++pos; return true;
               case 16:
                 state = 19;
-                if (!ff.Exists(closure.var6_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var6_filter_elements_nodename)) 
                 {
                   state = 19;
                   goto case 19;
                 }
-                current = ff.CreateElement(ff.CreateQName("F117", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var6_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F117", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var6_filter_elements_nodename))))));
                 ++pos; return true;
               case 19:
                 state = 22;
-                if (!ff.Exists(closure.var7_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var7_filter_elements_nodename)) 
                 {
                   state = 22;
                   goto case 22;
                 }
-                current = ff.CreateElement(ff.CreateQName("F120", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var7_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F120", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var7_filter_elements_nodename))));
                 ++pos; return true;
               case 22:
                 state = 25;
-                if (!ff.Exists(closure.var8_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var8_filter_elements_nodename)) 
                 {
                   state = 25;
                   goto case 25;
                 }
-                current = ff.CreateElement(ff.CreateQName("F150", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var8_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F150", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var8_filter_elements_nodename))));
                 ++pos; return true;
               case 25:
                 state = 28;
-                if (!ff.Exists(closure.var9_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var9_filter_elements_nodename)) 
                 {
                   state = 28;
                   goto case 28;
                 }
-                current = ff.CreateElement(ff.CreateQName("F121", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var9_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F121", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var9_filter_elements_nodename))));
                 ++pos; return true;
               case 28:
                 state = 31;
-                if (!ff.Exists(closure.var10_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var10_filter_elements_nodename)) 
                 {
                   state = 31;
                   goto case 31;
                 }
-                current = ff.CreateElement(ff.CreateQName("F39", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var10_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F39", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var10_filter_elements_nodename))));
                 ++pos; return true;
               case 31:
                 state = 34;
-                if (!ff.Exists(closure.var11_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var11_filter_elements_nodename)) 
                 {
                   state = 34;
                   goto case 34;
                 }
-                current = ff.CreateElement(ff.CreateQName("F16", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var11_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F16", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var11_filter_elements_nodename))));
                 ++pos; return true;
               case 34:
                 state = 37;
-                if (!ff.Exists(closure.var12_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var12_filter_elements_nodename)) 
                 {
                   state = 37;
                   goto case 37;
                 }
-                current = ff.CreateElement(ff.CreateQName("F276", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var12_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F276", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var12_filter_elements_nodename))));
                 ++pos; return true;
               case 37:
                 state = 40;
-                if (!ff.Exists(closure.var13_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var13_filter_elements_nodename)) 
                 {
                   state = 40;
                   goto case 40;
                 }
-                current = ff.CreateElement(ff.CreateQName("F257", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var13_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F257", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var13_filter_elements_nodename))));
                 ++pos; return true;
               case 40:
                 state = 43;
-                if (!ff.Exists(closure.var14_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var14_filter_elements_nodename)) 
                 {
                   state = 43;
                   goto case 43;
                 }
-                current = ff.CreateElement(ff.CreateQName("F74", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var14_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F74", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var14_filter_elements_nodename))))));
                 ++pos; return true;
               case 43:
                 state = 46;
-                if (!ff.Exists(closure.var15_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var15_filter_elements_nodename)) 
                 {
                   state = 46;
                   goto case 46;
                 }
-                current = ff.CreateElement(ff.CreateQName("F122_2", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var15_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F122_2", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var15_filter_elements_nodename))));
                 ++pos; return true;
               case 46:
                 state = 49;
-                if (!ff.Exists(closure.var16_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var16_filter_elements_nodename)) 
                 {
                   state = 49;
                   goto case 49;
                 }
-                current = ff.CreateElement(ff.CreateQName("F372", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var16_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F372", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var16_filter_elements_nodename))));
                 ++pos; return true;
               case 49:
                 state = 52;
-                if (!ff.Exists(closure.var17_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var17_filter_elements_nodename)) 
                 {
                   state = 52;
                   goto case 52;
                 }
-                current = ff.CreateElement(ff.CreateQName("F220", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var17_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F220", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var17_filter_elements_nodename))))));
                 ++pos; return true;
               case 52:
                 // This is the 18th and last field: 1 + 3 × 17 = 52. Setting state to 0 here ends
                 // the sequence whether or not F221 is yielded.
                 state = 0;
-                if (!ff.Exists(closure.var18_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var18_filter_elements_nodename)) 
                 {
                   state = 0;
                 // The last field has no next case to jump to, so an empty source ends the sequence
                 // at once.
                 return false;
                 }
-                current = ff.CreateElement(ff.CreateQName("F221", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var18_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F221", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var18_filter_elements_nodename))));
                 ++pos; return true;
             }
           }
@@ -311,36 +311,36 @@ namespace Mapping
               // The states are 1, 4, 7, … in steps of 3. The tenth field is at 1 + 3 × 9 = 28.
               case 1:
                 state = 4;
-                if (!ff.Exists(closure.var1_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var1_filter_elements_nodename)) 
                 {
                   state = 4;
                   goto case 4;
                 }
-                current = ff.CreateElement(ff.CreateQName("F737", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var1_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F737", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var1_filter_elements_nodename))));
                 ++pos; return true;
               case 4:
                 state = 7;
-                if (!ff.Exists(closure.var2_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var2_filter_elements_nodename)) 
                 {
                   state = 7;
                   goto case 7;
                 }
-                current = ff.CreateElement(ff.CreateQName("F738", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var2_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F738", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var2_filter_elements_nodename))));
                 ++pos; return true;
               case 7:
                 state = 10;
-                if (!ff.Exists(closure.var3_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var3_filter_elements_nodename)) 
                 {
                   state = 10;
                   goto case 10;
                 }
                 // F739, F740 and F741 are written as normalised decimal text. The other values in
                 // this group are copied as text.
-                current = ff.CreateElement(ff.CreateQName("F739", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var3_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F739", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var3_filter_elements_nodename))))));
                 ++pos; return true;
               case 10:
                 state = 13;
-                if (!ff.Exists(closure.var4_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var4_filter_elements_nodename)) 
                 {
                   state = 13;
                   goto case 13;
@@ -348,63 +348,63 @@ namespace Mapping
                 // C001 gets the whole source sequence rather than its first node. Its children
                 // come from seq93_join built over that sequence, so C001 is only created when that
                 // sequence has at least one item.
-                current = ff.CreateElement(ff.CreateQName("C001", "http://www.galtarix.com/2014/edixml"), new seq93_join(closure.var4_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"), new seq93_join(closure.var4_filter_elements_nodename));
                 ++pos; return true;
               case 13:
                 state = 16;
-                if (!ff.Exists(closure.var5_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var5_filter_elements_nodename)) 
                 {
                   state = 16;
                   goto case 16;
                 }
-                current = ff.CreateElement(ff.CreateQName("F740", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var5_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F740", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var5_filter_elements_nodename))))));
                 ++pos; return true;
               case 16:
                 state = 19;
-                if (!ff.Exists(closure.var6_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var6_filter_elements_nodename)) 
                 {
                   state = 19;
                   goto case 19;
                 }
-                current = ff.CreateElement(ff.CreateQName("F741", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var6_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F741", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var6_filter_elements_nodename))))));
                 ++pos; return true;
               case 19:
                 state = 22;
-                if (!ff.Exists(closure.var7_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var7_filter_elements_nodename)) 
                 {
                   state = 22;
                   goto case 22;
                 }
-                current = ff.CreateElement(ff.CreateQName("F935", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var7_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F935", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var7_filter_elements_nodename))));
                 ++pos; return true;
               case 22:
                 state = 25;
-                if (!ff.Exists(closure.var8_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var8_filter_elements_nodename)) 
                 {
                   state = 25;
                   goto case 25;
                 }
-                current = ff.CreateElement(ff.CreateQName("F936", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var8_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F936", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var8_filter_elements_nodename))));
                 ++pos; return true;
               case 25:
                 state = 28;
-                if (!ff.Exists(closure.var9_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var9_filter_elements_nodename)) 
                 {
                   state = 28;
                   goto case 28;
                 }
-                current = ff.CreateElement(ff.CreateQName("F752", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var9_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F752", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var9_filter_elements_nodename))));
                 ++pos; return true;
               case 28:
                 // This is the last field, so the sequence ends after this call whether or not
                 // F1373 exists.
                 state = 0;
-                if (!ff.Exists(closure.var10_filter_elements_nodename)) 
+                if (!Core.Exists(closure.var10_filter_elements_nodename)) 
                 {
                   state = 0;
                 return false;
                 }
-                current = ff.CreateElement(ff.CreateQName("F1373", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var10_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F1373", "http://www.galtarix.com/2014/edixml"), Core.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First((sys.Collections.IEnumerable)closure.var10_filter_elements_nodename))));
                 ++pos; return true;
             }
           }

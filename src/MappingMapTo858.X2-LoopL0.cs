@@ -15,7 +15,7 @@ namespace Mapping
 	using global::Dalnezo;
 	using global::Dalnezo.Types;
 	using global::Dalnezo.Xml;
-	using MapForceFunctions = global::Dalnezo.Functions.Core;
+	using Core = global::Dalnezo.Functions.Core;
 	using global::System.Collections.Generic;
 	using global::Dalnezo.Mapforce;
 	
@@ -40,7 +40,7 @@ namespace Mapping
 								// The child is looked up under the first node of
 								// var1_filter_elements_nodename. Any later nodes in that sequence
 								// are not read.
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F70_1", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements("F70_1", (IMFNode)MapForceFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F70_1", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F70_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -49,47 +49,47 @@ namespace Mapping
 								// goto case lets one call pass over any run of absent fields until
 								// one is found or the sequence ends.
 								state = 5;
-								if (!MapForceFunctions.Exists(MapForceFunctions.FilterElements("F69_1", (IMFNode)MapForceFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F69_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									goto case 5;
 								// The date is parsed and formatted again instead of being copied,
 								// so the output takes DateToString's form. F70_1 and F70_2 are
 								// copied as plain text.
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F69_1", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements("F69_1", (IMFNode)MapForceFunctions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F69_1", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F69_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
-								if (!MapForceFunctions.Exists(MapForceFunctions.FilterElements("F68_1", (IMFNode)MapForceFunctions.First(closure.var1_filter_elements_nodename)))) 
+								if (!Core.Exists(Core.FilterElements("F68_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 									goto case 8;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F68_1", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements("F68_1", (IMFNode)MapForceFunctions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F68_1", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F68_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
 								// F70_2 is copied as text, the same as F70_1. The F69 and F68
 								// fields are the ones treated as dates.
-								if (!MapForceFunctions.Exists(MapForceFunctions.FilterElements("F70_2", (IMFNode)MapForceFunctions.First(closure.var1_filter_elements_nodename)))) 
+								if (!Core.Exists(Core.FilterElements("F70_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 									goto case 11;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F70_2", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements("F70_2", (IMFNode)MapForceFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F70_2", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F70_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
-								if (!MapForceFunctions.Exists(MapForceFunctions.FilterElements("F69_2", (IMFNode)MapForceFunctions.First(closure.var1_filter_elements_nodename)))) 
+								if (!Core.Exists(Core.FilterElements("F69_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 									goto case 14;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F69_2", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements("F69_2", (IMFNode)MapForceFunctions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F69_2", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F69_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 14:
 								// On the last field the state becomes 0 before the check. The
 								// enumeration ends whether or not F68_2 is present.
 								state = 0;
-								if (!MapForceFunctions.Exists(MapForceFunctions.FilterElements("F68_2", (IMFNode)MapForceFunctions.First(closure.var1_filter_elements_nodename)))) 
+								if (!Core.Exists(Core.FilterElements("F68_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 								{
 									state = 0;
 									return false;
 								}
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F68_2", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements("F68_2", (IMFNode)MapForceFunctions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F68_2", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F68_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -185,80 +185,80 @@ namespace Mapping
 						{
 							case 1:
 								state = 4;
-								if (!MapForceFunctions.Exists(closure.var1_filter_elements_nodename))
+								if (!Core.Exists(closure.var1_filter_elements_nodename))
 									goto case 4;
 								// F213 is passed through ParseDecimal and DecimalToString, so the
 								// output is the normalized decimal form. The other nine fields
 								// here are copied as text.
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
-								if (!MapForceFunctions.Exists(closure.var2_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) 
 									goto case 7;
 								// From this field on, values are copied as text exactly as the
 								// source holds them. Only F213 is reformatted.
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F79", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F79", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
-								if (!MapForceFunctions.Exists(closure.var3_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) 
 									goto case 10;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F22_1", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F22_1", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 10:
 								state = 13;
-								if (!MapForceFunctions.Exists(closure.var4_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var4_filter_elements_nodename)) 
 									goto case 13;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F23_1", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F23_1", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 13:
 								state = 16;
-								if (!MapForceFunctions.Exists(closure.var5_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var5_filter_elements_nodename)) 
 									goto case 16;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F103", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F103", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 16:
 								state = 19;
-								if (!MapForceFunctions.Exists(closure.var6_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var6_filter_elements_nodename)) 
 									goto case 19;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F87", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F87", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 19:
 								state = 22;
-								if (!MapForceFunctions.Exists(closure.var7_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var7_filter_elements_nodename)) 
 									goto case 22;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F88", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F88", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 22:
 								state = 25;
-								if (!MapForceFunctions.Exists(closure.var8_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var8_filter_elements_nodename)) 
 									goto case 25;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F23_2", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F23_2", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 25:
 								state = 28;
-								if (!MapForceFunctions.Exists(closure.var9_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var9_filter_elements_nodename)) 
 									goto case 28;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F22_2", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F22_2", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 28:
 								state = 0;
-								if (!MapForceFunctions.Exists(closure.var10_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var10_filter_elements_nodename)) 
 								{
 									state = 0;
 									return false;
 								}
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F595", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F595", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -330,47 +330,47 @@ namespace Mapping
 								state = 2;
 								// There is no Exists check, so F366 is emitted even when the
 								// source has none.
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements("F366", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
-								if (!MapForceFunctions.Exists(closure.var2_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) 
 									goto case 5;
 								// F93 is also produced by seq88_join, from its own sequence. Each
 								// sequence emits it only when its own source has a node.
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
-								if (!MapForceFunctions.Exists(closure.var3_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) 
 									goto case 8;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
-								if (!MapForceFunctions.Exists(closure.var4_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var4_filter_elements_nodename)) 
 									goto case 11;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
-								if (!MapForceFunctions.Exists(closure.var5_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var5_filter_elements_nodename)) 
 									goto case 14;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 14:
 								state = 0;
-								if (!MapForceFunctions.Exists(closure.var6_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var6_filter_elements_nodename)) 
 								{
 									state = 0;
 									return false;
 								}
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -442,49 +442,49 @@ namespace Mapping
 						{
 							case 1:
 								state = 4;
-								if (!MapForceFunctions.Exists(closure.var1_filter_elements_nodename))
+								if (!Core.Exists(closure.var1_filter_elements_nodename))
 									goto case 4;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F215", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F215", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
-								if (!MapForceFunctions.Exists(closure.var2_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) 
 									goto case 7;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F983", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F983", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
-								if (!MapForceFunctions.Exists(closure.var3_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) 
 									goto case 10;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F218", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F218", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 10:
 								state = 13;
-								if (!MapForceFunctions.Exists(closure.var4_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var4_filter_elements_nodename)) 
 									goto case 13;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F222", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F222", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 13:
 								state = 16;
-								if (!MapForceFunctions.Exists(closure.var5_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var5_filter_elements_nodename)) 
 									goto case 16;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F759", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F759", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 16:
 								state = 19;
-								if (!MapForceFunctions.Exists(closure.var6_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var6_filter_elements_nodename)) 
 									goto case 19;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 19:
 								state = 0;
-								if (!MapForceFunctions.Exists(closure.var7_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var7_filter_elements_nodename)) 
 								{
 									state = 0;
 									return false;
@@ -492,7 +492,7 @@ namespace Mapping
 								// F408 is the only decimal in this sequence. It is parsed and
 								// formatted again, while the six fields before it are copied as
 								// text.
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F408", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var7_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F408", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -552,13 +552,13 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements("F128", (IMFNode)MapForceFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
 								// Setting state 0 on the second element fixes the length at two.
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(MapForceFunctions.FilterElements("F127", (IMFNode)MapForceFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -623,16 +623,16 @@ namespace Mapping
 						{
 							case 1:
 								state = 4;
-								if (!MapForceFunctions.Exists(closure.var1_filter_elements_nodename))
+								if (!Core.Exists(closure.var1_filter_elements_nodename))
 									goto case 4;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
-								if (!MapForceFunctions.Exists(closure.var2_filter_elements_nodename)) 
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) 
 									goto case 7;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F272", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)MapForceFunctions.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F272", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 7:
@@ -641,7 +641,7 @@ namespace Mapping
 								// later MoveNext calls can continue from where the last one
 								// stopped. Every F273 child of var3_current is visited, not just
 								// the first.
-								var4_filter_elements_nodename = MapForceFunctions.FilterElements("F273", closure.var3_current).GetEnumerator();
+								var4_filter_elements_nodename = Core.FilterElements("F273", closure.var3_current).GetEnumerator();
 								goto case 8;
 							case 8:
 								// The state stays at 8, so each call yields the next F273 until
@@ -653,7 +653,7 @@ namespace Mapping
 								// released at once.
 								if (!var4_filter_elements_nodename.MoveNext())
 									goto case 9;
-								current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F273", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)var4_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F273", "http://www.galtarix.com/2014/edixml"), Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)var4_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							case 9:

@@ -4,7 +4,7 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Security.Cryptography;
 using System.Web;
-using FunctionLib = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {

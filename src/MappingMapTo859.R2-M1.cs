@@ -4,7 +4,7 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Core = Dalnezo.Functions.Core;
-using SchemaTypes0 = Dalnezo.Xml;
+using DalnezoXML = Dalnezo.Xml;
 
 namespace Mapping
 {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using core = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -107,12 +107,12 @@ namespace Mapping
 								state = 2;
 								// Only the first F143 child of var1_first is used; any later
 								// duplicates are ignored.
-								current = core.CreateElement(core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F143", (IMFNode)closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F143", (IMFNode)closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = core.CreateElement(closure.var2_create_qname, core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F329", (IMFNode)closure.var1_first)))));
+								current = Core.CreateElement(closure.var2_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F329", (IMFNode)closure.var1_first)))));
 								pos++;
 								return true;
 						}
@@ -201,11 +201,11 @@ namespace Mapping
 								// skip path and the yield path move on to the same step and no
 								// step can repeat.
 								state = 4;
-								if (!core.Exists(closure.var1_filter_elements_nodename)) {
+								if (!Core.Exists(closure.var1_filter_elements_nodename)) {
 									state = 4;
 									continue;
 								}
-								current = core.CreateElement(core.CreateQName("F147", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F147", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
@@ -214,30 +214,30 @@ namespace Mapping
 								// an existence check. If the source element is missing, First
 								// yields nothing and the element is still created from the text
 								// conversion of that empty result.
-								current = core.CreateElement(closure.var2_create_qname, core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F76", (IMFNode)closure.var3_first)))));
+								current = Core.CreateElement(closure.var2_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F76", (IMFNode)closure.var3_first)))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
-								if (!core.Exists(closure.var4_filter_elements_nodename)) {
+								if (!Core.Exists(closure.var4_filter_elements_nodename)) {
 									state = 8;
 									continue;
 								}
-								current = core.CreateElement(core.CreateQName("F145", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F145", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
-								current = core.CreateElement(closure.var5_create_qname, core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F146", (IMFNode)closure.var3_first)))));
+								current = Core.CreateElement(closure.var5_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F146", (IMFNode)closure.var3_first)))));
 								pos++;
 								return true;
 							case 9:
 								state = 12;
-								if (!core.Exists(closure.var6_filter_elements_nodename)) {
+								if (!Core.Exists(closure.var6_filter_elements_nodename)) {
 									state = 12;
 									continue;
 								}
-								current = core.CreateElement(core.CreateQName("F188", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 12:
@@ -245,7 +245,7 @@ namespace Mapping
 								// The F373_1 text is parsed as a date and written back in
 								// canonical date form. Text that does not parse as a date makes
 								// ParseDate fail, which ends this enumeration.
-								current = core.CreateElement(closure.var7_create_qname, core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F373_1", (IMFNode)closure.var3_first)))))));
+								current = Core.CreateElement(closure.var7_create_qname, Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_1", (IMFNode)closure.var3_first)))))));
 								pos++;
 								return true;
 							case 13:
@@ -253,70 +253,70 @@ namespace Mapping
 								// F193 goes through ParseDecimal and DecimalToString, so its
 								// lexical form is normalised. A non-numeric amount fails here and
 								// is not copied as raw text.
-								current = core.CreateElement(core.CreateQName("F193", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F193", (IMFNode)closure.var3_first)))))));
+								current = Core.CreateElement(Core.CreateQName("F193", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F193", (IMFNode)closure.var3_first)))))));
 								pos++;
 								return true;
 							case 14:
 								state = 17;
-								if (!core.Exists(closure.var8_filter_elements_nodename)) {
+								if (!Core.Exists(closure.var8_filter_elements_nodename)) {
 									state = 17;
 									continue;
 								}
-								current = core.CreateElement(core.CreateQName("F202", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F202", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 17:
 								state = 20;
-								if (!core.Exists(closure.var9_filter_elements_nodename)) {
+								if (!Core.Exists(closure.var9_filter_elements_nodename)) {
 									state = 20;
 									continue;
 								}
 								// The date is parsed only after Exists has confirmed a node, so an
 								// absent F32 is skipped rather than failing in ParseDate.
-								current = core.CreateElement(core.CreateQName("F32", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(closure.var9_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F32", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 20:
 								state = 23;
-								if (!core.Exists(closure.var10_filter_elements_nodename)) {
+								if (!Core.Exists(closure.var10_filter_elements_nodename)) {
 									state = 23;
 									continue;
 								}
-								current = core.CreateElement(core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 23:
 								state = 24;
-								current = core.CreateElement(closure.var11_create_qname, core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F140", (IMFNode)closure.var3_first)))));
+								current = Core.CreateElement(closure.var11_create_qname, Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F140", (IMFNode)closure.var3_first)))));
 								pos++;
 								return true;
 							case 24:
 								state = 27;
-								if (!core.Exists(closure.var12_filter_elements_nodename)) {
+								if (!Core.Exists(closure.var12_filter_elements_nodename)) {
 									state = 27;
 									continue;
 								}
-								current = core.CreateElement(core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(closure.var12_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 27:
 								state = 30;
-								if (!core.Exists(closure.var13_filter_elements_nodename)) {
+								if (!Core.Exists(closure.var13_filter_elements_nodename)) {
 									state = 30;
 									continue;
 								}
-								current = core.CreateElement(core.CreateQName("F375", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(closure.var13_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F375", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 30:
 								// This is the last step. Setting state to 0 before the check means
 								// an absent F335 ends the loop, and the next call returns false.
 								state = 0;
-								if (!core.Exists(closure.var14_filter_elements_nodename)) {
+								if (!Core.Exists(closure.var14_filter_elements_nodename)) {
 									state = 0;
 									continue;
 								}
-								current = core.CreateElement(core.CreateQName("F335", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(closure.var14_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F335", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -397,18 +397,18 @@ namespace Mapping
 								// Both fields are read from the first node of
 								// var1_filter_elements_nodename; further nodes in that sequence
 								// are ignored.
-								current = core.CreateElement(core.CreateQName("F640", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F640", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F640", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F640", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
 								// The existence test and the value read use the same filter, so
 								// F21 is converted only when a node exists.
-								if (!core.Exists(core.FilterElements("F21", (IMFNode)core.First(closure.var1_filter_elements_nodename)))) {
+								if (!Core.Exists(Core.FilterElements("F21", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) {
 									state = 0;
 									continue;
 								}
-								current = core.CreateElement(core.CreateQName("F21", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F21", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F21", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F21", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -481,54 +481,54 @@ namespace Mapping
 						switch (state) {
 							case 1:
 								state = 2;
-								current = core.CreateElement(core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F128", (IMFNode)closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
-								if (!core.Exists(closure.var2_filter_elements_nodename)) {
+								if (!Core.Exists(closure.var2_filter_elements_nodename)) {
 									state = 5;
 									continue;
 								}
-								current = core.CreateElement(core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
-								if (!core.Exists(closure.var3_filter_elements_nodename)) {
+								if (!Core.Exists(closure.var3_filter_elements_nodename)) {
 									state = 8;
 									continue;
 								}
-								current = core.CreateElement(core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
-								if (!core.Exists(closure.var4_filter_elements_nodename)) {
+								if (!Core.Exists(closure.var4_filter_elements_nodename)) {
 									state = 11;
 									continue;
 								}
-								current = core.CreateElement(core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
-								if (!core.Exists(closure.var5_filter_elements_nodename)) {
+								if (!Core.Exists(closure.var5_filter_elements_nodename)) {
 									state = 14;
 									continue;
 								}
 								// F337 is normalised as a time, unlike the date fields F373 and
 								// F373_1.
-								current = core.CreateElement(core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 14:
 								state = 0;
-								if (!core.Exists(closure.var6_filter_elements_nodename)) {
+								if (!Core.Exists(closure.var6_filter_elements_nodename)) {
 									state = 0;
 									continue;
 								}
-								current = core.CreateElement(core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}

@@ -4,7 +4,7 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Xml;
-using M = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
@@ -31,7 +31,7 @@ namespace Mapping
 						case 1:
 							state = 2;
 							// F374 has no Exists check, so every sequence starts with it.
-							current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
@@ -42,7 +42,7 @@ namespace Mapping
 								continue;
 							// The date is parsed and written out again, so the output holds the
 							// normalised form rather than the source text.
-							current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(M.DateToString(M.ParseDate(M.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 5:
@@ -51,14 +51,14 @@ namespace Mapping
 								continue;
 							// The time is parsed and re-serialised, so the output holds its
 							// normalised form.
-							current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(M.TimeToString(M.ParseTime(M.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 8:
 							state = 11;
 							if (!Core.Exists(closure.var4_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 11:
@@ -67,21 +67,21 @@ namespace Mapping
 								continue;
 							// The decimal is parsed and re-serialised, so the output holds its
 							// normalised form.
-							current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 14:
 							state = 17;
 							if (!Core.Exists(closure.var6_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 17:
 							state = 0;
 							if (!Core.Exists(closure.var7_filter_elements_nodename))
 								return false;
-							current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -208,14 +208,14 @@ namespace Mapping
 							state = 2;
 							// The name comes from the caller, while the value is the first F355
 							// child of var2_current.
-							current = Core.CreateElement(closure.var1_create_qname, Core.Box(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", closure.var2_current)))));
+							current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", closure.var2_current)))));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
 							if (!Core.Exists(closure.var3_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 5:
@@ -223,12 +223,12 @@ namespace Mapping
 							// F67_01 and F380_01 are read from var2_current with no Exists check
 							// and are always written. Pairs 02 to 10 come from the sequences
 							// passed in and are optional.
-							current = Core.CreateElement(Core.CreateQName("F67_01", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F67_01", closure.var2_current)))));
+							current = Core.CreateElement(Core.CreateQName("F67_01", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F67_01", closure.var2_current)))));
 							pos++;
 							return true;
 						case 6:
 							state = 7;
-							current = Core.CreateElement(Core.CreateQName("F380_01", "http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_01", closure.var2_current)))))));
+							current = Core.CreateElement(Core.CreateQName("F380_01", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_01", closure.var2_current)))))));
 							pos++;
 							return true;
 						case 7:
@@ -237,126 +237,126 @@ namespace Mapping
 							// either can appear without the other.
 							if (!Core.Exists(closure.var4_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F67_02", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F67_02", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 10:
 							state = 13;
 							if (!Core.Exists(closure.var5_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F380_02", "http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F380_02", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 13:
 							state = 16;
 							if (!Core.Exists(closure.var6_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F67_03", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F67_03", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 16:
 							state = 19;
 							if (!Core.Exists(closure.var7_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F380_03", "http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F380_03", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 19:
 							state = 22;
 							if (!Core.Exists(closure.var8_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F67_04", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F67_04", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 22:
 							state = 25;
 							if (!Core.Exists(closure.var9_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F380_04", "http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F380_04", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 25:
 							state = 28;
 							if (!Core.Exists(closure.var10_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F67_05", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F67_05", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 28:
 							state = 31;
 							if (!Core.Exists(closure.var11_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F380_05", "http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F380_05", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 31:
 							state = 34;
 							if (!Core.Exists(closure.var12_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F67_06", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F67_06", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 34:
 							state = 37;
 							if (!Core.Exists(closure.var13_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F380_06", "http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F380_06", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 37:
 							state = 40;
 							if (!Core.Exists(closure.var14_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F67_07", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F67_07", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 40:
 							state = 43;
 							if (!Core.Exists(closure.var15_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F380_07", "http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F380_07", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 43:
 							state = 46;
 							if (!Core.Exists(closure.var16_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F67_08", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var16_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F67_08", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var16_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 46:
 							state = 49;
 							if (!Core.Exists(closure.var17_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F380_08", "http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(closure.var17_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F380_08", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var17_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 49:
 							state = 52;
 							if (!Core.Exists(closure.var18_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F67_09", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var18_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F67_09", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var18_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 52:
 							state = 55;
 							if (!Core.Exists(closure.var19_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F380_09", "http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(closure.var19_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F380_09", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var19_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 55:
 							state = 58;
 							if (!Core.Exists(closure.var20_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F67_10", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var20_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F67_10", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var20_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 58:
 							state = 61;
 							if (!Core.Exists(closure.var21_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F380_10", "http://www.galtarix.com/2014/edixml"), Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(closure.var21_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F380_10", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var21_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 61:
@@ -364,7 +364,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var22_filter_elements_nodename))
 								return false;
 							// F310 closes the sequence whether or not it is present.
-							current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var22_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var22_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -552,13 +552,13 @@ namespace Mapping
 							state = 2;
 							// The name comes from the caller; only the value is taken from F380 of
 							// var2_first.
-							current = Core.CreateElement(closure.var1_create_qname, Core.Box(M.DecimalToString(M.ParseDecimal(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", closure.var2_first)))))));
+							current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", closure.var2_first)))))));
 							pos++;
 							return true;
 						case 2:
 							state = 0;
 							// State 0 is set before yielding, so the next MoveNext returns false.
-							current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(M.TimeToString(M.ParseTime(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F337", closure.var2_first)))))));
+							current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337", closure.var2_first)))))));
 							pos++;
 							return true;
 						}
@@ -632,14 +632,14 @@ namespace Mapping
 							state = 2;
 							// F128 is read straight from var1_current with no presence check, so
 							// it is always the first child.
-							current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
 							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								continue;
-							current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 5:
@@ -648,7 +648,7 @@ namespace Mapping
 							// F127.
 							if (!Core.Exists(closure.var3_filter_elements_nodename))
 								return false;
-							current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(M.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						}

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Xml.Schema;
 using System.Xml.Xsl;
 using Dalnezo.Types;
-using dalnezo = Dalnezo.Types;
+using Types = Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 

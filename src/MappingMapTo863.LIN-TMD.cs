@@ -3,7 +3,7 @@ using System.Web;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -113,11 +113,11 @@ namespace Mapping
 							// falls through to state 4 in this same call, and a present one
 							// resumes at state 4 on the next call.
 							state = 4;
-							if(CoreFunctions.Exists(closure.var1_filter_elements_nodename))
+							if(Core.Exists(closure.var1_filter_elements_nodename))
 							{
 								// Only the first node of the filtered sequence is turned into
 								// text. Any further nodes with the same name are ignored.
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F350", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F350", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -127,7 +127,7 @@ namespace Mapping
 							state = 5;
 							// No presence test here, so F235_01 is produced on every enumeration.
 							// Its value comes from the first F235_01 child found under var2_first.
-							current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F235_01", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F235_01", closure.var2_first))))));
+							current = (Core.CreateElement(Core.CreateQName("F235_01", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235_01", closure.var2_first))))));
 							pos++;
 							return true;
 						}
@@ -136,7 +136,7 @@ namespace Mapping
 							state = 6;
 							// Also produced on every enumeration. It stays after F235_01 so the
 							// output keeps the schema's pair order.
-							current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F234_01", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F234_01", closure.var2_first))))));
+							current = (Core.CreateElement(Core.CreateQName("F234_01", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_01", closure.var2_first))))));
 							pos++;
 							return true;
 						}
@@ -148,9 +148,9 @@ namespace Mapping
 							// this yields F350, F235_01, F234_01, F234_02 and then false, with
 							// Position ending at 4.
 							state = 9;
-							if(CoreFunctions.Exists(closure.var3_filter_elements_nodename))
+							if(Core.Exists(closure.var3_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F235_02", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F235_02", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -158,9 +158,9 @@ namespace Mapping
 						if (state == 9)
 						{
 							state = 12;
-							if(CoreFunctions.Exists(closure.var4_filter_elements_nodename))
+							if(Core.Exists(closure.var4_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F234_02", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F234_02", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -168,9 +168,9 @@ namespace Mapping
 						if (state == 12)
 						{
 							state = 15;
-							if(CoreFunctions.Exists(closure.var5_filter_elements_nodename))
+							if(Core.Exists(closure.var5_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F235_03", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F235_03", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -178,9 +178,9 @@ namespace Mapping
 						if (state == 15)
 						{
 							state = 18;
-							if(CoreFunctions.Exists(closure.var6_filter_elements_nodename))
+							if(Core.Exists(closure.var6_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F234_03", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F234_03", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -188,9 +188,9 @@ namespace Mapping
 						if (state == 18)
 						{
 							state = 21;
-							if(CoreFunctions.Exists(closure.var7_filter_elements_nodename))
+							if(Core.Exists(closure.var7_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F235_04", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var7_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F235_04", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -198,9 +198,9 @@ namespace Mapping
 						if (state == 21)
 						{
 							state = 24;
-							if(CoreFunctions.Exists(closure.var8_filter_elements_nodename))
+							if(Core.Exists(closure.var8_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F234_04", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var8_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F234_04", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -208,9 +208,9 @@ namespace Mapping
 						if (state == 24)
 						{
 							state = 27;
-							if(CoreFunctions.Exists(closure.var9_filter_elements_nodename))
+							if(Core.Exists(closure.var9_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F235_05", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var9_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F235_05", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -218,9 +218,9 @@ namespace Mapping
 						if (state == 27)
 						{
 							state = 30;
-							if(CoreFunctions.Exists(closure.var10_filter_elements_nodename))
+							if(Core.Exists(closure.var10_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F234_05", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var10_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F234_05", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -228,9 +228,9 @@ namespace Mapping
 						if (state == 30)
 						{
 							state = 33;
-							if(CoreFunctions.Exists(closure.var11_filter_elements_nodename))
+							if(Core.Exists(closure.var11_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F235_06", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var11_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F235_06", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -238,9 +238,9 @@ namespace Mapping
 						if (state == 33)
 						{
 							state = 36;
-							if(CoreFunctions.Exists(closure.var12_filter_elements_nodename))
+							if(Core.Exists(closure.var12_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F234_06", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var12_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F234_06", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -248,9 +248,9 @@ namespace Mapping
 						if (state == 36)
 						{
 							state = 39;
-							if(CoreFunctions.Exists(closure.var13_filter_elements_nodename))
+							if(Core.Exists(closure.var13_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F235_07", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var13_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F235_07", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -258,9 +258,9 @@ namespace Mapping
 						if (state == 39)
 						{
 							state = 42;
-							if(CoreFunctions.Exists(closure.var14_filter_elements_nodename))
+							if(Core.Exists(closure.var14_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F234_07", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var14_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F234_07", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -268,9 +268,9 @@ namespace Mapping
 						if (state == 42)
 						{
 							state = 45;
-							if(CoreFunctions.Exists(closure.var15_filter_elements_nodename))
+							if(Core.Exists(closure.var15_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F235_08", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var15_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F235_08", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var15_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -278,9 +278,9 @@ namespace Mapping
 						if (state == 45)
 						{
 							state = 48;
-							if(CoreFunctions.Exists(closure.var16_filter_elements_nodename))
+							if(Core.Exists(closure.var16_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F234_08", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var16_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F234_08", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var16_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -288,9 +288,9 @@ namespace Mapping
 						if (state == 48)
 						{
 							state = 51;
-							if(CoreFunctions.Exists(closure.var17_filter_elements_nodename))
+							if(Core.Exists(closure.var17_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F235_09", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var17_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F235_09", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var17_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -298,9 +298,9 @@ namespace Mapping
 						if (state == 51)
 						{
 							state = 54;
-							if(CoreFunctions.Exists(closure.var18_filter_elements_nodename))
+							if(Core.Exists(closure.var18_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F234_09", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var18_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F234_09", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var18_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -308,9 +308,9 @@ namespace Mapping
 						if (state == 54)
 						{
 							state = 57;
-							if(CoreFunctions.Exists(closure.var19_filter_elements_nodename))
+							if(Core.Exists(closure.var19_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F235_10", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var19_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F235_10", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var19_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -318,9 +318,9 @@ namespace Mapping
 						if (state == 57)
 						{
 							state = 60;
-							if(CoreFunctions.Exists(closure.var20_filter_elements_nodename))
+							if(Core.Exists(closure.var20_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F234_10", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var20_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F234_10", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var20_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -328,9 +328,9 @@ namespace Mapping
 						if (state == 60)
 						{
 							state = 63;
-							if(CoreFunctions.Exists(closure.var21_filter_elements_nodename))
+							if(Core.Exists(closure.var21_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F235_11", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var21_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F235_11", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var21_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -338,9 +338,9 @@ namespace Mapping
 						if (state == 63)
 						{
 							state = 66;
-							if(CoreFunctions.Exists(closure.var22_filter_elements_nodename))
+							if(Core.Exists(closure.var22_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F234_11", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var22_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F234_11", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var22_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -348,9 +348,9 @@ namespace Mapping
 						if (state == 66)
 						{
 							state = 69;
-							if(CoreFunctions.Exists(closure.var23_filter_elements_nodename))
+							if(Core.Exists(closure.var23_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F235_12", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var23_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F235_12", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var23_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -358,9 +358,9 @@ namespace Mapping
 						if (state == 69)
 						{
 							state = 72;
-							if(CoreFunctions.Exists(closure.var24_filter_elements_nodename))
+							if(Core.Exists(closure.var24_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F234_12", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var24_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F234_12", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var24_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -368,9 +368,9 @@ namespace Mapping
 						if (state == 72)
 						{
 							state = 75;
-							if(CoreFunctions.Exists(closure.var25_filter_elements_nodename))
+							if(Core.Exists(closure.var25_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F235_13", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var25_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F235_13", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var25_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -378,9 +378,9 @@ namespace Mapping
 						if (state == 75)
 						{
 							state = 78;
-							if(CoreFunctions.Exists(closure.var26_filter_elements_nodename))
+							if(Core.Exists(closure.var26_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F234_13", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var26_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F234_13", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var26_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -388,9 +388,9 @@ namespace Mapping
 						if (state == 78)
 						{
 							state = 81;
-							if(CoreFunctions.Exists(closure.var27_filter_elements_nodename))
+							if(Core.Exists(closure.var27_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F235_14", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var27_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F235_14", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var27_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -398,9 +398,9 @@ namespace Mapping
 						if (state == 81)
 						{
 							state = 84;
-							if(CoreFunctions.Exists(closure.var28_filter_elements_nodename))
+							if(Core.Exists(closure.var28_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F234_14", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var28_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F234_14", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var28_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -408,9 +408,9 @@ namespace Mapping
 						if (state == 84)
 						{
 							state = 87;
-							if(CoreFunctions.Exists(closure.var29_filter_elements_nodename))
+							if(Core.Exists(closure.var29_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F235_15", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var29_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F235_15", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var29_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -420,9 +420,9 @@ namespace Mapping
 							// The finished state is set before the test, so any later MoveNext
 							// returns false, even when this call still yields F234_15.
 							state = 0;
-							if(CoreFunctions.Exists(closure.var30_filter_elements_nodename))
+							if(Core.Exists(closure.var30_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F234_15", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var30_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F234_15", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var30_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -512,7 +512,7 @@ namespace Mapping
 							state = 2;
 							// F349 has no presence test, so it is always the first element
 							// yielded. Only the first F349 child of var1_current is used.
-							current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F349", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F349", closure.var1_current))))));
+							current = (Core.CreateElement(Core.CreateQName("F349", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F349", closure.var1_current))))));
 							pos++;
 							return true;
 						}
@@ -521,9 +521,9 @@ namespace Mapping
 							// As in the other groups, the state advances before the test, so an
 							// absent F750 source falls through to F559 in the same call.
 							state = 5;
-							if(CoreFunctions.Exists(closure.var2_filter_elements_nodename))
+							if(Core.Exists(closure.var2_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F750", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F750", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -531,9 +531,9 @@ namespace Mapping
 						if (state == 5)
 						{
 							state = 8;
-							if(CoreFunctions.Exists(closure.var3_filter_elements_nodename))
+							if(Core.Exists(closure.var3_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F559", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -541,9 +541,9 @@ namespace Mapping
 						if (state == 8)
 						{
 							state = 11;
-							if(CoreFunctions.Exists(closure.var4_filter_elements_nodename))
+							if(Core.Exists(closure.var4_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F751", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F751", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -551,9 +551,9 @@ namespace Mapping
 						if (state == 11)
 						{
 							state = 14;
-							if(CoreFunctions.Exists(closure.var5_filter_elements_nodename))
+							if(Core.Exists(closure.var5_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F352", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -561,9 +561,9 @@ namespace Mapping
 						if (state == 14)
 						{
 							state = 17;
-							if(CoreFunctions.Exists(closure.var6_filter_elements_nodename))
+							if(Core.Exists(closure.var6_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F752", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -571,9 +571,9 @@ namespace Mapping
 						if (state == 17)
 						{
 							state = 20;
-							if(CoreFunctions.Exists(closure.var7_filter_elements_nodename))
+							if(Core.Exists(closure.var7_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F822", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var7_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -583,9 +583,9 @@ namespace Mapping
 							// Last block: the state is set to finished first, so an absent F1073
 							// source ends the enumeration here and later calls return false.
 							state = 0;
-							if(CoreFunctions.Exists(closure.var8_filter_elements_nodename))
+							if(Core.Exists(closure.var8_filter_elements_nodename))
 							{
-								current = (CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var8_filter_elements_nodename)))));
+								current = (Core.CreateElement(Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Collections;
-using al = Dalnezo.Types;
+using Types = Dalnezo.Types;
 using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;

@@ -5,7 +5,7 @@ using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using Dalnezo.Functions;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 namespace Mapping
 {
 	/// <summary>

@@ -9,7 +9,7 @@ using System.Web;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using core = global::Dalnezo.Functions.Core;
+using Core = global::Dalnezo.Functions.Core;
 using user = global::Mapping;
 
 
@@ -42,12 +42,12 @@ namespace Mapping
 								state = 2;
 								// F98_1 and F100_1 are emitted without an existence check. They
 								// always come first and in this order, unlike every later field.
-								current = core.CreateElement(
-									core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F98_1", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))
 								);
@@ -59,12 +59,12 @@ namespace Mapping
 								return true;
 							case 2:
 								state = 3;
-								current = core.CreateElement(
-									core.CreateQName("F100_1", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F100_1", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F100_1", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))
 								);
@@ -75,9 +75,9 @@ namespace Mapping
 								// because the continue below relies on it. If state stayed at 3,
 								// the loop would test the same absent field again without end.
 								state = 6;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F280", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
@@ -86,12 +86,12 @@ namespace Mapping
 								// Only the first F280 element is read, even if several exist. Its
 								// text is parsed as a decimal and written back out, so the output
 								// carries the normalised decimal form rather than the input text.
-								current = core.CreateElement(
-									core.CreateQName("F280", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F280", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F280", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))))
 								);
@@ -99,20 +99,20 @@ namespace Mapping
 								return true;
 							case 6:
 								state = 9;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F98_2", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
 								}
 
-								current = core.CreateElement(
-									core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F98_2", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))
 								);
@@ -120,20 +120,20 @@ namespace Mapping
 								return true;
 							case 9:
 								state = 12;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F100_2", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
 								}
 
-								current = core.CreateElement(
-									core.CreateQName("F100_2", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F100_2", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F100_2", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))
 								);
@@ -141,20 +141,20 @@ namespace Mapping
 								return true;
 							case 12:
 								state = 15;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F669", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
 								}
 
-								current = core.CreateElement(
-									core.CreateQName("F669", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F669", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F669", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))
 								);
@@ -166,20 +166,20 @@ namespace Mapping
 							// fixed.
 							case 15:
 								state = 18;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F374_1", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
 								}
 
-								current = core.CreateElement(
-									core.CreateQName("F374_1", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F374_1", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F374_1", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))
 								);
@@ -187,9 +187,9 @@ namespace Mapping
 								return true;
 							case 18:
 								state = 21;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F373_1", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
@@ -198,12 +198,12 @@ namespace Mapping
 								// This element takes its qualified name from
 								// closure.var2_create_qname instead of building one here like the
 								// other fields. Its value is parsed as a date and re-serialised.
-								current = core.CreateElement(
+								current = Core.CreateElement(
 									closure.var2_create_qname, 
-									core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+									Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F373_1", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))))
 								);
@@ -211,9 +211,9 @@ namespace Mapping
 								return true;
 							case 21:
 								state = 24;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F337_1", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
@@ -221,12 +221,12 @@ namespace Mapping
 
 								// Time fields are parsed and re-serialised, so the output holds
 								// the normalised time form rather than the input text.
-								current = core.CreateElement(
-									core.CreateQName("F337_1", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F337_1", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F337_1", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))))
 								);
@@ -234,20 +234,20 @@ namespace Mapping
 								return true;
 							case 24:
 								state = 27;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F374_2", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
 								}
 
-								current = core.CreateElement(
-									core.CreateQName("F374_2", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F374_2", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F374_2", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))
 								);
@@ -255,20 +255,20 @@ namespace Mapping
 								return true;
 							case 27:
 								state = 30;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F373_2", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
 								}
 
-								current = core.CreateElement(
-									core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F373_2", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))))
 								);
@@ -276,20 +276,20 @@ namespace Mapping
 								return true;
 							case 30:
 								state = 33;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F337_2", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
 								}
 
-								current = core.CreateElement(
-									core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F337_2", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))))
 								);
@@ -297,20 +297,20 @@ namespace Mapping
 								return true;
 							case 33:
 								state = 36;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F374_3", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
 								}
 
-								current = core.CreateElement(
-									core.CreateQName("F374_3", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F374_3", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F374_3", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))
 								);
@@ -318,20 +318,20 @@ namespace Mapping
 								return true;
 							case 36:
 								state = 39;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F373_3", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
 								}
 
-								current = core.CreateElement(
-									core.CreateQName("F373_3", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F373_3", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F373_3", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))))
 								);
@@ -339,20 +339,20 @@ namespace Mapping
 								return true;
 							case 39:
 								state = 42;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F337_3", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
 								}
 
-								current = core.CreateElement(
-									core.CreateQName("F337_3", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F337_3", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F337_3", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))))
 								);
@@ -360,20 +360,20 @@ namespace Mapping
 								return true;
 							case 42:
 								state = 45;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F374_4", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
 								}
 
-								current = core.CreateElement(
-									core.CreateQName("F374_4", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F374_4", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F374_4", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))
 								);
@@ -381,20 +381,20 @@ namespace Mapping
 								return true;
 							case 45:
 								state = 48;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F373_4", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
 								}
 
-								current = core.CreateElement(
-									core.CreateQName("F373_4", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F373_4", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F373_4", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))))
 								);
@@ -402,20 +402,20 @@ namespace Mapping
 								return true;
 							case 48:
 								state = 51;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F337_4", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
 								}
 
-								current = core.CreateElement(
-									core.CreateQName("F337_4", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F337_4", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F337_4", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))))
 								);
@@ -423,20 +423,20 @@ namespace Mapping
 								return true;
 							case 51:
 								state = 54;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F374_5", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
 								}
 
-								current = core.CreateElement(
-									core.CreateQName("F374_5", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F374_5", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F374_5", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))
 								);
@@ -444,20 +444,20 @@ namespace Mapping
 								return true;
 							case 54:
 								state = 57;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F373_5", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									continue;
 								}
 
-								current = core.CreateElement(
-									core.CreateQName("F373_5", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F373_5", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F373_5", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))))
 								);
@@ -467,9 +467,9 @@ namespace Mapping
 								// The last field sets state to 0 first, so the next call returns
 								// false whether or not F337_5 is present.
 								state = 0;
-								if (!core.Exists(core.FilterElements(
+								if (!Core.Exists(Core.FilterElements(
 									"F337_5", 
-									(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+									(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 								)))
 								{
 									// An absent last field ends the sequence directly instead of
@@ -477,12 +477,12 @@ namespace Mapping
 									return false;
 								}
 
-								current = core.CreateElement(
-									core.CreateQName("F337_5", "http://www.kofax.com/2014/edixml"), 
-									core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(
-										(Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements(
+								current = Core.CreateElement(
+									Core.CreateQName("F337_5", "http://www.kofax.com/2014/edixml"), 
+									Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(
+										(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(
 											"F337_5", 
-											(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)
+											(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)
 										))
 									))))
 								);

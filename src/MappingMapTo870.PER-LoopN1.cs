@@ -3,7 +3,7 @@ using Dalnezo.Types;
 using Dalnezo.Xml;
 using System.Collections;
 using Mapforce = Dalnezo.Mapforce;
-using FunctionsCore = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -24,59 +24,59 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F366", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(FunctionsCore.FilterElements("F366", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName(@"F366", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(Core.FilterElements("F366", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
-								if (! FunctionsCore.Exists(closure.var2_filter_elements_nodename))
+								if (! Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 5;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F93", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F93", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
-								if (! FunctionsCore.Exists(closure.var3_filter_elements_nodename))
+								if (! Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 8;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F365_1", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F365_1", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
-								if (! FunctionsCore.Exists(closure.var4_filter_elements_nodename))
+								if (! Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									state = 11;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F364_1", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F364_1", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
-								if (! FunctionsCore.Exists(closure.var5_filter_elements_nodename))
+								if (! Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									state = 14;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F365_2", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F365_2", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 14:
 								state = 0;
-								if (! FunctionsCore.Exists(closure.var6_filter_elements_nodename))
+								if (! Core.Exists(closure.var6_filter_elements_nodename))
 									return false;
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F364_2", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F364_2", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							default:
@@ -154,70 +154,70 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F374", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(FunctionsCore.FilterElements("F374", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName(@"F374", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(Core.FilterElements("F374", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
-								if (! FunctionsCore.Exists(closure.var2_filter_elements_nodename))
+								if (! Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 5;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F373", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F373", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
-								if (! FunctionsCore.Exists(closure.var3_filter_elements_nodename))
+								if (! Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 8;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F337", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var3_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F337", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var3_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
-								if (! FunctionsCore.Exists(closure.var4_filter_elements_nodename))
+								if (! Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									state = 11;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F623", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F623", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
-								if (! FunctionsCore.Exists(closure.var5_filter_elements_nodename))
+								if (! Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									state = 14;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F624", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F624", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 14:
 								state = 17;
-								if (! FunctionsCore.Exists(closure.var6_filter_elements_nodename))
+								if (! Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									state = 17;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F1250", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F1250", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 17:
 								state = 0;
-								if (! FunctionsCore.Exists(closure.var7_filter_elements_nodename))
+								if (! Core.Exists(closure.var7_filter_elements_nodename))
 									return false;
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F1251", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F1251", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							default:
@@ -317,197 +317,197 @@ namespace Mapping
 						{
 							case 1:
 								state = 4;
-								if (! FunctionsCore.Exists(closure.var1_filter_elements_nodename))
+								if (! Core.Exists(closure.var1_filter_elements_nodename))
 								{
 									state = 4;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F367", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F367", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
-								if (! FunctionsCore.Exists(closure.var2_filter_elements_nodename))
+								if (! Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 7;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F327", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F327", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
-								if (! FunctionsCore.Exists(closure.var3_filter_elements_nodename))
+								if (! Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 10;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F328", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F328", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 10:
 								state = 13;
-								if (! FunctionsCore.Exists(closure.var4_filter_elements_nodename))
+								if (! Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									state = 13;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F128", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F128", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 13:
 								state = 16;
-								if (! FunctionsCore.Exists(closure.var5_filter_elements_nodename))
+								if (! Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									state = 16;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F127", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F127", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 16:
 								state = 19;
-								if (! FunctionsCore.Exists(closure.var6_filter_elements_nodename))
+								if (! Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									state = 19;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F324", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F324", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 19:
 								state = 22;
-								if (! FunctionsCore.Exists(closure.var7_filter_elements_nodename))
+								if (! Core.Exists(closure.var7_filter_elements_nodename))
 								{
 									state = 22;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F560_1", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F560_1", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 22:
 								state = 25;
-								if (! FunctionsCore.Exists(closure.var8_filter_elements_nodename))
+								if (! Core.Exists(closure.var8_filter_elements_nodename))
 								{
 									state = 25;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F433", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F433", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 25:
 								state = 28;
-								if (! FunctionsCore.Exists(closure.var9_filter_elements_nodename))
+								if (! Core.Exists(closure.var9_filter_elements_nodename))
 								{
 									state = 28;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F954_1", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var9_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F954_1", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var9_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 28:
 								state = 31;
-								if (! FunctionsCore.Exists(closure.var10_filter_elements_nodename))
+								if (! Core.Exists(closure.var10_filter_elements_nodename))
 								{
 									state = 31;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F954_2", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var10_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F954_2", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var10_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 31:
 								state = 34;
-								if (! FunctionsCore.Exists(closure.var11_filter_elements_nodename))
+								if (! Core.Exists(closure.var11_filter_elements_nodename))
 								{
 									state = 34;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F782", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var11_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F782", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var11_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 34:
 								state = 37;
-								if (! FunctionsCore.Exists(closure.var12_filter_elements_nodename))
+								if (! Core.Exists(closure.var12_filter_elements_nodename))
 								{
 									state = 37;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F336_1", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var12_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F336_1", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 37:
 								state = 40;
-								if (! FunctionsCore.Exists(closure.var13_filter_elements_nodename))
+								if (! Core.Exists(closure.var13_filter_elements_nodename))
 								{
 									state = 40;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F560_2", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var13_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F560_2", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var13_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 40:
 								state = 43;
-								if (! FunctionsCore.Exists(closure.var14_filter_elements_nodename))
+								if (! Core.Exists(closure.var14_filter_elements_nodename))
 								{
 									state = 43;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F355", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var14_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F355", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var14_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 43:
 								state = 46;
-								if (! FunctionsCore.Exists(closure.var15_filter_elements_nodename))
+								if (! Core.Exists(closure.var15_filter_elements_nodename))
 								{
 									state = 46;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F212", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var15_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F212", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var15_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 46:
 								state = 49;
-								if (! FunctionsCore.Exists(closure.var16_filter_elements_nodename))
+								if (! Core.Exists(closure.var16_filter_elements_nodename))
 								{
 									state = 49;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F336_2", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var16_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F336_2", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var16_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 49:
 								state = 52;
-								if (! FunctionsCore.Exists(closure.var17_filter_elements_nodename))
+								if (! Core.Exists(closure.var17_filter_elements_nodename))
 								{
 									state = 52;
 									continue;
 								}
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F1073_1", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var17_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F1073_1", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var17_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 52:
 								state = 0;
-								if (! FunctionsCore.Exists(closure.var18_filter_elements_nodename))
+								if (! Core.Exists(closure.var18_filter_elements_nodename))
 									return false;
 								
-								current = FunctionsCore.CreateElement(FunctionsCore.CreateQName(@"F1073_2", "http://www.kofax.com/2014/edixml"), FunctionsCore.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) FunctionsCore.First(closure.var18_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F1073_2", "http://www.kofax.com/2014/edixml"), Core.Box((string) CoreTypes.NodeToString((Mapforce::IMFNode) Core.First(closure.var18_filter_elements_nodename))));
 								pos++;
 								return true;
 							default:

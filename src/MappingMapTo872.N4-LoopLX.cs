@@ -3,7 +3,7 @@ using Dalnezo.Types;
 using Dalnezo.Xml;
 using System.Collections;
 using System.Collections.Generic;
-using MapForce = Dalnezo.Mapforce;
+using Mapforce = Dalnezo.Mapforce;
 using static Dalnezo.Functions.Core;
 
 #pragma warning disable 1591
@@ -15,7 +15,7 @@ namespace Mapping
         #region Variables
         private partial class seq15_join : IEnumerable
         {
-            private partial class Enumerator : MapForce.IMFEnumerator
+            private partial class Enumerator : Mapforce.IMFEnumerator
             {
                 /// <summary>
                 /// Yields up to six optional single-value fields, one per call. A field that is
@@ -42,7 +42,7 @@ namespace Mapping
                                 }
                                 // Only the first matching node is used. Any further nodes with the
                                 // same name in the source are ignored.
-                                current = CreateElement(CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var1_filter_elements_nodename))));
+                                current = CreateElement(CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             case 4:
@@ -52,7 +52,7 @@ namespace Mapping
                                     state = 7;
                                     continue;
                                 }
-                                current = CreateElement(CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var2_filter_elements_nodename))));
+                                current = CreateElement(CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((Mapforce.IMFNode)First(closure.var2_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             case 7:
@@ -62,7 +62,7 @@ namespace Mapping
                                     state = 10;
                                     continue;
                                 }
-                                current = CreateElement(CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var3_filter_elements_nodename))));
+                                current = CreateElement(CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((Mapforce.IMFNode)First(closure.var3_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             case 10:
@@ -72,7 +72,7 @@ namespace Mapping
                                     state = 13;
                                     continue;
                                 }
-                                current = CreateElement(CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var4_filter_elements_nodename))));
+                                current = CreateElement(CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((Mapforce.IMFNode)First(closure.var4_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             case 13:
@@ -82,7 +82,7 @@ namespace Mapping
                                     state = 16;
                                     continue;
                                 }
-                                current = CreateElement(CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var5_filter_elements_nodename))));
+                                current = CreateElement(CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((Mapforce.IMFNode)First(closure.var5_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             case 16:
@@ -95,7 +95,7 @@ namespace Mapping
                                     state = 0;
                                     return false;
                                 }
-                                current = CreateElement(CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var6_filter_elements_nodename))));
+                                current = CreateElement(CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((Mapforce.IMFNode)First(closure.var6_filter_elements_nodename))));
                                 pos++;
                                 return true;
                         }
@@ -118,9 +118,9 @@ namespace Mapping
         /// </summary>
         private class seq16_map : IEnumerable
         {
-            private MapForce.IMFNode var1_current;
+            private Mapforce.IMFNode var1_current;
 
-            public seq16_map(MapForce.IMFNode var1_current)
+            public seq16_map(Mapforce.IMFNode var1_current)
             {
                 this.var1_current = var1_current;
             }
@@ -129,7 +129,7 @@ namespace Mapping
             {
                 return new Enumerator(this);
             }
-            private class Enumerator : MapForce.IMFEnumerator
+            private class Enumerator : Mapforce.IMFEnumerator
             {
                 public  Enumerator(seq16_map closure)
                 {
@@ -188,14 +188,14 @@ namespace Mapping
                                     state = 3;
                                     continue;
                                 }
-                                current = CreateElement(CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)var2_filter_elements_nodename.Current)));
+                                current = CreateElement(CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
                                 pos++;
                                 return true;
                             case 3:
                                 state = 0;
                                 // The enumerator is released and cleared before returning false,
                                 // so a later Dispose call does not release it a second time.
-                                MapForce.MFEnumerator.Dispose(var2_filter_elements_nodename);
+                                Mapforce.MFEnumerator.Dispose(var2_filter_elements_nodename);
                                 var2_filter_elements_nodename = null;
                                 return false;
                         }
@@ -210,7 +210,7 @@ namespace Mapping
                 /// </summary>
                 public void Dispose()
                 {
-                    MapForce.MFEnumerator.Dispose(var2_filter_elements_nodename);
+                    Mapforce.MFEnumerator.Dispose(var2_filter_elements_nodename);
                     var2_filter_elements_nodename = null;
                 }
 
@@ -229,10 +229,10 @@ namespace Mapping
 
         private partial class seq17_join : IEnumerable
         {
-            private MapForce.IMFNode var1_current;
+            private Mapforce.IMFNode var1_current;
             private QName var2_create_qname;
             private QName var3_create_qname;
-            private MapForce.IMFNode var4_first;
+            private Mapforce.IMFNode var4_first;
             private IEnumerable var5_filter_elements_nodename;
             private IEnumerable var6_filter_elements_nodename;
             private IEnumerable var7_filter_elements_nodename;
@@ -246,7 +246,7 @@ namespace Mapping
             /// caller must supply the qualified names and filtered sequences that the nested
             /// sequences below expect.
             /// </summary>
-            public seq17_join(MapForce.IMFNode var1_current, QName var2_create_qname, QName var3_create_qname, MapForce.IMFNode var4_first, IEnumerable var5_filter_elements_nodename, IEnumerable var6_filter_elements_nodename, IEnumerable var7_filter_elements_nodename, IEnumerable var8_filter_elements_nodename, IEnumerable var9_filter_elements_nodename, IEnumerable var12_filter_elements_nodename, QName var84_create_qname)
+            public seq17_join(Mapforce.IMFNode var1_current, QName var2_create_qname, QName var3_create_qname, Mapforce.IMFNode var4_first, IEnumerable var5_filter_elements_nodename, IEnumerable var6_filter_elements_nodename, IEnumerable var7_filter_elements_nodename, IEnumerable var8_filter_elements_nodename, IEnumerable var9_filter_elements_nodename, IEnumerable var12_filter_elements_nodename, QName var84_create_qname)
             {
                 this.var1_current = var1_current;
                 this.var2_create_qname = var2_create_qname;
@@ -265,7 +265,7 @@ namespace Mapping
             {
                 return new Enumerator(this);
             }
-            private partial class Enumerator : MapForce.IMFEnumerator
+            private partial class Enumerator : Mapforce.IMFEnumerator
             {
                 public  Enumerator(seq17_join closure)
                 {
@@ -313,7 +313,7 @@ namespace Mapping
                                 // through ParseDecimal and DecimalToString, so the output carries
                                 // the decimal's own text form rather than the source spelling, and
                                 // the source text must be readable as a decimal.
-                                current = CreateElement(CreateQName("LX", "http://www.galtarix.com/2014/edixml"), Box(CreateElement(CreateQName("F554", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((MapForce.IMFNode)First(FilterElements("F554", (MapForce.IMFNode)First(FilterElements("LX", closure.var1_current)))))))))));
+                                current = CreateElement(CreateQName("LX", "http://www.galtarix.com/2014/edixml"), Box(CreateElement(CreateQName("F554", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode)First(FilterElements("F554", (Mapforce.IMFNode)First(FilterElements("LX", closure.var1_current)))))))))));
                                 pos++;
                                 return true;
                             case 2:
@@ -340,7 +340,7 @@ namespace Mapping
                                     state = 5;
                                     continue;
                                 }
-                                current = CreateElement(CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq19_map((MapForce.IMFNode)var10_filter_elements_nodename.Current));
+                                current = CreateElement(CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq19_map((Mapforce.IMFNode)var10_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
                             case 5:
@@ -348,7 +348,7 @@ namespace Mapping
                                 // Each group's enumerator is disposed and cleared before the next
                                 // group's enumerator is opened, so no more than one group
                                 // enumerator is open at any time.
-                                MapForce.MFEnumerator.Dispose(var10_filter_elements_nodename);
+                                Mapforce.MFEnumerator.Dispose(var10_filter_elements_nodename);
                                 var10_filter_elements_nodename = null;
                                 var11_filter_elements_nodename = FilterElements("N3", closure.var1_current).GetEnumerator();
                                 continue;
@@ -359,12 +359,12 @@ namespace Mapping
                                     state = 8;
                                     continue;
                                 }
-                                current = CreateElement(CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq20_map((MapForce.IMFNode)var11_filter_elements_nodename.Current));
+                                current = CreateElement(CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq20_map((Mapforce.IMFNode)var11_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
                             case 8:
                                 state = 12;
-                                MapForce.MFEnumerator.Dispose(var11_filter_elements_nodename);
+                                Mapforce.MFEnumerator.Dispose(var11_filter_elements_nodename);
                                 var11_filter_elements_nodename = null;
                                 // N4 is written only when the prepared sequence holds at least one
                                 // node, and then exactly once. This differs from N2 and N3, which
@@ -391,14 +391,14 @@ namespace Mapping
                                 // Both field sequences are wrapped in SequenceCache, so seq22_join
                                 // can read them more than once without filtering the current REF
                                 // node again.
-                                var14_filter_elements_nodename = new SequenceCache(FilterElements("F127", (MapForce.IMFNode)var13_filter_elements_nodename.Current));
-                                var15_filter_elements_nodename = new SequenceCache(FilterElements("F352", (MapForce.IMFNode)var13_filter_elements_nodename.Current));
-                                current = CreateElement(CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq22_join((MapForce.IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename));
+                                var14_filter_elements_nodename = new SequenceCache(FilterElements("F127", (Mapforce.IMFNode)var13_filter_elements_nodename.Current));
+                                var15_filter_elements_nodename = new SequenceCache(FilterElements("F352", (Mapforce.IMFNode)var13_filter_elements_nodename.Current));
+                                current = CreateElement(CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq22_join((Mapforce.IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename));
                                 pos++;
                                 return true;
                             case 14:
                                 state = 16;
-                                MapForce.MFEnumerator.Dispose(var13_filter_elements_nodename);
+                                Mapforce.MFEnumerator.Dispose(var13_filter_elements_nodename);
                                 var13_filter_elements_nodename = null;
                                 var16_filter_elements_nodename = FilterElements("LoopMII", closure.var1_current).GetEnumerator();
                                 continue;
@@ -413,19 +413,19 @@ namespace Mapping
                                 // each LoopMII source node, so the values below always belong to
                                 // the current loop and never to an earlier one.
                                 var17_create_qname = CreateQName("F782_1", "http://www.galtarix.com/2014/edixml");
-                                var18_filter_elements_nodename = new SequenceCache(FilterElements("LoopREA", (MapForce.IMFNode)var16_filter_elements_nodename.Current));
-                                var19_filter_elements_nodename = new SequenceCache(FilterElements("LoopPRJ", (MapForce.IMFNode)var16_filter_elements_nodename.Current));
+                                var18_filter_elements_nodename = new SequenceCache(FilterElements("LoopREA", (Mapforce.IMFNode)var16_filter_elements_nodename.Current));
+                                var19_filter_elements_nodename = new SequenceCache(FilterElements("LoopPRJ", (Mapforce.IMFNode)var16_filter_elements_nodename.Current));
                                 var20_create_qname = CreateQName("F380_1", "http://www.galtarix.com/2014/edixml");
-                                var21_filter_elements_nodename = new SequenceCache(FilterElements("RAT", (MapForce.IMFNode)var16_filter_elements_nodename.Current));
-                                var22_filter_elements_nodename = new SequenceCache(FilterElements("PAY", (MapForce.IMFNode)var16_filter_elements_nodename.Current));
-                                var23_filter_elements_nodename = new SequenceCache(FilterElements("LoopMCD", (MapForce.IMFNode)var16_filter_elements_nodename.Current));
+                                var21_filter_elements_nodename = new SequenceCache(FilterElements("RAT", (Mapforce.IMFNode)var16_filter_elements_nodename.Current));
+                                var22_filter_elements_nodename = new SequenceCache(FilterElements("PAY", (Mapforce.IMFNode)var16_filter_elements_nodename.Current));
+                                var23_filter_elements_nodename = new SequenceCache(FilterElements("LoopMCD", (Mapforce.IMFNode)var16_filter_elements_nodename.Current));
                                 // Only the first MII, LN1, LRQ and PRD inside the current LoopMII
                                 // are used. Any later segments with the same name in that loop do
                                 // not reach the output.
-                                var24_first = (MapForce.IMFNode)First(FilterElements("MII", (MapForce.IMFNode)var16_filter_elements_nodename.Current));
-                                var25_first = (MapForce.IMFNode)First(FilterElements("LN1", (MapForce.IMFNode)var16_filter_elements_nodename.Current));
-                                var26_first = (MapForce.IMFNode)First(FilterElements("LRQ", (MapForce.IMFNode)var16_filter_elements_nodename.Current));
-                                var27_first = (MapForce.IMFNode)First(FilterElements("PRD", (MapForce.IMFNode)var16_filter_elements_nodename.Current));
+                                var24_first = (Mapforce.IMFNode)First(FilterElements("MII", (Mapforce.IMFNode)var16_filter_elements_nodename.Current));
+                                var25_first = (Mapforce.IMFNode)First(FilterElements("LN1", (Mapforce.IMFNode)var16_filter_elements_nodename.Current));
+                                var26_first = (Mapforce.IMFNode)First(FilterElements("LRQ", (Mapforce.IMFNode)var16_filter_elements_nodename.Current));
+                                var27_first = (Mapforce.IMFNode)First(FilterElements("PRD", (Mapforce.IMFNode)var16_filter_elements_nodename.Current));
                                 // Each field list is filtered from the first segment of its own
                                 // kind. Some names, such as F1073, F122, F954 and F782_2, appear
                                 // under more than one segment, so the segment passed here decides
@@ -490,14 +490,14 @@ namespace Mapping
                                 // share a type. Swapping two of them still compiles but moves
                                 // values into the wrong output fields, so this list must follow
                                 // the constructor's parameter order exactly.
-                                current = CreateElement(CreateQName("LoopMII", "http://www.galtarix.com/2014/edixml"), new seq23_join(var24_first, var41_filter_elements_nodename, var28_filter_elements_nodename, var59_filter_elements_nodename, var66_filter_elements_nodename, var46_filter_elements_nodename, var30_filter_elements_nodename, var57_filter_elements_nodename, var45_filter_elements_nodename, var29_filter_elements_nodename, var56_filter_elements_nodename, var53_filter_elements_nodename, var44_filter_elements_nodename, var58_filter_elements_nodename, var67_filter_elements_nodename, (MapForce.IMFNode)var16_filter_elements_nodename.Current, var17_create_qname, var26_first, var65_filter_elements_nodename, var37_filter_elements_nodename, var36_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, var32_filter_elements_nodename, var51_filter_elements_nodename, var64_filter_elements_nodename, var43_filter_elements_nodename, var68_filter_elements_nodename, var71_filter_elements_nodename, var31_filter_elements_nodename, var50_filter_elements_nodename, var25_first, var60_filter_elements_nodename, var78_filter_elements_nodename, var35_filter_elements_nodename, var63_filter_elements_nodename, var42_filter_elements_nodename, var83_filter_elements_nodename, var70_filter_elements_nodename, var80_filter_elements_nodename, var34_filter_elements_nodename, var49_filter_elements_nodename, var55_filter_elements_nodename, var75_filter_elements_nodename, var69_filter_elements_nodename, var79_filter_elements_nodename, var33_filter_elements_nodename, var48_filter_elements_nodename, var54_filter_elements_nodename, var40_filter_elements_nodename, var72_filter_elements_nodename, var77_filter_elements_nodename, var27_first, var20_create_qname, var74_filter_elements_nodename, var52_filter_elements_nodename, var81_filter_elements_nodename, var73_filter_elements_nodename, var39_filter_elements_nodename, var82_filter_elements_nodename, var76_filter_elements_nodename, var38_filter_elements_nodename, var47_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename, var18_filter_elements_nodename, var23_filter_elements_nodename, closure.var84_create_qname, var19_filter_elements_nodename, closure.var2_create_qname, closure.var3_create_qname));
+                                current = CreateElement(CreateQName("LoopMII", "http://www.galtarix.com/2014/edixml"), new seq23_join(var24_first, var41_filter_elements_nodename, var28_filter_elements_nodename, var59_filter_elements_nodename, var66_filter_elements_nodename, var46_filter_elements_nodename, var30_filter_elements_nodename, var57_filter_elements_nodename, var45_filter_elements_nodename, var29_filter_elements_nodename, var56_filter_elements_nodename, var53_filter_elements_nodename, var44_filter_elements_nodename, var58_filter_elements_nodename, var67_filter_elements_nodename, (Mapforce.IMFNode)var16_filter_elements_nodename.Current, var17_create_qname, var26_first, var65_filter_elements_nodename, var37_filter_elements_nodename, var36_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, var32_filter_elements_nodename, var51_filter_elements_nodename, var64_filter_elements_nodename, var43_filter_elements_nodename, var68_filter_elements_nodename, var71_filter_elements_nodename, var31_filter_elements_nodename, var50_filter_elements_nodename, var25_first, var60_filter_elements_nodename, var78_filter_elements_nodename, var35_filter_elements_nodename, var63_filter_elements_nodename, var42_filter_elements_nodename, var83_filter_elements_nodename, var70_filter_elements_nodename, var80_filter_elements_nodename, var34_filter_elements_nodename, var49_filter_elements_nodename, var55_filter_elements_nodename, var75_filter_elements_nodename, var69_filter_elements_nodename, var79_filter_elements_nodename, var33_filter_elements_nodename, var48_filter_elements_nodename, var54_filter_elements_nodename, var40_filter_elements_nodename, var72_filter_elements_nodename, var77_filter_elements_nodename, var27_first, var20_create_qname, var74_filter_elements_nodename, var52_filter_elements_nodename, var81_filter_elements_nodename, var73_filter_elements_nodename, var39_filter_elements_nodename, var82_filter_elements_nodename, var76_filter_elements_nodename, var38_filter_elements_nodename, var47_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename, var18_filter_elements_nodename, var23_filter_elements_nodename, closure.var84_create_qname, var19_filter_elements_nodename, closure.var2_create_qname, closure.var3_create_qname));
                                 pos++;
                                 return true;
                             case 17:
                                 // After the last group the enumerator is released and state is set
                                 // to 0, so any later call returns false.
                                 state = 0;
-                                MapForce.MFEnumerator.Dispose(var16_filter_elements_nodename);
+                                Mapforce.MFEnumerator.Dispose(var16_filter_elements_nodename);
                                 var16_filter_elements_nodename = null;
                                 return false;
                         }
@@ -526,10 +526,10 @@ namespace Mapping
                 private IEnumerable var21_filter_elements_nodename;
                 private IEnumerable var22_filter_elements_nodename;
                 private IEnumerable var23_filter_elements_nodename;
-                private MapForce.IMFNode var24_first;
-                private MapForce.IMFNode var25_first;
-                private MapForce.IMFNode var26_first;
-                private MapForce.IMFNode var27_first;
+                private Mapforce.IMFNode var24_first;
+                private Mapforce.IMFNode var25_first;
+                private Mapforce.IMFNode var26_first;
+                private Mapforce.IMFNode var27_first;
                 private IEnumerable var28_filter_elements_nodename;
                 private IEnumerable var29_filter_elements_nodename;
                 private IEnumerable var30_filter_elements_nodename;

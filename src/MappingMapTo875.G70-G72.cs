@@ -10,7 +10,7 @@ using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Dalnezo.Types;
-using xs = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping
 {
@@ -52,7 +52,7 @@ namespace Mapping
                 // Only the first node of the filter is read, and further occurrences are ignored.
                 // The text is parsed as a decimal and written back, so the output carries the text
                 // DecimalToString gives rather than the source spelling.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F416", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.DecimalToString(xs.ParseDecimal(/*value*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F416", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.DecimalToString(CoreTypes.ParseDecimal(/*value*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -72,7 +72,7 @@ namespace Mapping
                   goto case 25;
                 }
                 // Copied as plain text, with no parsing.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F397", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F397", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -86,7 +86,7 @@ namespace Mapping
                   state = 22; // seq-sw
                   goto case 22;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F441", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F441", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -100,7 +100,7 @@ namespace Mapping
                   state = 19; // seq-sw
                   goto case 19;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F445", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F445", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -114,7 +114,7 @@ namespace Mapping
                   state = 16; // seq-sw
                   goto case 16;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F381", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F381", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -128,7 +128,7 @@ namespace Mapping
                   state = 13; // seq-sw
                   goto case 13;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F444", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F444", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -142,7 +142,7 @@ namespace Mapping
                   state = 10; // seq-sw
                   goto case 10;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -158,7 +158,7 @@ namespace Mapping
                 }
                 // Same decimal round trip as F416, so F357 must hold text that ParseDecimal
                 // accepts.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F357", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.DecimalToString(xs.ParseDecimal(/*value*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F357", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.DecimalToString(CoreTypes.ParseDecimal(/*value*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -174,7 +174,7 @@ namespace Mapping
                 }
                 // First field of the chain, reached from the starting state 1. Decimal round trip
                 // as for F357.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F356", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.DecimalToString(xs.ParseDecimal(/*value*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F356", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.DecimalToString(CoreTypes.ParseDecimal(/*value*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -221,7 +221,7 @@ namespace Mapping
                   state = 0; // seq-sw
                   return false;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -237,7 +237,7 @@ namespace Mapping
                 }
                 // Parsed as a time and written back, so the output takes the form TimeToString
                 // produces rather than the source text.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.TimeToString(xs.ParseTime(/*value*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.TimeToString(CoreTypes.ParseTime(/*value*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -252,7 +252,7 @@ namespace Mapping
                   goto case 11;
                 }
                 // Parsed as a date and written back in the form DateToString produces.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.DateToString(xs.ParseDate(/*value*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.DateToString(CoreTypes.ParseDate(/*value*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -266,7 +266,7 @@ namespace Mapping
                   state = 8; // seq-sw
                   goto case 8;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -280,7 +280,7 @@ namespace Mapping
                   state = 5; // seq-sw
                   goto case 5;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -290,7 +290,7 @@ namespace Mapping
                 // Unlike the later fields, F128 has no existence check. It is read straight from
                 // the F128 children of var1_current and emitted every time.
                 state = 2;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current)))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current)))));
                 pos++;
                 return true;
               }
@@ -419,7 +419,7 @@ namespace Mapping
                 }
                 // Decimal round trip: the output holds DecimalToString's form of the parsed
                 // number, not the source text.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F713", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.DecimalToString(xs.ParseDecimal(/*value*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F713", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.DecimalToString(CoreTypes.ParseDecimal(/*value*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -433,7 +433,7 @@ namespace Mapping
                   state = 42; // seq-sw
                   goto case 42;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -447,7 +447,7 @@ namespace Mapping
                   state = 39; // seq-sw
                   goto case 39;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F342", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.DecimalToString(xs.ParseDecimal(/*value*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F342", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.DecimalToString(CoreTypes.ParseDecimal(/*value*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -461,7 +461,7 @@ namespace Mapping
                   state = 36; // seq-sw
                   goto case 36;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F343", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.DecimalToString(xs.ParseDecimal(/*value*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F343", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.DecimalToString(CoreTypes.ParseDecimal(/*value*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -475,7 +475,7 @@ namespace Mapping
                   state = 33; // seq-sw
                   goto case 33;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F390", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.DecimalToString(xs.ParseDecimal(/*value*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F390", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.DecimalToString(CoreTypes.ParseDecimal(/*value*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -489,7 +489,7 @@ namespace Mapping
                   state = 30; // seq-sw
                   goto case 30;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F391", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.DecimalToString(xs.ParseDecimal(/*value*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F391", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.DecimalToString(CoreTypes.ParseDecimal(/*value*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -503,7 +503,7 @@ namespace Mapping
                   state = 27; // seq-sw
                   goto case 27;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F362", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.DecimalToString(xs.ParseDecimal(/*value*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F362", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.DecimalToString(CoreTypes.ParseDecimal(/*value*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -517,7 +517,7 @@ namespace Mapping
                   state = 24; // seq-sw
                   goto case 24;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F386", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.DecimalToString(xs.ParseDecimal(/*value*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F386", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.DecimalToString(CoreTypes.ParseDecimal(/*value*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -532,7 +532,7 @@ namespace Mapping
                   goto case 21;
                 }
                 // F446 is normalised through ParseDate and DateToString, like F282 and F370.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F446", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.DateToString(xs.ParseDate(/*value*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F446", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.DateToString(CoreTypes.ParseDate(/*value*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -546,7 +546,7 @@ namespace Mapping
                   state = 18; // seq-sw
                   goto case 18;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F351", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.DecimalToString(xs.ParseDecimal(/*value*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F351", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.DecimalToString(CoreTypes.ParseDecimal(/*value*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -560,7 +560,7 @@ namespace Mapping
                   state = 15; // seq-sw
                   goto case 15;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F370", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.DateToString(xs.ParseDate(/*value*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F370", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.DateToString(CoreTypes.ParseDate(/*value*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -574,7 +574,7 @@ namespace Mapping
                   state = 12; // seq-sw
                   goto case 12;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F338", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.DecimalToString(xs.ParseDecimal(/*value*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F338", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.DecimalToString(CoreTypes.ParseDecimal(/*value*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -590,7 +590,7 @@ namespace Mapping
                 }
                 // F283 is the only field in the early part of this chain that is copied as text.
                 // Its neighbours F282 and F338 are parsed.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F283", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F283", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -605,7 +605,7 @@ namespace Mapping
                   goto case 6;
                 }
                 // Parsed as a date. The output takes DateToString's form of the value.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F282", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.DateToString(xs.ParseDate(/*value*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F282", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.DateToString(CoreTypes.ParseDate(/*value*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -615,7 +615,7 @@ namespace Mapping
                 // After F333 the chain moves to state 3 and begins the conditional fields, so F336
                 // and F333 are the only two fields here yielded without an existence check.
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F333", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F333", closure.var1_current)))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F333", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F333", closure.var1_current)))));
                 pos++;
                 return true;
               }
@@ -625,7 +625,7 @@ namespace Mapping
                 state = 2;
                 // Read directly from the F336 children of var1_current. The first match is used
                 // and the rest are ignored.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F336", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F336", closure.var1_current)))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F336", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F336", closure.var1_current)))));
                 pos++;
                 return true;
               }
@@ -758,7 +758,7 @@ namespace Mapping
                 {
                   // Each output G73 wraps a single F369 taken from the first F369 under the
                   // current input G73. Other children of the input G73 are not carried over.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G73", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/xs.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F369", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current)))))));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G73", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(/*ToString*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F369", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current)))))));
                   pos++;
                   return true;
                 }

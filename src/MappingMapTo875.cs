@@ -13,7 +13,7 @@ namespace Mapping
     using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using Dalnezo.TextParser;
-    using F = Dalnezo.Functions;
+    using Functions = Dalnezo.Functions;
 
     using Core = Dalnezo.Functions.Core;
 

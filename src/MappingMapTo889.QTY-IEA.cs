@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -21,25 +21,25 @@ case 1:
 state = 2;
 // F673 is copied as text unchanged. Every field is read from the first matching source record
 // only; later records are ignored.
-current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F673", "http://www.edixml.example/2014/edixml"),
-CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F673",(Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))));
+current = Core.CreateElement(Core.CreateQName("F673", "http://www.edixml.example/2014/edixml"),
+Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F673",(Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 pos++;
 return true;
 case 2:
 state = 3;
 // F380 is parsed as a decimal and written back as decimal text, so the output holds the normalized
 // number rather than the source spelling; a non-numeric value fails in ParseDecimal.
-current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F380", "http://www.edixml.example/2014/edixml"),
-CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F380",(Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))))));
+current = Core.CreateElement(Core.CreateQName("F380", "http://www.edixml.example/2014/edixml"),
+Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F380",(Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
 pos++;
 return true;
 case 3:
 state = 0;
 // F355 is optional: when the source record lacks it, the sequence ends after two elements instead
 // of emitting an empty F355.
-if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))) { state = 0; return false; }
-current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F355", "http://www.edixml.example/2014/edixml"),
-CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F355",(Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))));
+if (!Core.Exists(Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))) { state = 0; return false; }
+current = Core.CreateElement(Core.CreateQName("F355", "http://www.edixml.example/2014/edixml"),
+Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F355",(Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 pos++;
 return true;
 }
@@ -117,16 +117,16 @@ case 1:
 state = 2;
 // F96 is written as decimal text, so a numeric value is re-formatted rather than copied as it
 // appears in the source.
-current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F96", "http://www.edixml.example/2014/edixml"),
-CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F96",this.closure.var1_first)))))));
+current = Core.CreateElement(Core.CreateQName("F96", "http://www.edixml.example/2014/edixml"),
+Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F96",this.closure.var1_first)))))));
 pos++;
 return true;
 case 2:
 state = 0;
 // The element name comes from the caller through var2_create_qname, while the value is always the
 // text of source field F329.
-current = CoreFunctions.CreateElement(this.closure.var2_create_qname,
-CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F329",this.closure.var1_first)))));
+current = Core.CreateElement(this.closure.var2_create_qname,
+Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F329",this.closure.var1_first)))));
 pos++;
 return true;
 
@@ -197,14 +197,14 @@ while (state != 0) switch(state)
 {
 case 1:
 state = 2;
-current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F97", "http://www.edixml.example/2014/edixml"),
-CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F97",(Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))))));
+current = Core.CreateElement(Core.CreateQName("F97", "http://www.edixml.example/2014/edixml"),
+Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F97",(Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
 pos++;
 return true;
 case 2:
 state = 0;
-current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F28", "http://www.edixml.example/2014/edixml"),
-CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F28",(Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))))));
+current = Core.CreateElement(Core.CreateQName("F28", "http://www.edixml.example/2014/edixml"),
+Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F28",(Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
 pos++;
 return true;
 
@@ -273,14 +273,14 @@ while (state != 0) switch(state)
 {
 case 1:
 state = 2;
-current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("FI16", "http://www.edixml.example/2014/edixml"),
-CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("FI16",(Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))))));
+current = Core.CreateElement(Core.CreateQName("FI16", "http://www.edixml.example/2014/edixml"),
+Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI16",(Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
 pos++;
 return true;
 case 2:
 state = 0;
-current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("FI12", "http://www.edixml.example/2014/edixml"),
-CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("FI12",(Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))))));
+current = Core.CreateElement(Core.CreateQName("FI12", "http://www.edixml.example/2014/edixml"),
+Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI12",(Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
 pos++;
 return true;
 

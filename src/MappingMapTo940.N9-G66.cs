@@ -10,7 +10,7 @@ namespace Mapping
 	using global::Dalnezo.Types;
 	using global::Dalnezo;
 	using global::Dalnezo.Mapforce;
-	using va = global::Dalnezo.Functions.Core;
+	using Core = global::Dalnezo.Functions.Core;
 	
 	public partial class MappingMapTo940 : TraceProvider
 	{
@@ -34,13 +34,13 @@ namespace Mapping
 								// F128 has no existence check, so this element is always the first
 								// one produced, whether or not the source has an F128 child. Only
 								// its first match is read.
-								current = va.CreateElement(va.CreateQName("F128","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F128",closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128",closure.var1_current)))));
 								++pos;
 								return true;}
 							case 2:
 							{
 								state = 5;
-								if(va.Exists(closure.var2_filter_elements_nodename))
+								if(Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 5;
 								}
@@ -53,13 +53,13 @@ namespace Mapping
 									// one without returning.
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F127","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 5:
 							{
 								state = 8;
-								if(va.Exists(closure.var3_filter_elements_nodename))
+								if(Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 8;
 								}
@@ -68,13 +68,13 @@ namespace Mapping
 									state = 8;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F369","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F369","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 8:
 							{
 								state = 11;
-								if(va.Exists(closure.var4_filter_elements_nodename))
+								if(Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									state = 11;
 								}
@@ -83,13 +83,13 @@ namespace Mapping
 									state = 11;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F373","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)va.First(closure.var4_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F373","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 11:
 							{
 								state = 14;
-								if(va.Exists(closure.var5_filter_elements_nodename))
+								if(Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									state = 14;
 								}
@@ -98,7 +98,7 @@ namespace Mapping
 									state = 14;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F337","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)va.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F337","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 14:
@@ -106,7 +106,7 @@ namespace Mapping
 								// The last case sets state 0 before the check, so the sequence
 								// ends here whether F623 is emitted or skipped.
 								state = 0;
-								if(va.Exists(closure.var6_filter_elements_nodename))
+								if(Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									state = 0;
 								}
@@ -115,7 +115,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F623","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F623","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								++pos;
 								return true;}
 						}
@@ -229,7 +229,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 4;
-								if(va.Exists(closure.var1_filter_elements_nodename))
+								if(Core.Exists(closure.var1_filter_elements_nodename))
 								{
 									state = 4;
 								}
@@ -242,13 +242,13 @@ namespace Mapping
 								// carries the decimal's string form rather than the captured text.
 								// Only existence is checked beforehand, not whether the text
 								// parses.
-								current = va.CreateElement(va.CreateQName("F356","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F356","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 4:
 							{
 								state = 7;
-								if(va.Exists(closure.var2_filter_elements_nodename))
+								if(Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 7;
 								}
@@ -257,13 +257,13 @@ namespace Mapping
 									state = 7;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F357","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F357","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 7:
 							{
 								state = 10;
-								if(va.Exists(closure.var3_filter_elements_nodename))
+								if(Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 10;
 								}
@@ -275,13 +275,13 @@ namespace Mapping
 								// F355_1 and F355_2 are distinct output names fed from different
 								// arguments. The suffix is part of the element name in the target
 								// namespace.
-								current = va.CreateElement(va.CreateQName("F355_1","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F355_1","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 10:
 							{
 								state = 13;
-								if(va.Exists(closure.var4_filter_elements_nodename))
+								if(Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									state = 13;
 								}
@@ -290,13 +290,13 @@ namespace Mapping
 									state = 13;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F81","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var4_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F81","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 13:
 							{
 								state = 16;
-								if(va.Exists(closure.var5_filter_elements_nodename))
+								if(Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									state = 16;
 								}
@@ -305,13 +305,13 @@ namespace Mapping
 									state = 16;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F187","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F187","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 16:
 							{
 								state = 19;
-								if(va.Exists(closure.var6_filter_elements_nodename))
+								if(Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									state = 19;
 								}
@@ -320,13 +320,13 @@ namespace Mapping
 									state = 19;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F188","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F188","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 19:
 							{
 								state = 22;
-								if(va.Exists(closure.var7_filter_elements_nodename))
+								if(Core.Exists(closure.var7_filter_elements_nodename))
 								{
 									state = 22;
 								}
@@ -335,13 +335,13 @@ namespace Mapping
 									state = 22;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F395","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var7_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F395","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 22:
 							{
 								state = 25;
-								if(va.Exists(closure.var8_filter_elements_nodename))
+								if(Core.Exists(closure.var8_filter_elements_nodename))
 								{
 									state = 25;
 								}
@@ -350,13 +350,13 @@ namespace Mapping
 									state = 25;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F183","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var8_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F183","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 25:
 							{
 								state = 28;
-								if(va.Exists(closure.var9_filter_elements_nodename))
+								if(Core.Exists(closure.var9_filter_elements_nodename))
 								{
 									state = 28;
 								}
@@ -365,13 +365,13 @@ namespace Mapping
 									state = 28;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F355_2","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F355_2","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 28:
 							{
 								state = 0;
-								if(va.Exists(closure.var10_filter_elements_nodename))
+								if(Core.Exists(closure.var10_filter_elements_nodename))
 								{
 									state = 0;
 								}
@@ -380,7 +380,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F397","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F397","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								++pos;
 								return true;}
 						}
@@ -457,7 +457,7 @@ namespace Mapping
 								// Existence is tested on the named child of the first source node.
 								// The same lookup is repeated to build the value, so each child is
 								// searched twice.
-								if(va.Exists(va.FilterElements("F1281",(IMFNode)va.First(closure.var1_filter_elements_nodename))))
+								if(Core.Exists(Core.FilterElements("F1281",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 4;
 								}
@@ -469,13 +469,13 @@ namespace Mapping
 								// The output element takes the same local name as the source
 								// child, in the edixml namespace. If several children share the
 								// name, only the first is copied.
-								current = va.CreateElement(va.CreateQName("F1281","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1281",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1281","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1281",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 4:
 							{
 								state = 7;
-								if(va.Exists(va.FilterElements("F1282",(IMFNode)va.First(closure.var1_filter_elements_nodename))))
+								if(Core.Exists(Core.FilterElements("F1282",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 7;
 								}
@@ -484,13 +484,13 @@ namespace Mapping
 									state = 7;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F1282","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1282",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1282","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1282",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 7:
 							{
 								state = 10;
-								if(va.Exists(va.FilterElements("F1283",(IMFNode)va.First(closure.var1_filter_elements_nodename))))
+								if(Core.Exists(Core.FilterElements("F1283",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 10;
 								}
@@ -499,13 +499,13 @@ namespace Mapping
 									state = 10;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F1283","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1283",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1283","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1283",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 10:
 							{
 								state = 13;
-								if(va.Exists(va.FilterElements("F1284",(IMFNode)va.First(closure.var1_filter_elements_nodename))))
+								if(Core.Exists(Core.FilterElements("F1284",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 13;
 								}
@@ -514,13 +514,13 @@ namespace Mapping
 									state = 13;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F1284","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1284",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1284","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1284",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 13:
 							{
 								state = 16;
-								if(va.Exists(va.FilterElements("F1285",(IMFNode)va.First(closure.var1_filter_elements_nodename))))
+								if(Core.Exists(Core.FilterElements("F1285",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 16;
 								}
@@ -529,13 +529,13 @@ namespace Mapping
 									state = 16;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F1285","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1285",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1285","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1285",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 16:
 							{
 								state = 19;
-								if(va.Exists(va.FilterElements("F1286",(IMFNode)va.First(closure.var1_filter_elements_nodename))))
+								if(Core.Exists(Core.FilterElements("F1286",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 19;
 								}
@@ -544,13 +544,13 @@ namespace Mapping
 									state = 19;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F1286","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1286",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1286","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1286",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 19:
 							{
 								state = 22;
-								if(va.Exists(va.FilterElements("F1287",(IMFNode)va.First(closure.var1_filter_elements_nodename))))
+								if(Core.Exists(Core.FilterElements("F1287",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 22;
 								}
@@ -559,13 +559,13 @@ namespace Mapping
 									state = 22;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F1287","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1287",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1287","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1287",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 22:
 							{
 								state = 25;
-								if(va.Exists(va.FilterElements("F1288",(IMFNode)va.First(closure.var1_filter_elements_nodename))))
+								if(Core.Exists(Core.FilterElements("F1288",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 25;
 								}
@@ -574,13 +574,13 @@ namespace Mapping
 									state = 25;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F1288","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1288",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1288","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1288",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 25:
 							{
 								state = 0;
-								if(va.Exists(va.FilterElements("F352",(IMFNode)va.First(closure.var1_filter_elements_nodename))))
+								if(Core.Exists(Core.FilterElements("F352",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 0;
 								}
@@ -589,7 +589,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F352","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F352",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F352","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 						}
@@ -668,19 +668,19 @@ namespace Mapping
 								state = 2;
 								// F673 and F380 have no existence check, so both are always
 								// emitted, in this order, even when the source lacks them.
-								current = va.CreateElement(va.CreateQName("F673","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F673",closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F673","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F673",closure.var1_current)))));
 								++pos;
 								return true;}
 							case 2:
 							{
 								state = 3;
-								current = va.CreateElement(va.CreateQName("F380","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F380",closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F380","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380",closure.var1_current)))))));
 								++pos;
 								return true;}
 							case 3:
 							{
 								state = 0;
-								if(va.Exists(closure.var2_filter_elements_nodename))
+								if(Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 0;
 								}
@@ -691,7 +691,7 @@ namespace Mapping
 								}
 								// The element name comes from var3_create_qname, so the caller
 								// decides both the name and the namespace of this last element.
-								current = va.CreateElement(closure.var3_create_qname,va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(closure.var3_create_qname,Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;}
 						}
@@ -764,13 +764,13 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = va.CreateElement(va.CreateQName("F522","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F522",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F522","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F522",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 2:
 							{
 								state = 0;
-								current = va.CreateElement(va.CreateQName("F782","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F782",(IMFNode)va.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F782","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;}
 						}
@@ -854,7 +854,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 4;
-								if(va.Exists(closure.var1_filter_elements_nodename))
+								if(Core.Exists(closure.var1_filter_elements_nodename))
 								{
 									state = 4;
 								}
@@ -863,13 +863,13 @@ namespace Mapping
 									state = 4;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F432","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F432","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 4:
 							{
 								state = 7;
-								if(va.Exists(closure.var2_filter_elements_nodename))
+								if(Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 7;
 								}
@@ -880,13 +880,13 @@ namespace Mapping
 								}
 								// Dates go through ParseDate and DateToString, so the written
 								// value is the date's string form, not the captured text.
-								current = va.CreateElement(va.CreateQName("F373","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)va.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F373","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 7:
 							{
 								state = 10;
-								if(va.Exists(closure.var3_filter_elements_nodename))
+								if(Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 10;
 								}
@@ -895,13 +895,13 @@ namespace Mapping
 									state = 10;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F176","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F176","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 10:
 							{
 								state = 13;
-								if(va.Exists(closure.var4_filter_elements_nodename))
+								if(Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									state = 13;
 								}
@@ -911,13 +911,13 @@ namespace Mapping
 									break;
 								}
 								// Times are written the same way via ParseTime and TimeToString.
-								current = va.CreateElement(va.CreateQName("F337","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)va.First(closure.var4_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F337","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 13:
 							{
 								state = 16;
-								if(va.Exists(closure.var5_filter_elements_nodename))
+								if(Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									state = 16;
 								}
@@ -926,13 +926,13 @@ namespace Mapping
 									state = 16;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F623","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F623","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 16:
 							{
 								state = 0;
-								if(va.Exists(closure.var6_filter_elements_nodename))
+								if(Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									state = 0;
 								}
@@ -941,7 +941,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F624","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var6_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F624","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 								++pos;
 								return true;}
 						}

@@ -6,7 +6,7 @@ namespace Mapping {
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	using Core = Dalnezo.Functions.Core;
-	using M = Dalnezo.Mapforce;
+	using Mapforce = Dalnezo.Mapforce;
 	
 	public partial class MappingMapTo940 : Dalnezo.TraceProvider {
 		
@@ -362,7 +362,7 @@ namespace Mapping {
 							yield return true;
 						}
 					} finally {
-						M.MFEnumerator.Dispose(var4_filter_elements_nodename);
+						Mapforce.MFEnumerator.Dispose(var4_filter_elements_nodename);
 					}
 				}
 				int state = 1;
@@ -403,7 +403,7 @@ namespace Mapping {
 				/// if enumeration stopped inside the loop.
 				/// </summary>
 				public void Dispose() {
-					M.MFEnumerator.Dispose(e);
+					Mapforce.MFEnumerator.Dispose(e);
 					e = null;
 				}
 			}

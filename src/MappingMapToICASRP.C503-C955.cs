@@ -1,7 +1,7 @@
 using Dalnezo.Types;
 using System.Collections;
 using Dalnezo.Mapforce;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -25,41 +25,41 @@ namespace Mapping
                                 // to the next case, so the output gets no empty element. Only the
                                 // first matched composite node is read, and any further repeats of
                                 // it are ignored.
-                                if(!CoreFunctions.Exists(CoreFunctions.FilterElements("F1004", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                                if(!Core.Exists(Core.FilterElements("F1004", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                                     goto case 4;
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1004", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1004", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F1004", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1004", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
                             case 4:
                             {   state = 7;
-                                if(!CoreFunctions.Exists(CoreFunctions.FilterElements("F1373", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                                if(!Core.Exists(Core.FilterElements("F1373", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                                     goto case 7;
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1373", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1373", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F1373", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1373", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
                             case 7:
                             {   state = 10;
-                                if(!CoreFunctions.Exists(CoreFunctions.FilterElements("F1366", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                                if(!Core.Exists(Core.FilterElements("F1366", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                                     goto case 10;
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1366", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1366", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F1366", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1366", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
                             case 10:
                             {   state = 13;
-                                if(!CoreFunctions.Exists(CoreFunctions.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                                if(!Core.Exists(Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                                     goto case 13;
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
                             case 13:
                             {   state = 16;
-                                if(!CoreFunctions.Exists(CoreFunctions.FilterElements("F1056", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                                if(!Core.Exists(Core.FilterElements("F1056", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                                     goto case 16;
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1056", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1056", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F1056", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1056", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -67,11 +67,11 @@ namespace Mapping
                             // not, this call is the last one that yields anything.
                             case 16:
                             {   state = 0;
-                                if(!CoreFunctions.Exists(CoreFunctions.FilterElements("F1060", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                                if(!Core.Exists(Core.FilterElements("F1060", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                                 {   state = 0;
                                     return false;
                                 }
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1060", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1060", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F1060", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1060", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -177,7 +177,7 @@ namespace Mapping
                             // element always appears.
                             case 1:
                             {   state = 2;
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7495", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F7495", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F7495", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7495", closure.var1_current)))));
                                 pos++;
                                 return true;
                             }
@@ -186,25 +186,25 @@ namespace Mapping
                                 // The C206 element is created only when the composite exists. Its
                                 // fields are produced later, when the seq225_join content is
                                 // enumerated.
-                                if(!CoreFunctions.Exists(closure.var2_filter_elements_nodename))
+                                if(!Core.Exists(closure.var2_filter_elements_nodename))
                                     goto case 5;
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C206", "http://www.kofax.com/2014/edixml"), new seq225_join(closure.var2_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("C206", "http://www.kofax.com/2014/edixml"), new seq225_join(closure.var2_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
                             case 5:
                             {   state = 8;
-                                if(!CoreFunctions.Exists(closure.var3_filter_elements_nodename))
+                                if(!Core.Exists(closure.var3_filter_elements_nodename))
                                     goto case 8;
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C082", "http://www.kofax.com/2014/edixml"), new seq226_join(closure.var3_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), new seq226_join(closure.var3_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
                             case 8:
                             {   state = 11;
-                                if(!CoreFunctions.Exists(closure.var4_filter_elements_nodename))
+                                if(!Core.Exists(closure.var4_filter_elements_nodename))
                                     goto case 11;
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             }
@@ -214,9 +214,9 @@ namespace Mapping
                                 // decimal parsing. The output holds the parsed value written back
                                 // as a decimal string, not the source text as it stands, so two
                                 // spellings of the same number produce the same output.
-                                if(!CoreFunctions.Exists(closure.var5_filter_elements_nodename))
+                                if(!Core.Exists(closure.var5_filter_elements_nodename))
                                     goto case 14;
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1222", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F1222", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -225,7 +225,7 @@ namespace Mapping
                             // it.
                             case 14:
                             {   state = 15;
-                                var6_filter_elements_nodename = CoreFunctions.FilterElements("C778", closure.var1_current).GetEnumerator();
+                                var6_filter_elements_nodename = Core.FilterElements("C778", closure.var1_current).GetEnumerator();
                                 goto case 15;
                             }
                             // The state stays at 15 so that each call yields one C778 group. Only
@@ -239,13 +239,13 @@ namespace Mapping
                                 // Fresh caches are built for every C778 item, so each output group
                                 // sees only its own F1050 and F7164 children. They are rebuilt on
                                 // every pass because the fields are overwritten on the next item.
-                                var7_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F1050", (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
-                                var8_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F7164", (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
+                                var7_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1050", (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
+                                var8_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7164", (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
                                 // The arguments are passed as F7164 first and then F1050.
                                 // seq227_join emits its first argument first, so F7164 precedes
                                 // F1050 in the output even though F1050 is cached first above.
                                 // Swapping the arguments would reverse the output order.
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C778", "http://www.kofax.com/2014/edixml"), new seq227_join(var8_filter_elements_nodename, var7_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("C778", "http://www.kofax.com/2014/edixml"), new seq227_join(var8_filter_elements_nodename, var7_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -257,11 +257,11 @@ namespace Mapping
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_nodename);
                                 var6_filter_elements_nodename = null;
                                 // When C240 is absent, the segment ends after the last C778 group.
-                                if(!CoreFunctions.Exists(closure.var9_filter_elements_nodename))
+                                if(!Core.Exists(closure.var9_filter_elements_nodename))
                                 {   state = 0;
                                     return false;
                                 }
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C240", "http://www.kofax.com/2014/edixml"), new seq228_join(closure.var9_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("C240", "http://www.kofax.com/2014/edixml"), new seq228_join(closure.var9_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -338,25 +338,25 @@ namespace Mapping
                             {   state = 2;
                                 // F7402 has no presence check, so the element is emitted even
                                 // though the composite was only checked as a whole.
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7402", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F7402", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F7402", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7402", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
                             case 2:
                             {   state = 5;
-                                if(!CoreFunctions.Exists(CoreFunctions.FilterElements("F7405", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                                if(!Core.Exists(Core.FilterElements("F7405", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                                     goto case 5;
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7405", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F7405", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F7405", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7405", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
                             case 5:
                             {   state = 0;
-                                if(!CoreFunctions.Exists(CoreFunctions.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                                if(!Core.Exists(Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                                 {   state = 0;
                                     return false;
                                 }
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -424,25 +424,25 @@ namespace Mapping
                             {   state = 2;
                                 // F3039 is emitted without a presence check, which mirrors F7402
                                 // in seq225_join.
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3039", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3039", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F3039", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3039", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
                             case 2:
                             {   state = 5;
-                                if(!CoreFunctions.Exists(CoreFunctions.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                                if(!Core.Exists(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                                     goto case 5;
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
                             case 5:
                             {   state = 0;
-                                if(!CoreFunctions.Exists(CoreFunctions.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                                if(!Core.Exists(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                                 {   state = 0;
                                     return false;
                                 }
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -517,19 +517,19 @@ namespace Mapping
                             // straight through to the second.
                             case 1:
                             {   state = 4;
-                                if(!CoreFunctions.Exists(closure.var1_filter_elements_nodename))
+                                if(!Core.Exists(closure.var1_filter_elements_nodename))
                                     goto case 4;
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7164", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F7164", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             }
                             case 4:
                             {   state = 0;
-                                if(!CoreFunctions.Exists(closure.var2_filter_elements_nodename))
+                                if(!Core.Exists(closure.var2_filter_elements_nodename))
                                 {   state = 0;
                                     return false;
                                 }
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1050", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F1050", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             }
@@ -598,23 +598,23 @@ namespace Mapping
                             {   state = 2;
                                 // F7037 has no presence check, so it is written as soon as C240
                                 // exists.
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7037", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F7037", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F7037", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7037", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
                             case 2:
                             {   state = 5;
-                                if(!CoreFunctions.Exists(CoreFunctions.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                                if(!Core.Exists(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                                     goto case 5;
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
                             case 5:
                             {   state = 8;
-                                if(!CoreFunctions.Exists(CoreFunctions.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+                                if(!Core.Exists(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                                     goto case 8;
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -623,7 +623,7 @@ namespace Mapping
                             // and zero occurrences emit nothing.
                             case 8:
                             {   state = 9;
-                                var2_filter_elements_nodename = CoreFunctions.FilterElements("F7036", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+                                var2_filter_elements_nodename = Core.FilterElements("F7036", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
                                 goto case 9;
                             }
                             // The state stays at 9 until the F7036 enumerator runs out.
@@ -633,7 +633,7 @@ namespace Mapping
                                 {   state = 10;
                                     goto case 10;
                                 }
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7036", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+                                current = Core.CreateElement(Core.CreateQName("F7036", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
                                 pos++;
                                 return true;
                             }
@@ -721,15 +721,15 @@ namespace Mapping
                             {   state = 2;
                                 // F9017 is read straight from the current source node, with no
                                 // presence check, so it is always emitted.
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F9017", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F9017", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F9017", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F9017", closure.var1_current)))));
                                 pos++;
                                 return true;
                             }
                             case 2:
                             {   state = 5;
-                                if(!CoreFunctions.Exists(closure.var2_filter_elements_nodename))
+                                if(!Core.Exists(closure.var2_filter_elements_nodename))
                                     goto case 5;
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C955", "http://www.kofax.com/2014/edixml"), new seq230_join(closure.var2_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("C955", "http://www.kofax.com/2014/edixml"), new seq230_join(closure.var2_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -737,7 +737,7 @@ namespace Mapping
                             // one repeat.
                             case 5:
                             {   state = 6;
-                                var3_filter_elements_nodename = CoreFunctions.FilterElements("C956", closure.var1_current).GetEnumerator();
+                                var3_filter_elements_nodename = Core.FilterElements("C956", closure.var1_current).GetEnumerator();
                                 goto case 6;
                             }
                             case 6:
@@ -748,14 +748,14 @@ namespace Mapping
                                 }
                                 // These four sequences are cached again for every C956 item. They
                                 // feed that item's group only.
-                                var4_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-                                var5_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F9018", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-                                var6_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-                                var7_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F9019", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+                                var4_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+                                var5_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F9018", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+                                var6_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+                                var7_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F9019", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
                                 // The arguments go in as F9019, F1131, F3055, F9018, which is not
                                 // the order in which they were cached above. seq231_join receives
                                 // them positionally, so their order must stay as written.
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C956", "http://www.kofax.com/2014/edixml"), new seq231_join(var7_filter_elements_nodename, var6_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("C956", "http://www.kofax.com/2014/edixml"), new seq231_join(var7_filter_elements_nodename, var6_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }

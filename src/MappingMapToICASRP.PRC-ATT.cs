@@ -5,7 +5,7 @@ using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using core = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -28,18 +28,18 @@ namespace Mapping
 							state = 4;
 							// C242 is written only when its source group has at least one node.
 							// Its fields are read later by seq539_join from that group.
-							if (!core.Exists(closure.var1_filter_elements_nodename))
+							if (!Core.Exists(closure.var1_filter_elements_nodename))
 								goto case 4;
-							current = core.CreateElement(core.CreateQName("C242", @"http://www.kofax.com/2014/edixml"),new seq539_join(closure.var1_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C242", @"http://www.kofax.com/2014/edixml"),new seq539_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 							case 4:
 							state = 0;
 							// C830 is the last element here, so state is already 0. Whether or not
 							// it is written, the sequence ends.
-							if (!core.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								return false;
-							current = core.CreateElement(core.CreateQName("C830", @"http://www.kofax.com/2014/edixml"),new seq540_join(closure.var2_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C830", @"http://www.kofax.com/2014/edixml"),new seq540_join(closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 							
@@ -102,21 +102,21 @@ namespace Mapping
 							// F7187 has no existence check, unlike the fields after it. It is
 							// always emitted when C242 is built, even if the source group lacks
 							// it.
-							current = core.CreateElement(core.CreateQName("F7187", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F7187",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F7187", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7187",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 2:
 							state = 5;
-							if (!core.Exists(core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 5;
-							current = core.CreateElement(core.CreateQName("F1131", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 5:
 							state = 8;
-							if (!core.Exists(core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 8;
-							current = core.CreateElement(core.CreateQName("F3055", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 8:
@@ -124,7 +124,7 @@ namespace Mapping
 							// F7186 repeats. Its enumerator is opened once here and kept in a
 							// field, so case 9 can resume it across calls. Only the first matching
 							// group is searched.
-							var2_filter_elements_nodename = core.FilterElements("F7186",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+							var2_filter_elements_nodename = Core.FilterElements("F7186",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							goto case 9;
 							// State stays 9 while F7186 nodes remain, so each call yields exactly
 							// one F7186 element, in source order.
@@ -132,7 +132,7 @@ namespace Mapping
 							state = 9;
 							if (!var2_filter_elements_nodename.MoveNext())
 								goto case 10;
-							current = core.CreateElement(core.CreateQName("F7186", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+							current = Core.CreateElement(Core.CreateQName("F7186", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 							// Reached only when the F7186 list is used up. The enumerator is
@@ -208,32 +208,32 @@ namespace Mapping
 						switch (state) {
 							case 1:
 							state = 4;
-							if (!core.Exists(core.FilterElements("F7191",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F7191",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 4;
-							current = core.CreateElement(core.CreateQName("F7191", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F7191",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F7191", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7191",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 4:
 							state = 7;
-							if (!core.Exists(core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 7;
-							current = core.CreateElement(core.CreateQName("F1131", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 7:
 							state = 10;
-							if (!core.Exists(core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 10;
-							current = core.CreateElement(core.CreateQName("F3055", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 10:
 							state = 0;
 							// F7190 is last. A missing F7190 ends the sequence with nothing more
 							// to yield.
-							if (!core.Exists(core.FilterElements("F7190",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F7190",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								return false;
-							current = core.CreateElement(core.CreateQName("F7190", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F7190",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F7190", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7190",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							
@@ -310,43 +310,43 @@ namespace Mapping
 							state = 2;
 							// F7495 is written first and has no existence check. Every other field
 							// of this segment is optional and is skipped when its source is empty.
-							current = core.CreateElement(core.CreateQName("F7495", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F7495",closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F7495", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7495",closure.var1_current)))));
 							pos++;
 							return true;
 							case 2:
 							state = 5;
-							if (!core.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								goto case 5;
 							// C206 and C082 get their source group from the caller as a lazy
 							// sequence. Exists is tested here, and the sub-sequence reads only the
 							// first node of it.
-							current = core.CreateElement(core.CreateQName("C206", @"http://www.kofax.com/2014/edixml"),new seq542_join(closure.var2_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C206", @"http://www.kofax.com/2014/edixml"),new seq542_join(closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 							case 5:
 							state = 8;
-							if (!core.Exists(closure.var3_filter_elements_nodename))
+							if (!Core.Exists(closure.var3_filter_elements_nodename))
 								goto case 8;
-							current = core.CreateElement(core.CreateQName("C082", @"http://www.kofax.com/2014/edixml"),new seq543_join(closure.var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C082", @"http://www.kofax.com/2014/edixml"),new seq543_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 							case 8:
 							state = 11;
-							if (!core.Exists(closure.var4_filter_elements_nodename))
+							if (!Core.Exists(closure.var4_filter_elements_nodename))
 								goto case 11;
 							// F4405 takes only the first node of its source list. Any further
 							// nodes are ignored.
-							current = core.CreateElement(core.CreateQName("F4405", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F4405", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 11:
 							state = 14;
-							if (!core.Exists(closure.var5_filter_elements_nodename))
+							if (!Core.Exists(closure.var5_filter_elements_nodename))
 								goto case 14;
 							// F1222 is the one value that is not copied as text. It is parsed as a
 							// decimal and written back from that decimal, so the output follows
 							// the decimal's string form rather than the source spelling.
-							current = core.CreateElement(core.CreateQName("F1222", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var5_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1222", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 14:
@@ -354,7 +354,7 @@ namespace Mapping
 							// C778 repeats. Each source C778 yields its own C778 element. The
 							// enumerator lives in a field so case 15 can continue it on the next
 							// call.
-							var6_filter_elements_nodename = core.FilterElements("C778",closure.var1_current).GetEnumerator();
+							var6_filter_elements_nodename = Core.FilterElements("C778",closure.var1_current).GetEnumerator();
 							goto case 15;
 							case 15:
 							state = 15;
@@ -363,12 +363,12 @@ namespace Mapping
 							// Both child lists are wrapped in SequenceCache. seq544_join first
 							// tests each one with Exists and then reads it with First, and the
 							// cache keeps the filter from being evaluated twice per C778.
-							var7_filter_elements_nodename = new core.SequenceCache(core.FilterElements("F1050",(Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
-							var8_filter_elements_nodename = new core.SequenceCache(core.FilterElements("F7164",(Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
+							var7_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1050",(Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
+							var8_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7164",(Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
 							// The F7164 list is passed first on purpose. seq544_join writes its
 							// first argument before its second, so the output order is F7164 then
 							// F1050. Swapping the arguments would reverse the fields.
-							current = core.CreateElement(core.CreateQName("C778", @"http://www.kofax.com/2014/edixml"),new seq544_join(var8_filter_elements_nodename, var7_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C778", @"http://www.kofax.com/2014/edixml"),new seq544_join(var8_filter_elements_nodename, var7_filter_elements_nodename));
 							pos++;
 							return true;
 							// The C778 enumerator is released before C240 is considered. Ending
@@ -377,11 +377,11 @@ namespace Mapping
 							state = 0;
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var6_filter_elements_nodename);
 							var6_filter_elements_nodename = null;
-							if (!core.Exists(closure.var9_filter_elements_nodename))
+							if (!Core.Exists(closure.var9_filter_elements_nodename))
 								return false;
 							// C240 is the last element of the segment, so state is 0 before the
 							// check. When C240 is absent, the sequence simply ends.
-							current = core.CreateElement(core.CreateQName("C240", @"http://www.kofax.com/2014/edixml"),new seq545_join(closure.var9_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C240", @"http://www.kofax.com/2014/edixml"),new seq545_join(closure.var9_filter_elements_nodename));
 							pos++;
 							return true;
 							
@@ -446,21 +446,21 @@ namespace Mapping
 							state = 2;
 							// F7402 is mandatory in C206 and is written without a check. F7405 and
 							// F4405 follow only when present.
-							current = core.CreateElement(core.CreateQName("F7402", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F7402",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F7402", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7402",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 2:
 							state = 5;
-							if (!core.Exists(core.FilterElements("F7405",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F7405",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 5;
-							current = core.CreateElement(core.CreateQName("F7405", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F7405",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F7405", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7405",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 5:
 							state = 0;
-							if (!core.Exists(core.FilterElements("F4405",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F4405",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								return false;
-							current = core.CreateElement(core.CreateQName("F4405", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F4405",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F4405", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4405",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							
@@ -523,21 +523,21 @@ namespace Mapping
 							state = 2;
 							// F3039 is mandatory in C082. F1131 and F3055 are optional and keep
 							// this fixed order.
-							current = core.CreateElement(core.CreateQName("F3039", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F3039",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3039", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3039",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 2:
 							state = 5;
-							if (!core.Exists(core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 5;
-							current = core.CreateElement(core.CreateQName("F1131", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 5:
 							state = 0;
-							if (!core.Exists(core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								return false;
-							current = core.CreateElement(core.CreateQName("F3055", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							
@@ -602,16 +602,16 @@ namespace Mapping
 							state = 4;
 							// Elements come out in constructor order. The first list is written
 							// before the second, and each one is skipped when empty.
-							if (!core.Exists(closure.var1_filter_elements_nodename))
+							if (!Core.Exists(closure.var1_filter_elements_nodename))
 								goto case 4;
-							current = core.CreateElement(core.CreateQName("F7164", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F7164", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 4:
 							state = 0;
-							if (!core.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								return false;
-							current = core.CreateElement(core.CreateQName("F1050", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1050", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 							
@@ -676,34 +676,34 @@ namespace Mapping
 							state = 2;
 							// F7037 is mandatory in C240. F1131 and F3055 are optional, and then
 							// every F7036 node is copied one by one.
-							current = core.CreateElement(core.CreateQName("F7037", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F7037",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F7037", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7037",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 2:
 							state = 5;
-							if (!core.Exists(core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 5;
-							current = core.CreateElement(core.CreateQName("F1131", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 5:
 							state = 8;
-							if (!core.Exists(core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 8;
-							current = core.CreateElement(core.CreateQName("F3055", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 8:
 							state = 9;
 							// Only the first C240 source node is searched for F7036. Repeats are
 							// streamed from this enumerator in cases 9 and 10.
-							var2_filter_elements_nodename = core.FilterElements("F7036",(Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+							var2_filter_elements_nodename = Core.FilterElements("F7036",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							goto case 9;
 							case 9:
 							state = 9;
 							if (!var2_filter_elements_nodename.MoveNext())
 								goto case 10;
-							current = core.CreateElement(core.CreateQName("F7036", @"http://www.kofax.com/2014/edixml"),core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+							current = Core.CreateElement(Core.CreateQName("F7036", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 							case 10:

@@ -7,7 +7,7 @@ namespace Mapping {
     using Dalnezo.Xml; // reference to base XML library (DalnezoXml.dll)
     using Dalnezo.Mapforce;
     
-    using core = Dalnezo.Functions.Core;
+    using Core = Dalnezo.Functions.Core;
     using CoreTypes = Dalnezo.CoreTypes;
     using Functions = Dalnezo.Functions;
     

@@ -3,7 +3,7 @@ using Dalnezo.Xml;
 using Dalnezo.Types;
 using System.Collections.Generic;
 
-using User = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using Dalnezo.Mapforce;
 
 namespace Mapping
@@ -112,7 +112,7 @@ namespace Mapping
 								// group. It is built from values the outer join already computed,
 								// not from the current event node.
 								state = 2;
-								current = User.CreateElement(User.CreateQName("EVE", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq46_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_first, closure.var5_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("EVE", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq46_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_first, closure.var5_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -120,7 +120,7 @@ namespace Mapping
 								state = 3;
 								// FilterElements is enumerated lazily. This enumerator is held
 								// across calls, so it must stay in a field rather than a local.
-								var7_filter_elements_nodename = User.FilterElements("IDE", closure.var6_current).GetEnumerator();
+								var7_filter_elements_nodename = Core.FilterElements("IDE", closure.var6_current).GetEnumerator();
 								goto case 3;
 
 							case 3: 
@@ -137,16 +137,16 @@ namespace Mapping
 								// may read it several times, for example once to test for
 								// existence and again to read the first item, without filtering
 								// the source node again.
-								var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("C206", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F1222", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("C082", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("C240", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C206", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1222", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C082", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C240", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+								var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
 								// The order of arguments passed to seq50_join follows its
 								// constructor's parameter order, not the var numbering. Swapping
 								// two of them would silently route one field's content into
 								// another's slot.
-								current = User.CreateElement(User.CreateQName("IDE", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq50_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename, var10_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("IDE", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq50_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename, var10_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -157,7 +157,7 @@ namespace Mapping
 								state = 6;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter_elements_nodename);
 								var7_filter_elements_nodename = null;
-								var13_filter_elements_nodename = User.FilterElements("ATT", closure.var6_current).GetEnumerator();
+								var13_filter_elements_nodename = Core.FilterElements("ATT", closure.var6_current).GetEnumerator();
 								goto case 6;
 
 							case 6: 
@@ -167,8 +167,8 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("C955", (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
-								current = User.CreateElement(User.CreateQName("ATT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq55_join((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename));
+								var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C955", (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("ATT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq55_join((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -176,7 +176,7 @@ namespace Mapping
 								state = 9;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var13_filter_elements_nodename);
 								var13_filter_elements_nodename = null;
-								var15_filter_elements_nodename = User.FilterElements("DTM", closure.var6_current).GetEnumerator();
+								var15_filter_elements_nodename = Core.FilterElements("DTM", closure.var6_current).GetEnumerator();
 								goto case 9;
 
 							case 9: 
@@ -190,13 +190,13 @@ namespace Mapping
 								// elements are ignored. If none exists, var16_first receives
 								// whatever First returns for an empty sequence, and the filters
 								// below run against that value.
-								var16_first = (Dalnezo.Mapforce.IMFNode)User.First(User.FilterElements("C507", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-								var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F2379", var16_first));
-								var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F2380", var16_first));
+								var16_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C507", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F2379", var16_first));
+								var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F2380", var16_first));
 								// The C507 output element is boxed as the single child of DTM. One
 								// source DTM therefore always produces exactly one C507 in the
 								// output, even when the source has several.
-								current = User.CreateElement(User.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), User.Box(User.CreateElement(User.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq58_join(var16_first, var18_filter_elements_nodename, var17_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq58_join(var16_first, var18_filter_elements_nodename, var17_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -204,7 +204,7 @@ namespace Mapping
 								state = 12;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_nodename);
 								var15_filter_elements_nodename = null;
-								var19_filter_elements_nodename = User.FilterElements("RFF", closure.var6_current).GetEnumerator();
+								var19_filter_elements_nodename = Core.FilterElements("RFF", closure.var6_current).GetEnumerator();
 								goto case 12;
 
 							case 12: 
@@ -216,12 +216,12 @@ namespace Mapping
 								}
 								// Like DTM, each RFF keeps only its first C506 composite. F1154,
 								// F1156, F1056 and F1060 are read from that composite alone.
-								var20_first = (Dalnezo.Mapforce.IMFNode)User.First(User.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
-								var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F1154", var20_first));
-								var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F1156", var20_first));
-								var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F1056", var20_first));
-								var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F1060", var20_first));
-								current = User.CreateElement(User.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), User.Box(User.CreateElement(User.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq59_join(var20_first, var21_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename))));
+								var20_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
+								var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1154", var20_first));
+								var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1156", var20_first));
+								var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1056", var20_first));
+								var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1060", var20_first));
+								current = Core.CreateElement(Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq59_join(var20_first, var21_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -229,7 +229,7 @@ namespace Mapping
 								state = 15;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var19_filter_elements_nodename);
 								var19_filter_elements_nodename = null;
-								var25_filter_elements_nodename = User.FilterElements("PCD", closure.var6_current).GetEnumerator();
+								var25_filter_elements_nodename = Core.FilterElements("PCD", closure.var6_current).GetEnumerator();
 								goto case 15;
 
 							case 15: 
@@ -239,17 +239,17 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-								var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
+								var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
 								// The F4405 field is read from the PCD node itself, while the four
 								// fields cached below are read from the first C501 under it. The
 								// two levels must not be mixed up when the arguments are passed
 								// on.
-								var27_first = (Dalnezo.Mapforce.IMFNode)User.First(User.FilterElements("C501", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
-								var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F1131", var27_first));
-								var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F3055", var27_first));
-								var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F5249", var27_first));
-								var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F5482", var27_first));
-								current = User.CreateElement(User.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq60_join(var27_first, var31_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename));
+								var27_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C501", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
+								var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1131", var27_first));
+								var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F3055", var27_first));
+								var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F5249", var27_first));
+								var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F5482", var27_first));
+								current = Core.CreateElement(Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq60_join(var27_first, var31_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -257,7 +257,7 @@ namespace Mapping
 								state = 18;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var25_filter_elements_nodename);
 								var25_filter_elements_nodename = null;
-								var32_filter_elements_nodename = User.FilterElements("QRS", closure.var6_current).GetEnumerator();
+								var32_filter_elements_nodename = Core.FilterElements("QRS", closure.var6_current).GetEnumerator();
 								goto case 18;
 
 							case 18: 
@@ -267,9 +267,9 @@ namespace Mapping
 									state = 19;
 									goto case 19;
 								}
-								var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("C811", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
-								var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("C812", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
-								current = User.CreateElement(User.CreateQName("QRS", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq62_join((Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current, var33_filter_elements_nodename, var34_filter_elements_nodename));
+								var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C811", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
+								var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C812", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("QRS", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq62_join((Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current, var33_filter_elements_nodename, var34_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -277,7 +277,7 @@ namespace Mapping
 								state = 21;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var32_filter_elements_nodename);
 								var32_filter_elements_nodename = null;
-								var35_filter_elements_nodename = User.FilterElements("QTY", closure.var6_current).GetEnumerator();
+								var35_filter_elements_nodename = Core.FilterElements("QTY", closure.var6_current).GetEnumerator();
 								goto case 21;
 
 							case 21: 
@@ -287,12 +287,12 @@ namespace Mapping
 									state = 22;
 									goto case 22;
 								}
-								var36_first = (Dalnezo.Mapforce.IMFNode)User.First(User.FilterElements("C186", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
-								var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F6411", var36_first));
+								var36_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C186", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
+								var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F6411", var36_first));
 								// A QTY carries only F6411 from its first C186 here. The rest of
 								// C186 is handled inside seq65_join, which receives the C186 node
 								// itself.
-								current = User.CreateElement(User.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), User.Box(User.CreateElement(User.CreateQName("C186", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq65_join(var36_first, var37_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq65_join(var36_first, var37_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -300,7 +300,7 @@ namespace Mapping
 								state = 24;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var35_filter_elements_nodename);
 								var35_filter_elements_nodename = null;
-								var38_filter_elements_nodename = User.FilterElements("FTX", closure.var6_current).GetEnumerator();
+								var38_filter_elements_nodename = Core.FilterElements("FTX", closure.var6_current).GetEnumerator();
 								goto case 24;
 
 							case 24: 
@@ -310,12 +310,12 @@ namespace Mapping
 									state = 25;
 									goto case 25;
 								}
-								var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F4453", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
-								var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("C107", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
-								var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("C108", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
-								var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F4447", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
-								var43_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
-								current = User.CreateElement(User.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq66_join((Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current, var39_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var43_filter_elements_nodename, var42_filter_elements_nodename));
+								var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F4453", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
+								var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C107", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
+								var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C108", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
+								var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F4447", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
+								var43_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq66_join((Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current, var39_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var43_filter_elements_nodename, var42_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -323,7 +323,7 @@ namespace Mapping
 								state = 27;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter_elements_nodename);
 								var38_filter_elements_nodename = null;
-								var44_filter_elements_nodename = User.FilterElements("SG4", closure.var6_current).GetEnumerator();
+								var44_filter_elements_nodename = Core.FilterElements("SG4", closure.var6_current).GetEnumerator();
 								goto case 27;
 
 							case 27: 
@@ -337,12 +337,12 @@ namespace Mapping
 								// Its four composites are cached so seq69_join can reuse them. The
 								// SG4 node itself is also passed along for the rest of its
 								// content.
-								var45_first = (Dalnezo.Mapforce.IMFNode)User.First(User.FilterElements("TCC", (Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current));
-								var46_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("C554", var45_first));
-								var47_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("C200", var45_first));
-								var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("C203", var45_first));
-								var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("C528", var45_first));
-								current = User.CreateElement(User.CreateQName("SG4", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq69_join(var47_filter_elements_nodename, var48_filter_elements_nodename, var49_filter_elements_nodename, var46_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current));
+								var45_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TCC", (Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current));
+								var46_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C554", var45_first));
+								var47_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C200", var45_first));
+								var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C203", var45_first));
+								var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C528", var45_first));
+								current = Core.CreateElement(Core.CreateQName("SG4", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq69_join(var47_filter_elements_nodename, var48_filter_elements_nodename, var49_filter_elements_nodename, var46_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current));
 								pos++;
 								return true;
 
@@ -350,7 +350,7 @@ namespace Mapping
 								state = 30;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var44_filter_elements_nodename);
 								var44_filter_elements_nodename = null;
-								var50_filter_elements_nodename = User.FilterElements("SG6", closure.var6_current).GetEnumerator();
+								var50_filter_elements_nodename = Core.FilterElements("SG6", closure.var6_current).GetEnumerator();
 								goto case 30;
 
 							case 30: 
@@ -360,13 +360,13 @@ namespace Mapping
 									state = 31;
 									goto case 31;
 								}
-								var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("ADR", (Dalnezo.Mapforce.IMFNode)var50_filter_elements_nodename.Current));
+								var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("ADR", (Dalnezo.Mapforce.IMFNode)var50_filter_elements_nodename.Current));
 								// For SG6, the ADR elements come straight from the group, while
 								// C823 and C824 come from the group's first COD only.
-								var52_first = (Dalnezo.Mapforce.IMFNode)User.First(User.FilterElements("COD", (Dalnezo.Mapforce.IMFNode)var50_filter_elements_nodename.Current));
-								var53_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("C823", var52_first));
-								var54_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("C824", var52_first));
-								current = User.CreateElement(User.CreateQName("SG6", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq110_join(var53_filter_elements_nodename, var54_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var50_filter_elements_nodename.Current, var51_filter_elements_nodename));
+								var52_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("COD", (Dalnezo.Mapforce.IMFNode)var50_filter_elements_nodename.Current));
+								var53_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C823", var52_first));
+								var54_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C824", var52_first));
+								current = Core.CreateElement(Core.CreateQName("SG6", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq110_join(var53_filter_elements_nodename, var54_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var50_filter_elements_nodename.Current, var51_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -495,36 +495,36 @@ namespace Mapping
 						{
 							case 1: 
 								state = 4;
-								if (!User.Exists(closure.var1_filter_elements_nodename))
+								if (!Core.Exists(closure.var1_filter_elements_nodename))
 								{
 									state = 4;
 									goto case 4;
 								}
 								// Only the first F9635 is used, converted to its string value. Any
 								// further F9635 elements in the source are not copied.
-								current = User.CreateElement(User.CreateQName("F9635", "http://www.kofax.com/2014/edixml"), User.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)User.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F9635", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 
 							case 4: 
 								state = 7;
-								if (!User.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 7;
 									goto case 7;
 								}
-								current = User.CreateElement(User.CreateQName("C004", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq47_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C004", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq47_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 
 							case 7: 
 								state = 10;
-								if (!User.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 10;
 									goto case 10;
 								}
-								current = User.CreateElement(User.CreateQName("C030", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq48_join(closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C030", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq48_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -533,7 +533,7 @@ namespace Mapping
 								// C063 is the one repeating part of the header. Zero C063 elements
 								// in the source yield no C063 in the output, and the header
 								// continues with F1229.
-								var5_filter_elements_nodename = User.FilterElements("C063", closure.var4_first).GetEnumerator();
+								var5_filter_elements_nodename = Core.FilterElements("C063", closure.var4_first).GetEnumerator();
 								goto case 11;
 
 							case 11: 
@@ -543,14 +543,14 @@ namespace Mapping
 									state = 12;
 									goto case 12;
 								}
-								var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F9172", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
-								var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
-								var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
-								var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(User.FilterElements("F9173", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
+								var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F9172", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
+								var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
+								var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
+								var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F9173", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
 								// The arguments are passed in seq49_join's parameter order, with
 								// F9173 first and F9172 last. That order does not follow the order
 								// in which they were cached above.
-								current = User.CreateElement(User.CreateQName("C063", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq49_join(var9_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename, var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C063", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToICASRP.seq49_join(var9_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename, var6_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -560,12 +560,12 @@ namespace Mapping
 								state = 0;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var5_filter_elements_nodename);
 								var5_filter_elements_nodename = null;
-								if (!User.Exists(closure.var10_filter_elements_nodename))
+								if (!Core.Exists(closure.var10_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
-								current = User.CreateElement(User.CreateQName("F1229", "http://www.kofax.com/2014/edixml"), User.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)User.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1229", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 

@@ -5,8 +5,8 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using DalnezoCoreTypes = Dalnezo.CoreTypes;
-using AQ = Dalnezo.Functions.Core;
+using CoreTypes = Dalnezo.CoreTypes;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -63,7 +63,7 @@ namespace Mapping
 									// only the first matching child is read. The output element
 									// gets that child's string value, not its attributes or child
 									// elements.
-									current = AQ.CreateElement(AQ.CreateQName("F8179","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F8179",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F8179","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F8179",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -75,7 +75,7 @@ namespace Mapping
 								#region Execute instruction 'when'
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F1131","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -87,7 +87,7 @@ namespace Mapping
 								#region Execute instruction 'when'
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F3055","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -99,7 +99,7 @@ namespace Mapping
 								#region Execute instruction 'when'
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F8178",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F8178","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F8178",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F8178","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F8178",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -240,7 +240,7 @@ namespace Mapping
 								// ignored.
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F3127",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F3127","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3127",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F3127","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3127",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -252,7 +252,7 @@ namespace Mapping
 								#region Execute instruction 'when'
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F1131","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -264,7 +264,7 @@ namespace Mapping
 								#region Execute instruction 'when'
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F3055","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -276,7 +276,7 @@ namespace Mapping
 								#region Execute instruction 'when'
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F3126",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F3126","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3126",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F3126","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3126",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -383,14 +383,14 @@ namespace Mapping
 								// F8457 is yielded without a presence check, so it is always the
 								// first item of this join.
 								state = 2;
-								current = AQ.CreateElement(AQ.CreateQName("F8457","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F8457",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F8457","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F8457",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 2:
 								// F8459 is likewise unconditional and always the second item. This
 								// join therefore yields at least two items.
 								state = 3;
-								current = AQ.CreateElement(AQ.CreateQName("F8459","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F8459",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F8459","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F8459",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 3:
@@ -401,7 +401,7 @@ namespace Mapping
 								#region Execute instruction 'if'
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F7130",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F7130","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7130",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F7130","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7130",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -523,7 +523,7 @@ namespace Mapping
 								#region Execute instruction 'when'
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F8213",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F8213","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F8213",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F8213","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F8213",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -535,7 +535,7 @@ namespace Mapping
 								#region Execute instruction 'when'
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F1131","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -547,7 +547,7 @@ namespace Mapping
 								#region Execute instruction 'when'
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F3055","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -561,7 +561,7 @@ namespace Mapping
 								#region Execute instruction 'when'
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F8212",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F8212","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F8212",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F8212","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F8212",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -573,7 +573,7 @@ namespace Mapping
 								#region Execute instruction 'when'
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F8453",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F8453","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F8453",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F8453","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F8453",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -689,7 +689,7 @@ namespace Mapping
 								#region Execute instruction 'when'
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F7041",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F7041","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7041",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F7041","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7041",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -701,7 +701,7 @@ namespace Mapping
 								#region Execute instruction 'when'
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F1131","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -713,7 +713,7 @@ namespace Mapping
 								#region Execute instruction 'when'
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F3055","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -725,7 +725,7 @@ namespace Mapping
 								#region Execute instruction 'when'
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F7040",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F7040","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7040",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F7040","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7040",(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -838,7 +838,7 @@ namespace Mapping
 								state = 2;
 								// F2005 is always yielded first. It is taken from var1_first
 								// directly, not from the first node of a sequence.
-								current = AQ.CreateElement(AQ.CreateQName("F2005","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F2005",closure.var1_first))))));
+								current = Core.CreateElement(Core.CreateQName("F2005","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F2005",closure.var1_first))))));
 								pos++;
 								return true;
 							case 2:
@@ -849,7 +849,7 @@ namespace Mapping
 								// F2379.
 								if (Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F2380","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
+									current = Core.CreateElement(Core.CreateQName("F2380","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 									pos++;
 									return true;
 								}
@@ -863,7 +863,7 @@ namespace Mapping
 								// independently, in the order F2380 then F2379.
 								if (Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))
 								{
-									current = AQ.CreateElement(AQ.CreateQName("F2379","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
+									current = Core.CreateElement(Core.CreateQName("F2379","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
 									pos++;
 									return true;
 								}
@@ -992,7 +992,7 @@ namespace Mapping
 								// TSR is always yielded first, even when all four inputs are
 								// empty. In that case seq386_join yields nothing and TSR has no
 								// children.
-								current = AQ.CreateElement(AQ.CreateQName("TSR", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("TSR", "http://www.kofax.com/2014/edixml"),
 									new seq386_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
@@ -1037,7 +1037,7 @@ namespace Mapping
 									// The SCC content is built by seq391_join from the SCC node
 									// and the two sequences above. This runs after var7 and var8
 									// are replaced for this SCC.
-									current = AQ.CreateElement(AQ.CreateQName("SCC", "http://www.kofax.com/2014/edixml"),
+									current = Core.CreateElement(Core.CreateQName("SCC", "http://www.kofax.com/2014/edixml"),
 										new seq391_join((Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename, var8_filter_elements_nodename));
 									pos++;
 									return true;
@@ -1180,7 +1180,7 @@ namespace Mapping
 									// attributes and child elements of the input node. This
 									// differs from the F-elements elsewhere, which carry only a
 									// string value.
-									current = AQ.CreateElement(AQ.CreateQName("C536","http://www.kofax.com/2014/edixml"),
+									current = Core.CreateElement(Core.CreateQName("C536","http://www.kofax.com/2014/edixml"),
 										new seq387_join(closure.var1_filter_elements_nodename)
 									);
 									pos++;
@@ -1196,7 +1196,7 @@ namespace Mapping
 								{
 									// C233 takes its content from seq388_join over the second
 									// input.
-									current = AQ.CreateElement(AQ.CreateQName("C233","http://www.kofax.com/2014/edixml"),
+									current = Core.CreateElement(Core.CreateQName("C233","http://www.kofax.com/2014/edixml"),
 										new seq388_join(closure.var2_filter_elements_nodename)
 									);
 									pos++;
@@ -1212,7 +1212,7 @@ namespace Mapping
 								{
 									// C537 takes its content from seq389_join over the third
 									// input.
-									current = AQ.CreateElement(AQ.CreateQName("C537","http://www.kofax.com/2014/edixml"),
+									current = Core.CreateElement(Core.CreateQName("C537","http://www.kofax.com/2014/edixml"),
 										new seq389_join(closure.var3_filter_elements_nodename)
 									);
 									pos++;
@@ -1229,7 +1229,7 @@ namespace Mapping
 									// C703 takes its content from seq390_join over the fourth
 									// input. Because state is already 0, nothing is yielded after
 									// C703.
-									current = AQ.CreateElement(AQ.CreateQName("C703","http://www.kofax.com/2014/edixml"),
+									current = Core.CreateElement(Core.CreateQName("C703","http://www.kofax.com/2014/edixml"),
 										new seq390_join(closure.var4_filter_elements_nodename)
 									);
 									pos++;

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using al = Dalnezo.Mapforce;
-using alf = Dalnezo.Functions;
-using alt = Dalnezo.Types;
+using Mapforce = Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
+using Types = Dalnezo.Types;
 
 namespace Mapping
 {
@@ -31,36 +31,36 @@ private partial class seq267_join : IEnumerable
 					state = 4;
 					// Only the first matching child is read, so any duplicate F6313 elements in
 					// the input are dropped.
-					if (alf.Core.Exists(alf.Core.FilterElements("F6313", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))
+					if (Functions.Core.Exists(Functions.Core.FilterElements("F6313", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 					{
-						current = alf.Core.CreateElement(alf.Core.CreateQName("F6313", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(alf.Core.FilterElements("F6313", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6313", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6313", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					}
 					break;
 				case 4:
 					state = 7;
-					if (alf.Core.Exists(alf.Core.FilterElements("F6321", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))
+					if (Functions.Core.Exists(Functions.Core.FilterElements("F6321", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 					{
-						current = alf.Core.CreateElement(alf.Core.CreateQName("F6321", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(alf.Core.FilterElements("F6321", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6321", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6321", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					}
 					break;
 				case 7:
 					state = 10;
-					if (alf.Core.Exists(alf.Core.FilterElements("F6155", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))
+					if (Functions.Core.Exists(Functions.Core.FilterElements("F6155", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 					{
-						current = alf.Core.CreateElement(alf.Core.CreateQName("F6155", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(alf.Core.FilterElements("F6155", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6155", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6155", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					}
 					break;
 				case 10:
 					state = 0;
-					if (alf.Core.Exists(alf.Core.FilterElements("F6154", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))
+					if (Functions.Core.Exists(Functions.Core.FilterElements("F6154", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 					{
-						current = alf.Core.CreateElement(alf.Core.CreateQName("F6154", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(alf.Core.FilterElements("F6154", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6154", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6154", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					}
@@ -139,45 +139,45 @@ private class seq268_join : IEnumerable
 				// the input lacks it.
 				case 1:
 					state = 2;
-					current = alf.Core.CreateElement(alf.Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(alf.Core.FilterElements("F6411", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6411", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 				case 2:
 					state = 5;
-					if (alf.Core.Exists(alf.Core.FilterElements("F6314", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))
+					if (Functions.Core.Exists(Functions.Core.FilterElements("F6314", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 					{
-						current = alf.Core.CreateElement(alf.Core.CreateQName("F6314", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(alf.Core.FilterElements("F6314", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6314", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6314", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					}
 					break;
 				case 5:
 					state = 8;
-					if (alf.Core.Exists(alf.Core.FilterElements("F6162", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))
+					if (Functions.Core.Exists(Functions.Core.FilterElements("F6162", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 					{
 						// The value goes through a decimal parse and back to a string, so the
 						// output is the normalised decimal text and not the input characters
 						// copied as they stand. Text that does not parse as a decimal fails here,
 						// not in the copy-only fields.
-						current = alf.Core.CreateElement(alf.Core.CreateQName("F6162", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(alf.Core.FilterElements("F6162", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6162", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6162", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 					}
 					break;
 				case 8:
 					state = 11;
-					if (alf.Core.Exists(alf.Core.FilterElements("F6152", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))
+					if (Functions.Core.Exists(Functions.Core.FilterElements("F6152", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 					{
-						current = alf.Core.CreateElement(alf.Core.CreateQName("F6152", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(alf.Core.FilterElements("F6152", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6152", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6152", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 					}
 					break;
 				case 11:
 					state = 0;
-					if (alf.Core.Exists(alf.Core.FilterElements("F6432", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))
+					if (Functions.Core.Exists(Functions.Core.FilterElements("F6432", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 					{
-						current = alf.Core.CreateElement(alf.Core.CreateQName("F6432", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(alf.Core.FilterElements("F6432", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6432", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6432", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 					}
@@ -252,18 +252,18 @@ private class seq269_join : IEnumerable
 					state = 4;
 					// A missing C523 gives an empty filter result, so both fields are skipped and
 					// the sequence is empty.
-					if (alf.Core.Exists(alf.Core.FilterElements("F6350", (IMFNode)alf.Core.First(alf.Core.FilterElements("C523", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))))
+					if (Functions.Core.Exists(Functions.Core.FilterElements("F6350", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C523", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 					{
-						current = alf.Core.CreateElement(alf.Core.CreateQName("F6350", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(alf.Core.FilterElements("F6350", (IMFNode)alf.Core.First(alf.Core.FilterElements("C523", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6350", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6350", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C523", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 						pos++;
 						return true;
 					}
 					break;
 				case 4:
 					state = 0;
-					if (alf.Core.Exists(alf.Core.FilterElements("F6353", (IMFNode)alf.Core.First(alf.Core.FilterElements("C523", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))))
+					if (Functions.Core.Exists(Functions.Core.FilterElements("F6353", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C523", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 					{
-						current = alf.Core.CreateElement(alf.Core.CreateQName("F6353", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(alf.Core.FilterElements("F6353", (IMFNode)alf.Core.First(alf.Core.FilterElements("C523", (IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6353", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6353", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C523", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 					}
@@ -354,14 +354,14 @@ private class seq270_join : IEnumerable
 					state = 2;
 					// TPL is emitted before any SG31 group, and it always holds exactly one C222
 					// built from the five sequences passed in.
-					current = alf.Core.CreateElement(alf.Core.CreateQName("TPL", "http://www.kofax.com/2014/edixml"), alf.Core.Box(alf.Core.CreateElement(alf.Core.CreateQName("C222", "http://www.kofax.com/2014/edixml"), new seq271_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("TPL", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C222", "http://www.kofax.com/2014/edixml"), new seq271_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename))));
 					pos++;
 					return true;
 				case 2:
 					state = 3;
 					// The enumerator is opened lazily in its own state, so SG31 children are only
 					// read once TPL has been yielded.
-					var7_filter_elements_nodename = alf.Core.FilterElements("SG31", closure.var6_current).GetEnumerator();
+					var7_filter_elements_nodename = Functions.Core.FilterElements("SG31", closure.var6_current).GetEnumerator();
 					break;
 				case 3:
 					if (var7_filter_elements_nodename.MoveNext())
@@ -369,17 +369,17 @@ private class seq270_join : IEnumerable
 						// The filters are wrapped in SequenceCache because the nested joins call
 						// Exists and then First on the same sequence. This way the input is
 						// filtered once per SG31 rather than once per call.
-						var8_filter_elements_nodename = new alf.Core.SequenceCache(alf.Core.FilterElements("EQN", (IMFNode) var7_filter_elements_nodename.Current));
+						var8_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("EQN", (IMFNode) var7_filter_elements_nodename.Current));
 						// Only the first MEA of each SG31 is mapped. Later MEA siblings are
 						// ignored.
-						var9_first = (IMFNode)alf.Core.First(alf.Core.FilterElements("MEA", (IMFNode) var7_filter_elements_nodename.Current));
-						var10_filter_elements_nodename = new alf.Core.SequenceCache(alf.Core.FilterElements("C174", var9_first));
-						var11_filter_elements_nodename = new alf.Core.SequenceCache(alf.Core.FilterElements("C502", var9_first));
-						var12_filter_elements_nodename = new alf.Core.SequenceCache(alf.Core.FilterElements("F7383", var9_first));
+						var9_first = (IMFNode)Functions.Core.First(Functions.Core.FilterElements("MEA", (IMFNode) var7_filter_elements_nodename.Current));
+						var10_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("C174", var9_first));
+						var11_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("C502", var9_first));
+						var12_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F7383", var9_first));
 						// The argument order must match seq272_join's parameters (first MEA, C502,
 						// C174, F7383, EQN). The cached values are numbered in a different order,
 						// so swapping them here would put fields under the wrong element.
-						current = alf.Core.CreateElement(alf.Core.CreateQName("SG31", "http://www.kofax.com/2014/edixml"), new seq272_join(var9_first, var11_filter_elements_nodename, var10_filter_elements_nodename, var12_filter_elements_nodename, var8_filter_elements_nodename));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG31", "http://www.kofax.com/2014/edixml"), new seq272_join(var9_first, var11_filter_elements_nodename, var10_filter_elements_nodename, var12_filter_elements_nodename, var8_filter_elements_nodename));
 						pos++;
 						return true;
 					}
@@ -472,45 +472,45 @@ private class seq271_join : IEnumerable
 				{
 				case 1:
 					state = 4;
-					if (alf.Core.Exists(closure.var1_filter_elements_nodename))
+					if (Functions.Core.Exists(closure.var1_filter_elements_nodename))
 					{
-						current = alf.Core.CreateElement(alf.Core.CreateQName("F8213", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(closure.var1_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F8213", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 						pos++;
 						return true;
 					}
 					break;
 				case 4:
 					state = 7;
-					if (alf.Core.Exists(closure.var2_filter_elements_nodename))
+					if (Functions.Core.Exists(closure.var2_filter_elements_nodename))
 					{
-						current = alf.Core.CreateElement(alf.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(closure.var2_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 						pos++;
 						return true;
 					}
 					break;
 				case 7:
 					state = 10;
-					if (alf.Core.Exists(closure.var3_filter_elements_nodename))
+					if (Functions.Core.Exists(closure.var3_filter_elements_nodename))
 					{
-						current = alf.Core.CreateElement(alf.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(closure.var3_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 						pos++;
 						return true;
 					}
 					break;
 				case 10:
 					state = 13;
-					if (alf.Core.Exists(closure.var4_filter_elements_nodename))
+					if (Functions.Core.Exists(closure.var4_filter_elements_nodename))
 					{
-						current = alf.Core.CreateElement(alf.Core.CreateQName("F8212", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(closure.var4_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F8212", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 						pos++;
 						return true;
 					}
 					break;
 				case 13:
 					state = 0;
-					if (alf.Core.Exists(closure.var5_filter_elements_nodename))
+					if (Functions.Core.Exists(closure.var5_filter_elements_nodename))
 					{
-						current = alf.Core.CreateElement(alf.Core.CreateQName("F8453", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(closure.var5_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F8453", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 						pos++;
 						return true;
 					}
@@ -593,15 +593,15 @@ private class seq272_join : IEnumerable
 					state = 2;
 					// The first MEA node is passed along uncached because seq273_join filters
 					// F6311 from it directly.
-					current = alf.Core.CreateElement(alf.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq273_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq273_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 					pos++;
 					return true;
 				case 2:
 					state = 0;
-					if (alf.Core.Exists(closure.var5_filter_elements_nodename))
+					if (Functions.Core.Exists(closure.var5_filter_elements_nodename))
 					{
 						// EQN always wraps exactly one C523, filled from the cached EQN sequence.
-						current = alf.Core.CreateElement(alf.Core.CreateQName("EQN", "http://www.kofax.com/2014/edixml"), alf.Core.Box(alf.Core.CreateElement(alf.Core.CreateQName("C523", "http://www.kofax.com/2014/edixml"), new seq276_join(closure.var5_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("EQN", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C523", "http://www.kofax.com/2014/edixml"), new seq276_join(closure.var5_filter_elements_nodename))));
 						pos++;
 						return true;
 					}
@@ -681,34 +681,34 @@ private class seq273_join : IEnumerable
 				case 1:
 					state = 2;
 					// F6311 has no existence check, so an element is always written for it.
-					current = alf.Core.CreateElement(alf.Core.CreateQName("F6311", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(alf.Core.FilterElements("F6311", closure.var1_first)))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6311", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6311", closure.var1_first)))));
 					pos++;
 					return true;
 				case 2:
 					state = 5;
-					if (alf.Core.Exists(closure.var2_filter_elements_nodename))
+					if (Functions.Core.Exists(closure.var2_filter_elements_nodename))
 					{
 						// C502 and C174 are passed on as whole sequences, so their sub-fields are
 						// chosen by their own joins.
-						current = alf.Core.CreateElement(alf.Core.CreateQName("C502", "http://www.kofax.com/2014/edixml"), new seq274_join(closure.var2_filter_elements_nodename));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("C502", "http://www.kofax.com/2014/edixml"), new seq274_join(closure.var2_filter_elements_nodename));
 						pos++;
 						return true;
 					}
 					break;
 				case 5:
 					state = 8;
-					if (alf.Core.Exists(closure.var3_filter_elements_nodename))
+					if (Functions.Core.Exists(closure.var3_filter_elements_nodename))
 					{
-						current = alf.Core.CreateElement(alf.Core.CreateQName("C174", "http://www.kofax.com/2014/edixml"), new seq275_join(closure.var3_filter_elements_nodename));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("C174", "http://www.kofax.com/2014/edixml"), new seq275_join(closure.var3_filter_elements_nodename));
 						pos++;
 						return true;
 					}
 					break;
 				case 8:
 					state = 0;
-					if (alf.Core.Exists(closure.var4_filter_elements_nodename))
+					if (Functions.Core.Exists(closure.var4_filter_elements_nodename))
 					{
-						current = alf.Core.CreateElement(alf.Core.CreateQName("F7383", "http://www.kofax.com/2014/edixml"), alf.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)alf.Core.First(closure.var4_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7383", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 						pos++;
 						return true;
 					}

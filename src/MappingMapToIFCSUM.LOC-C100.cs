@@ -3,7 +3,7 @@ using Dalnezo.Mapforce;
 using System;
 using System.Collections;
 
-using cDalnezoCore = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -30,12 +30,12 @@ namespace Mapping
 							state = 2;
 							// There is no Exists check here, so F3227 is always yielded first,
 							// taken from the first F3227 child of var1_first.
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3227", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3227", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F3227", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3227", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
-							if (!cDalnezoCore.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 							{
 								state = 5;
 								goto case 5;
@@ -44,42 +44,42 @@ namespace Mapping
 							// The composite's content is passed as a seq301_join enumerable, not
 							// walked here, so its children are produced only when this element is
 							// consumed.
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("C517", "http://www.kofax.com/2014/edixml"), new seq301_join(closure.var2_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C517", "http://www.kofax.com/2014/edixml"), new seq301_join(closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:
 							state = 8;
-							if (!cDalnezoCore.Exists(closure.var3_filter_elements_nodename))
+							if (!Core.Exists(closure.var3_filter_elements_nodename))
 							{
 								state = 8;
 								goto case 8;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("C519", "http://www.kofax.com/2014/edixml"), new seq302_join(closure.var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C519", "http://www.kofax.com/2014/edixml"), new seq302_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 8:
 							state = 11;
-							if (!cDalnezoCore.Exists(closure.var4_filter_elements_nodename))
+							if (!Core.Exists(closure.var4_filter_elements_nodename))
 							{
 								state = 11;
 								goto case 11;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("C553", "http://www.kofax.com/2014/edixml"), new seq303_join(closure.var4_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C553", "http://www.kofax.com/2014/edixml"), new seq303_join(closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
 							// The last step sets state 0 before its check, so the sequence ends
 							// whether or not F5479 is present.
 							state = 0;
-							if (!cDalnezoCore.Exists(closure.var5_filter_elements_nodename))
+							if (!Core.Exists(closure.var5_filter_elements_nodename))
 							{
 								state = 0;
 								return false;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F5479", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F5479", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -165,48 +165,48 @@ namespace Mapping
 							// Each step reads the first node of the passed sequence again, so that
 							// sequence must be re-enumerable and give the same first node every
 							// time.
-							if (!cDalnezoCore.Exists(cDalnezoCore.FilterElements("F3225", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3225", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 4;
 								goto case 4;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3225", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3225", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3225", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3225", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
 							state = 7;
-							if (!cDalnezoCore.Exists(cDalnezoCore.FilterElements("F1131", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 7;
 								goto case 7;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F1131", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
 							state = 10;
-							if (!cDalnezoCore.Exists(cDalnezoCore.FilterElements("F3055", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 10;
 								goto case 10;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3055", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 10:
 							// With no F3224 the sequence ends here. With one, it is yielded and
 							// the next call ends, because state is already 0.
 							state = 0;
-							if (!cDalnezoCore.Exists(cDalnezoCore.FilterElements("F3224", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3224", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 0;
 								return false;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3224", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3224", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3224", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3224", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -281,46 +281,46 @@ namespace Mapping
 						{
 						case 1:
 							state = 4;
-							if (!cDalnezoCore.Exists(cDalnezoCore.FilterElements("F3223", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3223", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 4;
 								goto case 4;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3223", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3223", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3223", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3223", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
 							state = 7;
-							if (!cDalnezoCore.Exists(cDalnezoCore.FilterElements("F1131", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 7;
 								goto case 7;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F1131", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
 							state = 10;
-							if (!cDalnezoCore.Exists(cDalnezoCore.FilterElements("F3055", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 10;
 								goto case 10;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3055", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 10:
 							state = 0;
-							if (!cDalnezoCore.Exists(cDalnezoCore.FilterElements("F3222", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3222", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 0;
 								return false;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3222", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3222", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3222", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3222", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -395,46 +395,46 @@ namespace Mapping
 						{
 						case 1:
 							state = 4;
-							if (!cDalnezoCore.Exists(cDalnezoCore.FilterElements("F3233", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3233", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 4;
 								goto case 4;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3233", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3233", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3233", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3233", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
 							state = 7;
-							if (!cDalnezoCore.Exists(cDalnezoCore.FilterElements("F1131", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 7;
 								goto case 7;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F1131", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
 							state = 10;
-							if (!cDalnezoCore.Exists(cDalnezoCore.FilterElements("F3055", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 10;
 								goto case 10;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3055", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 10:
 							state = 0;
-							if (!cDalnezoCore.Exists(cDalnezoCore.FilterElements("F3232", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3232", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 0;
 								return false;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3232", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3232", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3232", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3232", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -515,29 +515,29 @@ namespace Mapping
 							state = 2;
 							// Unconditional, like F3227 in seq300_join, so F2005 always leads this
 							// content.
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F2005", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F2005", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
-							if (!cDalnezoCore.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 							{
 								state = 5;
 								goto case 5;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 5:
 							state = 0;
-							if (!cDalnezoCore.Exists(closure.var3_filter_elements_nodename))
+							if (!Core.Exists(closure.var3_filter_elements_nodename))
 							{
 								state = 0;
 								return false;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -629,7 +629,7 @@ namespace Mapping
 							state = 2;
 							// TOD is emitted even when all three sequences are empty; it then has
 							// no child elements.
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("TOD", "http://www.kofax.com/2014/edixml"), new seq306_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("TOD", "http://www.kofax.com/2014/edixml"), new seq306_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -637,7 +637,7 @@ namespace Mapping
 							// The enumerator is obtained once, on the way into the loop state.
 							// Re-entering case 2 would restart the LOC children from the
 							// beginning.
-							var5_filter_elements_nodename = cDalnezoCore.FilterElements("LOC", closure.var4_current).GetEnumerator();
+							var5_filter_elements_nodename = Core.FilterElements("LOC", closure.var4_current).GetEnumerator();
 							goto case 3;
 						case 3:
 							// State stays 3, so each call yields the next LOC. With zero LOC
@@ -653,15 +653,15 @@ namespace Mapping
 							// Each child filter of this LOC node is wrapped in a SequenceCache, so
 							// a consumer that enumerates it more than once reuses one result
 							// instead of filtering the node again.
-							var6_filter_elements_nodename = new cDalnezoCore.SequenceCache(cDalnezoCore.FilterElements("C517", (IMFNode)var5_filter_elements_nodename.Current));
-							var7_filter_elements_nodename = new cDalnezoCore.SequenceCache(cDalnezoCore.FilterElements("F5479", (IMFNode)var5_filter_elements_nodename.Current));
-							var8_filter_elements_nodename = new cDalnezoCore.SequenceCache(cDalnezoCore.FilterElements("C553", (IMFNode)var5_filter_elements_nodename.Current));
-							var9_filter_elements_nodename = new cDalnezoCore.SequenceCache(cDalnezoCore.FilterElements("C519", (IMFNode)var5_filter_elements_nodename.Current));
+							var6_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C517", (IMFNode)var5_filter_elements_nodename.Current));
+							var7_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F5479", (IMFNode)var5_filter_elements_nodename.Current));
+							var8_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C553", (IMFNode)var5_filter_elements_nodename.Current));
+							var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C519", (IMFNode)var5_filter_elements_nodename.Current));
 							// Arguments are positional, so seq308_join receives them in the order
 							// C517, C519, C553, F5479. That differs from the order the caches are
 							// built in above, and swapping two would put one composite's content
 							// under another element name.
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new seq308_join((IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, var7_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new seq308_join((IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, var7_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:
@@ -752,29 +752,29 @@ namespace Mapping
 						{
 						case 1:
 							state = 4;
-							if (!cDalnezoCore.Exists(closure.var1_filter_elements_nodename))
+							if (!Core.Exists(closure.var1_filter_elements_nodename))
 							{
 								state = 4;
 								goto case 4;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F4055", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F4055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:
 							state = 7;
-							if (!cDalnezoCore.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 							{
 								state = 7;
 								goto case 7;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F4215", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F4215", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 7:
 							state = 0;
-							if (!cDalnezoCore.Exists(closure.var3_filter_elements_nodename))
+							if (!Core.Exists(closure.var3_filter_elements_nodename))
 							{
 								state = 0;
 								return false;
@@ -782,7 +782,7 @@ namespace Mapping
 
 							// C100 content is produced lazily by seq307_join from the same
 							// sequence whose existence was just checked.
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("C100", "http://www.kofax.com/2014/edixml"), new seq307_join(closure.var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C100", "http://www.kofax.com/2014/edixml"), new seq307_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -858,42 +858,42 @@ namespace Mapping
 						{
 						case 1:
 							state = 4;
-							if (!cDalnezoCore.Exists(cDalnezoCore.FilterElements("F4053", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F4053", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 4;
 								goto case 4;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F4053", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F4053", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F4053", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4053", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
 							state = 7;
-							if (!cDalnezoCore.Exists(cDalnezoCore.FilterElements("F1131", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 7;
 								goto case 7;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F1131", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
 							state = 10;
-							if (!cDalnezoCore.Exists(cDalnezoCore.FilterElements("F3055", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 10;
 								goto case 10;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)cDalnezoCore.First(cDalnezoCore.FilterElements("F3055", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 10:
 							state = 11;
 							// Unlike the earlier components, all F4052 children are kept, for
 							// example three source F4052 nodes give three output elements.
-							var2_filter_elements_nodename = cDalnezoCore.FilterElements("F4052", (IMFNode)cDalnezoCore.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+							var2_filter_elements_nodename = Core.FilterElements("F4052", (IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							goto case 11;
 						case 11:
 							// State stays 11, so each call yields the next F4052 until the
@@ -905,7 +905,7 @@ namespace Mapping
 								goto case 12;
 							}
 
-							current = cDalnezoCore.CreateElement(cDalnezoCore.CreateQName("F4052", "http://www.kofax.com/2014/edixml"), cDalnezoCore.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+							current = Core.CreateElement(Core.CreateQName("F4052", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 12:

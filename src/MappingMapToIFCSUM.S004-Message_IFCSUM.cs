@@ -9,7 +9,7 @@ using System.Linq;
 
 
 using Dalnezo.Types;
-using p066 = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -38,7 +38,7 @@ namespace Mapping
 								// rather than the raw text. If the element is absent or not
 								// numeric, the failure comes from the parse, not from this
 								// enumerator.
-								current = p066.CreateElement(p066.CreateQName("F0017","http://www.kofax.com/2014/edixml"),p066.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)p066.First(p066.FilterElements("F0017",(Dalnezo.Mapforce.IMFNode)p066.First(p066.FilterElements("S004",(Dalnezo.Mapforce.IMFNode)p066.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0017","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0017",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S004",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								// Position counts the elements yielded so far, so it reads 1 after
 								// F0017 and 2 after F0019.
 								pos++;
@@ -49,7 +49,7 @@ namespace Mapping
 								// Setting state to 0 before yielding makes F0019 the last element
 								// of this sequence.
 								state = 0;
-								current = p066.CreateElement(p066.CreateQName("F0019","http://www.kofax.com/2014/edixml"),p066.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)p066.First(p066.FilterElements("F0019",(Dalnezo.Mapforce.IMFNode)p066.First(p066.FilterElements("S004",(Dalnezo.Mapforce.IMFNode)p066.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F0019","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0019",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S004",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							}
@@ -142,7 +142,7 @@ namespace Mapping
 								state = 2;
 								// Reads the first F0052 under the first S008 of the first source
 								// node.
-								current = p066.CreateElement(p066.CreateQName("F0052","http://www.kofax.com/2014/edixml"),p066.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)p066.First(p066.FilterElements("F0052",(Dalnezo.Mapforce.IMFNode)p066.First(p066.FilterElements("S008",(Dalnezo.Mapforce.IMFNode)p066.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F0052","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0052",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S008",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -151,7 +151,7 @@ namespace Mapping
 								state = 3;
 								// F0054 is handled the same way as F0052. Any F0054 elements after
 								// the first are ignored.
-								current = p066.CreateElement(p066.CreateQName("F0054","http://www.kofax.com/2014/edixml"),p066.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)p066.First(p066.FilterElements("F0054",(Dalnezo.Mapforce.IMFNode)p066.First(p066.FilterElements("S008",(Dalnezo.Mapforce.IMFNode)p066.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F0054","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0054",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S008",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -163,14 +163,14 @@ namespace Mapping
 								// F0057 is optional, so when the source has no F0057 under S008,
 								// no empty element is written. The sequence then ends with only
 								// F0052 and F0054, and Position stays at 2.
-								if (!p066.Exists(p066.FilterElements("F0057",(Dalnezo.Mapforce.IMFNode)p066.First(p066.FilterElements("S008",(Dalnezo.Mapforce.IMFNode)p066.First(closure.var1_filter_elements_nodename))))))
+								if (!Core.Exists(Core.FilterElements("F0057",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S008",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								{
 									state = 0;
 									return false;
 								}
 								// Only the first F0057 is copied. Any repeats in the source are
 								// dropped.
-								current = p066.CreateElement(p066.CreateQName("F0057","http://www.kofax.com/2014/edixml"),p066.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)p066.First(p066.FilterElements("F0057",(Dalnezo.Mapforce.IMFNode)p066.First(p066.FilterElements("S008",(Dalnezo.Mapforce.IMFNode)p066.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F0057","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0057",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S008",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}

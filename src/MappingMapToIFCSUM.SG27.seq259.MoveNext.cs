@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using stdFunc = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using Dalnezo.Mapforce;
 namespace Mapping
 {

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
 using Dalnezo;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using UserDefinedFunctions = Mapping.UserDefinedFunctions;
 namespace Mapping
 {
@@ -30,7 +30,7 @@ namespace Mapping
 							// always emitted first, even when var1_current holds no F4451 child.
 							case 1:
 								this.state = 2;
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4451", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F4451", this.closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F4451", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4451", this.closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -38,17 +38,17 @@ namespace Mapping
 								// Optional field: F4453 is written only when the prefiltered
 								// sequence holds at least one node, and only its first node is
 								// used.
-								if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									this.state = 5;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4453", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F4453", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								this.state = 8;
-								if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									this.state = 8;
 									continue;
@@ -56,29 +56,29 @@ namespace Mapping
 								// The C107 content is a seq148_join built over the filtered nodes.
 								// It is evaluated lazily when the element's children are
 								// enumerated, not here.
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C107", "http://www.edi.example/2014/edixml"), new seq148_join(closure.var3_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("C107", "http://www.edi.example/2014/edixml"), new seq148_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 8:
 								this.state = 11;
-								if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									this.state = 11;
 									continue;
 								}
 								// C108 uses seq149_map, which emits one F4440 per source
 								// repetition instead of only the first.
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C108", "http://www.edi.example/2014/edixml"), new seq149_map(closure.var4_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("C108", "http://www.edi.example/2014/edixml"), new seq149_map(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							case 11:
 								this.state = 14;
-								if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									this.state = 14;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3453", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F3453", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							// This is the last case. Setting state 0 before the check means a
@@ -86,12 +86,12 @@ namespace Mapping
 							// whether or not F4447 was written.
 							case 14:
 								this.state = 0;
-								if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									this.state = 0;
 									return false;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4447", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F4447", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -164,7 +164,7 @@ namespace Mapping
 								this.state = 2;
 								// F4441 is emitted with no Exists check, so an empty F4441 element
 								// is still written when the source composite lacks it.
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4441", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F4441", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F4441", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4441", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -172,22 +172,22 @@ namespace Mapping
 								// Each case re-runs First and FilterElements on the closure
 								// sequence instead of caching the node. The sequence must give the
 								// same first node on every pass.
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									this.state = 5;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
 								this.state = 0;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									this.state = 0;
 									return false;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -253,7 +253,7 @@ namespace Mapping
 								state = 2;
 								// The inner enumerator is opened lazily on the first MoveNext,
 								// then state 2 consumes it.
-								var2_filter_elements_nodename = CoreFunctions.FilterElements("F4440", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F4440", (IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 								continue;
 							case 2:
 								// State 2 stays at 2, so each call yields the next F4440
@@ -264,7 +264,7 @@ namespace Mapping
 									this.state = 3;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4440", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current))));
+								this.current = Core.CreateElement(Core.CreateQName("F4440", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current))));
 								pos++;
 								return true;
 							// Releases the inner enumerator as soon as it is exhausted, and nulls
@@ -338,7 +338,7 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 2;
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6087", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6087", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))));
+								this.current = Core.CreateElement(Core.CreateQName("F6087", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6087", (IMFNode)Core.First(Core.FilterElements("RSL", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 2:
@@ -346,13 +346,13 @@ namespace Mapping
 								// after the if/else, but the effect is the same: a missing F6077
 								// goes straight to state 5.
 								this.state = 5;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F6077", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))
+								if (!Core.Exists(Core.FilterElements("F6077", (IMFNode)Core.First(Core.FilterElements("RSL", closure.var1_current)))))
 								{
 									this.state = 5;
 								}
 								else
 								{
-									this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6077", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6077", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))));
+									this.current = Core.CreateElement(Core.CreateQName("F6077", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6077", (IMFNode)Core.First(Core.FilterElements("RSL", closure.var1_current)))))));
 									pos++;
 									return true;
 								}
@@ -361,7 +361,7 @@ namespace Mapping
 								// Opens the enumerator over every C831 repetition. States 6 and 7
 								// then stream them and close it.
 								state = 6;
-								var2_filter_elements_nodename = CoreFunctions.FilterElements("C831", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current))).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("C831", (IMFNode)Core.First(Core.FilterElements("RSL", closure.var1_current))).GetEnumerator();
 								continue;
 							case 6:
 								this.state = 6;
@@ -372,7 +372,7 @@ namespace Mapping
 								}
 								// Each C831 repetition gets its own seq151_join bound to that
 								// node, so the optional fields are read per repetition.
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C831", "http://www.edi.example/2014/edixml"), new seq151_join((IMFNode)(var2_filter_elements_nodename.Current)));
+								this.current = Core.CreateElement(Core.CreateQName("C831", "http://www.edi.example/2014/edixml"), new seq151_join((IMFNode)(var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							case 7:
@@ -382,7 +382,7 @@ namespace Mapping
 								this.state = 11;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_nodename);
 								var2_filter_elements_nodename = null;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("C848", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))
+								if (!Core.Exists(Core.FilterElements("C848", (IMFNode)Core.First(Core.FilterElements("RSL", closure.var1_current)))))
 								{
 									this.state = 11;
 									continue;
@@ -390,17 +390,17 @@ namespace Mapping
 								// seq152_join receives var1_current, not the C848 node, and
 								// navigates RSL and C848 again itself. Any change to the path here
 								// must be matched there.
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C848", "http://www.edi.example/2014/edixml"), new seq152_join(closure.var1_current));
+								this.current = Core.CreateElement(Core.CreateQName("C848", "http://www.edi.example/2014/edixml"), new seq152_join(closure.var1_current));
 								pos++;
 								return true;
 							case 11:
 								this.state = 0;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F6079", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))
+								if (!Core.Exists(Core.FilterElements("F6079", (IMFNode)Core.First(Core.FilterElements("RSL", closure.var1_current)))))
 								{
 									this.state = 0;
 									return false;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6079", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6079", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))));
+								this.current = Core.CreateElement(Core.CreateQName("F6079", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6079", (IMFNode)Core.First(Core.FilterElements("RSL", closure.var1_current)))))));
 								pos++;
 								return true;
 						}
@@ -464,62 +464,62 @@ namespace Mapping
 							// here, unlike the other join classes.
 							case 1:
 								this.state = 4;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F6314", closure.var1_current)))
+								if (!Core.Exists(Core.FilterElements("F6314", closure.var1_current)))
 								{
 									this.state = 4;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6314", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6314", closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F6314", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6314", closure.var1_current)))));
 								pos++;
 								return true;
 							case 4:
 								this.state = 7;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F6321", closure.var1_current)))
+								if (!Core.Exists(Core.FilterElements("F6321", closure.var1_current)))
 								{
 									this.state = 7;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6321", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6321", closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F6321", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6321", closure.var1_current)))));
 								pos++;
 								return true;
 							case 7:
 								this.state = 10;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F6155", closure.var1_current)))
+								if (!Core.Exists(Core.FilterElements("F6155", closure.var1_current)))
 								{
 									this.state = 10;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6155", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6155", closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F6155", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6155", closure.var1_current)))));
 								pos++;
 								return true;
 							case 10:
 								this.state = 13;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F1131", closure.var1_current)))
+								if (!Core.Exists(Core.FilterElements("F1131", closure.var1_current)))
 								{
 									this.state = 13;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", closure.var1_current)))));
 								pos++;
 								return true;
 							case 13:
 								this.state = 16;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F3055", closure.var1_current)))
+								if (!Core.Exists(Core.FilterElements("F3055", closure.var1_current)))
 								{
 									this.state = 16;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", closure.var1_current)))));
 								pos++;
 								return true;
 							case 16:
 								this.state = 0;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F6154", closure.var1_current)))
+								if (!Core.Exists(Core.FilterElements("F6154", closure.var1_current)))
 								{
 									this.state = 0;
 									return false;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6154", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6154", closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F6154", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6154", closure.var1_current)))));
 								pos++;
 								return true;
 						}
@@ -581,42 +581,42 @@ namespace Mapping
 								// The whole RSL, C848, field path is rebuilt in every test and
 								// every write. If the source tree changes, every occurrence must
 								// change together.
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F6411", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C848", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))))
+								if (!Core.Exists(Core.FilterElements("F6411", (IMFNode)Core.First(Core.FilterElements("C848", (IMFNode)Core.First(Core.FilterElements("RSL", closure.var1_current)))))))
 								{
 									this.state = 4;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6411", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6411", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C848", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F6411", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6411", (IMFNode)Core.First(Core.FilterElements("C848", (IMFNode)Core.First(Core.FilterElements("RSL", closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 4:
 								this.state = 7;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C848", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))))
+								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C848", (IMFNode)Core.First(Core.FilterElements("RSL", closure.var1_current)))))))
 								{
 									this.state = 7;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C848", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C848", (IMFNode)Core.First(Core.FilterElements("RSL", closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 7:
 								this.state = 10;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C848", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))))
+								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C848", (IMFNode)Core.First(Core.FilterElements("RSL", closure.var1_current)))))))
 								{
 									this.state = 10;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C848", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C848", (IMFNode)Core.First(Core.FilterElements("RSL", closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 10:
 								this.state = 0;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F6410", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C848", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))))
+								if (!Core.Exists(Core.FilterElements("F6410", (IMFNode)Core.First(Core.FilterElements("C848", (IMFNode)Core.First(Core.FilterElements("RSL", closure.var1_current)))))))
 								{
 									this.state = 0;
 									return false;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6410", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6410", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C848", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F6410", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6410", (IMFNode)Core.First(Core.FilterElements("C848", (IMFNode)Core.First(Core.FilterElements("RSL", closure.var1_current)))))))));
 								pos++;
 								return true;
 						}
@@ -675,19 +675,19 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 2;
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F9441", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F9441", closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F9441", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9441", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								this.state = 0;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("C828", closure.var1_current)))
+								if (!Core.Exists(Core.FilterElements("C828", closure.var1_current)))
 								{
 									this.state = 0;
 									return false;
 								}
 								// seq154_join gets the parent node and finds C828 itself, reading
 								// only its first occurrence.
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C828", "http://www.edi.example/2014/edixml"), new seq154_join(closure.var1_current));
+								this.current = Core.CreateElement(Core.CreateQName("C828", "http://www.edi.example/2014/edixml"), new seq154_join(closure.var1_current));
 								pos++;
 								return true;
 						}
@@ -746,42 +746,42 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 4;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F9437", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C828", closure.var1_current)))))
+								if (!Core.Exists(Core.FilterElements("F9437", (IMFNode)Core.First(Core.FilterElements("C828", closure.var1_current)))))
 								{
 									this.state = 4;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F9437", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F9437", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C828", closure.var1_current)))))));
+								this.current = Core.CreateElement(Core.CreateQName("F9437", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9437", (IMFNode)Core.First(Core.FilterElements("C828", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 4:
 								this.state = 7;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C828", closure.var1_current)))))
+								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C828", closure.var1_current)))))
 								{
 									this.state = 7;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C828", closure.var1_current)))))));
+								this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C828", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 7:
 								this.state = 10;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C828", closure.var1_current)))))
+								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C828", closure.var1_current)))))
 								{
 									this.state = 10;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C828", closure.var1_current)))))));
+								this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C828", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 10:
 								this.state = 0;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F9436", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C828", closure.var1_current)))))
+								if (!Core.Exists(Core.FilterElements("F9436", (IMFNode)Core.First(Core.FilterElements("C828", closure.var1_current)))))
 								{
 									this.state = 0;
 									return false;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F9436", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F9436", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C828", closure.var1_current)))))));
+								this.current = Core.CreateElement(Core.CreateQName("F9436", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9436", (IMFNode)Core.First(Core.FilterElements("C828", closure.var1_current)))))));
 								pos++;
 								return true;
 						}

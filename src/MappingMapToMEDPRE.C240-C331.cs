@@ -14,7 +14,7 @@ using Qname=System.Xml.XmlQualifiedName;
 using System.Xml;
 using Dalnezo.Mapforce;
 
-using CoreFunctionLibrary = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using DynamicContext = System.Dynamic.DynamicObject;
 
 namespace Mapping
@@ -106,7 +106,7 @@ namespace Mapping
 								
 								state = 2;
 								// <xsl:copy-of select="('F7037')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F7037", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F7037", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
+								current = Core.CreateElement(Core.CreateQName("F7037", "http://www.edi.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7037", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));pos++;
 								return true;
 
 							// The next state is stored before the existence test, so both the
@@ -118,14 +118,14 @@ namespace Mapping
 								
 								state = 5;
 								// <xsl:if test="('F1131')"> 
-								if(!(CoreFunctionLibrary.Exists(CoreFunctionLibrary.FilterElements("F1131", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename)))))
+								if(!(Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
 									state = 5;
 									goto case 5;
 								}
 
 								// <xsl:copy-of select="('F1131')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F1131", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F1131", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));pos++;
 								return true;
 
 							case 5:
@@ -133,8 +133,8 @@ namespace Mapping
 								
 								state = 8;
 								// <xsl:if test="('F3055')"> 
-								if(!(CoreFunctionLibrary.Exists(CoreFunctionLibrary.FilterElements("F3055", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))) { state = 8; goto case 8; }// <xsl:copy-of select="('F3055')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F3055", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F3055", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
+								if(!(Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))) { state = 8; goto case 8; }// <xsl:copy-of select="('F3055')/X102"/> 
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));pos++;
 								return true;
 
 							// F7036 is repeatable, so it gets its own iterator rather than a
@@ -145,7 +145,7 @@ namespace Mapping
 								
 								state = 9;
 								// <xsl:for-each select="$var1_filter_elements_nodename/F7036[self::*]"> 
-								var2_filter_elements_nodename = CoreFunctionLibrary.FilterElements("F7036", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename)).GetEnumerator(); state = 9;
+								var2_filter_elements_nodename = Core.FilterElements("F7036", (IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator(); state = 9;
 								goto case 9;
 
 							case 9:
@@ -153,7 +153,7 @@ namespace Mapping
 								
 								if(!var2_filter_elements_nodename.MoveNext()) { state = 10; goto case 10; }
 								// <xsl:copy-of select="('F7036')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F7036", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));pos++;
+								current = Core.CreateElement(Core.CreateQName("F7036", "http://www.edi.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));pos++;
 								return true;
 
 							// The iterator is disposed before returning false so it is not held
@@ -266,7 +266,7 @@ namespace Mapping
 								
 								state = 2;
 								// <xsl:copy-of select="('F7293')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F7293", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F7293", closure.var1_current)))));pos++;
+								current = Core.CreateElement(Core.CreateQName("F7293", "http://www.edi.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7293", closure.var1_current)))));pos++;
 								return true;
 
 							// C550 is a composite. Its children come lazily from seq255_join over
@@ -276,14 +276,14 @@ namespace Mapping
 								
 								state = 5;
 								// <xsl:if test="C550"> 
-								if(!(CoreFunctionLibrary.Exists(closure.var2_filter_elements_nodename)))
+								if(!(Core.Exists(closure.var2_filter_elements_nodename)))
 								{
 									state = 5;
 									goto case 5;
 								}
 
 								// Call function seq255_join.xslt template seq255_call 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("C550", "http://www.edi.example/2014/edixml"),new seq255_join(closure.var2_filter_elements_nodename));pos++;
+								current = Core.CreateElement(Core.CreateQName("C550", "http://www.edi.example/2014/edixml"),new seq255_join(closure.var2_filter_elements_nodename));pos++;
 								return true;
 
 							case 5:
@@ -291,14 +291,14 @@ namespace Mapping
 								
 								state = 8;
 								// <xsl:if test="('F1229')"> 
-								if(!(CoreFunctionLibrary.Exists(closure.var3_filter_elements_nodename)))
+								if(!(Core.Exists(closure.var3_filter_elements_nodename)))
 								{
 									state = 8;
 									goto case 8;
 								}
 
 								// <xsl:copy-of select="('F1229')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F1229", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var3_filter_elements_nodename))));pos++;
+								current = Core.CreateElement(Core.CreateQName("F1229", "http://www.edi.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));pos++;
 								return true;
 
 							// State is set to 0 before the last test. Whether or not F3207 is
@@ -306,14 +306,14 @@ namespace Mapping
 							case 8:
 								state = 0;
 								// <xsl:if test="('F3207')"> 
-								if(!(CoreFunctionLibrary.Exists(closure.var4_filter_elements_nodename)))
+								if(!(Core.Exists(closure.var4_filter_elements_nodename)))
 								{
 									state = 0;
 									return false;
 								}
 
 								// <xsl:copy-of select="('F3207')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F3207", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var4_filter_elements_nodename))));pos++;
+								current = Core.CreateElement(Core.CreateQName("F3207", "http://www.edi.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));pos++;
 								return true;
 							// No transition ever sets state 3 or 4. If one did, this break would
 							// leave only the switch, and the while loop would come back to the
@@ -413,7 +413,7 @@ namespace Mapping
 								
 								state = 2;
 								// <xsl:copy-of select="('F7295')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F7295", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F7295", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
+								current = Core.CreateElement(Core.CreateQName("F7295", "http://www.edi.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7295", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));pos++;
 								return true;
 
 							case 2:
@@ -421,14 +421,14 @@ namespace Mapping
 								
 								state = 5;
 								// <xsl:if test="('F1131')"> 
-								if(!(CoreFunctionLibrary.Exists(CoreFunctionLibrary.FilterElements("F1131", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename)))))
+								if(!(Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
 									state = 5;
 									goto case 5;
 								}
 
 								// <xsl:copy-of select="('F1131')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F1131", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F1131", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));pos++;
 								return true;
 
 							case 5:
@@ -436,14 +436,14 @@ namespace Mapping
 								
 								state = 8;
 								// <xsl:if test="('F3055')"> 
-								if(!(CoreFunctionLibrary.Exists(CoreFunctionLibrary.FilterElements("F3055", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename)))))
+								if(!(Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
 									state = 8;
 									goto case 8;
 								}
 
 								// <xsl:copy-of select="('F3055')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F3055", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F3055", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));pos++;
 								return true;
 
 							// State is set to 0 before the F7294 test, so this is the final
@@ -451,14 +451,14 @@ namespace Mapping
 							case 8:
 								state = 0;
 								// <xsl:if test="('F7294')"> 
-								if(!(CoreFunctionLibrary.Exists(CoreFunctionLibrary.FilterElements("F7294", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename)))))
+								if(!(Core.Exists(Core.FilterElements("F7294", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
 									state = 0;
 									return false;
 								}
 
 								// <xsl:copy-of select="('F7294')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F7294", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F7294", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
+								current = Core.CreateElement(Core.CreateQName("F7294", "http://www.edi.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7294", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));pos++;
 								return true;
 							// As in seq254_join, states 3 and 4 are never assigned here. A break
 							// would spin the while loop if they were.
@@ -599,7 +599,7 @@ namespace Mapping
 								
 								state = 2;
 								// Call function seq257_seq_.xslt template seq257_seq_call 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("ICD", "http://www.edi.example/2014/edixml"),new seq257_seq_(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first));pos++;
+								current = Core.CreateElement(Core.CreateQName("ICD", "http://www.edi.example/2014/edixml"),new seq257_seq_(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first));pos++;
 								return true;
 
 							case 2:
@@ -607,7 +607,7 @@ namespace Mapping
 								
 								state = 3;
 								// <xsl:for-each select="$var8_current/ALC[self::*]"> 
-								var9_filter_elements_nodename = CoreFunctionLibrary.FilterElements("ALC", closure.var8_current).GetEnumerator(); state = 3;
+								var9_filter_elements_nodename = Core.FilterElements("ALC", closure.var8_current).GetEnumerator(); state = 3;
 								goto case 3;
 
 							// For each ALC, the C552, F4471, F1227 and C214 children are filtered
@@ -620,15 +620,15 @@ namespace Mapping
 								
 								if(!var9_filter_elements_nodename.MoveNext()) { state = 4; goto case 4; }
 								// <xsl:with-param name="var10_filter_elements_nodename" as="element()*" tunnel="yes" select="(C552)[self::*]"/> 
-								var10_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("C552", (IMFNode)var9_filter_elements_nodename.Current));
+								var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C552", (IMFNode)var9_filter_elements_nodename.Current));
 								// <xsl:with-param name="var11_filter_elements_nodename" as="element()*" tunnel="yes" select="(F4471)[self::*]"/> 
-								var11_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("F4471", (IMFNode)var9_filter_elements_nodename.Current));
+								var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4471", (IMFNode)var9_filter_elements_nodename.Current));
 								// <xsl:with-param name="var12_filter_elements_nodename" as="element()*" tunnel="yes" select="(F1227)[self::*]"/> 
-								var12_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("F1227", (IMFNode)var9_filter_elements_nodename.Current));
+								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1227", (IMFNode)var9_filter_elements_nodename.Current));
 								// <xsl:with-param name="var13_filter_elements_nodename" as="element()*" tunnel="yes" select="(C214)[self::*]"/> 
-								var13_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("C214", (IMFNode)var9_filter_elements_nodename.Current));
+								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C214", (IMFNode)var9_filter_elements_nodename.Current));
 								// <xsl:copy-of select="('ALC')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("ALC", "http://www.edi.example/2014/edixml"),new seq260_join((IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename, var11_filter_elements_nodename, closure.var14_create_qname, var12_filter_elements_nodename, var13_filter_elements_nodename));pos++;
+								current = Core.CreateElement(Core.CreateQName("ALC", "http://www.edi.example/2014/edixml"),new seq260_join((IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename, var11_filter_elements_nodename, closure.var14_create_qname, var12_filter_elements_nodename, var13_filter_elements_nodename));pos++;
 								return true;
 
 							// The ALC iterator is released before PCD is tested. PCD is a single
@@ -639,14 +639,14 @@ namespace Mapping
 								state = 8;
 								MFEnumerator.Dispose(var9_filter_elements_nodename);var9_filter_elements_nodename = null;
 								// <xsl:with-param name="sg3_S"> 
-								if(!(CoreFunctionLibrary.Exists(closure.var15_filter_elements_nodename)))
+								if(!(Core.Exists(closure.var15_filter_elements_nodename)))
 								{
 									state = 8;
 									goto case 8;
 								}
 
 								// Call function seq263_join.xslt template seq263_call 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("PCD", "http://www.edi.example/2014/edixml"),new seq263_join(closure.var15_filter_elements_nodename));pos++;
+								current = Core.CreateElement(Core.CreateQName("PCD", "http://www.edi.example/2014/edixml"),new seq263_join(closure.var15_filter_elements_nodename));pos++;
 								return true;
 
 							case 8:
@@ -654,7 +654,7 @@ namespace Mapping
 								
 								state = 9;
 								// <xsl:for-each select="$var8_current/MOA[self::*]"> 
-								var16_filter_elements_nodename = CoreFunctionLibrary.FilterElements("MOA", closure.var8_current).GetEnumerator(); state = 9;
+								var16_filter_elements_nodename = Core.FilterElements("MOA", closure.var8_current).GetEnumerator(); state = 9;
 								goto case 9;
 
 							// Only the first C516 under each MOA is used. The sequences go to
@@ -667,17 +667,17 @@ namespace Mapping
 								
 								if(!var16_filter_elements_nodename.MoveNext()) { state = 10; goto case 10; }
 								// <xsl:with-param name="var17_first" as="element()" tunnel="yes" select="(C516)[self::*]"/> 
-								var17_first = (IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("C516", (IMFNode)var16_filter_elements_nodename.Current));
+								var17_first = (IMFNode)Core.First(Core.FilterElements("C516", (IMFNode)var16_filter_elements_nodename.Current));
 								// <xsl:with-param name="var18_filter_elements_nodename" as="element()*" tunnel="yes" select="($var17_first)/F5004"/> 
-								var18_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("F5004", var17_first));
+								var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F5004", var17_first));
 								// <xsl:with-param name="var19_filter_elements_nodename" as="element()*" tunnel="yes" select="($var17_first)/F6343"/> 
-								var19_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("F6343", var17_first));
+								var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6343", var17_first));
 								// <xsl:with-param name="var20_filter_elements_nodename" as="element()*" tunnel="yes" select="($var17_first)/F6345"/> 
-								var20_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("F6345", var17_first));
+								var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6345", var17_first));
 								// <xsl:with-param name="var21_filter_elements_nodename" as="element()*" tunnel="yes" select="($var17_first)/F4405"/> 
-								var21_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("F4405", var17_first));
+								var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4405", var17_first));
 								// <xsl:copy-of select="('MOA')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("MOA", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("C516", "http://www.edi.example/2014/edixml"),new seq265_join(var17_first, var18_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename))));pos++;
+								current = Core.CreateElement(Core.CreateQName("MOA", "http://www.edi.example/2014/edixml"),Core.Box(Core.CreateElement(Core.CreateQName("C516", "http://www.edi.example/2014/edixml"),new seq265_join(var17_first, var18_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename))));pos++;
 								return true;
 
 							// Cleanup of the MOA loop and setup of the IDE loop share one step, so
@@ -687,7 +687,7 @@ namespace Mapping
 								state = 12;
 								MFEnumerator.Dispose(var16_filter_elements_nodename);var16_filter_elements_nodename = null;
 								// <xsl:with-param name="sg3_S"> 
-								var22_filter_elements_nodename = CoreFunctionLibrary.FilterElements("IDE", closure.var8_current).GetEnumerator(); state = 12;
+								var22_filter_elements_nodename = Core.FilterElements("IDE", closure.var8_current).GetEnumerator(); state = 12;
 								goto case 12;
 
 							// The IDE arguments are passed as C206, C082, F4405, F1222, C240,
@@ -698,17 +698,17 @@ namespace Mapping
 								
 								if(!var22_filter_elements_nodename.MoveNext()) { state = 13; goto case 13; }
 								// <xsl:with-param name="var23_filter_elements_nodename" as="element()*" tunnel="yes" select="(F4405)[self::*]"/> 
-								var23_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("F4405", (IMFNode)var22_filter_elements_nodename.Current));
+								var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4405", (IMFNode)var22_filter_elements_nodename.Current));
 								// <xsl:with-param name="var24_filter_elements_nodename" as="element()*" tunnel="yes" select="(F1222)[self::*]"/> 
-								var24_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("F1222", (IMFNode)var22_filter_elements_nodename.Current));
+								var24_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1222", (IMFNode)var22_filter_elements_nodename.Current));
 								// <xsl:with-param name="var25_filter_elements_nodename" as="element()*" tunnel="yes" select="(C206)[self::*]"/> 
-								var25_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("C206", (IMFNode)var22_filter_elements_nodename.Current));
+								var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C206", (IMFNode)var22_filter_elements_nodename.Current));
 								// <xsl:with-param name="var26_filter_elements_nodename" as="element()*" tunnel="yes" select="(C082)[self::*]"/> 
-								var26_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("C082", (IMFNode)var22_filter_elements_nodename.Current));
+								var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C082", (IMFNode)var22_filter_elements_nodename.Current));
 								// <xsl:with-param name="var27_filter_elements_nodename" as="element()*" tunnel="yes" select="(C240)[self::*]"/> 
-								var27_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("C240", (IMFNode)var22_filter_elements_nodename.Current));
+								var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C240", (IMFNode)var22_filter_elements_nodename.Current));
 								// <xsl:copy-of select="('IDE')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("IDE", "http://www.edi.example/2014/edixml"),new seq266_join((IMFNode)var22_filter_elements_nodename.Current, var25_filter_elements_nodename, var26_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename, var27_filter_elements_nodename));pos++;
+								current = Core.CreateElement(Core.CreateQName("IDE", "http://www.edi.example/2014/edixml"),new seq266_join((IMFNode)var22_filter_elements_nodename.Current, var25_filter_elements_nodename, var26_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename, var27_filter_elements_nodename));pos++;
 								return true;
 
 							// Same handover as state 10: the IDE iterator is released just before
@@ -718,7 +718,7 @@ namespace Mapping
 								state = 15;
 								MFEnumerator.Dispose(var22_filter_elements_nodename);var22_filter_elements_nodename = null;
 								// <xsl:with-param name="sg3_S"> 
-								var28_filter_elements_nodename = CoreFunctionLibrary.FilterElements("DTM", closure.var8_current).GetEnumerator(); state = 15;
+								var28_filter_elements_nodename = Core.FilterElements("DTM", closure.var8_current).GetEnumerator(); state = 15;
 								goto case 15;
 
 							// Only the first C507 under each DTM is used. F2380 is passed before
@@ -728,13 +728,13 @@ namespace Mapping
 								
 								if(!var28_filter_elements_nodename.MoveNext()) { state = 16; goto case 16; }
 								// <xsl:with-param name="var29_first" as="element()" tunnel="yes" select="(C507)[self::*]"/> 
-								var29_first = (IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("C507", (IMFNode)var28_filter_elements_nodename.Current));
+								var29_first = (IMFNode)Core.First(Core.FilterElements("C507", (IMFNode)var28_filter_elements_nodename.Current));
 								// <xsl:with-param name="var30_filter_elements_nodename" as="element()*" tunnel="yes" select="($var29_first)/F2379"/> 
-								var30_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("F2379", var29_first));
+								var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F2379", var29_first));
 								// <xsl:with-param name="var31_filter_elements_nodename" as="element()*" tunnel="yes" select="($var29_first)/F2380"/> 
-								var31_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("F2380", var29_first));
+								var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F2380", var29_first));
 								// <xsl:copy-of select="('DTM')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("DTM", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("C507", "http://www.edi.example/2014/edixml"),new seq271_join(var29_first, var31_filter_elements_nodename, var30_filter_elements_nodename))));pos++;
+								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.edi.example/2014/edixml"),Core.Box(Core.CreateElement(Core.CreateQName("C507", "http://www.edi.example/2014/edixml"),new seq271_join(var29_first, var31_filter_elements_nodename, var30_filter_elements_nodename))));pos++;
 								return true;
 
 							case 16:
@@ -853,7 +853,7 @@ namespace Mapping
 								
 								state = 2;
 								// Call function seq258_join.xslt template seq258_call 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("C330", "http://www.edi.example/2014/edixml"),new seq258_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));pos++;
+								current = Core.CreateElement(Core.CreateQName("C330", "http://www.edi.example/2014/edixml"),new seq258_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));pos++;
 								return true;
 
 							case 2:
@@ -861,7 +861,7 @@ namespace Mapping
 								
 								state = 0;
 								// Call function seq259_join.xslt template seq259_call 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("C331", "http://www.edi.example/2014/edixml"),new seq259_join(closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first));pos++;
+								current = Core.CreateElement(Core.CreateQName("C331", "http://www.edi.example/2014/edixml"),new seq259_join(closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first));pos++;
 								return true;
 						}
 					}
@@ -956,7 +956,7 @@ namespace Mapping
 								
 								state = 2;
 								// <xsl:copy-of select="('F4497')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F4497", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F4497", closure.var1_first)))));pos++;
+								current = Core.CreateElement(Core.CreateQName("F4497", "http://www.edi.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4497", closure.var1_first)))));pos++;
 								return true;
 
 							case 2:
@@ -964,14 +964,14 @@ namespace Mapping
 								
 								state = 5;
 								// <xsl:if test="('F1131')"> 
-								if(!(CoreFunctionLibrary.Exists(closure.var2_filter_elements_nodename)))
+								if(!(Core.Exists(closure.var2_filter_elements_nodename)))
 								{
 									state = 5;
 									goto case 5;
 								}
 
 								// <xsl:copy-of select="('F1131')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F1131", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var2_filter_elements_nodename))));pos++;
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));pos++;
 								return true;
 
 							case 5:
@@ -979,14 +979,14 @@ namespace Mapping
 								
 								state = 0;
 								// <xsl:if test="('F3055')"> 
-								if(!(CoreFunctionLibrary.Exists(closure.var3_filter_elements_nodename)))
+								if(!(Core.Exists(closure.var3_filter_elements_nodename)))
 								{
 									state = 0;
 									return false;
 								}
 
 								// <xsl:copy-of select="('F3055')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F3055", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var3_filter_elements_nodename))));pos++;
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));pos++;
 								return true;
 						}
 					}

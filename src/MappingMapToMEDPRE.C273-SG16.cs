@@ -7,7 +7,7 @@ using Dalnezo.Xml;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 using CoreTypes = Dalnezo.CoreTypes;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using Dalnezo;
 namespace Mapping
 {
@@ -32,33 +32,33 @@ namespace Mapping
 							state = 4;
 							// Every field is read from the first node of the source sequence only.
 							// Further source nodes are ignored.
-							if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F7009", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F7009", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 4;
 								goto case 4;
 							}
 							// Only the first matching source child is copied. Duplicates in the
 							// source produce a single target element.
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7009", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F7009", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F7009", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7009", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
 							state = 7;
-							if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 7;
 								goto case 7;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
 
 							state = 10;
-							if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 10;
 							else {
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -66,7 +66,7 @@ namespace Mapping
 							state = 11;
 							// F7008 is the one repeating field here. Its enumerator is kept in a
 							// field so that each call can yield the next occurrence.
-							var2_filter_elements_nodename = CoreFunctions.FilterElements("F7008", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+							var2_filter_elements_nodename = Core.FilterElements("F7008", (IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							goto case 11;
 						case 11:
 							// The state stays at 11 while occurrences remain, so 3 source F7008
@@ -78,7 +78,7 @@ namespace Mapping
 								state = 12;
 								goto case 12;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7008", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+							current = Core.CreateElement(Core.CreateQName("F7008", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 12:
@@ -88,14 +88,14 @@ namespace Mapping
 							// part way through.
 							MFEnumerator.Dispose(var2_filter_elements_nodename);
 							var2_filter_elements_nodename = null;
-							if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F3453", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3453", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								// F3453 is the last field. After it, or if it is absent, the state
 								// is 0. No case handles 0, so every later call returns false.
 								state = 0;
 								return false;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3453", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3453", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3453", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3453", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 					}
@@ -168,23 +168,23 @@ namespace Mapping
 						// in this order, before any optional field.
 						case 1:
 							state = 2;
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6063", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6063", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F6063", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6063", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6060", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6060", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F6060", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6060", closure.var1_first)))));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
 							// Only the first node of the F6411 source sequence is used.
-							if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 							{
 								state = 0;
 								return false;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6411", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F6411", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -249,61 +249,61 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4451", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F4451", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F4451", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4451", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
-							if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename))
+							if (!Core.Exists(closure.var2_filter_elements_nodename))
 							{
 								state = 5;
 								goto case 5;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4453", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F4453", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 5:
 							state = 8;
-							if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename))
+							if (!Core.Exists(closure.var3_filter_elements_nodename))
 							{
 								state = 8;
 								goto case 8;
 							}
 							// C107 is written only when its source exists. Its children come from
 							// seq323_join, which reads the first source node.
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C107", "http://www.edi.example/2014/edixml"), new seq323_join(closure.var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C107", "http://www.edi.example/2014/edixml"), new seq323_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 8:
 							state = 11;
-							if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename))
+							if (!Core.Exists(closure.var4_filter_elements_nodename))
 							{
 								state = 11;
 								goto case 11;
 							}
 							// C108 is created whenever its source sequence is non-empty. If that
 							// node has no F4440 children, the C108 element is written empty.
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C108", "http://www.edi.example/2014/edixml"), new seq324_map(closure.var4_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C108", "http://www.edi.example/2014/edixml"), new seq324_map(closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
 							state = 14;
-							if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename))
+							if (!Core.Exists(closure.var5_filter_elements_nodename))
 							{
 								state = 14;
 								goto case 14;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3453", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F3453", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 14:
 							state = 0;
-							if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename))
+							if (!Core.Exists(closure.var6_filter_elements_nodename))
 							{
 								state = 0;
 								return false;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4447", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F4447", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -357,27 +357,27 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4441", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F4441", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F4441", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4441", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
-							if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 5;
 								goto case 5;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 5:
 							state = 0;
-							if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 0;
 								return false;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 					}
@@ -435,7 +435,7 @@ namespace Mapping
 							state = 2;
 							// The child enumerator is opened once on the first call and then
 							// advanced on each later call.
-							var2_filter_elements_nodename = CoreFunctions.FilterElements("F4440", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+							var2_filter_elements_nodename = Core.FilterElements("F4440", (IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							goto case 2;
 						case 2:
 
@@ -445,7 +445,7 @@ namespace Mapping
 								state = 3;
 								goto case 3;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4440", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+							current = Core.CreateElement(Core.CreateQName("F4440", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						// The enumerator is released when the children run out. Dispose covers an

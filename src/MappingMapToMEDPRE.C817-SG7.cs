@@ -6,7 +6,7 @@ using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using dalnezo = Dalnezo.Types;
+using Types = Dalnezo.Types;
 
 namespace Mapping
 {

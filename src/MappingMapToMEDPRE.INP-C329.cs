@@ -3,7 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using MapForceFunctionsCore = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -78,7 +78,7 @@ namespace Mapping
 							// Each composite in this group is emitted only when its source
 							// sequence holds at least one node. An absent one leaves no empty
 							// element behind.
-							if (!MapForceFunctionsCore.Exists(this.closure.var1_filter_elements_nodename))
+							if (!Core.Exists(this.closure.var1_filter_elements_nodename))
 							{
 								this.state = 4;
 								continue;
@@ -86,41 +86,41 @@ namespace Mapping
 							// Every element is created under the same namespace URI. Changing it
 							// in only some places would leave the output elements split across
 							// different namespaces.
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C849", "http://www.edi.example/2014/edixml"), new seq332_join(this.closure.var1_filter_elements_nodename));
+							this.current = Core.CreateElement(Core.CreateQName("C849", "http://www.edi.example/2014/edixml"), new seq332_join(this.closure.var1_filter_elements_nodename));
 							// pos counts the elements yielded so far and is what Position reports.
 							// Skipped fields are never counted.
 							pos++;
 							return true;
 							case 4:
 							this.state = 7;
-							if (!MapForceFunctionsCore.Exists(this.closure.var2_filter_elements_nodename))
+							if (!Core.Exists(this.closure.var2_filter_elements_nodename))
 							{
 								this.state = 7;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C522", "http://www.edi.example/2014/edixml"), new seq333_join(this.closure.var2_filter_elements_nodename));
+							this.current = Core.CreateElement(Core.CreateQName("C522", "http://www.edi.example/2014/edixml"), new seq333_join(this.closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 							case 7:
 							this.state = 10;
-							if (!MapForceFunctionsCore.Exists(this.closure.var3_filter_elements_nodename))
+							if (!Core.Exists(this.closure.var3_filter_elements_nodename))
 							{
 								this.state = 10;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C850", "http://www.edi.example/2014/edixml"), new seq334_join(this.closure.var3_filter_elements_nodename));
+							this.current = Core.CreateElement(Core.CreateQName("C850", "http://www.edi.example/2014/edixml"), new seq334_join(this.closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 							case 10:
 							this.state = 0;
-							if (!MapForceFunctionsCore.Exists(this.closure.var4_filter_elements_nodename))
+							if (!Core.Exists(this.closure.var4_filter_elements_nodename))
 							{
 								this.state = 0;
 								continue;
 							}
 							// Only the first node of the F1229 sequence is used; its text becomes
 							// the element's value, and any further nodes are ignored.
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F1229", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var4_filter_elements_nodename))));
+							this.current = Core.CreateElement(Core.CreateQName("F1229", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 							
@@ -188,7 +188,7 @@ namespace Mapping
 							this.state = 2;
 							// F3301 has no existence check, so it is produced whenever this group
 							// is enumerated, whether or not the source holds F3301.
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3301", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F3301", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = Core.CreateElement(Core.CreateQName("F3301", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3301", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 2:
@@ -196,12 +196,12 @@ namespace Mapping
 							// The source node is looked up again here rather than kept from the
 							// first case. Each call therefore repeats the First and FilterElements
 							// work on the same node.
-							if (!MapForceFunctionsCore.Exists(MapForceFunctionsCore.FilterElements("F3285", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3285", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))
 							{
 								this.state = 0;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3285", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F3285", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = Core.CreateElement(Core.CreateQName("F3285", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3285", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							
@@ -268,47 +268,47 @@ namespace Mapping
 						
 							case 1:
 							this.state = 2;
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4403", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4403", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = Core.CreateElement(Core.CreateQName("F4403", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4403", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 2:
 							this.state = 5;
-							if (!MapForceFunctionsCore.Exists(MapForceFunctionsCore.FilterElements("F4401", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F4401", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))
 							{
 								this.state = 5;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4401", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4401", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = Core.CreateElement(Core.CreateQName("F4401", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4401", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 5:
 							this.state = 8;
-							if (!MapForceFunctionsCore.Exists(MapForceFunctionsCore.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))
 							{
 								this.state = 8;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F1131", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 8:
 							this.state = 11;
-							if (!MapForceFunctionsCore.Exists(MapForceFunctionsCore.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))
 							{
 								this.state = 11;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3055", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 11:
 							this.state = 0;
-							if (!MapForceFunctionsCore.Exists(MapForceFunctionsCore.FilterElements("F4400", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F4400", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))
 							{
 								this.state = 0;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4400", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4400", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = Core.CreateElement(Core.CreateQName("F4400", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4400", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							
@@ -374,17 +374,17 @@ namespace Mapping
 						
 							case 1:
 							this.state = 2;
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4405", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = Core.CreateElement(Core.CreateQName("F4405", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 2:
 							this.state = 0;
-							if (!MapForceFunctionsCore.Exists(MapForceFunctionsCore.FilterElements("F3036", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3036", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))
 							{
 								this.state = 0;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3036", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F3036", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = Core.CreateElement(Core.CreateQName("F3036", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3036", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							
@@ -456,27 +456,27 @@ namespace Mapping
 							this.state = 2;
 							// F2005 is looked up under var1_first itself, not under a sequence, so
 							// there is no First call on the outer input here.
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F2005", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F2005", this.closure.var1_first)))));
+							this.current = Core.CreateElement(Core.CreateQName("F2005", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F2005", this.closure.var1_first)))));
 							pos++;
 							return true;
 							case 2:
 							this.state = 5;
-							if (!MapForceFunctionsCore.Exists(this.closure.var2_filter_elements_nodename))
+							if (!Core.Exists(this.closure.var2_filter_elements_nodename))
 							{
 								this.state = 5;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F2380", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var2_filter_elements_nodename))));
+							this.current = Core.CreateElement(Core.CreateQName("F2380", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 5:
 							this.state = 0;
-							if (!MapForceFunctionsCore.Exists(this.closure.var3_filter_elements_nodename))
+							if (!Core.Exists(this.closure.var3_filter_elements_nodename))
 							{
 								this.state = 0;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F2379", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var3_filter_elements_nodename))));
+							this.current = Core.CreateElement(Core.CreateQName("F2379", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 							
@@ -553,59 +553,59 @@ namespace Mapping
 						
 							case 1:
 							this.state = 2;
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4451", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4451", this.closure.var1_current)))));
+							this.current = Core.CreateElement(Core.CreateQName("F4451", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4451", this.closure.var1_current)))));
 							pos++;
 							return true;
 							case 2:
 							this.state = 5;
-							if (!MapForceFunctionsCore.Exists(this.closure.var2_filter_elements_nodename))
+							if (!Core.Exists(this.closure.var2_filter_elements_nodename))
 							{
 								this.state = 5;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4453", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var2_filter_elements_nodename))));
+							this.current = Core.CreateElement(Core.CreateQName("F4453", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 5:
 							this.state = 8;
-							if (!MapForceFunctionsCore.Exists(this.closure.var3_filter_elements_nodename))
+							if (!Core.Exists(this.closure.var3_filter_elements_nodename))
 							{
 								this.state = 8;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C107", "http://www.edi.example/2014/edixml"), new seq337_join(this.closure.var3_filter_elements_nodename));
+							this.current = Core.CreateElement(Core.CreateQName("C107", "http://www.edi.example/2014/edixml"), new seq337_join(this.closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 							case 8:
 							this.state = 11;
-							if (!MapForceFunctionsCore.Exists(this.closure.var4_filter_elements_nodename))
+							if (!Core.Exists(this.closure.var4_filter_elements_nodename))
 							{
 								this.state = 11;
 								continue;
 							}
 							// C108 uses a map rather than a join because its content is a
 							// repeating F4440 list, not a fixed set of single fields.
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C108", "http://www.edi.example/2014/edixml"), new seq338_map(this.closure.var4_filter_elements_nodename));
+							this.current = Core.CreateElement(Core.CreateQName("C108", "http://www.edi.example/2014/edixml"), new seq338_map(this.closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 							case 11:
 							this.state = 14;
-							if (!MapForceFunctionsCore.Exists(this.closure.var5_filter_elements_nodename))
+							if (!Core.Exists(this.closure.var5_filter_elements_nodename))
 							{
 								this.state = 14;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3453", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var5_filter_elements_nodename))));
+							this.current = Core.CreateElement(Core.CreateQName("F3453", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 14:
 							this.state = 0;
-							if (!MapForceFunctionsCore.Exists(this.closure.var6_filter_elements_nodename))
+							if (!Core.Exists(this.closure.var6_filter_elements_nodename))
 							{
 								this.state = 0;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4447", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var6_filter_elements_nodename))));
+							this.current = Core.CreateElement(Core.CreateQName("F4447", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 							
@@ -672,27 +672,27 @@ namespace Mapping
 						
 							case 1:
 							this.state = 2;
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4441", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4441", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = Core.CreateElement(Core.CreateQName("F4441", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4441", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 2:
 							this.state = 5;
-							if (!MapForceFunctionsCore.Exists(MapForceFunctionsCore.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))
 							{
 								this.state = 5;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F1131", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 5:
 							this.state = 0;
-							if (!MapForceFunctionsCore.Exists(MapForceFunctionsCore.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))
+							if (!Core.Exists(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))
 							{
 								this.state = 0;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3055", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							
@@ -767,7 +767,7 @@ namespace Mapping
 							
 								// The filter runs once per walk. Later calls step through this
 								// same enumerator rather than querying the source node again.
-								var2_filter_elements_nodename = MapForceFunctionsCore.FilterElements("F4440", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename)).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F4440", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)).GetEnumerator();
 								continue;
 							
 							case 2:
@@ -779,7 +779,7 @@ namespace Mapping
 								this.state = 3;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4440", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+							this.current = Core.CreateElement(Core.CreateQName("F4440", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 							case 3:
@@ -860,29 +860,29 @@ namespace Mapping
 						
 							case 1:
 							this.state = 2;
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4017", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4017", this.closure.var1_current)))));
+							this.current = Core.CreateElement(Core.CreateQName("F4017", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4017", this.closure.var1_current)))));
 							pos++;
 							return true;
 							case 2:
 							this.state = 5;
-							if (!MapForceFunctionsCore.Exists(this.closure.var2_filter_elements_nodename))
+							if (!Core.Exists(this.closure.var2_filter_elements_nodename))
 							{
 								this.state = 5;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4493", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var2_filter_elements_nodename))));
+							this.current = Core.CreateElement(Core.CreateQName("F4493", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 5:
 							this.state = 0;
-							if (!MapForceFunctionsCore.Exists(this.closure.var3_filter_elements_nodename))
+							if (!Core.Exists(this.closure.var3_filter_elements_nodename))
 							{
 								this.state = 0;
 								continue;
 							}
 							// C329 gets its content from seq340_join, which is given the whole
 							// sequence rather than only its first node.
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C329", "http://www.edi.example/2014/edixml"), new seq340_join(this.closure.var3_filter_elements_nodename));
+							this.current = Core.CreateElement(Core.CreateQName("C329", "http://www.edi.example/2014/edixml"), new seq340_join(this.closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 							

@@ -4,7 +4,7 @@ using System.Linq;
 using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using XPath = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
@@ -154,7 +154,7 @@ namespace Mapping
 								// F3227 child, the text is taken from the first of an empty
 								// sequence, and what NodeToString does with that is up to the
 								// runtime.
-								current = Core.CreateElement(Core.CreateQName("F3227", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3227", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F3227", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3227", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
@@ -202,7 +202,7 @@ namespace Mapping
 								}
 								// Only the first F5479 in var5 is used. Any later duplicates are
 								// ignored.
-								current = Core.CreateElement(Core.CreateQName("F5479", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F5479", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -257,7 +257,7 @@ namespace Mapping
 								}
 								// When a field is repeated, only the first one is taken, so
 								// duplicates are dropped.
-								current = Core.CreateElement(Core.CreateQName("F3225", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3225", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3225", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3225", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
@@ -267,7 +267,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -277,7 +277,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
@@ -287,7 +287,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3224", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3224", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3224", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3224", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -336,7 +336,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3223", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3223", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3223", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3223", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
@@ -346,7 +346,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -356,7 +356,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
@@ -366,7 +366,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3222", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3222", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3222", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3222", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -415,7 +415,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3233", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3233", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3233", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3233", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
@@ -425,7 +425,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -435,7 +435,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
@@ -445,7 +445,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3232", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F3232", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3232", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3232", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -498,7 +498,7 @@ namespace Mapping
 								state = 2;
 								// F6311 is written even when it is missing from the source, just
 								// like F3227 in LOC.
-								current = Core.CreateElement(Core.CreateQName("F6311", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F6311", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F6311", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6311", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -530,7 +530,7 @@ namespace Mapping
 								}
 								// F7383 is a simple field and not a composite, so its text is
 								// taken straight from the first cached node.
-								current = Core.CreateElement(Core.CreateQName("F7383", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F7383", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -579,7 +579,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement(Core.CreateQName("F6313", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F6313", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F6313", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6313", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
@@ -589,7 +589,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Core.CreateElement(Core.CreateQName("F6321", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F6321", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F6321", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6321", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -599,7 +599,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Core.CreateElement(Core.CreateQName("F6155", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F6155", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F6155", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6155", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
@@ -609,7 +609,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F6154", "http://www.galtarix.com/2014/edixml"),Core.Box(XPath.NodeToString((IMFNode)Core.First(Core.FilterElements("F6154", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F6154", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6154", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
