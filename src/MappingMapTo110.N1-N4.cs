@@ -5,7 +5,7 @@ namespace Mapping
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
-	using CT = Dalnezo.CoreTypes;
+	using CoreTypes = Dalnezo.CoreTypes;
 
 	public partial class MappingMapTo110 : Dalnezo.TraceProvider
 	{
@@ -73,7 +73,7 @@ namespace Mapping
 								}
 								// Text fields such as F336 are copied as the node's string value
 								// without conversion.
-								this.current = Core.CreateElement(Core.CreateQName("F336", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F336", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F336", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F336", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								// Position counts only elements actually returned, so skipped
 								// fields do not advance it.
 								this.pos++;
@@ -85,7 +85,7 @@ namespace Mapping
 									this.state = 7;
 									goto case 7;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F333", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F333", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F333", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F333", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 7:
@@ -98,7 +98,7 @@ namespace Mapping
 								// Decimal fields are parsed and written back with the runtime's
 								// decimal formatting. The output holds that form of the value, not
 								// the source text.
-								this.current = Core.CreateElement(Core.CreateQName("F338", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F338", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F338", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F338", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 10:
@@ -110,7 +110,7 @@ namespace Mapping
 								}
 								// Date fields pass through ParseDate and DateToString in the same
 								// way, so the output carries the runtime's date form.
-								this.current = Core.CreateElement(Core.CreateQName("F370", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DateToString(CT.ParseDate(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F370", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F370", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F370", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 13:
@@ -120,7 +120,7 @@ namespace Mapping
 									this.state = 16;
 									goto case 16;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F351", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F351", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F351", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F351", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 16:
@@ -130,7 +130,7 @@ namespace Mapping
 									this.state = 19;
 									goto case 19;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F446", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DateToString(CT.ParseDate(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F446", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F446", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F446", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 19:
@@ -140,7 +140,7 @@ namespace Mapping
 									this.state = 22;
 									goto case 22;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F386", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F386", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F386", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F386", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 22:
@@ -150,7 +150,7 @@ namespace Mapping
 									this.state = 25;
 									goto case 25;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F362", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F362", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F362", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F362", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 25:
@@ -160,7 +160,7 @@ namespace Mapping
 									this.state = 28;
 									goto case 28;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F388", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DateToString(CT.ParseDate(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F388", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F388", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F388", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 28:
@@ -170,7 +170,7 @@ namespace Mapping
 									this.state = 31;
 									goto case 31;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F389", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F389", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F389", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F389", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 31:
@@ -180,7 +180,7 @@ namespace Mapping
 									this.state = 34;
 									goto case 34;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F342", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F342", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F342", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F342", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 34:
@@ -190,7 +190,7 @@ namespace Mapping
 									this.state = 37;
 									goto case 37;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 37:
@@ -200,7 +200,7 @@ namespace Mapping
 									this.state = 40;
 									goto case 40;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F765", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F765", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F765", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F765", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 40:
@@ -210,7 +210,7 @@ namespace Mapping
 									this.state = 43;
 									goto case 43;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F107", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F107", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F107", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F107", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 43:
@@ -223,7 +223,7 @@ namespace Mapping
 									this.state = 0;
 									return false;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F954", "http://www.kofax.com/2014/edixml"), Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F954", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F954", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F954", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							default:
@@ -497,7 +497,7 @@ namespace Mapping
 								// F98_1 is read directly from var1_first with no existence test,
 								// unlike every other N1 field.
 								this.state = 2;
-								this.current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
+								this.current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
 								this.pos++;
 								return true;
 							case 2:
@@ -507,7 +507,7 @@ namespace Mapping
 									this.state = 5;
 									goto case 5;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 5:
@@ -517,7 +517,7 @@ namespace Mapping
 									this.state = 8;
 									goto case 8;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 8:
@@ -527,7 +527,7 @@ namespace Mapping
 									this.state = 11;
 									goto case 11;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 11:
@@ -537,7 +537,7 @@ namespace Mapping
 									this.state = 14;
 									goto case 14;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 14:
@@ -547,7 +547,7 @@ namespace Mapping
 									this.state = 0;
 									return false;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							default:
@@ -626,7 +626,7 @@ namespace Mapping
 									this.state = 3;
 									goto case 3;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
+								this.current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
 								this.pos++;
 								return true;
 							case 3:
@@ -712,7 +712,7 @@ namespace Mapping
 									this.state = 3;
 									goto case 3;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(CT.NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
+								this.current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
 								this.pos++;
 								return true;
 							case 3:

@@ -11,7 +11,7 @@ using Dalnezo.Xml;
 using Dalnezo.ExecUtils;
 
 using Dalnezo.Functions;
-using A = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -26,7 +26,7 @@ namespace Mapping
 		private class seq24_join : System.Collections.IEnumerable
 		{
 			/// <summary>
-			/// The sequence is stored as given and A.First is applied to it again on every step, so
+			/// The sequence is stored as given and Core.First is applied to it again on every step, so
 			/// it is read once per field rather than once per record.
 			/// </summary>
 			public seq24_join(IEnumerable var1_filter_elements_nodename)
@@ -80,55 +80,55 @@ namespace Mapping
 								state = 4;
 								// An optional field: when the record has no such child, control
 								// jumps to the next field and nothing is yielded for this one.
-								if (!A.Exists(A.FilterElements("F19", (IMFNode)A.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 4;
 								}
 								// Only the first child named F19 is used, so any duplicates are
 								// dropped. Its text is copied as a string without any conversion.
-								current = A.CreateElement(A.CreateQName("F19", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F19", (IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F19", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 4:
 								state = 7;
-								if (!A.Exists(A.FilterElements("F156", (IMFNode)A.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 7;
 								}
-								current = A.CreateElement(A.CreateQName("F156", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F156", (IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F156", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 7:
 								state = 10;
-								if (!A.Exists(A.FilterElements("F116", (IMFNode)A.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 10;
 								}
-								current = A.CreateElement(A.CreateQName("F116", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F116", (IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F116", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 10:
 								state = 13;
-								if (!A.Exists(A.FilterElements("F26", (IMFNode)A.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 13;
 								}
-								current = A.CreateElement(A.CreateQName("F26", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F26", (IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F26", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 13:
 								state = 16;
-								if (!A.Exists(A.FilterElements("F309", (IMFNode)A.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 16;
 								}
-								current = A.CreateElement(A.CreateQName("F309", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F309", (IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F309", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 16:
 								// The last field sets state 0 first, so every later call returns
 								// false whether or not F310 was written.
 								state = 0;
-								if (!A.Exists(A.FilterElements("F310", (IMFNode)A.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									return false;
 								}
-								current = A.CreateElement(A.CreateQName("F310", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F310", (IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F310", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 						}
 					}
@@ -193,52 +193,52 @@ namespace Mapping
 								state = 2;
 								// There is no existence check here, so F128 is always the first
 								// element yielded and the current node is expected to carry it.
-								current = A.CreateElement(A.CreateQName("F128", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								pos++; return true;
 							case 2:
 								state = 5;
-								if (!A.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									goto case 5;
 								}
-								current = A.CreateElement(A.CreateQName("F127", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++; return true;
 							case 5:
 								state = 8;
-								if (!A.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									goto case 8;
 								}
-								current = A.CreateElement(A.CreateQName("F369", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F369", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++; return true;
 							case 8:
 								state = 11;
-								if (!A.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									goto case 11;
 								}
 								// The text is parsed as a date and then formatted again, so the
 								// output is the runtime's date form rather than the source text.
 								// The value must be something ParseDate accepts.
-								current = A.CreateElement(A.CreateQName("F373", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.DateToString(CoreTypes.ParseDate((string)CoreTypes.NodeToString((IMFNode)A.First(closure.var4_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F373", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate((string)CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 								pos++; return true;
 							case 11:
 								state = 14;
-								if (!A.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									goto case 14;
 								}
 								// The same round trip as F373, but through ParseTime and
 								// TimeToString.
-								current = A.CreateElement(A.CreateQName("F337", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.TimeToString(CoreTypes.ParseTime((string)CoreTypes.NodeToString((IMFNode)A.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F337", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime((string)CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 								pos++; return true;
 							case 14:
 								state = 0;
-								if (!A.Exists(closure.var6_filter_elements_nodename))
+								if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									return false;
 								}
-								current = A.CreateElement(A.CreateQName("F623", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F623", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++; return true;
 						}
 					}
@@ -302,47 +302,47 @@ namespace Mapping
 								state = 2;
 								// Written with no existence check, so the record is expected to
 								// carry F366.
-								current = A.CreateElement(A.CreateQName("F366", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F366", (IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F366", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 2:
 								state = 5;
-								if (!A.Exists(A.FilterElements("F93", (IMFNode)A.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F93", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 5;
 								}
-								current = A.CreateElement(A.CreateQName("F93", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F93", (IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F93", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 5:
 								state = 8;
-								if (!A.Exists(A.FilterElements("F365_1", (IMFNode)A.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F365_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 8;
 								}
-								current = A.CreateElement(A.CreateQName("F365_1", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F365_1", (IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F365_1", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 8:
 								state = 11;
-								if (!A.Exists(A.FilterElements("F364_1", (IMFNode)A.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F364_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 11;
 								}
-								current = A.CreateElement(A.CreateQName("F364_1", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F364_1", (IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F364_1", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 11:
 								state = 14;
-								if (!A.Exists(A.FilterElements("F365_2", (IMFNode)A.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F365_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 14;
 								}
-								current = A.CreateElement(A.CreateQName("F365_2", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F365_2", (IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F365_2", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 14:
 								state = 0;
-								if (!A.Exists(A.FilterElements("F364_2", (IMFNode)A.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F364_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									return false;
 								}
-								current = A.CreateElement(A.CreateQName("F364_2", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F364_2", (IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F364_2", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 						}
 					}
@@ -399,49 +399,49 @@ namespace Mapping
 						switch (state) {
 							case 1:
 								state = 4;
-								if (!A.Exists(A.FilterElements("F108", (IMFNode)A.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F108", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 4;
 								}
-								current = A.CreateElement(A.CreateQName("F108", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F108", (IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F108", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F108", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 4:
 								state = 5;
 								// The date is parsed and then reformatted, so the source text must
 								// parse as a date.
-								current = A.CreateElement(A.CreateQName("F109", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.DateToString(CoreTypes.ParseDate((string)CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F109", (IMFNode)A.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F109", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate((string)CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F109", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++; return true;
 							case 5:
 								state = 6;
-								current = A.CreateElement(A.CreateQName("F374", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F374", (IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F374", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 6:
 								state = 9;
-								if (!A.Exists(A.FilterElements("F111", (IMFNode)A.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F111", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 9;
 								}
-								current = A.CreateElement(A.CreateQName("F111", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.TimeToString(CoreTypes.ParseTime((string)CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F111", (IMFNode)A.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F111", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime((string)CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F111", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++; return true;
 							case 9:
 								state = 12;
-								if (!A.Exists(A.FilterElements("F206", (IMFNode)A.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F206", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 12;
 								}
-								current = A.CreateElement(A.CreateQName("F206", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F206", (IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F206", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F206", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 12:
 								state = 15;
-								if (!A.Exists(A.FilterElements("F207", (IMFNode)A.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F207", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 15;
 								}
-								current = A.CreateElement(A.CreateQName("F207", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F207", (IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F207", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F207", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 							case 15:
 								state = 0;
-								if (!A.Exists(A.FilterElements("F21", (IMFNode)A.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F21", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									return false;
 								}
@@ -449,7 +449,7 @@ namespace Mapping
 								// the written text comes from DecimalToString and not from the
 								// source. For example, leading or trailing zeros in the input need
 								// not survive.
-								current = A.CreateElement(A.CreateQName("F21", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F21", (IMFNode)A.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F21", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F21", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++; return true;
 						}
 					}
@@ -507,21 +507,21 @@ namespace Mapping
 								state = 2;
 								// There is no existence check, and the value goes through
 								// ParseDate and DateToString.
-								current = A.CreateElement(A.CreateQName("F373", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.DateToString(CoreTypes.ParseDate((string)CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F373", (IMFNode)A.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F373", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate((string)CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++; return true;
 							case 2:
 								state = 5;
-								if (!A.Exists(A.FilterElements("F337", (IMFNode)A.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									goto case 5;
 								}
-								current = A.CreateElement(A.CreateQName("F337", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.TimeToString(CoreTypes.ParseTime((string)CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F337", (IMFNode)A.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F337", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime((string)CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++; return true;
 							case 5:
 								// The final field is unconditional, so state 0 is set and the
 								// element is returned in the same step.
 								state = 0;
-								current = A.CreateElement(A.CreateQName("F93", @"http://www.kofax.com/2014/edixml"), A.Box(CoreTypes.NodeToString((IMFNode)A.First(A.FilterElements("F93", (IMFNode)A.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F93", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; return true;
 						}
 					}

@@ -6,7 +6,7 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Functions;
-using C = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 using Dalnezo.Mapforce;
 
 namespace Mapping
@@ -33,35 +33,35 @@ namespace Mapping
 							state = 2;
 							// The source is filtered on F98_1 while the output name comes from the
 							// closure, so the output element name does not have to be F98_1.
-							current = Core.CreateElement(closure.var1_create_qname, Core.Box(C.NodeToString(((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var2_first))))));
+							current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var2_first))))));
 							++pos;
 							return true;
 						}
 						case 2: {
 							state = 5;
 							if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 5;
-							current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
 						case 5: {
 							state = 8;
 							if (!Core.Exists(closure.var4_filter_elements_nodename)) goto case 8;
-							current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
 						case 8: {
 							state = 11;
 							if (!Core.Exists(closure.var5_filter_elements_nodename)) goto case 11;
-							current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
 						case 11: {
 							state = 14;
 							if (!Core.Exists(closure.var6_filter_elements_nodename)) goto case 14;
-							current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
@@ -70,7 +70,7 @@ namespace Mapping
 							// When F98_2 is absent the sequence ends here and no empty element is
 							// written.
 							if (!Core.Exists(closure.var7_filter_elements_nodename)) return false;
-							current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var7_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var7_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
@@ -168,28 +168,28 @@ namespace Mapping
 					while (state != 0) switch (state) {
 						case 1: {
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F262", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(Core.FilterElements("F262", closure.var1_current))))));
+							current = Core.CreateElement(Core.CreateQName("F262", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F262", closure.var1_current))))));
 							++pos;
 							return true;
 						}
 						case 2: {
 							state = 5;
 							if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-							current = Core.CreateElement(Core.CreateQName("F699", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F699", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
 						case 5: {
 							state = 8;
 							if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 8;
-							current = Core.CreateElement(Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
 						case 8: {
 							state = 11;
 							if (!Core.Exists(closure.var4_filter_elements_nodename)) goto case 11;
-							current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
@@ -207,7 +207,7 @@ namespace Mapping
 							// resumes here; once the items run out, control falls through to 13 on
 							// the same call.
 							if (!var5_filter_elements_nodename.MoveNext()) { state = 13; goto case 13; }
-							current = Core.CreateElement(Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)(var5_filter_elements_nodename.Current)))));
+							current = Core.CreateElement(Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)(var5_filter_elements_nodename.Current)))));
 							++pos;
 							return true;
 						}
@@ -219,35 +219,35 @@ namespace Mapping
 							MFEnumerator.Dispose(var5_filter_elements_nodename);
 							 var5_filter_elements_nodename = null;
 							if (!Core.Exists(closure.var6_filter_elements_nodename)) goto case 17;
-							current = Core.CreateElement(Core.CreateQName("F140_1", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F140_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
 						case 17: {
 							state = 20;
 							if (!Core.Exists(closure.var7_filter_elements_nodename)) goto case 20;
-							current = Core.CreateElement(Core.CreateQName("F259", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var7_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F259", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var7_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
 						case 20: {
 							state = 23;
 							if (!Core.Exists(closure.var8_filter_elements_nodename)) goto case 23;
-							current = Core.CreateElement(Core.CreateQName("F140_2", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var8_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F140_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var8_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
 						case 23: {
 							state = 26;
 							if (!Core.Exists(closure.var9_filter_elements_nodename)) goto case 26;
-							current = Core.CreateElement(Core.CreateQName("F697", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var9_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F697", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var9_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
 						case 26: {
 							state = 29;
 							if (!Core.Exists(closure.var10_filter_elements_nodename)) goto case 29;
-							current = Core.CreateElement(Core.CreateQName("F690", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var10_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F690", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var10_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
@@ -256,7 +256,7 @@ namespace Mapping
 							// This is the last field. When F260 is absent the sequence ends here,
 							// and state 0 makes any later MoveNext return false.
 							if (!Core.Exists(closure.var11_filter_elements_nodename)) return false;
-							current = Core.CreateElement(Core.CreateQName("F260", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var11_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F260", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var11_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
@@ -345,42 +345,42 @@ namespace Mapping
 							// same call, so one MoveNext never returns without either an element
 							// or the end of the sequence.
 							if (!Core.Exists(closure.var1_filter_elements_nodename)) goto case 4;
-							current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
 						case 4: {
 							state = 7;
 							if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 7;
-							current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
 						case 7: {
 							state = 10;
 							if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 10;
-							current = Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
 						case 10: {
 							state = 13;
 							if (!Core.Exists(closure.var4_filter_elements_nodename)) goto case 13;
-							current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
 						case 13: {
 							state = 16;
 							if (!Core.Exists(closure.var5_filter_elements_nodename)) goto case 16;
-							current = Core.CreateElement(Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
 						case 16: {
 							state = 0;
 							if (!Core.Exists(closure.var6_filter_elements_nodename)) return false;
-							current = Core.CreateElement(Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Core.Box(C.NodeToString(((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
@@ -501,7 +501,7 @@ namespace Mapping
 							// parsed as a decimal and written back as text, so the source value
 							// must parse as a decimal. Only the first LX and its first F554 are
 							// read, and this is the only output step with no existence check.
-							current = Core.CreateElement(Core.CreateQName("LX", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F554", "http://www.kofax.com/2014/edixml"), Core.Box(C.DecimalToString(C.ParseDecimal(C.NodeToString(((IMFNode)Core.First(Core.FilterElements("F554", ((IMFNode)Core.First(Core.FilterElements("LX", closure.var1_current)))))))))))));
+							current = Core.CreateElement(Core.CreateQName("LX", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F554", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F554", ((IMFNode)Core.First(Core.FilterElements("LX", closure.var1_current)))))))))))));
 							++pos;
 							return true;
 						}

@@ -6,7 +6,7 @@ using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping
@@ -103,12 +103,12 @@ namespace Mapping
 								// Emits exactly one PRI element first, before any APR, RNG, CUX or
 								// DTM. The child sequences are evaluated lazily by seq269_join
 								// when the consumer walks the PRI content.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("PRI", "http://www.kofax.com/2014/edixml"), new seq269_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PRI", "http://www.kofax.com/2014/edixml"), new seq269_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								var4_filter_elements_nodename = CoreFunctions.FilterElements("APR", closure.var3_current).GetEnumerator();
+								var4_filter_elements_nodename = Core.FilterElements("APR", closure.var3_current).GetEnumerator();
 								goto case 3;
 							case 3:
 								state = 3;
@@ -117,14 +117,14 @@ namespace Mapping
 								// first tests it with Exists and then reads First. Caching keeps
 								// those two reads on the same evaluated sequence instead of
 								// filtering the source twice.
-								var5_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("C960", (IMFNode)var4_filter_elements_nodename.Current));
-								var6_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("C138", (IMFNode)var4_filter_elements_nodename.Current));
-								var7_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F4043", (IMFNode)var4_filter_elements_nodename.Current));
+								var5_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C960", (IMFNode)var4_filter_elements_nodename.Current));
+								var6_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C138", (IMFNode)var4_filter_elements_nodename.Current));
+								var7_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4043", (IMFNode)var4_filter_elements_nodename.Current));
 								// Arguments go in the order F4043, C138, C960, which is the
 								// reverse of how they were built above. seq271_join emits its
 								// children in argument order, so swapping them changes the output
 								// element order.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("APR", "http://www.kofax.com/2014/edixml"), new seq271_join(var7_filter_elements_nodename, var6_filter_elements_nodename, var5_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("APR", "http://www.kofax.com/2014/edixml"), new seq271_join(var7_filter_elements_nodename, var6_filter_elements_nodename, var5_filter_elements_nodename));
 								pos++;
 								return true;
 							// Runs once the APR enumerator is exhausted. It is released here so
@@ -134,49 +134,49 @@ namespace Mapping
 								state = 6;
 								MFEnumerator.Dispose(var4_filter_elements_nodename);
 								var4_filter_elements_nodename = null;
-								var8_filter_elements_nodename = CoreFunctions.FilterElements("RNG", closure.var3_current).GetEnumerator();
+								var8_filter_elements_nodename = Core.FilterElements("RNG", closure.var3_current).GetEnumerator();
 								goto case 6;
 							case 6:
 								state = 6;
 								if (!var8_filter_elements_nodename.MoveNext()) { state = 7; break;}
-								var9_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("C280", (IMFNode)var8_filter_elements_nodename.Current));
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("RNG", "http://www.kofax.com/2014/edixml"), new seq274_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename));
+								var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C280", (IMFNode)var8_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("RNG", "http://www.kofax.com/2014/edixml"), new seq274_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename));
 								pos++;
 								return true;
 							case 7:
 								state = 9;
 								MFEnumerator.Dispose(var8_filter_elements_nodename);
 								var8_filter_elements_nodename = null;
-								var10_filter_elements_nodename = CoreFunctions.FilterElements("CUX", closure.var3_current).GetEnumerator();
+								var10_filter_elements_nodename = Core.FilterElements("CUX", closure.var3_current).GetEnumerator();
 								goto case 9;
 							case 9:
 								state = 9;
 								if (!var10_filter_elements_nodename.MoveNext()) { state = 10; break;}
-								var11_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F6341", (IMFNode)var10_filter_elements_nodename.Current));
-								var12_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F5402", (IMFNode)var10_filter_elements_nodename.Current));
+								var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6341", (IMFNode)var10_filter_elements_nodename.Current));
+								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F5402", (IMFNode)var10_filter_elements_nodename.Current));
 								// The arguments are passed as F5402 first and F6341 second, which
 								// is not the order they were created in. Keep this order in step
 								// with seq276_join's parameters.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("CUX", "http://www.kofax.com/2014/edixml"), new seq276_join((IMFNode)var10_filter_elements_nodename.Current, var12_filter_elements_nodename, var11_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("CUX", "http://www.kofax.com/2014/edixml"), new seq276_join((IMFNode)var10_filter_elements_nodename.Current, var12_filter_elements_nodename, var11_filter_elements_nodename));
 								pos++;
 								return true;
 							case 10:
 								state = 12;
 								MFEnumerator.Dispose(var10_filter_elements_nodename);
 								var10_filter_elements_nodename = null;
-								var13_filter_elements_nodename = CoreFunctions.FilterElements("DTM", closure.var3_current).GetEnumerator();
+								var13_filter_elements_nodename = Core.FilterElements("DTM", closure.var3_current).GetEnumerator();
 								goto case 12;
 							case 12:
 								state = 12;
 								if (!var13_filter_elements_nodename.MoveNext()) { state = 13; break;}
 								// Only the first C507 under each DTM is used. Any further C507
 								// siblings in the same DTM are dropped from the output.
-								var14_first = (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C507", (IMFNode)var13_filter_elements_nodename.Current));
-								var15_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F2380", var14_first));
-								var16_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F2379", var14_first));
+								var14_first = (IMFNode)Core.First(Core.FilterElements("C507", (IMFNode)var13_filter_elements_nodename.Current));
+								var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F2380", var14_first));
+								var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F2379", var14_first));
 								// Every DTM produces exactly one C507 wrapper. The optional F2380
 								// and F2379 values inside it are decided by seq278_join.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreFunctions.CreateElement(CoreFunctions.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq278_join(var14_first, var15_filter_elements_nodename, var16_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq278_join(var14_first, var15_filter_elements_nodename, var16_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 13:
@@ -269,24 +269,24 @@ namespace Mapping
 						{
 							case 1:
 								state = 4;
-								if (!CoreFunctions.Exists(closure.var1_filter_elements_nodename))
+								if (!Core.Exists(closure.var1_filter_elements_nodename))
 								{
 									state = 4;
 									goto case 4;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C509", "http://www.kofax.com/2014/edixml"), new seq270_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C509", "http://www.kofax.com/2014/edixml"), new seq270_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
 								state = 0;
-								if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
 								// Only the first F5213 is copied, as text. Additional occurrences
 								// are ignored.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F5213", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F5213", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -361,12 +361,12 @@ namespace Mapping
 								state = 2;
 								// F5125 has no existence check, so an element is produced even
 								// when the source lacks F5125.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F5125", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F5125", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F5125", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5125", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F5118", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F5118", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 5;
 									goto case 5;
@@ -374,48 +374,48 @@ namespace Mapping
 								// The value is not copied as plain text. It is parsed as a decimal
 								// and written back, so its text form follows the decimal
 								// formatting rather than the source spelling.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F5118", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F5118", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F5118", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5118", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F5375", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F5375", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 8;
 									goto case 8;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F5375", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F5375", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F5375", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5375", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F5387", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F5387", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 11;
 									goto case 11;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F5387", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F5387", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F5387", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5387", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F5284", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F5284", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 14;
 									goto case 14;
 								}
 								// This value also goes through the decimal round trip, like F5118.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F5284", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F5284", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F5284", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5284", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 14:
 								state = 0;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F6411", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F6411", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 0;
 									return false;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6411", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6411", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -491,32 +491,32 @@ namespace Mapping
 						{
 							case 1:
 								state = 4;
-								if (!CoreFunctions.Exists(closure.var1_filter_elements_nodename))
+								if (!Core.Exists(closure.var1_filter_elements_nodename))
 								{
 									state = 4;
 									goto case 4;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4043", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F4043", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
-								if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 7;
 									goto case 7;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C138", "http://www.kofax.com/2014/edixml"), new seq272_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C138", "http://www.kofax.com/2014/edixml"), new seq272_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							case 7:
 								state = 0;
-								if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C960", "http://www.kofax.com/2014/edixml"), new seq273_join(closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C960", "http://www.kofax.com/2014/edixml"), new seq273_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -588,17 +588,17 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F5394", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F5394", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F5394", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5394", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F5393", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F5393", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 0;
 									return false;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F5393", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F5393", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F5393", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5393", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -668,42 +668,42 @@ namespace Mapping
 						{
 							case 1:
 								state = 4;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F4295", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F4295", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 4;
 									goto case 4;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4295", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F4295", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F4295", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4295", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 7;
 									goto case 7;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 10;
 									goto case 10;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
 								state = 0;
-								if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F4294", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F4294", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 0;
 									return false;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4294", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F4294", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F4294", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4294", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -777,19 +777,19 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6167", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6167", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F6167", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6167", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
 								// The nested C280 content is built by seq275_join from the cached
 								// C280 sequence.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C280", "http://www.kofax.com/2014/edixml"), new seq275_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C280", "http://www.kofax.com/2014/edixml"), new seq275_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 						}

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Dalnezo;
 using Dalnezo.Types;
-using core = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using Dalnezo.Mapforce;
 
 namespace Mapping
@@ -30,7 +30,7 @@ namespace Mapping
 								// F1153 is emitted with no existence check, so it always comes
 								// first, taken from the first F1153 child of var1_first.
 								state = 2;	// -> create_element
-								current = core.CreateElement(core.CreateQName("F1153", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1153", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F1153", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1153", closure.var1_first)))));
 								pos++;
 								return true;
 	
@@ -39,13 +39,13 @@ namespace Mapping
 								// the F1156 step, and the element is not emitted at all, not even
 								// empty.
 								state = 5;	// -> if_exists
-								if (!core.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 5;	// -> create_element
 									goto case 5;
 								}
 								{
-									current = core.CreateElement(core.CreateQName("F1154", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1154", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -55,26 +55,26 @@ namespace Mapping
 								// order is fixed: F1153, F1154, F1156, F1056, F1060, with absent
 								// fields left out.
 								state = 8;	// -> if_exists
-								if (!core.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 8;	// -> create_element
 									goto case 8;
 								}
 								{
-									current = core.CreateElement(core.CreateQName("F1156", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
 	
 							case 8:
 								state = 11;	// -> if_exists
-								if (!core.Exists(closure.var4_filter_elements_nodename))
+								if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									state = 11;	// -> create_element
 									goto case 11;
 								}
 								{
-									current = core.CreateElement(core.CreateQName("F1056", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1056", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -83,12 +83,12 @@ namespace Mapping
 								// The state is cleared before the check, so this is the last yield
 								// whether or not F1060 exists.
 								state = 0;	// -> done
-								if (!core.Exists(closure.var5_filter_elements_nodename))
+								if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
-								current = core.CreateElement(core.CreateQName("F1060", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1060", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 	
@@ -182,19 +182,19 @@ namespace Mapping
 							case 1:
 								state = 2;	// -> create_element
 								// F2005 is always emitted, without an existence check.
-								current = core.CreateElement(core.CreateQName("F2005", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F2005", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F2005", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F2005", closure.var1_first)))));
 								pos++;
 								return true;
 
 							case 2:
 								state = 5;	// -> if_exists
-								if (!core.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 5;	// -> create_element
 									goto case 5;
 								}
 								{
-									current = core.CreateElement(core.CreateQName("F2380", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F2380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -203,12 +203,12 @@ namespace Mapping
 								// The state is cleared first, so this final optional step ends the
 								// sequence on either branch.
 								state = 0;	// -> done
-								if (!core.Exists(closure.var3_filter_elements_nodename))
+								if (!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
-								current = core.CreateElement(core.CreateQName("F2379", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F2379", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -291,7 +291,7 @@ namespace Mapping
 								// The CTA content is a lazy seq96_join over the given sequences.
 								// It is built when the element is created, not when this
 								// enumerator advances.
-								current = core.CreateElement(core.CreateQName("CTA", "http://www.galtarix.com/2014/edixml"), new seq96_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("CTA", "http://www.galtarix.com/2014/edixml"), new seq96_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -299,7 +299,7 @@ namespace Mapping
 							state = 3;		// -> start_mfor
 							// The COM enumerator is opened only here, so the CTA element is always
 							// yielded before any COM element.
-							var4_filter_elements_nodename = core.FilterElements("COM", closure.var3_current).GetEnumerator();
+							var4_filter_elements_nodename = Core.FilterElements("COM", closure.var3_current).GetEnumerator();
 							goto case 3;
 				        case 3:
 							// The loop stays in state 3 and yields one COM per call until the
@@ -312,7 +312,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = core.CreateElement(core.CreateQName("COM", "http://www.galtarix.com/2014/edixml"), new seq98_map((IMFNode)var4_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("COM", "http://www.galtarix.com/2014/edixml"), new seq98_map((IMFNode)var4_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -405,27 +405,27 @@ namespace Mapping
 							case 1:
 								// When F3139 is missing, control jumps straight to the C056 step.
 								state = 4;	// -> if_exists
-								if (!core.Exists(closure.var1_filter_elements_nodename))
+								if (!Core.Exists(closure.var1_filter_elements_nodename))
 								{
 									state = 4;	// -> create_element
 									goto case 4;
 								}
 								{
-									current = core.CreateElement(core.CreateQName("F3139", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var1_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F3139", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
 
 							case 4:
 								state = 0;	// -> done
-								if (!core.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
 								// Only the first C056 node is read, in seq97_join. Any further
 								// nodes in the sequence are ignored.
-								current = core.CreateElement(core.CreateQName("C056", "http://www.galtarix.com/2014/edixml"), new seq97_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C056", "http://www.galtarix.com/2014/edixml"), new seq97_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -503,25 +503,25 @@ namespace Mapping
 								// The first node is looked up again on every access, so the given
 								// sequence is enumerated several times. This is one reason callers
 								// hand in SequenceCache instances.
-								if (!core.Exists(core.FilterElements("F3413", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F3413", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 4;	// -> create_element
 									goto case 4;
 								}
 								{
-									current = core.CreateElement(core.CreateQName("F3413", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F3413", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F3413", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3413", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
 
 							case 4:
 								state = 0;	// -> done
-								if (!core.Exists(core.FilterElements("F3412", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
+								if (!Core.Exists(Core.FilterElements("F3412", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 0;
 									return false;
 								}
-								current = core.CreateElement(core.CreateQName("F3412", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F3412", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3412", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3412", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -599,7 +599,7 @@ namespace Mapping
 							state = 2;		// -> start_mfor
 							// The child enumerator is created lazily on the first MoveNext and
 							// released in state 3 or in Dispose.
-							var2_filter_elements_nodename = core.FilterElements("C076", closure.var1_current).GetEnumerator();
+							var2_filter_elements_nodename = Core.FilterElements("C076", closure.var1_current).GetEnumerator();
 							goto case 2;
 				            case 2:
 							state = 2;		// -> loop_mfor
@@ -609,7 +609,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = core.CreateElement(core.CreateQName("C076", "http://www.galtarix.com/2014/edixml"), new seq99_seq_((IMFNode)var2_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("C076", "http://www.galtarix.com/2014/edixml"), new seq99_seq_((IMFNode)var2_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -697,7 +697,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;	// -> create_element
-								current = core.CreateElement(core.CreateQName("F3148", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F3148", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F3148", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3148", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -705,7 +705,7 @@ namespace Mapping
 								// The state is cleared before the yield, so exactly two elements
 								// come out.
 								state = 0;	// -> done
-								current = core.CreateElement(core.CreateQName("F3155", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F3155", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F3155", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3155", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -806,7 +806,7 @@ namespace Mapping
 								state = 2;	// -> create_element
 								// REL content is lazy: seq101_join over var1_first and the given
 								// sequence.
-								current = core.CreateElement(core.CreateQName("REL", "http://www.galtarix.com/2014/edixml"), new seq101_join(closure.var1_first, closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("REL", "http://www.galtarix.com/2014/edixml"), new seq101_join(closure.var1_first, closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -814,7 +814,7 @@ namespace Mapping
 							state = 3;		// -> start_mfor
 							// NAD and RFF are iterated one after the other, never together. Only
 							// one of var4 and var15 is open at any time.
-							var4_filter_elements_nodename = core.FilterElements("NAD", closure.var3_current).GetEnumerator();
+							var4_filter_elements_nodename = Core.FilterElements("NAD", closure.var3_current).GetEnumerator();
 							goto case 3;
 				        case 3:
 							state = 3;		// -> loop_mfor
@@ -829,19 +829,19 @@ namespace Mapping
 								// then read its first item. The fields are overwritten on every
 								// NAD, but the references already passed to the previous element's
 								// seq103_join still point at that element's own caches.
-								var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(core.FilterElements("C080", (IMFNode)var4_filter_elements_nodename.Current));
-								var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(core.FilterElements("C082", (IMFNode)var4_filter_elements_nodename.Current));
-								var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(core.FilterElements("C819", (IMFNode)var4_filter_elements_nodename.Current));
-								var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(core.FilterElements("F3207", (IMFNode)var4_filter_elements_nodename.Current));
-								var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(core.FilterElements("C059", (IMFNode)var4_filter_elements_nodename.Current));
-								var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(core.FilterElements("F3251", (IMFNode)var4_filter_elements_nodename.Current));
-								var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(core.FilterElements("F3164", (IMFNode)var4_filter_elements_nodename.Current));
-								var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(core.FilterElements("C058", (IMFNode)var4_filter_elements_nodename.Current));
+								var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C080", (IMFNode)var4_filter_elements_nodename.Current));
+								var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C082", (IMFNode)var4_filter_elements_nodename.Current));
+								var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C819", (IMFNode)var4_filter_elements_nodename.Current));
+								var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F3207", (IMFNode)var4_filter_elements_nodename.Current));
+								var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C059", (IMFNode)var4_filter_elements_nodename.Current));
+								var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F3251", (IMFNode)var4_filter_elements_nodename.Current));
+								var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F3164", (IMFNode)var4_filter_elements_nodename.Current));
+								var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C058", (IMFNode)var4_filter_elements_nodename.Current));
 								// The argument order differs from the order of the fields: C082,
 								// C058, C080, C059, F3164, C819, F3251, F3207. It must match
 								// seq103_join's constructor, not the order the fields are filled
 								// in.
-								current = core.CreateElement(closure.var13_create_qname, new seq103_join(closure.var14_create_qname, (IMFNode)var4_filter_elements_nodename.Current, var6_filter_elements_nodename, var12_filter_elements_nodename, var5_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename, var7_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename));
+								current = Core.CreateElement(closure.var13_create_qname, new seq103_join(closure.var14_create_qname, (IMFNode)var4_filter_elements_nodename.Current, var6_filter_elements_nodename, var12_filter_elements_nodename, var5_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename, var7_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -853,7 +853,7 @@ namespace Mapping
 								state = 6;		// -> start_mfor
 								MFEnumerator.Dispose(var4_filter_elements_nodename);
 								var4_filter_elements_nodename = null;
-								var15_filter_elements_nodename = core.FilterElements("RFF", closure.var3_current).GetEnumerator();
+								var15_filter_elements_nodename = Core.FilterElements("RFF", closure.var3_current).GetEnumerator();
 								goto case 6;
 							case 6:
 								state = 6;		// -> loop_mfor
@@ -865,16 +865,16 @@ namespace Mapping
 								{
 									// Only the first C506 of each RFF is used. The RFF element
 									// always contains exactly one C506 element.
-									var16_first = (IMFNode)core.First(core.FilterElements("C506", (IMFNode)var15_filter_elements_nodename.Current));
+									var16_first = (IMFNode)Core.First(Core.FilterElements("C506", (IMFNode)var15_filter_elements_nodename.Current));
 									// The four optional C506 fields are cached for the same reason
 									// as the NAD children. The seq109_join arguments run F1154,
 									// F1156, F1056, F1060, which differs from the order the caches
 									// are built in.
-									var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(core.FilterElements("F1154", var16_first));
-									var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(core.FilterElements("F1060", var16_first));
-									var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(core.FilterElements("F1156", var16_first));
-									var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(core.FilterElements("F1056", var16_first));
-									current = core.CreateElement(core.CreateQName("RFF", "http://www.galtarix.com/2014/edixml"), core.Box(core.CreateElement(core.CreateQName("C506", "http://www.galtarix.com/2014/edixml"), new seq109_join(var16_first, var17_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename, var18_filter_elements_nodename))));
+									var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1154", var16_first));
+									var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1060", var16_first));
+									var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1156", var16_first));
+									var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1056", var16_first));
+									current = Core.CreateElement(Core.CreateQName("RFF", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506", "http://www.galtarix.com/2014/edixml"), new seq109_join(var16_first, var17_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename, var18_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -968,20 +968,20 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;	// -> create_element
-								current = core.CreateElement(core.CreateQName("F9141", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F9141", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F9141", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9141", closure.var1_first)))));
 								pos++;
 								return true;
 
 							case 2:
 								state = 0;	// -> done
-								if (!core.Exists(closure.var2_filter_elements_nodename))
+								if (!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 0;
 									return false;
 								}
 								// The C941 content is a lazy seq102_join over the same sequence.
 								// Its MoveNext lives in the other part of this partial class.
-								current = core.CreateElement(core.CreateQName("C941", "http://www.galtarix.com/2014/edixml"), new seq102_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C941", "http://www.galtarix.com/2014/edixml"), new seq102_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 

@@ -1,7 +1,7 @@
 using Dalnezo.Functions;
 using System;
 using System.Collections;
-using _I = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 using Dalnezo;
 using Dalnezo.Mapforce;
@@ -37,7 +37,7 @@ namespace Mapping
                                 // Only the first F6411 under the first node of
                                 // closure.var1_filter_elements_nodename is used; further matches
                                 // are ignored.
-                                current = _I.CreateElement(_I.CreateQName("F6411","http://www.kofax.com/2014/edixml"),_I.Box(CoreTypes.NodeToString((_I.First(_I.FilterElements("F6411",(_I.First(closure.var1_filter_elements_nodename) as IMFNode))) as IMFNode))));
+                                current = Core.CreateElement(Core.CreateQName("F6411","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Core.First(Core.FilterElements("F6411",(Core.First(closure.var1_filter_elements_nodename) as IMFNode))) as IMFNode))));
                                 pos++;
                                 return true;
                             
@@ -48,13 +48,13 @@ namespace Mapping
                                 // An absent F6314 produces no element at all rather than an empty
                                 // one, and the optional fields that follow keep their fixed order
                                 // F6314, F6162, F6152, F6432.
-                                if (!(_I.Exists(_I.FilterElements("F6314",(_I.First(closure.var1_filter_elements_nodename) as IMFNode)))))
+                                if (!(Core.Exists(Core.FilterElements("F6314",(Core.First(closure.var1_filter_elements_nodename) as IMFNode)))))
                                 {
                                     state = 5;
                                     goto case 5;
                                 }
                                 
-                                current = _I.CreateElement(_I.CreateQName("F6314","http://www.kofax.com/2014/edixml"),_I.Box(CoreTypes.NodeToString((_I.First(_I.FilterElements("F6314",(_I.First(closure.var1_filter_elements_nodename) as IMFNode))) as IMFNode))));
+                                current = Core.CreateElement(Core.CreateQName("F6314","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Core.First(Core.FilterElements("F6314",(Core.First(closure.var1_filter_elements_nodename) as IMFNode))) as IMFNode))));
                                 pos++;
                                 return true;
                             
@@ -63,7 +63,7 @@ namespace Mapping
                             // copied as text unchanged.
                             case 5:
                                 state = 8;
-                                if (!(_I.Exists(_I.FilterElements("F6162",(_I.First(closure.var1_filter_elements_nodename) as IMFNode)))))
+                                if (!(Core.Exists(Core.FilterElements("F6162",(Core.First(closure.var1_filter_elements_nodename) as IMFNode)))))
                                 {
                                     state = 8;
                                     goto case 8;
@@ -72,19 +72,19 @@ namespace Mapping
                                 // This round trip can change the text, for example "007.50"
                                 // becoming "7.5"; a value that cannot be parsed fails inside
                                 // ParseDecimal instead of being copied through.
-                                current = _I.CreateElement(_I.CreateQName("F6162","http://www.kofax.com/2014/edixml"),_I.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((_I.First(_I.FilterElements("F6162",(_I.First(closure.var1_filter_elements_nodename) as IMFNode))) as IMFNode))))));
+                                current = Core.CreateElement(Core.CreateQName("F6162","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Core.First(Core.FilterElements("F6162",(Core.First(closure.var1_filter_elements_nodename) as IMFNode))) as IMFNode))))));
                                 pos++;
                                 return true;
                             
                             case 8:
                                 state = 11;
-                                if (!(_I.Exists(_I.FilterElements("F6152",(_I.First(closure.var1_filter_elements_nodename) as IMFNode)))))
+                                if (!(Core.Exists(Core.FilterElements("F6152",(Core.First(closure.var1_filter_elements_nodename) as IMFNode)))))
                                 {
                                     state = 11;
                                     goto case 11;
                                 }
                                 
-                                current = _I.CreateElement(_I.CreateQName("F6152","http://www.kofax.com/2014/edixml"),_I.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((_I.First(_I.FilterElements("F6152",(_I.First(closure.var1_filter_elements_nodename) as IMFNode))) as IMFNode))))));
+                                current = Core.CreateElement(Core.CreateQName("F6152","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Core.First(Core.FilterElements("F6152",(Core.First(closure.var1_filter_elements_nodename) as IMFNode))) as IMFNode))))));
                                 pos++;
                                 return true;
                             
@@ -92,13 +92,13 @@ namespace Mapping
                             // directly instead of jumping to another case.
                             case 11:
                                 state = 0;
-                                if (!(_I.Exists(_I.FilterElements("F6432",(_I.First(closure.var1_filter_elements_nodename) as IMFNode)))))
+                                if (!(Core.Exists(Core.FilterElements("F6432",(Core.First(closure.var1_filter_elements_nodename) as IMFNode)))))
                                 {
                                     state = 0;
                                     return false;
                                 }
                                 
-                                current = _I.CreateElement(_I.CreateQName("F6432","http://www.kofax.com/2014/edixml"),_I.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((_I.First(_I.FilterElements("F6432",(_I.First(closure.var1_filter_elements_nodename) as IMFNode))) as IMFNode))))));
+                                current = Core.CreateElement(Core.CreateQName("F6432","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Core.First(Core.FilterElements("F6432",(Core.First(closure.var1_filter_elements_nodename) as IMFNode))) as IMFNode))))));
                                 pos++;
                                 return true;
                             
@@ -192,7 +192,7 @@ namespace Mapping
                                 // F6029 is unconditional and is copied as text; when the source
                                 // has no F6029, it still yields an element built from an absent
                                 // first node.
-                                current = _I.CreateElement(_I.CreateQName("F6029","http://www.kofax.com/2014/edixml"),_I.Box(CoreTypes.NodeToString((_I.First(_I.FilterElements("F6029",closure.var1_current)) as IMFNode))));
+                                current = Core.CreateElement(Core.CreateQName("F6029","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Core.First(Core.FilterElements("F6029",closure.var1_current)) as IMFNode))));
                                 pos++;
                                 return true;
                             
@@ -201,31 +201,31 @@ namespace Mapping
                                 // The caller's sequence may be evaluated more than once here, once
                                 // by Exists and again by First, which is why callers pass in
                                 // SequenceCache-wrapped sequences where they build them.
-                                if (!(_I.Exists(closure.var2_filter_elements_nodename)))
+                                if (!(Core.Exists(closure.var2_filter_elements_nodename)))
                                 {
                                     state = 5;
                                     goto case 5;
                                 }
                                 
-                                current = _I.CreateElement(_I.CreateQName("F6000","http://www.kofax.com/2014/edixml"),_I.Box(CoreTypes.NodeToString((_I.First(closure.var2_filter_elements_nodename) as IMFNode))));
+                                current = Core.CreateElement(Core.CreateQName("F6000","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Core.First(closure.var2_filter_elements_nodename) as IMFNode))));
                                 pos++;
                                 return true;
                             
                             case 5:
                                 state = 8;
-                                if (!(_I.Exists(closure.var3_filter_elements_nodename)))
+                                if (!(Core.Exists(closure.var3_filter_elements_nodename)))
                                 {
                                     state = 8;
                                     goto case 8;
                                 }
                                 
-                                current = _I.CreateElement(_I.CreateQName("F6002","http://www.kofax.com/2014/edixml"),_I.Box(CoreTypes.NodeToString((_I.First(closure.var3_filter_elements_nodename) as IMFNode))));
+                                current = Core.CreateElement(Core.CreateQName("F6002","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Core.First(closure.var3_filter_elements_nodename) as IMFNode))));
                                 pos++;
                                 return true;
                             
                             case 8:
                                 state = 0;
-                                if (!(_I.Exists(closure.var4_filter_elements_nodename)))
+                                if (!(Core.Exists(closure.var4_filter_elements_nodename)))
                                 {
                                     state = 0;
                                     return false;
@@ -234,7 +234,7 @@ namespace Mapping
                                 // F6096 alone among these fields is normalised as a decimal, such
                                 // as "12.0" becoming "12"; text that cannot be parsed as a number
                                 // fails instead of being copied.
-                                current = _I.CreateElement(_I.CreateQName("F6096","http://www.kofax.com/2014/edixml"),_I.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((_I.First(closure.var4_filter_elements_nodename) as IMFNode))))));
+                                current = Core.CreateElement(Core.CreateQName("F6096","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Core.First(closure.var4_filter_elements_nodename) as IMFNode))))));
                                 pos++;
                                 return true;
                             
@@ -363,7 +363,7 @@ namespace Mapping
                                 // IFD is always emitted, even when every field feeding it is
                                 // empty; its content is produced lazily by seq133_join when the
                                 // element is consumed.
-                                current = _I.CreateElement(_I.CreateQName("IFD","http://www.kofax.com/2014/edixml"),(new seq133_join(closure.var1_filter_elements_nodename,closure.var2_filter_elements_nodename,closure.var3_filter_elements_nodename,closure.var4_first,closure.var5_filter_elements_nodename) as IEnumerable));
+                                current = Core.CreateElement(Core.CreateQName("IFD","http://www.kofax.com/2014/edixml"),(new seq133_join(closure.var1_filter_elements_nodename,closure.var2_filter_elements_nodename,closure.var3_filter_elements_nodename,closure.var4_first,closure.var5_filter_elements_nodename) as IEnumerable));
                                 pos++;
                                 return true;
                             
@@ -372,7 +372,7 @@ namespace Mapping
                                 // Opening the enumerator in its own case, then falling into the
                                 // loop case, keeps it open across calls, so iteration picks up at
                                 // the next PIA on the following MoveNext.
-                                var7_filter_elements_nodename = _I.FilterElements("PIA",closure.var6_current).GetEnumerator();
+                                var7_filter_elements_nodename = Core.FilterElements("PIA",closure.var6_current).GetEnumerator();
                                 goto case 3;
                             
                             case 3:
@@ -382,7 +382,7 @@ namespace Mapping
                                 if (!var7_filter_elements_nodename.MoveNext())
                                     goto case 4;
                                 
-                                current = _I.CreateElement(_I.CreateQName("PIA","http://www.kofax.com/2014/edixml"),(new seq137_join((var7_filter_elements_nodename.Current as IMFNode)) as IEnumerable));
+                                current = Core.CreateElement(Core.CreateQName("PIA","http://www.kofax.com/2014/edixml"),(new seq137_join((var7_filter_elements_nodename.Current as IMFNode)) as IEnumerable));
                                 pos++;
                                 return true;
                             
@@ -391,7 +391,7 @@ namespace Mapping
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter_elements_nodename);
                                 var7_filter_elements_nodename = null;
                                 
-                                var8_filter_elements_nodename = _I.FilterElements("QTY",closure.var6_current).GetEnumerator();
+                                var8_filter_elements_nodename = Core.FilterElements("QTY",closure.var6_current).GetEnumerator();
                                 goto case 6;
                             
                             case 6:
@@ -401,11 +401,11 @@ namespace Mapping
                                 // Only the first C186 composite of each QTY is mapped; a QTY
                                 // without C186 passes null on to the FilterElements and
                                 // seq139_join calls.
-                                var9_first = (_I.First(_I.FilterElements("C186",(var8_filter_elements_nodename.Current as IMFNode))) as IMFNode);
+                                var9_first = (Core.First(Core.FilterElements("C186",(var8_filter_elements_nodename.Current as IMFNode))) as IMFNode);
                                 // Wrapped in SequenceCache because seq139_join may evaluate this
                                 // sequence more than once, once for Exists and once for First.
-                                var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F6411",var9_first));
-                                current = _I.CreateElement(_I.CreateQName("QTY","http://www.kofax.com/2014/edixml"),_I.Box(_I.CreateElement(_I.CreateQName("C186","http://www.kofax.com/2014/edixml"),(new seq139_join(var9_first,var10_filter_elements_nodename) as IEnumerable))));
+                                var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F6411",var9_first));
+                                current = Core.CreateElement(Core.CreateQName("QTY","http://www.kofax.com/2014/edixml"),Core.Box(Core.CreateElement(Core.CreateQName("C186","http://www.kofax.com/2014/edixml"),(new seq139_join(var9_first,var10_filter_elements_nodename) as IEnumerable))));
                                 pos++;
                                 return true;
                             
@@ -419,19 +419,19 @@ namespace Mapping
                                 
                                 // NAD is emitted at most once and only when the caller's sequence
                                 // is non-empty; its absence jumps straight to the SG16 loop.
-                                if (!(_I.Exists(closure.var11_filter_elements_nodename)))
+                                if (!(Core.Exists(closure.var11_filter_elements_nodename)))
                                 {
                                     state = 11;
                                     goto case 11;
                                 }
                                 
-                                current = _I.CreateElement(_I.CreateQName("NAD","http://www.kofax.com/2014/edixml"),(new seq140_join(closure.var11_filter_elements_nodename) as IEnumerable));
+                                current = Core.CreateElement(Core.CreateQName("NAD","http://www.kofax.com/2014/edixml"),(new seq140_join(closure.var11_filter_elements_nodename) as IEnumerable));
                                 pos++;
                                 return true;
                             
                             case 11:
                                 state = 12;
-                                var12_filter_elements_nodename = _I.FilterElements("SG16",closure.var6_current).GetEnumerator();
+                                var12_filter_elements_nodename = Core.FilterElements("SG16",closure.var6_current).GetEnumerator();
                                 goto case 12;
                             
                             case 12:
@@ -441,13 +441,13 @@ namespace Mapping
                                 // These values are taken for each SG16 node as it is reached; the
                                 // child builder keeps references to the cached sequences, not to
                                 // the enumerator, so later MoveNext calls do not change them.
-                                var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("MEA",(var12_filter_elements_nodename.Current as IMFNode)));
+                                var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("MEA",(var12_filter_elements_nodename.Current as IMFNode)));
                                 // Only the first COD of each SG16 is used; its C823 and C824 are
                                 // read from that COD, while every MEA of the group is passed on.
-                                var14_first = (_I.First(_I.FilterElements("COD",(var12_filter_elements_nodename.Current as IMFNode))) as IMFNode);
-                                var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("C823",var14_first));
-                                var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("C824",var14_first));
-                                current = _I.CreateElement(_I.CreateQName("SG16","http://www.kofax.com/2014/edixml"),(new seq146_join(var15_filter_elements_nodename,var16_filter_elements_nodename,var13_filter_elements_nodename) as IEnumerable));
+                                var14_first = (Core.First(Core.FilterElements("COD",(var12_filter_elements_nodename.Current as IMFNode))) as IMFNode);
+                                var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C823",var14_first));
+                                var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C824",var14_first));
+                                current = Core.CreateElement(Core.CreateQName("SG16","http://www.kofax.com/2014/edixml"),(new seq146_join(var15_filter_elements_nodename,var16_filter_elements_nodename,var13_filter_elements_nodename) as IEnumerable));
                                 pos++;
                                 return true;
                             
@@ -456,7 +456,7 @@ namespace Mapping
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_nodename);
                                 var12_filter_elements_nodename = null;
                                 
-                                var17_filter_elements_nodename = _I.FilterElements("SG17",closure.var6_current).GetEnumerator();
+                                var17_filter_elements_nodename = Core.FilterElements("SG17",closure.var6_current).GetEnumerator();
                                 goto case 15;
                             
                             case 15:
@@ -465,16 +465,16 @@ namespace Mapping
                                 
                                 // Per SG17: every CAV is kept, but only the first CCI supplies
                                 // C240, F7059, C502 and F4051.
-                                var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("CAV",(var17_filter_elements_nodename.Current as IMFNode)));
-                                var19_first = (_I.First(_I.FilterElements("CCI",(var17_filter_elements_nodename.Current as IMFNode))) as IMFNode);
-                                var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("C240",var19_first));
-                                var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F7059",var19_first));
+                                var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("CAV",(var17_filter_elements_nodename.Current as IMFNode)));
+                                var19_first = (Core.First(Core.FilterElements("CCI",(var17_filter_elements_nodename.Current as IMFNode))) as IMFNode);
+                                var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C240",var19_first));
+                                var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F7059",var19_first));
                                 // The arguments to seq153_join are in a different order from the
                                 // one they are fetched in; keep them matched to its constructor
                                 // and not to these lines.
-                                var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("C502",var19_first));
-                                var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F4051",var19_first));
-                                current = _I.CreateElement(_I.CreateQName("SG17","http://www.kofax.com/2014/edixml"),(new seq153_join(var21_filter_elements_nodename,var22_filter_elements_nodename,var20_filter_elements_nodename,var23_filter_elements_nodename,var18_filter_elements_nodename) as IEnumerable));
+                                var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C502",var19_first));
+                                var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F4051",var19_first));
+                                current = Core.CreateElement(Core.CreateQName("SG17","http://www.kofax.com/2014/edixml"),(new seq153_join(var21_filter_elements_nodename,var22_filter_elements_nodename,var20_filter_elements_nodename,var23_filter_elements_nodename,var18_filter_elements_nodename) as IEnumerable));
                                 pos++;
                                 return true;
                             
@@ -483,24 +483,24 @@ namespace Mapping
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter_elements_nodename);
                                 var17_filter_elements_nodename = null;
                                 
-                                var24_filter_elements_nodename = _I.FilterElements("SG18",closure.var6_current).GetEnumerator();
+                                var24_filter_elements_nodename = Core.FilterElements("SG18",closure.var6_current).GetEnumerator();
                                 goto case 18;
                             
                             case 18:
                                 if (!var24_filter_elements_nodename.MoveNext())
                                     goto case 19;
                                 
-                                var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("MEA",(var24_filter_elements_nodename.Current as IMFNode)));
+                                var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("MEA",(var24_filter_elements_nodename.Current as IMFNode)));
                                 // Reads the first C506 of the first RFF; with no RFF or no C506,
                                 // var26_first is null and the four reference fields are empty.
-                                var26_first = (_I.First(_I.FilterElements("C506",(_I.First(_I.FilterElements("RFF",(var24_filter_elements_nodename.Current as IMFNode))) as IMFNode))) as IMFNode);
-                                var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F1056",var26_first));
-                                var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F1060",var26_first));
-                                var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F1156",var26_first));
-                                var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F1154",var26_first));
+                                var26_first = (Core.First(Core.FilterElements("C506",(Core.First(Core.FilterElements("RFF",(var24_filter_elements_nodename.Current as IMFNode))) as IMFNode))) as IMFNode);
+                                var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1056",var26_first));
+                                var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1060",var26_first));
+                                var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1156",var26_first));
+                                var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1154",var26_first));
                                 // The SG18 node itself is passed along with its parts, so the
                                 // child builder can read more segments directly from it.
-                                current = _I.CreateElement(_I.CreateQName("SG18","http://www.kofax.com/2014/edixml"),(new seq158_join(var26_first,var30_filter_elements_nodename,var29_filter_elements_nodename,var27_filter_elements_nodename,var28_filter_elements_nodename,(var24_filter_elements_nodename.Current as IMFNode),var25_filter_elements_nodename) as IEnumerable));
+                                current = Core.CreateElement(Core.CreateQName("SG18","http://www.kofax.com/2014/edixml"),(new seq158_join(var26_first,var30_filter_elements_nodename,var29_filter_elements_nodename,var27_filter_elements_nodename,var28_filter_elements_nodename,(var24_filter_elements_nodename.Current as IMFNode),var25_filter_elements_nodename) as IEnumerable));
                                 pos++;
                                 return true;
                             
@@ -509,31 +509,31 @@ namespace Mapping
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var24_filter_elements_nodename);
                                 var24_filter_elements_nodename = null;
                                 
-                                var31_filter_elements_nodename = _I.FilterElements("SG19",closure.var6_current).GetEnumerator();
+                                var31_filter_elements_nodename = Core.FilterElements("SG19",closure.var6_current).GetEnumerator();
                                 goto case 21;
                             
                             case 21:
                                 if (!var31_filter_elements_nodename.MoveNext())
                                     goto case 22;
                                 
-                                var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("NAD",(var31_filter_elements_nodename.Current as IMFNode)));
+                                var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("NAD",(var31_filter_elements_nodename.Current as IMFNode)));
                                 // Only the first DOC of each SG19 is used; all of its fields, and
                                 // the C002 fields via var38_first, come from that one DOC, while
                                 // every NAD of the group is passed on.
-                                var33_first = (_I.First(_I.FilterElements("DOC",(var31_filter_elements_nodename.Current as IMFNode))) as IMFNode);
-                                var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F1218",var33_first));
-                                var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F3153",var33_first));
-                                var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F1220",var33_first));
-                                var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("C503",var33_first));
-                                var38_first = (_I.First(_I.FilterElements("C002",var33_first)) as IMFNode);
-                                var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F1000",var38_first));
-                                var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F1131",var38_first));
-                                var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F3055",var38_first));
-                                var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F1001",var38_first));
+                                var33_first = (Core.First(Core.FilterElements("DOC",(var31_filter_elements_nodename.Current as IMFNode))) as IMFNode);
+                                var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1218",var33_first));
+                                var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F3153",var33_first));
+                                var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1220",var33_first));
+                                var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("C503",var33_first));
+                                var38_first = (Core.First(Core.FilterElements("C002",var33_first)) as IMFNode);
+                                var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1000",var38_first));
+                                var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1131",var38_first));
+                                var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F3055",var38_first));
+                                var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1001",var38_first));
                                 // Ten arguments go to seq164_join in an order unlike the fetch
                                 // order; a swap here would put values into the wrong target fields
                                 // without any compile error.
-                                current = _I.CreateElement(_I.CreateQName("SG19","http://www.kofax.com/2014/edixml"),(new seq164_join(var42_filter_elements_nodename,var40_filter_elements_nodename,var41_filter_elements_nodename,var39_filter_elements_nodename,var37_filter_elements_nodename,var35_filter_elements_nodename,var36_filter_elements_nodename,var34_filter_elements_nodename,var32_filter_elements_nodename,(var31_filter_elements_nodename.Current as IMFNode)) as IEnumerable));
+                                current = Core.CreateElement(Core.CreateQName("SG19","http://www.kofax.com/2014/edixml"),(new seq164_join(var42_filter_elements_nodename,var40_filter_elements_nodename,var41_filter_elements_nodename,var39_filter_elements_nodename,var37_filter_elements_nodename,var35_filter_elements_nodename,var36_filter_elements_nodename,var34_filter_elements_nodename,var32_filter_elements_nodename,(var31_filter_elements_nodename.Current as IMFNode)) as IEnumerable));
                                 pos++;
                                 return true;
                             
@@ -640,19 +640,19 @@ namespace Mapping
                                 state = 4;
                                 // A missing F4153 is skipped entirely instead of being written as
                                 // an empty element.
-                                if (!(_I.Exists(closure.var1_filter_elements_nodename)))
+                                if (!(Core.Exists(closure.var1_filter_elements_nodename)))
                                 {
                                     state = 4;
                                     goto case 4;
                                 }
                                 
-                                current = _I.CreateElement(_I.CreateQName("F4153","http://www.kofax.com/2014/edixml"),_I.Box(CoreTypes.NodeToString((_I.First(closure.var1_filter_elements_nodename) as IMFNode))));
+                                current = Core.CreateElement(Core.CreateQName("F4153","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Core.First(closure.var1_filter_elements_nodename) as IMFNode))));
                                 pos++;
                                 return true;
                             
                             case 4:
                                 state = 7;
-                                if (!(_I.Exists(closure.var2_filter_elements_nodename)))
+                                if (!(Core.Exists(closure.var2_filter_elements_nodename)))
                                 {
                                     state = 7;
                                     goto case 7;
@@ -661,19 +661,19 @@ namespace Mapping
                                 // The C009 and C010 composites are only emitted when their source
                                 // sequence is non-empty, and their subfields are filled lazily by
                                 // seq134_join and seq135_join.
-                                current = _I.CreateElement(_I.CreateQName("C009","http://www.kofax.com/2014/edixml"),(new seq134_join(closure.var2_filter_elements_nodename) as IEnumerable));
+                                current = Core.CreateElement(Core.CreateQName("C009","http://www.kofax.com/2014/edixml"),(new seq134_join(closure.var2_filter_elements_nodename) as IEnumerable));
                                 pos++;
                                 return true;
                             
                             case 7:
                                 state = 10;
-                                if (!(_I.Exists(closure.var3_filter_elements_nodename)))
+                                if (!(Core.Exists(closure.var3_filter_elements_nodename)))
                                 {
                                     state = 10;
                                     goto case 10;
                                 }
                                 
-                                current = _I.CreateElement(_I.CreateQName("C010","http://www.kofax.com/2014/edixml"),(new seq135_join(closure.var3_filter_elements_nodename) as IEnumerable));
+                                current = Core.CreateElement(Core.CreateQName("C010","http://www.kofax.com/2014/edixml"),(new seq135_join(closure.var3_filter_elements_nodename) as IEnumerable));
                                 pos++;
                                 return true;
                             
@@ -682,7 +682,7 @@ namespace Mapping
                                 // C011 repeats, so an enumerator stays open across calls, like the
                                 // loop states in seq132_join; when var4_first is null, this yields
                                 // no C011 elements.
-                                var5_filter_elements_nodename = _I.FilterElements("C011",closure.var4_first).GetEnumerator();
+                                var5_filter_elements_nodename = Core.FilterElements("C011",closure.var4_first).GetEnumerator();
                                 goto case 11;
                             
                             case 11:
@@ -692,11 +692,11 @@ namespace Mapping
                                 // The four subfields are cached per C011 node; the seq136_join
                                 // arguments are given in the order F4151, F1131, F3055, F4150, not
                                 // in the order they are fetched.
-                                var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F4150",(var5_filter_elements_nodename.Current as IMFNode)));
-                                var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F3055",(var5_filter_elements_nodename.Current as IMFNode)));
-                                var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F4151",(var5_filter_elements_nodename.Current as IMFNode)));
-                                var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(_I.FilterElements("F1131",(var5_filter_elements_nodename.Current as IMFNode)));
-                                current = _I.CreateElement(_I.CreateQName("C011","http://www.kofax.com/2014/edixml"),(new seq136_join(var8_filter_elements_nodename,var9_filter_elements_nodename,var7_filter_elements_nodename,var6_filter_elements_nodename) as IEnumerable));
+                                var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F4150",(var5_filter_elements_nodename.Current as IMFNode)));
+                                var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F3055",(var5_filter_elements_nodename.Current as IMFNode)));
+                                var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F4151",(var5_filter_elements_nodename.Current as IMFNode)));
+                                var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1131",(var5_filter_elements_nodename.Current as IMFNode)));
+                                current = Core.CreateElement(Core.CreateQName("C011","http://www.kofax.com/2014/edixml"),(new seq136_join(var8_filter_elements_nodename,var9_filter_elements_nodename,var7_filter_elements_nodename,var6_filter_elements_nodename) as IEnumerable));
                                 pos++;
                                 return true;
                             
@@ -710,13 +710,13 @@ namespace Mapping
                                 // The last field of the IFD: when it is absent, the sequence ends
                                 // here; when it is present, it is yielded and the next call sees
                                 // state 0.
-                                if (!(_I.Exists(closure.var10_filter_elements_nodename)))
+                                if (!(Core.Exists(closure.var10_filter_elements_nodename)))
                                 {
                                     state = 0;
                                     return false;
                                 }
                                 
-                                current = _I.CreateElement(_I.CreateQName("F4405","http://www.kofax.com/2014/edixml"),_I.Box(CoreTypes.NodeToString((_I.First(closure.var10_filter_elements_nodename) as IMFNode))));
+                                current = Core.CreateElement(Core.CreateQName("F4405","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Core.First(closure.var10_filter_elements_nodename) as IMFNode))));
                                 pos++;
                                 return true;
                             

@@ -11,7 +11,7 @@ using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapping;
 using MapForceFunctions = Dalnezo.ExtMapforceFunctions;
-using set = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 namespace Mapping
 {
 	public partial class MappingMapToDELFOR : TraceProvider
@@ -39,38 +39,38 @@ namespace Mapping
 								state = 4;
 								// State moves on before the check, so a later call never emits
 								// F7041 twice.
-								if(!set.Exists(set.FilterElements("F7041", (IMFNode) set.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F7041", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 4; 
 									goto case 4;
 								}
 								// Only the first F7041 under the first node of the source sequence
 								// is copied; any further matches are ignored.
-								current = set.CreateElement(set.CreateQName("F7041", "http://www.kofax.com/2014/edixml"), set.Box((CoreTypes.NodeToString((IMFNode) set.First(set.FilterElements("F7041", (IMFNode) set.First(closure.var1_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F7041", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F7041", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))))));
 								pos = pos + 1;
 								return true;
 							}
 							case 4:
 							{
 								state = 7;
-								if(!set.Exists(set.FilterElements("F1131", (IMFNode) set.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 7; 
 									goto case 7;
 								}
-								current = set.CreateElement(set.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), set.Box((CoreTypes.NodeToString((IMFNode) set.First(set.FilterElements("F1131", (IMFNode) set.First(closure.var1_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))))));
 								pos = pos + 1;
 								return true;
 							}
 							case 7:
 							{
 								state = 10;
-								if(!set.Exists(set.FilterElements("F3055", (IMFNode) set.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 10; 
 									goto case 10;
 								}
-								current = set.CreateElement(set.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), set.Box((CoreTypes.NodeToString((IMFNode) set.First(set.FilterElements("F3055", (IMFNode) set.First(closure.var1_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))))));
 								pos = pos + 1;
 								return true;
 							}
@@ -79,12 +79,12 @@ namespace Mapping
 								state = 0;
 								// This is the last optional field, so a missing F7040 ends the
 								// sequence here instead of jumping on to another case.
-								if(!set.Exists(set.FilterElements("F7040", (IMFNode) set.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F7040", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 0; 
 									return false;
 								}
-								current = set.CreateElement(set.CreateQName("F7040", "http://www.kofax.com/2014/edixml"), set.Box((CoreTypes.NodeToString((IMFNode) set.First(set.FilterElements("F7040", (IMFNode) set.First(closure.var1_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F7040", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F7040", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))))));
 								pos = pos + 1;
 								return true;
 							}
@@ -153,7 +153,7 @@ namespace Mapping
 								// F2005 has no existence check, unlike the fields after it, so
 								// this element is produced even when var1_first has no F2005
 								// child.
-								current = set.CreateElement(set.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), set.Box((CoreTypes.NodeToString((IMFNode) set.First(set.FilterElements("F2005", (IMFNode) closure.var1_first))))));
+								current = Core.CreateElement(Core.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F2005", (IMFNode) closure.var1_first))))));
 								pos = pos + 1;
 								return true;
 							}
@@ -162,24 +162,24 @@ namespace Mapping
 								state = 5;
 								// Only the first item of each optional sequence is used; a
 								// sequence with several items still gives one element.
-								if(!set.Exists(closure.var2_filter_elements_nodename))
+								if(!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 5; 
 									goto case 5;
 								}
-								current = set.CreateElement(set.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), set.Box((CoreTypes.NodeToString((IMFNode) set.First(closure.var2_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename)))));
 								pos = pos + 1;
 								return true;
 							}
 							case 5:
 							{
 								state = 0;
-								if(!set.Exists(closure.var3_filter_elements_nodename))
+								if(!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 0; 
 									return false;
 								}
-								current = set.CreateElement(set.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), set.Box((CoreTypes.NodeToString((IMFNode) set.First(closure.var3_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename)))));
 								pos = pos + 1;
 								return true;
 							}
@@ -258,7 +258,7 @@ namespace Mapping
 								state = 2;
 								// GEI is always emitted. Its children are built lazily by
 								// seq57_join when the element is read.
-								current = set.CreateElement(set.CreateQName("GEI", "http://www.kofax.com/2014/edixml"), new seq57_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("GEI", "http://www.kofax.com/2014/edixml"), new seq57_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 								pos = pos + 1;
 								return true;
 							}
@@ -267,12 +267,12 @@ namespace Mapping
 								state = 5;
 								// SG7 is written only when var4 has items. With no items, no empty
 								// SG7 group is written.
-								if(!set.Exists(closure.var4_filter_elements_nodename))
+								if(!Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									state = 5; 
 									goto case 5;
 								}
-								current = set.CreateElement(set.CreateQName("SG7", "http://www.kofax.com/2014/edixml"), new seq59_join(closure.var4_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("SG7", "http://www.kofax.com/2014/edixml"), new seq59_join(closure.var4_filter_elements_nodename));
 								pos = pos + 1;
 								return true;
 							}
@@ -281,7 +281,7 @@ namespace Mapping
 								state = 6;
 								// The SG12 enumerator is created once on entry. Later calls resume
 								// at case 6, so the source is not re-filtered for each line item.
-								var6_filter_elements_nodename = set.FilterElements("SG12", closure.var5_current).GetEnumerator();
+								var6_filter_elements_nodename = Core.FilterElements("SG12", closure.var5_current).GetEnumerator();
 							}
 							goto case 6;
 							case 6:
@@ -295,20 +295,20 @@ namespace Mapping
 								}
 								// Only the first LIN in each source SG12 is read. All of the line
 								// item's fields below come from that one node.
-								var7_first = (IMFNode) set.First(set.FilterElements("LIN", (IMFNode) var6_filter_elements_nodename.Current));
+								var7_first = (IMFNode) Core.First(Core.FilterElements("LIN", (IMFNode) var6_filter_elements_nodename.Current));
 								// The filtered sequences are wrapped in SequenceCache so
 								// seq95_join can test a field for existence and then read it
 								// without filtering again.
-								var8_filter_elements_nodename = new set.SequenceCache(set.FilterElements("F7083", var7_first));
-								var9_filter_elements_nodename = new set.SequenceCache(set.FilterElements("F1082", var7_first));
-								var10_filter_elements_nodename = new set.SequenceCache(set.FilterElements("C829", var7_first));
-								var11_filter_elements_nodename = new set.SequenceCache(set.FilterElements("F1229", var7_first));
-								var12_filter_elements_nodename = new set.SequenceCache(set.FilterElements("F1222", var7_first));
-								var13_filter_elements_nodename = new set.SequenceCache(set.FilterElements("C212", var7_first));
+								var8_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7083", var7_first));
+								var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1082", var7_first));
+								var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C829", var7_first));
+								var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1229", var7_first));
+								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1222", var7_first));
+								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C212", var7_first));
 								// The arguments are passed in seq95_join's parameter order, not in
 								// the variable numbering: F1082, F1229, C212, C829, F1222, F7083.
 								// Swapping them would put values under the wrong element.
-								current = set.CreateElement(set.CreateQName("SG12", "http://www.kofax.com/2014/edixml"), new seq95_join(var9_filter_elements_nodename, var11_filter_elements_nodename, var13_filter_elements_nodename, var10_filter_elements_nodename, var12_filter_elements_nodename, var8_filter_elements_nodename, (IMFNode) var6_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("SG12", "http://www.kofax.com/2014/edixml"), new seq95_join(var9_filter_elements_nodename, var11_filter_elements_nodename, var13_filter_elements_nodename, var10_filter_elements_nodename, var12_filter_elements_nodename, var8_filter_elements_nodename, (IMFNode) var6_filter_elements_nodename.Current));
 								pos = pos + 1;
 								return true;
 							}
@@ -416,21 +416,21 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = set.CreateElement(set.CreateQName("F9649", "http://www.kofax.com/2014/edixml"), set.Box((CoreTypes.NodeToString((IMFNode) set.First(set.FilterElements("F9649", (IMFNode) closure.var1_first))))));
+								current = Core.CreateElement(Core.CreateQName("F9649", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F9649", (IMFNode) closure.var1_first))))));
 								pos = pos + 1;
 								return true;
 							}
 							case 2:
 							{
 								state = 5;
-								if(!set.Exists(closure.var2_filter_elements_nodename))
+								if(!Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									state = 5; 
 									goto case 5;
 								}
 								// C012's children are built lazily by seq58_join from the same
 								// cached sequence passed in here.
-								current = set.CreateElement(set.CreateQName("C012", "http://www.kofax.com/2014/edixml"), new seq58_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C012", "http://www.kofax.com/2014/edixml"), new seq58_join(closure.var2_filter_elements_nodename));
 								pos = pos + 1;
 								return true;
 							}
@@ -439,13 +439,13 @@ namespace Mapping
 								state = 0;
 								// F7187 is the last item, so its absence ends the sequence
 								// directly.
-								if(!set.Exists(closure.var3_filter_elements_nodename))
+								if(!Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									state = 0; 
 									return false;
 								}
 								// Only the first F7187 in the sequence is copied.
-								current = set.CreateElement(set.CreateQName("F7187", "http://www.kofax.com/2014/edixml"), set.Box((CoreTypes.NodeToString((IMFNode) set.First(closure.var3_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F7187", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename)))));
 								pos = pos + 1;
 								return true;
 							}
@@ -517,48 +517,48 @@ namespace Mapping
 							case 1:
 							{
 								state = 4;
-								if(!set.Exists(set.FilterElements("F7365", (IMFNode) set.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F7365", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 4; 
 									goto case 4;
 								}
-								current = set.CreateElement(set.CreateQName("F7365", "http://www.kofax.com/2014/edixml"), set.Box((CoreTypes.NodeToString((IMFNode) set.First(set.FilterElements("F7365", (IMFNode) set.First(closure.var1_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F7365", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F7365", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))))));
 								pos = pos + 1;
 								return true;
 							}
 							case 4:
 							{
 								state = 7;
-								if(!set.Exists(set.FilterElements("F1131", (IMFNode) set.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 7; 
 									goto case 7;
 								}
-								current = set.CreateElement(set.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), set.Box((CoreTypes.NodeToString((IMFNode) set.First(set.FilterElements("F1131", (IMFNode) set.First(closure.var1_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))))));
 								pos = pos + 1;
 								return true;
 							}
 							case 7:
 							{
 								state = 10;
-								if(!set.Exists(set.FilterElements("F3055", (IMFNode) set.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 10; 
 									goto case 10;
 								}
-								current = set.CreateElement(set.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), set.Box((CoreTypes.NodeToString((IMFNode) set.First(set.FilterElements("F3055", (IMFNode) set.First(closure.var1_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))))));
 								pos = pos + 1;
 								return true;
 							}
 							case 10:
 							{
 								state = 0;
-								if(!set.Exists(set.FilterElements("F7364", (IMFNode) set.First(closure.var1_filter_elements_nodename))))
+								if(!Core.Exists(Core.FilterElements("F7364", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								{
 									state = 0; 
 									return false;
 								}
-								current = set.CreateElement(set.CreateQName("F7364", "http://www.kofax.com/2014/edixml"), set.Box((CoreTypes.NodeToString((IMFNode) set.First(set.FilterElements("F7364", (IMFNode) set.First(closure.var1_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F7364", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F7364", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))))));
 								pos = pos + 1;
 								return true;
 							}
@@ -632,7 +632,7 @@ namespace Mapping
 								state = 2;
 								// NAD is always emitted, even before any check that the source
 								// sequence has a node.
-								current = set.CreateElement(set.CreateQName("NAD", "http://www.kofax.com/2014/edixml"), new seq60_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("NAD", "http://www.kofax.com/2014/edixml"), new seq60_join(closure.var1_filter_elements_nodename));
 								pos = pos + 1;
 								return true;
 							}
@@ -642,7 +642,7 @@ namespace Mapping
 								// and loops in the next state. The gaps in the state numbers
 								// separate those steps.
 								state = 3;
-								var2_filter_elements_nodename = set.FilterElements("LOC", (IMFNode) set.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("LOC", (IMFNode) Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							}
 							goto case 3;
 							case 3:
@@ -655,7 +655,7 @@ namespace Mapping
 									state = 4; 
 									goto case 4;
 								}
-								current = set.CreateElement(set.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new seq66_join((IMFNode) var2_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new seq66_join((IMFNode) var2_filter_elements_nodename.Current));
 								pos = pos + 1;
 								return true;
 							}
@@ -668,7 +668,7 @@ namespace Mapping
 								var2_filter_elements_nodename = null;
 								// FTX items are each passed on to seq70_join. They keep their
 								// source order.
-								var3_filter_elements_nodename = set.FilterElements("FTX", (IMFNode) set.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var3_filter_elements_nodename = Core.FilterElements("FTX", (IMFNode) Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							}
 							goto case 6;
 							case 6:
@@ -678,7 +678,7 @@ namespace Mapping
 									state = 7; 
 									goto case 7;
 								}
-								current = set.CreateElement(set.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new seq70_join((IMFNode) var3_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new seq70_join((IMFNode) var3_filter_elements_nodename.Current));
 								pos = pos + 1;
 								return true;
 							}
@@ -689,7 +689,7 @@ namespace Mapping
 								var3_filter_elements_nodename = null;
 								// SG8, SG9, SG10 and SG11 repeat the same open-loop-release
 								// pattern. Their order here sets their order in the output.
-								var4_filter_elements_nodename = set.FilterElements("SG8", (IMFNode) set.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var4_filter_elements_nodename = Core.FilterElements("SG8", (IMFNode) Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							}
 							goto case 9;
 							case 9:
@@ -699,7 +699,7 @@ namespace Mapping
 									state = 10; 
 									goto case 10;
 								}
-								current = set.CreateElement(set.CreateQName("SG8", "http://www.kofax.com/2014/edixml"), new seq73_join((IMFNode) var4_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("SG8", "http://www.kofax.com/2014/edixml"), new seq73_join((IMFNode) var4_filter_elements_nodename.Current));
 								pos = pos + 1;
 								return true;
 							}
@@ -708,7 +708,7 @@ namespace Mapping
 								state = 12;
 								MFEnumerator.Dispose(var4_filter_elements_nodename);
 								var4_filter_elements_nodename = null;
-								var5_filter_elements_nodename = set.FilterElements("SG9", (IMFNode) set.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var5_filter_elements_nodename = Core.FilterElements("SG9", (IMFNode) Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							}
 							goto case 12;
 							case 12:
@@ -718,7 +718,7 @@ namespace Mapping
 									state = 13; 
 									goto case 13;
 								}
-								current = set.CreateElement(set.CreateQName("SG9", "http://www.kofax.com/2014/edixml"), new seq76_join((IMFNode) var5_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("SG9", "http://www.kofax.com/2014/edixml"), new seq76_join((IMFNode) var5_filter_elements_nodename.Current));
 								pos = pos + 1;
 								return true;
 							}
@@ -727,7 +727,7 @@ namespace Mapping
 								state = 15;
 								MFEnumerator.Dispose(var5_filter_elements_nodename);
 								var5_filter_elements_nodename = null;
-								var6_filter_elements_nodename = set.FilterElements("SG10", (IMFNode) set.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var6_filter_elements_nodename = Core.FilterElements("SG10", (IMFNode) Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							}
 							goto case 15;
 							case 15:
@@ -737,7 +737,7 @@ namespace Mapping
 									state = 16; 
 									goto case 16;
 								}
-								current = set.CreateElement(set.CreateQName("SG10", "http://www.kofax.com/2014/edixml"), new seq81_join((IMFNode) var6_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("SG10", "http://www.kofax.com/2014/edixml"), new seq81_join((IMFNode) var6_filter_elements_nodename.Current));
 								pos = pos + 1;
 								return true;
 							}
@@ -746,7 +746,7 @@ namespace Mapping
 								state = 18;
 								MFEnumerator.Dispose(var6_filter_elements_nodename);
 								var6_filter_elements_nodename = null;
-								var7_filter_elements_nodename = set.FilterElements("SG11", (IMFNode) set.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var7_filter_elements_nodename = Core.FilterElements("SG11", (IMFNode) Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							}
 							goto case 18;
 							case 18:
@@ -756,7 +756,7 @@ namespace Mapping
 									state = 19; 
 									goto case 19;
 								}
-								current = set.CreateElement(set.CreateQName("SG11", "http://www.kofax.com/2014/edixml"), new seq86_join((IMFNode) var7_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("SG11", "http://www.kofax.com/2014/edixml"), new seq86_join((IMFNode) var7_filter_elements_nodename.Current));
 								pos = pos + 1;
 								return true;
 							}

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 
 using Dalnezo;
 using Dalnezo.Mapforce;
-using MD = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 namespace Mapping
 {
 	public partial class MappingMapToDESTIM : Dalnezo.TraceProvider
@@ -33,7 +33,7 @@ namespace Mapping
 								// element is created only when its source field is present. Only
 								// the first DAM and its first C822 are read, and later repeats are
 								// ignored.
-								if (!MD.Exists(MD.FilterElements("F7503", (IMFNode)MD.First(MD.FilterElements("C822", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))))	// any F7503 of first C822 of first DAM
+								if (!Core.Exists(Core.FilterElements("F7503", (IMFNode)Core.First(Core.FilterElements("C822", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))	// any F7503 of first C822 of first DAM
 								{
 									// The state jumps straight to the next field within the same
 									// call. An absent field therefore costs no extra MoveNext
@@ -44,7 +44,7 @@ namespace Mapping
 								// The value is the string content of the first matching F7503,
 								// wrapped in a new element of the same name in the edixml
 								// namespace.
-								current = MD.CreateElement(MD.CreateQName("F7503", "http://www.kofax.com/2014/edixml"), MD.Box((CoreTypes.NodeToString((IMFNode)MD.First(MD.FilterElements("F7503", (IMFNode)MD.First(MD.FilterElements("C822", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement(Core.CreateQName("F7503", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7503", (IMFNode)Core.First(Core.FilterElements("C822", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								// pos counts only the elements actually yielded. For example, if
 								// F1131 is absent and the other three are present, Position ends
 								// at 3.
@@ -54,34 +54,34 @@ namespace Mapping
 								state = 4;
 								return true;
 							case 4:	// continuing
-								if (!MD.Exists(MD.FilterElements("F1131", (IMFNode)MD.First(MD.FilterElements("C822", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))))	// any F1131 of first C822 of first DAM
+								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C822", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))	// any F1131 of first C822 of first DAM
 								{
 									state = 7;
 									goto case 7;
 								}
-								current = MD.CreateElement(MD.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), MD.Box((CoreTypes.NodeToString((IMFNode)MD.First(MD.FilterElements("F1131", (IMFNode)MD.First(MD.FilterElements("C822", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C822", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								state = 7;
 								return true;
 							case 7:	// continuing
-								if (!MD.Exists(MD.FilterElements("F3055", (IMFNode)MD.First(MD.FilterElements("C822", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))))	// any F3055 of first C822 of first DAM
+								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C822", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))	// any F3055 of first C822 of first DAM
 								{
 									state = 10;
 									goto case 10;
 								}
-								current = MD.CreateElement(MD.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), MD.Box((CoreTypes.NodeToString((IMFNode)MD.First(MD.FilterElements("F3055", (IMFNode)MD.First(MD.FilterElements("C822", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C822", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								state = 10;
 								return true;
 							case 10:	// continuing
-								if (!MD.Exists(MD.FilterElements("F7502", (IMFNode)MD.First(MD.FilterElements("C822", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))))	// any F7502 of first C822 of first DAM
+								if (!Core.Exists(Core.FilterElements("F7502", (IMFNode)Core.First(Core.FilterElements("C822", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))	// any F7502 of first C822 of first DAM
 								{
 									// The last field ends the sequence whether or not it is
 									// present.
 									state = 0;
 									return false;
 								}
-								current = MD.CreateElement(MD.CreateQName("F7502", "http://www.kofax.com/2014/edixml"), MD.Box((CoreTypes.NodeToString((IMFNode)MD.First(MD.FilterElements("F7502", (IMFNode)MD.First(MD.FilterElements("C822", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement(Core.CreateQName("F7502", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7502", (IMFNode)Core.First(Core.FilterElements("C822", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								// State 0 is set even after a yield, so the next call exits the
 								// loop and returns false.
@@ -165,46 +165,46 @@ namespace Mapping
 								// Only the first DAM and its first C825 are read. The check and
 								// the value use the same path, so an element appears only when the
 								// field exists.
-								if (!MD.Exists(MD.FilterElements("F7509", (IMFNode)MD.First(MD.FilterElements("C825", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))))	// any F7509 of first C825 of first DAM
+								if (!Core.Exists(Core.FilterElements("F7509", (IMFNode)Core.First(Core.FilterElements("C825", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))	// any F7509 of first C825 of first DAM
 								{
 									// The state falls through to the next field check within the
 									// same call when F7509 is absent.
 									state = 4;
 									goto case 4;
 								}
-								current = MD.CreateElement(MD.CreateQName("F7509", "http://www.kofax.com/2014/edixml"), MD.Box((CoreTypes.NodeToString((IMFNode)MD.First(MD.FilterElements("F7509", (IMFNode)MD.First(MD.FilterElements("C825", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement(Core.CreateQName("F7509", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7509", (IMFNode)Core.First(Core.FilterElements("C825", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								state = 4;
 								return true;
 							case 4:	// continuing
-								if (!MD.Exists(MD.FilterElements("F1131", (IMFNode)MD.First(MD.FilterElements("C825", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))))	// any F1131 of first C825 of first DAM
+								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C825", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))	// any F1131 of first C825 of first DAM
 								{
 									state = 7;
 									goto case 7;
 								}
-								current = MD.CreateElement(MD.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), MD.Box((CoreTypes.NodeToString((IMFNode)MD.First(MD.FilterElements("F1131", (IMFNode)MD.First(MD.FilterElements("C825", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C825", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								state = 7;
 								return true;
 							case 7:	// continuing
-								if (!MD.Exists(MD.FilterElements("F3055", (IMFNode)MD.First(MD.FilterElements("C825", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))))	// any F3055 of first C825 of first DAM
+								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C825", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))	// any F3055 of first C825 of first DAM
 								{
 									state = 10;
 									goto case 10;
 								}
-								current = MD.CreateElement(MD.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), MD.Box((CoreTypes.NodeToString((IMFNode)MD.First(MD.FilterElements("F3055", (IMFNode)MD.First(MD.FilterElements("C825", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C825", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								state = 10;
 								return true;
 							case 10:	// continuing
-								if (!MD.Exists(MD.FilterElements("F7508", (IMFNode)MD.First(MD.FilterElements("C825", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))))	// any F7508 of first C825 of first DAM
+								if (!Core.Exists(Core.FilterElements("F7508", (IMFNode)Core.First(Core.FilterElements("C825", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))	// any F7508 of first C825 of first DAM
 								{
 									// F7508 is the last field, so the sequence ends here whether
 									// or not it is present.
 									state = 0;
 									return false;
 								}
-								current = MD.CreateElement(MD.CreateQName("F7508", "http://www.kofax.com/2014/edixml"), MD.Box((CoreTypes.NodeToString((IMFNode)MD.First(MD.FilterElements("F7508", (IMFNode)MD.First(MD.FilterElements("C825", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement(Core.CreateQName("F7508", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7508", (IMFNode)Core.First(Core.FilterElements("C825", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								state = 0;
 								return true;
@@ -271,43 +271,43 @@ namespace Mapping
 							case 1:	// starting coroutine
 								// Only the first DAM and its first C826 are consulted. Repeats of
 								// either are not mapped.
-								if (!MD.Exists(MD.FilterElements("F1229", (IMFNode)MD.First(MD.FilterElements("C826", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))))	// any F1229 of first C826 of first DAM
+								if (!Core.Exists(Core.FilterElements("F1229", (IMFNode)Core.First(Core.FilterElements("C826", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))	// any F1229 of first C826 of first DAM
 								{
 									state = 4;
 									goto case 4;
 								}
-								current = MD.CreateElement(MD.CreateQName("F1229", "http://www.kofax.com/2014/edixml"), MD.Box((CoreTypes.NodeToString((IMFNode)MD.First(MD.FilterElements("F1229", (IMFNode)MD.First(MD.FilterElements("C826", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement(Core.CreateQName("F1229", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1229", (IMFNode)Core.First(Core.FilterElements("C826", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								state = 4;
 								return true;
 							case 4:	// continuing
-								if (!MD.Exists(MD.FilterElements("F1131", (IMFNode)MD.First(MD.FilterElements("C826", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))))	// any F1131 of first C826 of first DAM
+								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C826", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))	// any F1131 of first C826 of first DAM
 								{
 									state = 7;
 									goto case 7;
 								}
-								current = MD.CreateElement(MD.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), MD.Box((CoreTypes.NodeToString((IMFNode)MD.First(MD.FilterElements("F1131", (IMFNode)MD.First(MD.FilterElements("C826", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C826", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								state = 7;
 								return true;
 							case 7:	// continuing
-								if (!MD.Exists(MD.FilterElements("F3055", (IMFNode)MD.First(MD.FilterElements("C826", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))))	// any F3055 of first C826 of first DAM
+								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C826", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))	// any F3055 of first C826 of first DAM
 								{
 									state = 10;
 									goto case 10;
 								}
-								current = MD.CreateElement(MD.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), MD.Box((CoreTypes.NodeToString((IMFNode)MD.First(MD.FilterElements("F3055", (IMFNode)MD.First(MD.FilterElements("C826", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C826", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								state = 10;
 								return true;
 							case 10:	// continuing
-								if (!MD.Exists(MD.FilterElements("F1228", (IMFNode)MD.First(MD.FilterElements("C826", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))))	// any F1228 of first C826 of first DAM
+								if (!Core.Exists(Core.FilterElements("F1228", (IMFNode)Core.First(Core.FilterElements("C826", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))	// any F1228 of first C826 of first DAM
 								{
 									// This is the end of the sequence when F1228 is absent.
 									state = 0;
 									return false;
 								}
-								current = MD.CreateElement(MD.CreateQName("F1228", "http://www.kofax.com/2014/edixml"), MD.Box((CoreTypes.NodeToString((IMFNode)MD.First(MD.FilterElements("F1228", (IMFNode)MD.First(MD.FilterElements("C826", (IMFNode)MD.First(MD.FilterElements("DAM", (IMFNode)MD.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement(Core.CreateQName("F1228", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1228", (IMFNode)Core.First(Core.FilterElements("C826", (IMFNode)Core.First(Core.FilterElements("DAM", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								state = 0;
 								return true;
@@ -374,7 +374,7 @@ namespace Mapping
 							case 1:	// starting coroutine
 								// Only the first COD is examined, and a COD without C823 moves
 								// straight on to C824.
-								if (!MD.Exists(MD.FilterElements("C823", (IMFNode)MD.First(MD.FilterElements("COD", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))	// any C823 of first COD
+								if (!Core.Exists(Core.FilterElements("C823", (IMFNode)Core.First(Core.FilterElements("COD", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))	// any C823 of first COD
 								{
 									state = 4;
 									goto case 4;
@@ -383,12 +383,12 @@ namespace Mapping
 								// C823 node. It therefore navigates from the top again and reads
 								// the first C823 of the first COD, which matches the node tested
 								// here.
-								current = MD.CreateElement(MD.CreateQName("C823", "http://www.kofax.com/2014/edixml"), new seq110_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C823", "http://www.kofax.com/2014/edixml"), new seq110_join(closure.var1_filter_elements_nodename));
 								pos++;
 								state = 4;
 								return true;
 							case 4:	// continuing
-								if (!MD.Exists(MD.FilterElements("C824", (IMFNode)MD.First(MD.FilterElements("COD", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))	// any C824 of first COD
+								if (!Core.Exists(Core.FilterElements("C824", (IMFNode)Core.First(Core.FilterElements("COD", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))	// any C824 of first COD
 								{
 									// The sequence ends here when C824 is absent, so the output
 									// can contain C823 alone or nothing at all.
@@ -397,7 +397,7 @@ namespace Mapping
 								}
 								// As with C823, the nested sequence reads its fields starting
 								// again from the source set.
-								current = MD.CreateElement(MD.CreateQName("C824", "http://www.kofax.com/2014/edixml"), new seq111_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C824", "http://www.kofax.com/2014/edixml"), new seq111_join(closure.var1_filter_elements_nodename));
 								pos++;
 								state = 0;
 								return true;
@@ -465,43 +465,43 @@ namespace Mapping
 								// The path here must match the one tested in the parent sequence.
 								// Otherwise C823 could be emitted with children read from a
 								// different node.
-								if (!MD.Exists(MD.FilterElements("F7505", (IMFNode)MD.First(MD.FilterElements("C823", (IMFNode)MD.First(MD.FilterElements("COD", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))))	// any F7505 of first C823 of first COD
+								if (!Core.Exists(Core.FilterElements("F7505", (IMFNode)Core.First(Core.FilterElements("C823", (IMFNode)Core.First(Core.FilterElements("COD", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))	// any F7505 of first C823 of first COD
 								{
 									state = 4;
 									goto case 4;
 								}
-								current = MD.CreateElement(MD.CreateQName("F7505", "http://www.kofax.com/2014/edixml"), MD.Box((CoreTypes.NodeToString((IMFNode)MD.First(MD.FilterElements("F7505", (IMFNode)MD.First(MD.FilterElements("C823", (IMFNode)MD.First(MD.FilterElements("COD", (IMFNode)MD.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement(Core.CreateQName("F7505", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7505", (IMFNode)Core.First(Core.FilterElements("C823", (IMFNode)Core.First(Core.FilterElements("COD", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								state = 4;
 								return true;
 							case 4:	// continuing
-								if (!MD.Exists(MD.FilterElements("F1131", (IMFNode)MD.First(MD.FilterElements("C823", (IMFNode)MD.First(MD.FilterElements("COD", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))))	// any F1131 of first C823 of first COD
+								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C823", (IMFNode)Core.First(Core.FilterElements("COD", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))	// any F1131 of first C823 of first COD
 								{
 									state = 7;
 									goto case 7;
 								}
-								current = MD.CreateElement(MD.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), MD.Box((CoreTypes.NodeToString((IMFNode)MD.First(MD.FilterElements("F1131", (IMFNode)MD.First(MD.FilterElements("C823", (IMFNode)MD.First(MD.FilterElements("COD", (IMFNode)MD.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C823", (IMFNode)Core.First(Core.FilterElements("COD", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								state = 7;
 								return true;
 							case 7:	// continuing
-								if (!MD.Exists(MD.FilterElements("F3055", (IMFNode)MD.First(MD.FilterElements("C823", (IMFNode)MD.First(MD.FilterElements("COD", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))))	// any F3055 of first C823 of first COD
+								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C823", (IMFNode)Core.First(Core.FilterElements("COD", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))	// any F3055 of first C823 of first COD
 								{
 									state = 10;
 									goto case 10;
 								}
-								current = MD.CreateElement(MD.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), MD.Box((CoreTypes.NodeToString((IMFNode)MD.First(MD.FilterElements("F3055", (IMFNode)MD.First(MD.FilterElements("C823", (IMFNode)MD.First(MD.FilterElements("COD", (IMFNode)MD.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C823", (IMFNode)Core.First(Core.FilterElements("COD", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								state = 10;
 								return true;
 							case 10:	// continuing
-								if (!MD.Exists(MD.FilterElements("F7504", (IMFNode)MD.First(MD.FilterElements("C823", (IMFNode)MD.First(MD.FilterElements("COD", (IMFNode)MD.First(closure.var1_filter_elements_nodename))))))))	// any F7504 of first C823 of first COD
+								if (!Core.Exists(Core.FilterElements("F7504", (IMFNode)Core.First(Core.FilterElements("C823", (IMFNode)Core.First(Core.FilterElements("COD", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))	// any F7504 of first C823 of first COD
 								{
 									// The sequence ends whether or not F7504 exists.
 									state = 0;
 									return false;
 								}
-								current = MD.CreateElement(MD.CreateQName("F7504", "http://www.kofax.com/2014/edixml"), MD.Box((CoreTypes.NodeToString((IMFNode)MD.First(MD.FilterElements("F7504", (IMFNode)MD.First(MD.FilterElements("C823", (IMFNode)MD.First(MD.FilterElements("COD", (IMFNode)MD.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Core.CreateElement(Core.CreateQName("F7504", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7504", (IMFNode)Core.First(Core.FilterElements("C823", (IMFNode)Core.First(Core.FilterElements("COD", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								state = 0;
 								return true;

@@ -4,8 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Dalnezo.Mapforce;
-using Alt = Dalnezo.Functions;
-using acf = Dalnezo.CoreTypes;
+using Functions = Dalnezo.Functions;
+using CoreTypes = Dalnezo.CoreTypes;
 using acfi = Dalnezo.Functions.Instance;
 using acw = Dalnezo.Functions.C_Wrapper;
 using acfm = Dalnezo.Functions.Math;
@@ -35,12 +35,12 @@ namespace Mapping
                                 state = 2;
                                 // Only the first F3148 child is read; any further F3148 siblings
                                 // in the source are dropped.
-                                current = Alt.Core.CreateElement(Alt.Core.CreateQName("F3148", "http://www.galtarix.com/2014/edixml"), Alt.Core.Box(acf.NodeToString((Dalnezo.Mapforce.IMFNode)Alt.Core.First(Alt.Core.FilterElements("F3148", closure.var1_current)))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3148", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3148", closure.var1_current)))));
                                 pos++;
                                 return true;
                             case 2:
                                 state = 0;
-                                current = Alt.Core.CreateElement(Alt.Core.CreateQName("F3155", "http://www.galtarix.com/2014/edixml"), Alt.Core.Box(acf.NodeToString((Dalnezo.Mapforce.IMFNode)Alt.Core.First(Alt.Core.FilterElements("F3155", closure.var1_current)))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3155", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3155", closure.var1_current)))));
                                 pos++;
                                 return true;
                         }
@@ -196,12 +196,12 @@ namespace Mapping
                                 state = 2;
                                 // DOC is always emitted first and exactly once. Its contents come
                                 // from the eight sequences that the owning class captured.
-                                current = Alt.Core.CreateElement(Alt.Core.CreateQName("DOC", "http://www.galtarix.com/2014/edixml"), new seq2058_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("DOC", "http://www.galtarix.com/2014/edixml"), new seq2058_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
                                 pos++;
                                 return true;
                             case 2:
                                 state = 3;
-                                var10_filter_elements_nodename = Alt.Core.FilterElements("RFF", closure.var9_current).GetEnumerator();
+                                var10_filter_elements_nodename = Functions.Core.FilterElements("RFF", closure.var9_current).GetEnumerator();
                                 break;
                             case 3:
                                 // The state stays at 3 so that the next MoveNext continues with
@@ -216,20 +216,20 @@ namespace Mapping
                                     // Only the first C506 composite of each RFF is mapped. The
                                     // same first-child rule applies to C507, C516, C186, NAD and
                                     // LOC further down.
-                                    var11_first = (Dalnezo.Mapforce.IMFNode)Alt.Core.First(Alt.Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
+                                    var11_first = (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
                                     // These field sequences are wrapped in SequenceCache so that
                                     // the child sequence can read them more than once without
                                     // filtering the source again. They are built per segment
                                     // because each one belongs to the composite of the current
                                     // segment only.
-                                    var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F1154", var11_first));
-                                    var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F1056", var11_first));
-                                    var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F1060", var11_first));
-                                    var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F1156", var11_first));
+                                    var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F1154", var11_first));
+                                    var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F1056", var11_first));
+                                    var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F1060", var11_first));
+                                    var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F1156", var11_first));
                                     // Argument order matters here. seq2061_join takes F1154,
                                     // F1156, F1056 and F1060 in that order, not in the order they
                                     // were filtered above.
-                                    current = Alt.Core.CreateElement(Alt.Core.CreateQName("RFF", "http://www.galtarix.com/2014/edixml"), Alt.Core.Box(Alt.Core.CreateElement(Alt.Core.CreateQName("C506", "http://www.galtarix.com/2014/edixml"), new seq2061_join(var11_first, var12_filter_elements_nodename, var15_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("RFF", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C506", "http://www.galtarix.com/2014/edixml"), new seq2061_join(var11_first, var12_filter_elements_nodename, var15_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -240,7 +240,7 @@ namespace Mapping
                                 // starts. That way Dispose does not release it a second time.
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_nodename);
                                 var10_filter_elements_nodename = null;
-                                var16_filter_elements_nodename = Alt.Core.FilterElements("DTM", closure.var9_current).GetEnumerator();
+                                var16_filter_elements_nodename = Functions.Core.FilterElements("DTM", closure.var9_current).GetEnumerator();
                                 break;
                             case 6:
                                 state = 6;
@@ -250,10 +250,10 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    var17_first = (Dalnezo.Mapforce.IMFNode)Alt.Core.First(Alt.Core.FilterElements("C507", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
-                                    var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F2380", var17_first));
-                                    var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F2379", var17_first));
-                                    current = Alt.Core.CreateElement(Alt.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), Alt.Core.Box(Alt.Core.CreateElement(Alt.Core.CreateQName("C507", "http://www.galtarix.com/2014/edixml"), new seq2062_join(var17_first, var18_filter_elements_nodename, var19_filter_elements_nodename))));
+                                    var17_first = (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C507", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
+                                    var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F2380", var17_first));
+                                    var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F2379", var17_first));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C507", "http://www.galtarix.com/2014/edixml"), new seq2062_join(var17_first, var18_filter_elements_nodename, var19_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -262,7 +262,7 @@ namespace Mapping
                                 state = 9;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_nodename);
                                 var16_filter_elements_nodename = null;
-                                var20_filter_elements_nodename = Alt.Core.FilterElements("MOA", closure.var9_current).GetEnumerator();
+                                var20_filter_elements_nodename = Functions.Core.FilterElements("MOA", closure.var9_current).GetEnumerator();
                                 break;
                             case 9:
                                 state = 9;
@@ -272,14 +272,14 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    var21_first = (Dalnezo.Mapforce.IMFNode)Alt.Core.First(Alt.Core.FilterElements("C516", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
-                                    var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F6345", var21_first));
-                                    var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F6343", var21_first));
-                                    var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F4405", var21_first));
-                                    var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F5004", var21_first));
+                                    var21_first = (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C516", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
+                                    var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F6345", var21_first));
+                                    var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F6343", var21_first));
+                                    var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F4405", var21_first));
+                                    var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F5004", var21_first));
                                     // The fields are passed to seq2063_join as F5004, F6345, F6343
                                     // and F4405. Keep this order if the signature changes.
-                                    current = Alt.Core.CreateElement(Alt.Core.CreateQName("MOA", "http://www.galtarix.com/2014/edixml"), Alt.Core.Box(Alt.Core.CreateElement(Alt.Core.CreateQName("C516", "http://www.galtarix.com/2014/edixml"), new seq2063_join(var21_first, var25_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("MOA", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C516", "http://www.galtarix.com/2014/edixml"), new seq2063_join(var21_first, var25_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -292,7 +292,7 @@ namespace Mapping
                                 state = 14;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_nodename);
                                 var20_filter_elements_nodename = null;
-                                if (!Alt.Core.Exists(closure.var26_filter_elements_nodename))
+                                if (!Functions.Core.Exists(closure.var26_filter_elements_nodename))
                                 {
                                     state = 14;
                                 }
@@ -301,14 +301,14 @@ namespace Mapping
                                     // var26 is captured by the owning class and is not read from
                                     // var9_current, so ALI draws its content from a sequence
                                     // supplied by the caller.
-                                    current = Alt.Core.CreateElement(Alt.Core.CreateQName("ALI", "http://www.galtarix.com/2014/edixml"), new seq2064_join(closure.var26_filter_elements_nodename));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("ALI", "http://www.galtarix.com/2014/edixml"), new seq2064_join(closure.var26_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
                                 break;
                             case 14:
                                 state = 15;
-                                var27_filter_elements_nodename = Alt.Core.FilterElements("QTY", closure.var9_current).GetEnumerator();
+                                var27_filter_elements_nodename = Functions.Core.FilterElements("QTY", closure.var9_current).GetEnumerator();
                                 break;
                             case 15:
                                 state = 15;
@@ -318,9 +318,9 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    var28_first = (Dalnezo.Mapforce.IMFNode)Alt.Core.First(Alt.Core.FilterElements("C186", (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
-                                    var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F6411", var28_first));
-                                    current = Alt.Core.CreateElement(Alt.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), Alt.Core.Box(Alt.Core.CreateElement(Alt.Core.CreateQName("C186", "http://www.galtarix.com/2014/edixml"), new seq2065_join(var28_first, var29_filter_elements_nodename))));
+                                    var28_first = (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C186", (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
+                                    var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F6411", var28_first));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C186", "http://www.galtarix.com/2014/edixml"), new seq2065_join(var28_first, var29_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -329,7 +329,7 @@ namespace Mapping
                                 state = 18;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var27_filter_elements_nodename);
                                 var27_filter_elements_nodename = null;
-                                var30_filter_elements_nodename = Alt.Core.FilterElements("TSR", closure.var9_current).GetEnumerator();
+                                var30_filter_elements_nodename = Functions.Core.FilterElements("TSR", closure.var9_current).GetEnumerator();
                                 break;
                             case 18:
                                 state = 18;
@@ -342,13 +342,13 @@ namespace Mapping
                                     // TSR, GEI and IMD pass whole composite sequences to their
                                     // joins instead of a first child. Repeated composites within
                                     // one segment therefore reach the child sequence.
-                                    var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("C537", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
-                                    var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("C703", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
-                                    var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("C233", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
-                                    var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("C536", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
+                                    var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C537", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
+                                    var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C703", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
+                                    var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C233", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
+                                    var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C536", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
                                     // The composites are passed as C536, C233, C537 and C703,
                                     // which is not the order in which they were filtered.
-                                    current = Alt.Core.CreateElement(Alt.Core.CreateQName("TSR", "http://www.galtarix.com/2014/edixml"), new seq2066_join(var34_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename, var32_filter_elements_nodename));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("TSR", "http://www.galtarix.com/2014/edixml"), new seq2066_join(var34_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename, var32_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
@@ -357,7 +357,7 @@ namespace Mapping
                                 state = 21;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var30_filter_elements_nodename);
                                 var30_filter_elements_nodename = null;
-                                var35_filter_elements_nodename = Alt.Core.FilterElements("GEI", closure.var9_current).GetEnumerator();
+                                var35_filter_elements_nodename = Functions.Core.FilterElements("GEI", closure.var9_current).GetEnumerator();
                                 break;
                             case 21:
                                 state = 21;
@@ -367,11 +367,11 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F7187", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
-                                    var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("C012", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
+                                    var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F7187", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
+                                    var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C012", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
                                     // GEI also passes the segment node itself, so the join can
                                     // read fields that were not filtered out here.
-                                    current = Alt.Core.CreateElement(Alt.Core.CreateQName("GEI", "http://www.galtarix.com/2014/edixml"), new seq2071_join((Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, var37_filter_elements_nodename, var36_filter_elements_nodename));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("GEI", "http://www.galtarix.com/2014/edixml"), new seq2071_join((Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, var37_filter_elements_nodename, var36_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
@@ -380,7 +380,7 @@ namespace Mapping
                                 state = 24;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var35_filter_elements_nodename);
                                 var35_filter_elements_nodename = null;
-                                var38_filter_elements_nodename = Alt.Core.FilterElements("GIN", closure.var9_current).GetEnumerator();
+                                var38_filter_elements_nodename = Functions.Core.FilterElements("GIN", closure.var9_current).GetEnumerator();
                                 break;
                             case 24:
                                 state = 24;
@@ -392,7 +392,7 @@ namespace Mapping
                                 {
                                     // GIN and GIR hand the raw segment node to their joins without
                                     // any pre-filtering.
-                                    current = Alt.Core.CreateElement(Alt.Core.CreateQName("GIN", "http://www.galtarix.com/2014/edixml"), new seq2073_join((Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("GIN", "http://www.galtarix.com/2014/edixml"), new seq2073_join((Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
                                     pos++;
                                     return true;
                                 }
@@ -401,7 +401,7 @@ namespace Mapping
                                 state = 27;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var38_filter_elements_nodename);
                                 var38_filter_elements_nodename = null;
-                                var39_filter_elements_nodename = Alt.Core.FilterElements("GIR", closure.var9_current).GetEnumerator();
+                                var39_filter_elements_nodename = Functions.Core.FilterElements("GIR", closure.var9_current).GetEnumerator();
                                 break;
                             case 27:
                                 state = 27;
@@ -411,7 +411,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    current = Alt.Core.CreateElement(Alt.Core.CreateQName("GIR", "http://www.galtarix.com/2014/edixml"), new seq2075_join((Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("GIR", "http://www.galtarix.com/2014/edixml"), new seq2075_join((Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
                                     pos++;
                                     return true;
                                 }
@@ -420,7 +420,7 @@ namespace Mapping
                                 state = 30;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var39_filter_elements_nodename);
                                 var39_filter_elements_nodename = null;
-                                var40_filter_elements_nodename = Alt.Core.FilterElements("IMD", closure.var9_current).GetEnumerator();
+                                var40_filter_elements_nodename = Functions.Core.FilterElements("IMD", closure.var9_current).GetEnumerator();
                                 break;
                             case 30:
                                 state = 30;
@@ -430,13 +430,13 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("C273", (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current));
-                                    var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("C272", (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current));
-                                    var43_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F7077", (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current));
-                                    var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F7383", (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current));
+                                    var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C273", (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current));
+                                    var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C272", (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current));
+                                    var43_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F7077", (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current));
+                                    var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F7383", (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current));
                                     // The order passed to seq2077_join is F7077, C272, C273 and
                                     // F7383.
-                                    current = Alt.Core.CreateElement(Alt.Core.CreateQName("IMD", "http://www.galtarix.com/2014/edixml"), new seq2077_join(var43_filter_elements_nodename, var42_filter_elements_nodename, var41_filter_elements_nodename, var44_filter_elements_nodename));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("IMD", "http://www.galtarix.com/2014/edixml"), new seq2077_join(var43_filter_elements_nodename, var42_filter_elements_nodename, var41_filter_elements_nodename, var44_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
@@ -445,7 +445,7 @@ namespace Mapping
                                 state = 33;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var40_filter_elements_nodename);
                                 var40_filter_elements_nodename = null;
-                                var45_filter_elements_nodename = Alt.Core.FilterElements("SG212", closure.var9_current).GetEnumerator();
+                                var45_filter_elements_nodename = Functions.Core.FilterElements("SG212", closure.var9_current).GetEnumerator();
                                 break;
                             case 33:
                                 state = 33;
@@ -458,22 +458,22 @@ namespace Mapping
                                     // IFD is taken from the SG212 group node, not from NAD. The
                                     // group node itself is also passed last, so seq2080_join can
                                     // reach other children of the group.
-                                    var46_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("IFD", (Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current));
+                                    var46_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("IFD", (Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current));
                                     // Only the first NAD in each SG212 group is mapped. All nine
                                     // NAD-derived sequences depend on this node.
-                                    var47_first = (Dalnezo.Mapforce.IMFNode)Alt.Core.First(Alt.Core.FilterElements("NAD", (Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current));
-                                    var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("C080", var47_first));
-                                    var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("C058", var47_first));
-                                    var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F3251", var47_first));
-                                    var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F3164", var47_first));
-                                    var52_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("C059", var47_first));
-                                    var53_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F3207", var47_first));
-                                    var54_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("C819", var47_first));
-                                    var55_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("C082", var47_first));
+                                    var47_first = (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NAD", (Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current));
+                                    var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C080", var47_first));
+                                    var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C058", var47_first));
+                                    var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F3251", var47_first));
+                                    var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F3164", var47_first));
+                                    var52_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C059", var47_first));
+                                    var53_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F3207", var47_first));
+                                    var54_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C819", var47_first));
+                                    var55_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C082", var47_first));
                                     // This call takes eleven arguments in a fixed positional
                                     // order. A mismatch here silently swaps fields in the output
                                     // rather than failing.
-                                    current = Alt.Core.CreateElement(Alt.Core.CreateQName("SG212", "http://www.galtarix.com/2014/edixml"), new seq2080_join(var47_first, var55_filter_elements_nodename, var49_filter_elements_nodename, var48_filter_elements_nodename, var52_filter_elements_nodename, var51_filter_elements_nodename, var54_filter_elements_nodename, var50_filter_elements_nodename, var53_filter_elements_nodename, var46_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG212", "http://www.galtarix.com/2014/edixml"), new seq2080_join(var47_first, var55_filter_elements_nodename, var49_filter_elements_nodename, var48_filter_elements_nodename, var52_filter_elements_nodename, var51_filter_elements_nodename, var54_filter_elements_nodename, var50_filter_elements_nodename, var53_filter_elements_nodename, var46_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current));
                                     pos++;
                                     return true;
                                 }
@@ -482,7 +482,7 @@ namespace Mapping
                                 state = 36;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var45_filter_elements_nodename);
                                 var45_filter_elements_nodename = null;
-                                var56_filter_elements_nodename = Alt.Core.FilterElements("SG214", closure.var9_current).GetEnumerator();
+                                var56_filter_elements_nodename = Functions.Core.FilterElements("SG214", closure.var9_current).GetEnumerator();
                                 break;
                             case 36:
                                 state = 36;
@@ -494,12 +494,12 @@ namespace Mapping
                                 {
                                     // Only the first LOC in each SG214 group is used. The group
                                     // node is passed as well for its other children.
-                                    var57_first = (Dalnezo.Mapforce.IMFNode)Alt.Core.First(Alt.Core.FilterElements("LOC", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-                                    var58_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("C517", var57_first));
-                                    var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("F5479", var57_first));
-                                    var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("C519", var57_first));
-                                    var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Alt.Core.FilterElements("C553", var57_first));
-                                    current = Alt.Core.CreateElement(Alt.Core.CreateQName("SG214", "http://www.galtarix.com/2014/edixml"), new seq2096_join(var57_first, var58_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var59_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+                                    var57_first = (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("LOC", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+                                    var58_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C517", var57_first));
+                                    var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F5479", var57_first));
+                                    var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C519", var57_first));
+                                    var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C553", var57_first));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG214", "http://www.galtarix.com/2014/edixml"), new seq2096_join(var57_first, var58_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var59_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
                                     pos++;
                                     return true;
                                 }

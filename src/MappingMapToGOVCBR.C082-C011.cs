@@ -15,7 +15,7 @@ namespace Mapping
 	using Dalnezo;
 	using Dalnezo.Mapforce;
 	
-	using DalnezoUtils = Dalnezo.Functions.Core;
+	using Core = Dalnezo.Functions.Core;
 	
 	public partial class MappingMapToGOVCBR : Dalnezo.TraceProvider
 	{
@@ -64,7 +64,7 @@ namespace Mapping
 								// is absent, FilterElements yields nothing and First and
 								// NodeToString are left to handle that, so an element is still
 								// created.
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F3039", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F3039", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3039", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3039", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								// Position counts the elements yielded so far, so it is 1 after
 								// the first successful MoveNext.
 								pos++;
@@ -75,12 +75,12 @@ namespace Mapping
 								state = 5;
 								// F1131 is optional. The state is set to 5 before the check so
 								// that continue skips straight to F3055 without yielding.
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("F1131", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
 									state = 5;
 									continue;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F1131", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
@@ -89,12 +89,12 @@ namespace Mapping
 								state = 0;
 								// F3055 is the last optional field, so its absence ends the
 								// sequence here and nothing more is produced.
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("F3055", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
 									state = 0;
 									return false;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F3055", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
@@ -177,7 +177,7 @@ namespace Mapping
 								state = 2;
 								// Every F3124 child is copied, not just the first, so a repeated
 								// field keeps all its occurrences in source order.
-								var2_filter_elements_nodename = DalnezoUtils.FilterElements("F3124", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F3124", (IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 								goto case 2;
 							
 							
@@ -190,7 +190,7 @@ namespace Mapping
 								}
 								// Each yielded element carries the string value of one source
 								// node, under the same local name in the target namespace.
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F3124", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F3124", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							
@@ -277,7 +277,7 @@ namespace Mapping
 								// All F3036 occurrences are copied first. F3045 is written only
 								// after they are used up, which keeps the order the target format
 								// expects.
-								var2_filter_elements_nodename = DalnezoUtils.FilterElements("F3036", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F3036", (IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 								goto case 2;
 							
 							
@@ -288,7 +288,7 @@ namespace Mapping
 									state = 3;
 									continue;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F3036", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F3036", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							
@@ -301,12 +301,12 @@ namespace Mapping
 								var2_filter_elements_nodename = null;
 								// If F3045 is absent, the sequence holds only the F3036 copies,
 								// and it is empty when there are none of those either.
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("F3045", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F3045", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
 									state = 0;
 									return false;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F3045", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F3045", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3045", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3045", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
@@ -379,7 +379,7 @@ namespace Mapping
 								state = 2;
 								// Copies every F3042 child in document order. With no F3042
 								// children, the first MoveNext returns false.
-								var2_filter_elements_nodename = DalnezoUtils.FilterElements("F3042", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("F3042", (IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 								goto case 2;
 							
 							
@@ -390,7 +390,7 @@ namespace Mapping
 									state = 3;
 									continue;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F3042", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F3042", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							
@@ -473,36 +473,36 @@ namespace Mapping
 								// Each optional field checks Exists first and then reads the first
 								// match. Only one occurrence of each of F3229, F1131, F3055 and
 								// F3228 is copied, even if the source repeats it.
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("F3229", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F3229", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
 									state = 4;
 									continue;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F3229", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F3229", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3229", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3229", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							
 							case 4:
 								state = 7;
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("F1131", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
 									state = 7;
 									continue;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F1131", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							
 							case 7:
 								state = 10;
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("F3055", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
 									state = 10;
 									continue;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F3055", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
@@ -511,12 +511,12 @@ namespace Mapping
 							// another pass through the loop.
 							case 10:
 								state = 0;
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("F3228", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F3228", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
 									state = 0;
 									return false;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F3228", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F3228", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3228", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3228", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
@@ -590,19 +590,19 @@ namespace Mapping
 								// The order here is F4153, C009, C010, then every C011, then
 								// F4405. Reordering the states would change the element order of
 								// the output.
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("F4153", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F4153", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
 									state = 4;
 									continue;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F4153", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F4153", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F4153", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4153", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							
 							case 4:
 								state = 7;
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("C009", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("C009", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
 									state = 7;
 									continue;
@@ -610,28 +610,28 @@ namespace Mapping
 								// The C009 element is created around a lazy seq1772_join, so its
 								// child fields are read only when the element content is
 								// enumerated, not when this step runs.
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("C009", "http://www.kofax.com/2014/edixml"), new seq1772_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C009", "http://www.kofax.com/2014/edixml"), new seq1772_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							
 							
 							case 7:
 								state = 10;
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("C010", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("C010", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
 									state = 10;
 									continue;
 								}
 								// C010 is built the same lazy way, through seq1773_join over the
 								// same parent sequence.
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("C010", "http://www.kofax.com/2014/edixml"), new seq1773_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C010", "http://www.kofax.com/2014/edixml"), new seq1773_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							
 							
 							case 10:
 								state = 11;
-								var2_filter_elements_nodename = DalnezoUtils.FilterElements("C011", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+								var2_filter_elements_nodename = Core.FilterElements("C011", (IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 								goto case 11;
 							
 							
@@ -645,7 +645,7 @@ namespace Mapping
 								// Each C011 occurrence gets its own seq1774_join built from that
 								// one node, unlike C009 and C010, whose builders receive the whole
 								// parent sequence and reread only its first node.
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("C011", "http://www.kofax.com/2014/edixml"), new seq1774_join((IMFNode)var2_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("C011", "http://www.kofax.com/2014/edixml"), new seq1774_join((IMFNode)var2_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							
@@ -660,12 +660,12 @@ namespace Mapping
 								// F4405 is the last child of this group. If it is missing,
 								// MoveNext ends the sequence here and returns false rather than
 								// yielding a value.
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("F4405", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))
+								if (!(Core.Exists(Core.FilterElements("F4405", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								{
 									state = 0;
 									return false;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F4405", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4405", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
@@ -739,36 +739,36 @@ namespace Mapping
 								// Every child lookup here goes through the first C009 under the
 								// first parent node. Any further C009 groups are not read by this
 								// builder.
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("F4149", (IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("C009", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))))
+								if (!(Core.Exists(Core.FilterElements("F4149", (IMFNode)Core.First(Core.FilterElements("C009", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 								{
 									state = 4;
 									continue;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F4149", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F4149", (IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("C009", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F4149", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4149", (IMFNode)Core.First(Core.FilterElements("C009", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							
 							
 							case 4:
 								state = 7;
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("F1131", (IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("C009", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))))
+								if (!(Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C009", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 								{
 									state = 7;
 									continue;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F1131", (IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("C009", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C009", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							
 							
 							case 7:
 								state = 10;
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("F3055", (IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("C009", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))))
+								if (!(Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C009", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 								{
 									state = 10;
 									continue;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F3055", (IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("C009", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C009", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							
@@ -777,12 +777,12 @@ namespace Mapping
 								state = 0;
 								// F4148 is the last child of C009. If it is missing, the sequence
 								// stops here.
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("F4148", (IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("C009", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))))
+								if (!(Core.Exists(Core.FilterElements("F4148", (IMFNode)Core.First(Core.FilterElements("C009", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 								{
 									state = 0;
 									return false;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F4148", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F4148", (IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("C009", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F4148", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4148", (IMFNode)Core.First(Core.FilterElements("C009", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							
@@ -854,36 +854,36 @@ namespace Mapping
 								state = 4;
 								// Reads from the first C010 under the first parent node only, in
 								// the order F4473, F1131, F3055, F4472.
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("F4473", (IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("C010", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))))
+								if (!(Core.Exists(Core.FilterElements("F4473", (IMFNode)Core.First(Core.FilterElements("C010", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 								{
 									state = 4;
 									continue;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F4473", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F4473", (IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("C010", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F4473", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4473", (IMFNode)Core.First(Core.FilterElements("C010", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							
 							
 							case 4:
 								state = 7;
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("F1131", (IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("C010", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))))
+								if (!(Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C010", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 								{
 									state = 7;
 									continue;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F1131", (IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("C010", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C010", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							
 							
 							case 7:
 								state = 10;
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("F3055", (IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("C010", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))))
+								if (!(Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C010", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 								{
 									state = 10;
 									continue;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F3055", (IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("C010", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C010", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							
@@ -892,12 +892,12 @@ namespace Mapping
 								state = 0;
 								// F4472 closes the C010 group. If it is absent, MoveNext returns
 								// false.
-								if (!(DalnezoUtils.Exists(DalnezoUtils.FilterElements("F4472", (IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("C010", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename)))))))
+								if (!(Core.Exists(Core.FilterElements("F4472", (IMFNode)Core.First(Core.FilterElements("C010", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 								{
 									state = 0;
 									return false;
 								}
-								current = DalnezoUtils.CreateElement(DalnezoUtils.CreateQName("F4472", "http://www.kofax.com/2014/edixml"), DalnezoUtils.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("F4472", (IMFNode)DalnezoUtils.First(DalnezoUtils.FilterElements("C010", (IMFNode)DalnezoUtils.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F4472", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4472", (IMFNode)Core.First(Core.FilterElements("C010", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							

@@ -6,7 +6,7 @@ using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 
-using ANONCCC = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -31,78 +31,78 @@ namespace Mapping
 							// Every case looks up the first C088 again and then its named child.
 							// An absent field is skipped, and only the first occurrence of a field
 							// under the first C088 is copied.
-							if(!ANONCCC.Exists(ANONCCC.FilterElements("F3433", (IMFNode)ANONCCC.First(ANONCCC.FilterElements("C088", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))))
+							if(!Core.Exists(Core.FilterElements("F3433", (IMFNode)Core.First(Core.FilterElements("C088", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 4;
 								goto case 4;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F3433", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F3433", (IMFNode)ANONCCC.First(ANONCCC.FilterElements("C088", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename)))))))); 
+							current = Core.CreateElement(Core.CreateQName("F3433", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3433", (IMFNode)Core.First(Core.FilterElements("C088", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))); 
 							pos++;
 							return true;
 							
 							case 4:
 							state = 7;
-							if(!ANONCCC.Exists(ANONCCC.FilterElements("F1131_1", (IMFNode)ANONCCC.First(ANONCCC.FilterElements("C088", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))))
+							if(!Core.Exists(Core.FilterElements("F1131_1", (IMFNode)Core.First(Core.FilterElements("C088", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 7;
 								goto case 7;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F1131_1", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F1131_1", (IMFNode)ANONCCC.First(ANONCCC.FilterElements("C088", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename)))))))); 
+							current = Core.CreateElement(Core.CreateQName("F1131_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131_1", (IMFNode)Core.First(Core.FilterElements("C088", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))); 
 							pos++;
 							return true;
 							
 							case 7:
 							state = 10;
-							if(!ANONCCC.Exists(ANONCCC.FilterElements("F3055_1", (IMFNode)ANONCCC.First(ANONCCC.FilterElements("C088", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))))
+							if(!Core.Exists(Core.FilterElements("F3055_1", (IMFNode)Core.First(Core.FilterElements("C088", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 10;
 								goto case 10;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F3055_1", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F3055_1", (IMFNode)ANONCCC.First(ANONCCC.FilterElements("C088", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename)))))))); 
+							current = Core.CreateElement(Core.CreateQName("F3055_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055_1", (IMFNode)Core.First(Core.FilterElements("C088", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))); 
 							pos++;
 							return true;
 							
 							case 10:
 							state = 13;
-							if(!ANONCCC.Exists(ANONCCC.FilterElements("F3434", (IMFNode)ANONCCC.First(ANONCCC.FilterElements("C088", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))))
+							if(!Core.Exists(Core.FilterElements("F3434", (IMFNode)Core.First(Core.FilterElements("C088", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 13;
 								goto case 13;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F3434", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F3434", (IMFNode)ANONCCC.First(ANONCCC.FilterElements("C088", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename)))))))); 
+							current = Core.CreateElement(Core.CreateQName("F3434", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3434", (IMFNode)Core.First(Core.FilterElements("C088", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))); 
 							pos++;
 							return true;
 							
 							case 13:
 							state = 16;
-							if(!ANONCCC.Exists(ANONCCC.FilterElements("F1131_2", (IMFNode)ANONCCC.First(ANONCCC.FilterElements("C088", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))))
+							if(!Core.Exists(Core.FilterElements("F1131_2", (IMFNode)Core.First(Core.FilterElements("C088", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 16;
 								goto case 16;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F1131_2", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F1131_2", (IMFNode)ANONCCC.First(ANONCCC.FilterElements("C088", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename)))))))); 
+							current = Core.CreateElement(Core.CreateQName("F1131_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131_2", (IMFNode)Core.First(Core.FilterElements("C088", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))); 
 							pos++;
 							return true;
 							
 							case 16:
 							state = 19;
-							if(!ANONCCC.Exists(ANONCCC.FilterElements("F3055_2", (IMFNode)ANONCCC.First(ANONCCC.FilterElements("C088", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))))
+							if(!Core.Exists(Core.FilterElements("F3055_2", (IMFNode)Core.First(Core.FilterElements("C088", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 19;
 								goto case 19;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F3055_2", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F3055_2", (IMFNode)ANONCCC.First(ANONCCC.FilterElements("C088", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename)))))))); 
+							current = Core.CreateElement(Core.CreateQName("F3055_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055_2", (IMFNode)Core.First(Core.FilterElements("C088", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))); 
 							pos++;
 							return true;
 							
 							case 19:
 							state = 22;
-							if(!ANONCCC.Exists(ANONCCC.FilterElements("F3432", (IMFNode)ANONCCC.First(ANONCCC.FilterElements("C088", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))))
+							if(!Core.Exists(Core.FilterElements("F3432", (IMFNode)Core.First(Core.FilterElements("C088", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 22;
 								goto case 22;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F3432", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F3432", (IMFNode)ANONCCC.First(ANONCCC.FilterElements("C088", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename)))))))); 
+							current = Core.CreateElement(Core.CreateQName("F3432", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3432", (IMFNode)Core.First(Core.FilterElements("C088", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))); 
 							pos++;
 							return true;
 							
@@ -110,12 +110,12 @@ namespace Mapping
 							// This is the last field, so state is set to 0 before the check.
 							// Whether or not F3436 is present, the next call ends the sequence.
 							state = 0;
-							if(!ANONCCC.Exists(ANONCCC.FilterElements("F3436", (IMFNode)ANONCCC.First(ANONCCC.FilterElements("C088", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))))
+							if(!Core.Exists(Core.FilterElements("F3436", (IMFNode)Core.First(Core.FilterElements("C088", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 							{
 								state = 0;
 								return false;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F3436", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F3436", (IMFNode)ANONCCC.First(ANONCCC.FilterElements("C088", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename)))))))); 
+							current = Core.CreateElement(Core.CreateQName("F3436", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3436", (IMFNode)Core.First(Core.FilterElements("C088", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))); 
 							pos++;
 							return true;
 						}
@@ -202,7 +202,7 @@ namespace Mapping
 							// F6029 is the only child emitted with no Exists check, so it is
 							// always the first element of this sequence. The other three are
 							// optional and appear only when their source sequence is not empty.
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F6029", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F6029", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F6029", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6029", closure.var1_current)))));
 							pos++;
 							return true;
 							
@@ -211,29 +211,29 @@ namespace Mapping
 							// The three optional sequences were filtered by the caller and passed
 							// in. This class only checks them for emptiness and takes the first
 							// node of each.
-							if(!ANONCCC.Exists(closure.var2_filter_elements_nodename))
+							if(!Core.Exists(closure.var2_filter_elements_nodename))
 							{
 								state = 5;
 								goto case 5;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F6000", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(closure.var2_filter_elements_nodename)))); 
+							current = Core.CreateElement(Core.CreateQName("F6000", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))); 
 							pos++;
 							return true;
 							
 							case 5:
 							state = 8;
-							if(!ANONCCC.Exists(closure.var3_filter_elements_nodename))
+							if(!Core.Exists(closure.var3_filter_elements_nodename))
 							{
 								state = 8;
 								goto case 8;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F6002", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(closure.var3_filter_elements_nodename)))); 
+							current = Core.CreateElement(Core.CreateQName("F6002", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); 
 							pos++;
 							return true;
 							
 							case 8:
 							state = 0;
-							if(!ANONCCC.Exists(closure.var4_filter_elements_nodename))
+							if(!Core.Exists(closure.var4_filter_elements_nodename))
 							{
 								state = 0;
 								return false;
@@ -241,7 +241,7 @@ namespace Mapping
 							// The F6096 value is parsed as a decimal and written back as text, so
 							// the output holds the decimal's canonical string rather than the
 							// source text. The source value must therefore be numeric.
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F6096", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)ANONCCC.First(closure.var4_filter_elements_nodename)))))); 
+							current = Core.CreateElement(Core.CreateQName("F6096", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))))); 
 							pos++;
 							return true;
 						}
@@ -336,13 +336,13 @@ namespace Mapping
 							// the following call resumes after it. The order of the cases is the
 							// order of the children in the output element: LOC first, then every
 							// DTM, then every SG2.
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new seq39_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename)); 
+							current = Core.CreateElement(Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new seq39_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename)); 
 							pos++;
 							return true;
 							
 							case 2:
 							state = 3;
-							var7_filter_elements_nodename = ANONCCC.FilterElements("DTM", closure.var6_current).GetEnumerator();
+							var7_filter_elements_nodename = Core.FilterElements("DTM", closure.var6_current).GetEnumerator();
 							goto case 3;
 
 							case 3:
@@ -359,14 +359,14 @@ namespace Mapping
 							{
 								// Only the first C507 under each DTM is read. Any further C507
 								// composites in the same DTM are dropped.
-								var8_first = (IMFNode)ANONCCC.First(ANONCCC.FilterElements("C507", (IMFNode)var7_filter_elements_nodename.Current));
+								var8_first = (IMFNode)Core.First(Core.FilterElements("C507", (IMFNode)var7_filter_elements_nodename.Current));
 								// The F2380 and F2379 sequences are wrapped in SequenceCache
 								// before going to seq43_join. The nested sequence can then test
 								// them and read them more than once without filtering the source
 								// again.
-								var9_filter_elements_nodename = new ANONCCC.SequenceCache(ANONCCC.FilterElements("F2380", var8_first));
-								var10_filter_elements_nodename = new ANONCCC.SequenceCache(ANONCCC.FilterElements("F2379", var8_first));
-								current = ANONCCC.CreateElement(ANONCCC.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(ANONCCC.CreateElement(ANONCCC.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq43_join(var8_first, var9_filter_elements_nodename, var10_filter_elements_nodename))));
+								var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F2380", var8_first));
+								var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F2379", var8_first));
+								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Core.CreateElement(Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq43_join(var8_first, var9_filter_elements_nodename, var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -377,7 +377,7 @@ namespace Mapping
 							// so at most one of the two is open at a time. It is set to null so
 							// that Dispose does not release it a second time.
 							MFEnumerator.Dispose(var7_filter_elements_nodename); var7_filter_elements_nodename = null;
-							var11_filter_elements_nodename = ANONCCC.FilterElements("SG2", closure.var6_current).GetEnumerator();
+							var11_filter_elements_nodename = Core.FilterElements("SG2", closure.var6_current).GetEnumerator();
 							goto case 6;
 
 							case 6:
@@ -392,10 +392,10 @@ namespace Mapping
 								// Only the first GEI in each SG2 group feeds the output. The SG2
 								// node itself is also passed to seq44_join so the nested sequence
 								// can read the group's other children.
-								var12_first = (IMFNode)ANONCCC.First(ANONCCC.FilterElements("GEI", (IMFNode)var11_filter_elements_nodename.Current));
-								var13_filter_elements_nodename = new ANONCCC.SequenceCache(ANONCCC.FilterElements("C012", var12_first));
-								var14_filter_elements_nodename = new ANONCCC.SequenceCache(ANONCCC.FilterElements("F7187", var12_first));
-								current = ANONCCC.CreateElement(ANONCCC.CreateQName("SG2", "http://www.kofax.com/2014/edixml"), new seq44_join(var12_first, var13_filter_elements_nodename, var14_filter_elements_nodename, (IMFNode)var11_filter_elements_nodename.Current));
+								var12_first = (IMFNode)Core.First(Core.FilterElements("GEI", (IMFNode)var11_filter_elements_nodename.Current));
+								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C012", var12_first));
+								var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7187", var12_first));
+								current = Core.CreateElement(Core.CreateQName("SG2", "http://www.kofax.com/2014/edixml"), new seq44_join(var12_first, var13_filter_elements_nodename, var14_filter_elements_nodename, (IMFNode)var11_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -489,55 +489,55 @@ namespace Mapping
 							state = 2;
 							// F3227 is written without a check, so the LOC element always has it
 							// as its first child.
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F3227", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F3227", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F3227", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3227", closure.var1_first)))));
 							pos++;
 							return true;
 							
 							case 2:
 							state = 5;
-							if(!ANONCCC.Exists(closure.var2_filter_elements_nodename))
+							if(!Core.Exists(closure.var2_filter_elements_nodename))
 							{
 								state = 5;
 								goto case 5;
 							}
 							// The composite is built lazily from the sequence that was passed in.
 							// seq40_join reads only the first node of that sequence.
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("C517", "http://www.kofax.com/2014/edixml"), new seq40_join(closure.var2_filter_elements_nodename)); 
+							current = Core.CreateElement(Core.CreateQName("C517", "http://www.kofax.com/2014/edixml"), new seq40_join(closure.var2_filter_elements_nodename)); 
 							pos++;
 							return true;
 							
 							case 5:
 							state = 8;
-							if(!ANONCCC.Exists(closure.var3_filter_elements_nodename))
+							if(!Core.Exists(closure.var3_filter_elements_nodename))
 							{
 								state = 8;
 								goto case 8;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("C519", "http://www.kofax.com/2014/edixml"), new seq41_join(closure.var3_filter_elements_nodename)); 
+							current = Core.CreateElement(Core.CreateQName("C519", "http://www.kofax.com/2014/edixml"), new seq41_join(closure.var3_filter_elements_nodename)); 
 							pos++;
 							return true;
 							
 							case 8:
 							state = 11;
-							if(!ANONCCC.Exists(closure.var4_filter_elements_nodename))
+							if(!Core.Exists(closure.var4_filter_elements_nodename))
 							{
 								state = 11;
 								goto case 11;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("C553", "http://www.kofax.com/2014/edixml"), new seq42_join(closure.var4_filter_elements_nodename)); 
+							current = Core.CreateElement(Core.CreateQName("C553", "http://www.kofax.com/2014/edixml"), new seq42_join(closure.var4_filter_elements_nodename)); 
 							pos++;
 							return true;
 							
 							case 11:
 							state = 0;
-							if(!ANONCCC.Exists(closure.var5_filter_elements_nodename))
+							if(!Core.Exists(closure.var5_filter_elements_nodename))
 							{
 								state = 0;
 								return false;
 							}
 							// Only the first F5479 node is used. Any further occurrences are
 							// ignored.
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F5479", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(closure.var5_filter_elements_nodename)))); 
+							current = Core.CreateElement(Core.CreateQName("F5479", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))); 
 							pos++;
 							return true;
 						}
@@ -610,34 +610,34 @@ namespace Mapping
 							// The caller has already checked that the sequence is not empty. The
 							// First call here still reruns on every step, because nothing from
 							// earlier steps is kept.
-							if(!ANONCCC.Exists(ANONCCC.FilterElements("F3225", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))
+							if(!Core.Exists(Core.FilterElements("F3225", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 4;
 								goto case 4;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F3225", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F3225", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3225", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3225", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							
 							case 4:
 							state = 7;
-							if(!ANONCCC.Exists(ANONCCC.FilterElements("F1131", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))
+							if(!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 7;
 								goto case 7;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F1131", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename)))))); 
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); 
 							pos++;
 							return true;
 							
 							case 7:
 							state = 10;
-							if(!ANONCCC.Exists(ANONCCC.FilterElements("F3055", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))
+							if(!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 10;
 								goto case 10;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F3055", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename)))))); 
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); 
 							pos++;
 							return true;
 							
@@ -645,12 +645,12 @@ namespace Mapping
 							// As the last field, this case ends the sequence whether or not F3224
 							// exists.
 							state = 0;
-							if(!ANONCCC.Exists(ANONCCC.FilterElements("F3224", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))
+							if(!Core.Exists(Core.FilterElements("F3224", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 0;
 								return false;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F3224", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F3224", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename)))))); 
+							current = Core.CreateElement(Core.CreateQName("F3224", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3224", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); 
 							pos++;
 							return true;
 						}
@@ -720,34 +720,34 @@ namespace Mapping
 						{
 							case 1:
 							state = 4;
-							if(!ANONCCC.Exists(ANONCCC.FilterElements("F3223", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))
+							if(!Core.Exists(Core.FilterElements("F3223", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 4;
 								goto case 4;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F3223", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F3223", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3223", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3223", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							
 							case 4:
 							state = 7;
-							if(!ANONCCC.Exists(ANONCCC.FilterElements("F1131", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))
+							if(!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 7;
 								goto case 7;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F1131", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename)))))); 
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); 
 							pos++;
 							return true;
 							
 							case 7:
 							state = 10;
-							if(!ANONCCC.Exists(ANONCCC.FilterElements("F3055", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))
+							if(!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 10;
 								goto case 10;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F3055", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename)))))); 
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); 
 							pos++;
 							return true;
 							
@@ -755,12 +755,12 @@ namespace Mapping
 							// This final case always leaves state at 0, so the sequence ends after
 							// at most four elements.
 							state = 0;
-							if(!ANONCCC.Exists(ANONCCC.FilterElements("F3222", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename))))
+							if(!Core.Exists(Core.FilterElements("F3222", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 							{
 								state = 0;
 								return false;
 							}
-							current = ANONCCC.CreateElement(ANONCCC.CreateQName("F3222", "http://www.kofax.com/2014/edixml"), ANONCCC.Box(CoreTypes.NodeToString((IMFNode)ANONCCC.First(ANONCCC.FilterElements("F3222", (IMFNode)ANONCCC.First(closure.var1_filter_elements_nodename)))))); 
+							current = Core.CreateElement(Core.CreateQName("F3222", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3222", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); 
 							pos++;
 							return true;
 						}

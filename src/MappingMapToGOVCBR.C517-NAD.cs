@@ -5,7 +5,7 @@ namespace Mapping {
     using SchemaTypes = StandardTypes;
     using Dalnezo.Mapforce;
     using Dalnezo.Xml;
-    using CoreFunctions = Dalnezo.Functions.Core;
+    using Core = Dalnezo.Functions.Core;
     using System.Web;
 
     public partial class MappingMapToGOVCBR : Dalnezo.TraceProvider {
@@ -22,31 +22,31 @@ namespace Mapping {
                             // Writes F3227 unconditionally, unlike the later steps, so the element
                             // always appears even when the source has no F3227; the value is then
                             // taken from an empty sequence.
-                            current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3227", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3227", closure.var1_current)))));
+                            current = Core.CreateElement(Core.CreateQName("F3227", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3227", closure.var1_current)))));
                             pos++;
                             return true;
                         case 2:
                             state = 5;
-                            if (CoreFunctions.Exists(closure.var2_filter_elements_nodename)) {
+                            if (Core.Exists(closure.var2_filter_elements_nodename)) {
                                 // C517 is written only when its source group exists; its children
                                 // come from seq1889_join, which yields them lazily.
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C517", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1889_join(closure.var2_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("C517", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1889_join(closure.var2_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
                             break;
                         case 5:
                             state = 8;
-                            if (CoreFunctions.Exists(closure.var3_filter_elements_nodename)) {
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C519", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1890_join(closure.var3_filter_elements_nodename));
+                            if (Core.Exists(closure.var3_filter_elements_nodename)) {
+                                current = Core.CreateElement(Core.CreateQName("C519", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1890_join(closure.var3_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
                             break;
                         case 8:
                             state = 11;
-                            if (CoreFunctions.Exists(closure.var4_filter_elements_nodename)) {
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C553", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1891_join(closure.var4_filter_elements_nodename));
+                            if (Core.Exists(closure.var4_filter_elements_nodename)) {
+                                current = Core.CreateElement(Core.CreateQName("C553", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1891_join(closure.var4_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -55,8 +55,8 @@ namespace Mapping {
                             // Last step: state is set to 0 first, so after F5479 (or its absence)
                             // the next MoveNext returns false.
                             state = 0;
-                            if (CoreFunctions.Exists(closure.var5_filter_elements_nodename)) {
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F5479", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
+                            if (Core.Exists(closure.var5_filter_elements_nodename)) {
+                                current = Core.CreateElement(Core.CreateQName("F5479", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             }
@@ -130,11 +130,11 @@ namespace Mapping {
                         state = state < ElementNames.Length ? state + 1 : 0;
                         // Only the first node of the source group is read; further repetitions of
                         // the group are ignored.
-                        System.Collections.IEnumerable elements = CoreFunctions.FilterElements(elementName, (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.sourceNodes));
-                        if (CoreFunctions.Exists(elements)) {
+                        System.Collections.IEnumerable elements = Core.FilterElements(elementName, (Dalnezo.Mapforce.IMFNode)Core.First(closure.sourceNodes));
+                        if (Core.Exists(elements)) {
                             // Only the first matching child's text is copied; duplicates of the
                             // same name in the source are dropped.
-                            current = CoreFunctions.CreateElement(CoreFunctions.CreateQName(elementName, "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(elements))));
+                            current = Core.CreateElement(Core.CreateQName(elementName, "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(elements))));
                             pos++;
                             return true;
                         }
@@ -194,9 +194,9 @@ namespace Mapping {
                     while (state != 0) {
                         string elementName = ElementNames[state - 1];
                         state = state < ElementNames.Length ? state + 1 : 0;
-                        System.Collections.IEnumerable elements = CoreFunctions.FilterElements(elementName, (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.sourceNodes));
-                        if (CoreFunctions.Exists(elements)) {
-                            current = CoreFunctions.CreateElement(CoreFunctions.CreateQName(elementName, "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(elements))));
+                        System.Collections.IEnumerable elements = Core.FilterElements(elementName, (Dalnezo.Mapforce.IMFNode)Core.First(closure.sourceNodes));
+                        if (Core.Exists(elements)) {
+                            current = Core.CreateElement(Core.CreateQName(elementName, "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(elements))));
                             pos++;
                             return true;
                         }
@@ -256,9 +256,9 @@ namespace Mapping {
                     while (state != 0) {
                         string elementName = ElementNames[state - 1];
                         state = state < ElementNames.Length ? state + 1 : 0;
-                        System.Collections.IEnumerable elements = CoreFunctions.FilterElements(elementName, (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.sourceNodes));
-                        if (CoreFunctions.Exists(elements)) {
-                            current = CoreFunctions.CreateElement(CoreFunctions.CreateQName(elementName, "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(elements))));
+                        System.Collections.IEnumerable elements = Core.FilterElements(elementName, (Dalnezo.Mapforce.IMFNode)Core.First(closure.sourceNodes));
+                        if (Core.Exists(elements)) {
+                            current = Core.CreateElement(Core.CreateQName(elementName, "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(elements))));
                             pos++;
                             return true;
                         }
@@ -321,7 +321,7 @@ namespace Mapping {
                         case 1:
                             state = 2;
                             // F6069 is written unconditionally from the first match in sourceNode.
-                            current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6069", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6069", closure.sourceNode)))));
+                            current = Core.CreateElement(Core.CreateQName("F6069", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F6069", closure.sourceNode)))));
                             pos++;
                             return true;
                         case 2:
@@ -329,15 +329,15 @@ namespace Mapping {
                             // The amount is parsed as a decimal and written back as a string,
                             // which normalises its text form; text that does not parse as a
                             // decimal fails here rather than being copied through.
-                            current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6066", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6066", closure.sourceNode)))))));
+                            current = Core.CreateElement(Core.CreateQName("F6066", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F6066", closure.sourceNode)))))));
                             pos++;
                             return true;
                         case 3:
                             state = 0;
                             // Currency is optional; with an empty sequence the group ends after
                             // the amount.
-                            if (CoreFunctions.Exists(closure.currencyNodes)) {
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.currencyNodes))));
+                            if (Core.Exists(closure.currencyNodes)) {
+                                current = Core.CreateElement(Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.currencyNodes))));
                                 pos++;
                                 return true;
                             }
@@ -406,14 +406,14 @@ namespace Mapping {
                             state = 2;
                             // NAD is always emitted first, even if the source lacks it; its
                             // children are produced by seq1894_join.
-                            current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("NAD", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1894_join(closure.sourceNodes));
+                            current = Core.CreateElement(Core.CreateQName("NAD", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1894_join(closure.sourceNodes));
                             pos++;
                             return true;
                         case 2:
                             state = 5;
                             // IFD is emitted only when the first source node has an IFD child.
-                            if (CoreFunctions.Exists(CoreFunctions.FilterElements("IFD", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.sourceNodes)))) {
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("IFD", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1900_join(closure.sourceNodes));
+                            if (Core.Exists(Core.FilterElements("IFD", (Dalnezo.Mapforce.IMFNode)Core.First(closure.sourceNodes)))) {
+                                current = Core.CreateElement(Core.CreateQName("IFD", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1900_join(closure.sourceNodes));
                                 pos++;
                                 return true;
                             }
@@ -423,17 +423,17 @@ namespace Mapping {
                             // The DTM enumerator is opened here and kept across calls so each
                             // MoveNext yields one DTM; it must be disposed before the SG198 stage
                             // starts.
-                            dtmEnumerator = CoreFunctions.FilterElements("DTM", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.sourceNodes)).GetEnumerator();
+                            dtmEnumerator = Core.FilterElements("DTM", (Dalnezo.Mapforce.IMFNode)Core.First(closure.sourceNodes)).GetEnumerator();
                             break;
                         case 6:
                             if (dtmEnumerator.MoveNext()) {
                                 // Only the first C507 of each DTM is used.
-                                dateNode = (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C507", (Dalnezo.Mapforce.IMFNode)dtmEnumerator.Current));
+                                dateNode = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C507", (Dalnezo.Mapforce.IMFNode)dtmEnumerator.Current));
                                 // The filtered sequences are wrapped in SequenceCache so
                                 // seq1904_join can read them more than once without re-filtering.
-                                f2380Nodes = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F2380", dateNode));
-                                f2379Nodes = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F2379", dateNode));
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreFunctions.CreateElement(CoreFunctions.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1904_join(dateNode, f2380Nodes, f2379Nodes))));
+                                f2380Nodes = new Core.SequenceCache(Core.FilterElements("F2380", dateNode));
+                                f2379Nodes = new Core.SequenceCache(Core.FilterElements("F2379", dateNode));
+                                current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1904_join(dateNode, f2380Nodes, f2379Nodes))));
                                 pos++;
                                 return true;
                             }
@@ -446,13 +446,13 @@ namespace Mapping {
                             // Dispose does not release it twice.
                             Dalnezo.Mapforce.MFEnumerator.Dispose(dtmEnumerator);
                             dtmEnumerator = null;
-                            sg198Enumerator = CoreFunctions.FilterElements("SG198", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.sourceNodes)).GetEnumerator();
+                            sg198Enumerator = Core.FilterElements("SG198", (Dalnezo.Mapforce.IMFNode)Core.First(closure.sourceNodes)).GetEnumerator();
                             break;
                         case 9:
                             if (sg198Enumerator.MoveNext()) {
                                 // Each SG198 in the source becomes one output SG198, built from
                                 // that node by seq1905_join.
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("SG198", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1905_join((Dalnezo.Mapforce.IMFNode)sg198Enumerator.Current));
+                                current = Core.CreateElement(Core.CreateQName("SG198", "http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1905_join((Dalnezo.Mapforce.IMFNode)sg198Enumerator.Current));
                                 pos++;
                                 return true;
                             }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 
-using DalnezoExtensions = Dalnezo.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 
 namespace Mapping
 {
@@ -87,7 +87,7 @@ namespace Mapping
 							  }
 							  // The element gets the child's text value, not a copy of the child
 							  // node; only the first matching child is used if there are several.
-							  this.current = Core.CreateElement(Core.CreateQName("F3223","http://www.kofax.com/2014/edixml"), Core.Box(DalnezoExtensions.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3223", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							  this.current = Core.CreateElement(Core.CreateQName("F3223","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3223", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							  // Position counts yielded elements only, so skipped fields do not
 							  // advance it. For example, if F1131 is missing, F3055 is at position
 							  // 2.
@@ -101,7 +101,7 @@ namespace Mapping
 							    this.state = 7;
 							    goto case 7;
 							  }
-							  this.current = Core.CreateElement(Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"), Core.Box(DalnezoExtensions.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							  this.current = Core.CreateElement(Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							  this.pos++;
 							  return true;
 
@@ -112,7 +112,7 @@ namespace Mapping
 							    this.state = 10;
 							    goto case 10;
 							  }
-							  this.current = Core.CreateElement(Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"), Core.Box(DalnezoExtensions.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							  this.current = Core.CreateElement(Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							  this.pos++;
 							  return true;
 
@@ -128,7 +128,7 @@ namespace Mapping
 							    // an empty element.
 							    return false;
 							  }
-							  this.current = Core.CreateElement(Core.CreateQName("F3222","http://www.kofax.com/2014/edixml"), Core.Box(DalnezoExtensions.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3222", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							  this.current = Core.CreateElement(Core.CreateQName("F3222","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3222", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							  this.pos++;
 							  return true;
 
@@ -222,7 +222,7 @@ namespace Mapping
 							    this.state = 4;
 							    goto case 4;
 							  }
-							  this.current = Core.CreateElement(Core.CreateQName("F3233","http://www.kofax.com/2014/edixml"), Core.Box(DalnezoExtensions.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3233", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							  this.current = Core.CreateElement(Core.CreateQName("F3233","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3233", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							  this.pos++;
 							  return true;
 
@@ -233,7 +233,7 @@ namespace Mapping
 							    this.state = 7;
 							    goto case 7;
 							  }
-							  this.current = Core.CreateElement(Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"), Core.Box(DalnezoExtensions.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							  this.current = Core.CreateElement(Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							  this.pos++;
 							  return true;
 
@@ -244,7 +244,7 @@ namespace Mapping
 							    this.state = 10;
 							    goto case 10;
 							  }
-							  this.current = Core.CreateElement(Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"), Core.Box(DalnezoExtensions.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							  this.current = Core.CreateElement(Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							  this.pos++;
 							  return true;
 
@@ -258,7 +258,7 @@ namespace Mapping
 							    this.state = 0;
 							    return false;
 							  }
-							  this.current = Core.CreateElement(Core.CreateQName("F3232","http://www.kofax.com/2014/edixml"), Core.Box(DalnezoExtensions.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3232", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							  this.current = Core.CreateElement(Core.CreateQName("F3232","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3232", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							  this.pos++;
 							  return true;
 
@@ -352,7 +352,7 @@ namespace Mapping
 							  this.state = 2;
 							  // Takes the first F2005 child of the captured node as the text
 							  // value.
-							  this.current = Core.CreateElement(Core.CreateQName("F2005","http://www.kofax.com/2014/edixml"), Core.Box(DalnezoExtensions.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F2005", closure.var1_first)))));
+							  this.current = Core.CreateElement(Core.CreateQName("F2005","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F2005", closure.var1_first)))));
 							  this.pos++;
 							  return true;
 
@@ -365,7 +365,7 @@ namespace Mapping
 							    this.state = 5;
 							    goto case 5;
 							  }
-							  this.current = Core.CreateElement(Core.CreateQName("F2380","http://www.kofax.com/2014/edixml"), Core.Box(DalnezoExtensions.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							  this.current = Core.CreateElement(Core.CreateQName("F2380","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							  this.pos++;
 							  return true;
 
@@ -379,7 +379,7 @@ namespace Mapping
 							    this.state = 0;
 							    return false;
 							  }
-							  this.current = Core.CreateElement(Core.CreateQName("F2379","http://www.kofax.com/2014/edixml"), Core.Box(DalnezoExtensions.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							  this.current = Core.CreateElement(Core.CreateQName("F2379","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							  this.pos++;
 							  return true;
 

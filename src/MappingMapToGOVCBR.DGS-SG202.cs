@@ -7,7 +7,7 @@ namespace Mapping
 	using System.Linq;
 	using Dalnezo;
 	using Dalnezo.Functions;
-	using XPathConversion = Dalnezo.CoreTypes;
+	using CoreTypes = Dalnezo.CoreTypes;
 	using Re = System.Text.RegularExpressions;
 	using Dalnezo.Xml.Xsd;
 	using Dalnezo.Xml.SchemaTypes;
@@ -34,7 +34,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement(Core.CreateQName("F8273", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F8273", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -82,7 +82,7 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-								current = Core.CreateElement(Core.CreateQName("F8339", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F8339", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -94,7 +94,7 @@ namespace Mapping
 									state = 19;
 									goto case 19;
 								}
-								current = Core.CreateElement(Core.CreateQName("F8364", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F8364", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -106,7 +106,7 @@ namespace Mapping
 									state = 22;
 									goto case 22;
 								}
-								current = Core.CreateElement(Core.CreateQName("F8410", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F8410", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -118,7 +118,7 @@ namespace Mapping
 									state = 25;
 									goto case 25;
 								}
-								current = Core.CreateElement(Core.CreateQName("F8126", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F8126", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -154,7 +154,7 @@ namespace Mapping
 									state = 34;
 									goto case 34;
 								}
-								current = Core.CreateElement(Core.CreateQName("F8255", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F8255", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -166,7 +166,7 @@ namespace Mapping
 									state = 37;
 									goto case 37;
 								}
-								current = Core.CreateElement(Core.CreateQName("F8179", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F8179", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -178,7 +178,7 @@ namespace Mapping
 									state = 40;
 									goto case 40;
 								}
-								current = Core.CreateElement(Core.CreateQName("F8211", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F8211", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -256,7 +256,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F8351", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(Core.FilterElements("F8351", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F8351", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F8351", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -268,7 +268,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Core.CreateElement(Core.CreateQName("F8078", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(Core.FilterElements("F8078", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F8078", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F8078", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -280,7 +280,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F8092", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(Core.FilterElements("F8092", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F8092", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F8092", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -351,7 +351,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement(Core.CreateQName("F7124", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.DecimalToString(XPathConversion.ParseDecimal(XPathConversion.NodeToString((IMFNode)Core.First(Core.FilterElements("F7124", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F7124", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7124", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -363,7 +363,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F7088", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(Core.FilterElements("F7088", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F7088", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7088", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -434,7 +434,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement(Core.CreateQName("F7106", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.DecimalToString(XPathConversion.ParseDecimal(XPathConversion.NodeToString((IMFNode)Core.First(Core.FilterElements("F7106", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F7106", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7106", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -446,7 +446,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(Core.FilterElements("F6411", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6411", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -517,7 +517,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement(Core.CreateQName("F8158", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(Core.FilterElements("F8158", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F8158", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F8158", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -529,7 +529,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F8186", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(Core.FilterElements("F8186", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F8186", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F8186", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -607,7 +607,7 @@ namespace Mapping
 									state = 3;
 									goto case 3;
 								}
-								current = Core.CreateElement(Core.CreateQName("F8246", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F8246", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -687,7 +687,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement(Core.CreateQName("F8461", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(Core.FilterElements("F8461", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F8461", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F8461", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -699,7 +699,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -711,7 +711,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(XPathConversion.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using Dalnezo;
 using Dalnezo.Types;
-using funcs = Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -30,50 +30,50 @@ namespace Mapping
                         // C002 is always emitted, with no existence check. Its content is a nested
                         // sequence of up to four optional children, so C002 can come out empty
                         // when none of the four source values exist.
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("C002", "http://www.kofax.com/2014/edixml"), new seq1198_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("C002", "http://www.kofax.com/2014/edixml"), new seq1198_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
                         pos++;
                         return true;
                      case 2:
                         state = 5;
                         // Only the first node of the source sequence is read in this step and the
                         // ones below. Any duplicate occurrences are ignored.
-                        if(!funcs.Core.Exists(closure.var5_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var5_filter_elements_nodename))
                            goto case 5;
                         
                         // C503 is built from the first node only, and seq1199 reads its own
                         // children from that node.
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("C503", "http://www.kofax.com/2014/edixml"), new seq1199_join(closure.var5_filter_elements_nodename));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("C503", "http://www.kofax.com/2014/edixml"), new seq1199_join(closure.var5_filter_elements_nodename));
                         pos++;
                         return true;
                      case 5:
                         state = 8;
-                        if(!funcs.Core.Exists(closure.var6_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var6_filter_elements_nodename))
                            goto case 8;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F3153", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var6_filter_elements_nodename))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3153", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))));
                         pos++;
                         return true;
                      case 8:
                         state = 11;
-                        if(!funcs.Core.Exists(closure.var7_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var7_filter_elements_nodename))
                            goto case 11;
                         
                         // The amount is parsed as a decimal and written back from that value, not
                         // copied as text. The output therefore follows the decimal formatting, not
                         // the source layout. A value that does not parse as a decimal cannot pass
                         // through unchanged.
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F1220", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var7_filter_elements_nodename))))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1220", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var7_filter_elements_nodename))))));
                         pos++;
                         return true;
                      case 11:
                         // This is the last step, so a missing value ends the sequence here instead
                         // of jumping on.
                         state = 0;
-                        if(!funcs.Core.Exists(closure.var8_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var8_filter_elements_nodename))
                            return false;
                         
                         // This is the same decimal normalisation as F1220.
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F1218", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var8_filter_elements_nodename))))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1218", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var8_filter_elements_nodename))))));
                         pos++;
                         return true;
                   }
@@ -141,34 +141,34 @@ namespace Mapping
                   {
                      case 1:
                         state = 4;
-                        if(!funcs.Core.Exists(closure.var1_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var1_filter_elements_nodename))
                            goto case 4;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F1001", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1001", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))));
                         pos++;
                         return true;
                      case 4:
                         state = 7;
-                        if(!funcs.Core.Exists(closure.var2_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var2_filter_elements_nodename))
                            goto case 7;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var2_filter_elements_nodename))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
                         pos++;
                         return true;
                      case 7:
                         state = 10;
-                        if(!funcs.Core.Exists(closure.var3_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var3_filter_elements_nodename))
                            goto case 10;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var3_filter_elements_nodename))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));
                         pos++;
                         return true;
                      case 10:
                         state = 0;
-                        if(!funcs.Core.Exists(closure.var4_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var4_filter_elements_nodename))
                            return false;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F1000", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var4_filter_elements_nodename))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));
                         pos++;
                         return true;
                   }
@@ -245,53 +245,53 @@ namespace Mapping
                         // First is applied to the source sequence again in every step, so all six
                         // lookups work on the same first node. Further nodes in that sequence are
                         // never read.
-                        if(!funcs.Core.Exists(funcs.Core.FilterElements("F1004", (Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename))))
+                        if(!Functions.Core.Exists(Functions.Core.FilterElements("F1004", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))
                            goto case 4;
                         
                         // The filter is evaluated twice, once to test existence and once to take
                         // the value. Only the first matching child supplies the text.
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F1004", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(funcs.Core.FilterElements("F1004", (Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename))))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1004", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1004", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
                         pos++;
                         return true;
                      case 4:
                         state = 7;
-                        if(!funcs.Core.Exists(funcs.Core.FilterElements("F1373", (Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename))))
+                        if(!Functions.Core.Exists(Functions.Core.FilterElements("F1373", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))
                            goto case 7;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F1373", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(funcs.Core.FilterElements("F1373", (Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename))))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1373", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
                         pos++;
                         return true;
                      case 7:
                         state = 10;
-                        if(!funcs.Core.Exists(funcs.Core.FilterElements("F1366", (Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename))))
+                        if(!Functions.Core.Exists(Functions.Core.FilterElements("F1366", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))
                            goto case 10;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F1366", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(funcs.Core.FilterElements("F1366", (Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename))))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1366", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1366", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
                         pos++;
                         return true;
                      case 10:
                         state = 13;
-                        if(!funcs.Core.Exists(funcs.Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename))))
+                        if(!Functions.Core.Exists(Functions.Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))
                            goto case 13;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(funcs.Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename))))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
                         pos++;
                         return true;
                      case 13:
                         state = 16;
-                        if(!funcs.Core.Exists(funcs.Core.FilterElements("F1056", (Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename))))
+                        if(!Functions.Core.Exists(Functions.Core.FilterElements("F1056", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))
                            goto case 16;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F1056", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(funcs.Core.FilterElements("F1056", (Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename))))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1056", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1056", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
                         pos++;
                         return true;
                      // This is the last step, so a missing F1060 ends the sequence.
                      case 16:
                         state = 0;
-                        if(!funcs.Core.Exists(funcs.Core.FilterElements("F1060", (Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename))))
+                        if(!Functions.Core.Exists(Functions.Core.FilterElements("F1060", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))
                            return false;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F1060", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(funcs.Core.FilterElements("F1060", (Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename))))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1060", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1060", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
                         pos++;
                         return true;
                   }
@@ -362,39 +362,39 @@ namespace Mapping
                         // F1153 is emitted without an existence check, so this step relies on
                         // var1_first holding an F1153 child. This is the only mandatory child of
                         // this sequence.
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F1153", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(funcs.Core.FilterElements("F1153", closure.var1_first)))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1153", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1153", closure.var1_first)))));
                         pos++;
                         return true;
                      case 2:
                         state = 5;
-                        if(!funcs.Core.Exists(closure.var2_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var2_filter_elements_nodename))
                            goto case 5;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F1154", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var2_filter_elements_nodename))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1154", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
                         pos++;
                         return true;
                      case 5:
                         state = 8;
-                        if(!funcs.Core.Exists(closure.var3_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var3_filter_elements_nodename))
                            goto case 8;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F1156", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var3_filter_elements_nodename))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1156", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));
                         pos++;
                         return true;
                      case 8:
                         state = 11;
-                        if(!funcs.Core.Exists(closure.var4_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var4_filter_elements_nodename))
                            goto case 11;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F1056", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var4_filter_elements_nodename))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1056", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));
                         pos++;
                         return true;
                      case 11:
                         state = 0;
-                        if(!funcs.Core.Exists(closure.var5_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var5_filter_elements_nodename))
                            return false;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F1060", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var5_filter_elements_nodename))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1060", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));
                         pos++;
                         return true;
                   }
@@ -471,23 +471,23 @@ namespace Mapping
                         state = 2;
                         // F2005 is emitted unconditionally, so this step relies on var1_first
                         // holding an F2005 child.
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(funcs.Core.FilterElements("F2005", closure.var1_first)))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F2005", closure.var1_first)))));
                         pos++;
                         return true;
                      case 2:
                         state = 5;
-                        if(!funcs.Core.Exists(closure.var2_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var2_filter_elements_nodename))
                            goto case 5;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var2_filter_elements_nodename))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
                         pos++;
                         return true;
                      case 5:
                         state = 0;
-                        if(!funcs.Core.Exists(closure.var3_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var3_filter_elements_nodename))
                            return false;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var3_filter_elements_nodename))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));
                         pos++;
                         return true;
                   }
@@ -561,41 +561,41 @@ namespace Mapping
                         state = 2;
                         // F5025 is emitted unconditionally, so this step relies on var1_first
                         // holding an F5025 child.
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F5025", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(funcs.Core.FilterElements("F5025", closure.var1_first)))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5025", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F5025", closure.var1_first)))));
                         pos++;
                         return true;
                      case 2:
                         state = 5;
-                        if(!funcs.Core.Exists(closure.var2_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var2_filter_elements_nodename))
                            goto case 5;
                         
                         // The value is parsed to a decimal and formatted again, so the output text
                         // depends on the decimal value rather than the source spelling.
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F5004", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var2_filter_elements_nodename))))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F5004", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))))));
                         pos++;
                         return true;
                      case 5:
                         state = 8;
-                        if(!funcs.Core.Exists(closure.var3_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var3_filter_elements_nodename))
                            goto case 8;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F6345", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var3_filter_elements_nodename))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6345", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));
                         pos++;
                         return true;
                      case 8:
                         state = 11;
-                        if(!funcs.Core.Exists(closure.var4_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var4_filter_elements_nodename))
                            goto case 11;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F6343", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var4_filter_elements_nodename))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6343", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));
                         pos++;
                         return true;
                      case 11:
                         state = 0;
-                        if(!funcs.Core.Exists(closure.var5_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var5_filter_elements_nodename))
                            return false;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var5_filter_elements_nodename))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));
                         pos++;
                         return true;
                   }
@@ -677,25 +677,25 @@ namespace Mapping
                   {
                      case 1:
                         state = 4;
-                        if(!funcs.Core.Exists(funcs.Core.FilterElements("F3239", (Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename))))
+                        if(!Functions.Core.Exists(Functions.Core.FilterElements("F3239", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))
                            goto case 4;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F3239", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(funcs.Core.FilterElements("F3239", (Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename))))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3239", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F3239", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
                         pos++;
                         return true;
                      case 4:
                         state = 7;
-                        if(!funcs.Core.Exists(funcs.Core.FilterElements("F9213", (Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename))))
+                        if(!Functions.Core.Exists(Functions.Core.FilterElements("F9213", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))
                            goto case 7;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F9213", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(funcs.Core.FilterElements("F9213", (Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename))))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F9213", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F9213", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
                         pos++;
                         return true;
                      case 7:
                         state = 8;
                         // The F4183 enumerator is created once, when this step is entered. It is
                         // read from the first source node, just like F3239 and F9213.
-                        var2_filter_elements_nodename = funcs.Core.FilterElements("F4183", (Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+                        var2_filter_elements_nodename = Functions.Core.FilterElements("F4183", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
                         goto case 8;
                      case 8:
                         // The state stays at 8, so every call yields the next F4183 until the
@@ -705,7 +705,7 @@ namespace Mapping
                         if(!var2_filter_elements_nodename.MoveNext())
                            goto case 9;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F4183", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4183", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
                         pos++;
                         return true;
                      case 9:
@@ -787,22 +787,22 @@ namespace Mapping
                         state = 2;
                         // F6063 and F6060 are both emitted without existence checks, so this step
                         // and the next rely on var1_first holding these children.
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F6063", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(funcs.Core.FilterElements("F6063", closure.var1_first)))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6063", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F6063", closure.var1_first)))));
                         pos++;
                         return true;
                      case 2:
                         // Step 2 goes straight to step 3 because nothing in it can be skipped.
                         state = 3;
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F6060", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(funcs.Core.FilterElements("F6060", closure.var1_first)))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6060", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F6060", closure.var1_first)))));
                         pos++;
                         return true;
                      case 3:
                         state = 0;
                         // This is the last step, so a missing F6411 ends the sequence.
-                        if(!funcs.Core.Exists(closure.var2_filter_elements_nodename))
+                        if(!Functions.Core.Exists(closure.var2_filter_elements_nodename))
                            return false;
                         
-                        current = funcs.Core.CreateElement(funcs.Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), funcs.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) funcs.Core.First(closure.var2_filter_elements_nodename))));
+                        current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
                         pos++;
                         return true;
                   }

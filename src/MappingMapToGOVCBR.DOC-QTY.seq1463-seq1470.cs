@@ -4,7 +4,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using DalnezoTypes = Dalnezo.Types;
+using Types = Dalnezo.Types;
 
 namespace Mapping {
 public partial class MappingMapToGOVCBR : Dalnezo.TraceProvider {

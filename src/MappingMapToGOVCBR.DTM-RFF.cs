@@ -10,7 +10,7 @@ namespace Mapping
     using Dalnezo.Xml;
     using Dalnezo.Types;
     using Dalnezo.Mapforce;
-    using std = global::Dalnezo.Functions.Core;
+    using Core = global::Dalnezo.Functions.Core;
     using lib0 = global::Dalnezo.Functions.String;
     using lib1 = global::MapForce.Library.StringLibrary;
 
@@ -80,7 +80,7 @@ namespace Mapping
                             case 1: 
                             
                                 state = 2;
-                                current = std.CreateElement(std.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(std
+                                current = Core.CreateElement(Core.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core
                                     .FilterElements("F2005", closure.var1_first)))));
                                 pos++;
                                 return true;
@@ -88,8 +88,8 @@ namespace Mapping
                             case 2: 
                             
                                 state = 5;
-                                if (!std.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-                                current = std.CreateElement(std.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(closure
+                                if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
+                                current = Core.CreateElement(Core.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure
                                     .var2_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -97,8 +97,8 @@ namespace Mapping
                             case 5: 
                             
                                 state = 0;
-                                if (!std.Exists(closure.var3_filter_elements_nodename)) goto default;
-                                current = std.CreateElement(std.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(closure
+                                if (!Core.Exists(closure.var3_filter_elements_nodename)) goto default;
+                                current = Core.CreateElement(Core.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure
                                     .var3_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -173,8 +173,8 @@ namespace Mapping
                             case 1: 
                             
                                 state = 4;
-                                if (!std.Exists(closure.var1_filter_elements_nodename)) goto case 4;
-                                current = std.CreateElement(std.CreateQName("F3239", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(closure
+                                if (!Core.Exists(closure.var1_filter_elements_nodename)) goto case 4;
+                                current = Core.CreateElement(Core.CreateQName("F3239", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure
                                     .var1_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -182,10 +182,10 @@ namespace Mapping
                             case 4: 
                             
                                 state = 7;
-                                if (!std.Exists(closure.var2_filter_elements_nodename)) goto case 7;
+                                if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 7;
                                 else 
                                 {
-                                    current = std.CreateElement(std.CreateQName("F9213", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(closure
+                                    current = Core.CreateElement(Core.CreateQName("F9213", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure
                                         .var2_filter_elements_nodename))));
                                     pos++;
                                     return true;
@@ -194,13 +194,13 @@ namespace Mapping
                             case 7: 
                                 
                                 state = 8;
-                                var4_filter_elements_nodename = std.FilterElements("F4183", closure.var3_current).GetEnumerator();
+                                var4_filter_elements_nodename = Core.FilterElements("F4183", closure.var3_current).GetEnumerator();
                                 goto case 8;
                             case 8:
                             
                                 state = 8;
                                 if (!var4_filter_elements_nodename.MoveNext()) goto case 9;
-                                current = std.CreateElement(std.CreateQName("F4183", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)var4_filter_elements_nodename
+                                current = Core.CreateElement(Core.CreateQName("F4183", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var4_filter_elements_nodename
                                     .Current)));
                                 pos++;
                                 return true;
@@ -286,7 +286,7 @@ namespace Mapping
                             case 1: 
                             
                                 state = 2;
-                                current = std.CreateElement(std.CreateQName("F5025", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(std
+                                current = Core.CreateElement(Core.CreateQName("F5025", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core
                                     .FilterElements("F5025", closure.var1_first)))));
                                 pos++;
                                 return true;
@@ -294,17 +294,17 @@ namespace Mapping
                             case 2: 
                             
                                 state = 5;
-                                if (!std.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-                                current = std.CreateElement(std.CreateQName("F5004", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(
-                                    CoreTypes.NodeToString((IMFNode)std.First(closure.var2_filter_elements_nodename))))));
+                                if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
+                                current = Core.CreateElement(Core.CreateQName("F5004", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(
+                                    CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
                                 pos++;
                                 return true;
 
                             case 5: 
                             
                                 state = 8;
-                                if (!std.Exists(closure.var3_filter_elements_nodename)) goto case 8;
-                                current = std.CreateElement(std.CreateQName("F6345", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(closure
+                                if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 8;
+                                current = Core.CreateElement(Core.CreateQName("F6345", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure
                                     .var3_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -312,8 +312,8 @@ namespace Mapping
                             case 8: 
                             
                                 state = 11;
-                                if (!std.Exists(closure.var4_filter_elements_nodename)) goto case 11;
-                                current = std.CreateElement(std.CreateQName("F6343", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(closure
+                                if (!Core.Exists(closure.var4_filter_elements_nodename)) goto case 11;
+                                current = Core.CreateElement(Core.CreateQName("F6343", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure
                                     .var4_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -321,8 +321,8 @@ namespace Mapping
                             case 11: 
                             
                                 state = 0;
-                                if (!std.Exists(closure.var5_filter_elements_nodename)) goto default;
-                                current = std.CreateElement(std.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(closure
+                                if (!Core.Exists(closure.var5_filter_elements_nodename)) goto default;
+                                current = Core.CreateElement(Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure
                                     .var5_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -394,7 +394,7 @@ namespace Mapping
                             case 1: 
                             
                                 state = 2;
-                                current = std.CreateElement(std.CreateQName("F6063", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(std
+                                current = Core.CreateElement(Core.CreateQName("F6063", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core
                                     .FilterElements("F6063", closure.var1_first)))));
                                 pos++;
                                 return true;
@@ -402,7 +402,7 @@ namespace Mapping
                             case 2: 
                             
                                 state = 3;
-                                current = std.CreateElement(std.CreateQName("F6060", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(std
+                                current = Core.CreateElement(Core.CreateQName("F6060", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core
                                     .FilterElements("F6060", closure.var1_first)))));
                                 pos++;
                                 return true;
@@ -410,8 +410,8 @@ namespace Mapping
                             case 3: 
                             
                                 state = 0;
-                                if (!std.Exists(closure.var2_filter_elements_nodename)) goto default;
-                                current = std.CreateElement(std.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(closure
+                                if (!Core.Exists(closure.var2_filter_elements_nodename)) goto default;
+                                current = Core.CreateElement(Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure
                                     .var2_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -513,7 +513,7 @@ namespace Mapping
                             case 1: 
                             
                                 state = 2;
-                                current = std.CreateElement(std.CreateQName("PAI", "http://www.kofax.com/2014/edixml"), std.Box(std.CreateElement(std.CreateQName("C534", "http://www.kofax.com/2014/edixml"), new
+                                current = Core.CreateElement(Core.CreateQName("PAI", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C534", "http://www.kofax.com/2014/edixml"), new
                                     seq2182_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename,
                                     closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename))));
                                 pos++;
@@ -521,18 +521,18 @@ namespace Mapping
                             case 2: 
                                 
                                 state = 3;
-                                var8_filter_elements_nodename = std.FilterElements("RFF", closure.var7_current).GetEnumerator();
+                                var8_filter_elements_nodename = Core.FilterElements("RFF", closure.var7_current).GetEnumerator();
                                 goto case 3;
                             case 3:
                             
                                 state = 3;
                                 if (!var8_filter_elements_nodename.MoveNext()) goto case 4;
-                                var9_first = (IMFNode)std.First(std.FilterElements("C506", (IMFNode)var8_filter_elements_nodename.Current));
-                                var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(std.FilterElements("F1154", var9_first));
-                                var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(std.FilterElements("F1056", var9_first));
-                                var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(std.FilterElements("F1060", var9_first));
-                                var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(std.FilterElements("F1156", var9_first));
-                                current = std.CreateElement(std.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), std.Box(std.CreateElement(std.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new
+                                var9_first = (IMFNode)Core.First(Core.FilterElements("C506", (IMFNode)var8_filter_elements_nodename.Current));
+                                var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1154", var9_first));
+                                var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1056", var9_first));
+                                var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1060", var9_first));
+                                var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F1156", var9_first));
+                                current = Core.CreateElement(Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new
                                     seq2183_join(var9_first, var10_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -542,18 +542,18 @@ namespace Mapping
                                 state = 6;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_nodename);
                                 var8_filter_elements_nodename = null;
-                                var14_filter_elements_nodename = std.FilterElements("MOA", closure.var7_current).GetEnumerator();
+                                var14_filter_elements_nodename = Core.FilterElements("MOA", closure.var7_current).GetEnumerator();
                                 goto case 6;
                             case 6:
                             
                                 state = 6;
                                 if (!var14_filter_elements_nodename.MoveNext()) goto case 7;
-                                var15_first = (IMFNode)std.First(std.FilterElements("C516", (IMFNode)var14_filter_elements_nodename.Current));
-                                var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(std.FilterElements("F6345", var15_first));
-                                var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(std.FilterElements("F6343", var15_first));
-                                var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(std.FilterElements("F4405", var15_first));
-                                var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(std.FilterElements("F5004", var15_first));
-                                current = std.CreateElement(std.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), std.Box(std.CreateElement(std.CreateQName("C516", "http://www.kofax.com/2014/edixml"), new
+                                var15_first = (IMFNode)Core.First(Core.FilterElements("C516", (IMFNode)var14_filter_elements_nodename.Current));
+                                var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F6345", var15_first));
+                                var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F6343", var15_first));
+                                var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F4405", var15_first));
+                                var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F5004", var15_first));
+                                current = Core.CreateElement(Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"), new
                                     seq2184_join(var15_first, var19_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -563,16 +563,16 @@ namespace Mapping
                                 state = 9;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_nodename);
                                 var14_filter_elements_nodename = null;
-                                var20_filter_elements_nodename = std.FilterElements("DTM", closure.var7_current).GetEnumerator();
+                                var20_filter_elements_nodename = Core.FilterElements("DTM", closure.var7_current).GetEnumerator();
                                 goto case 9;
                             case 9:
                             
                                 state = 9;
                                 if (!var20_filter_elements_nodename.MoveNext()) goto case 10;
-                                var21_first = (IMFNode)std.First(std.FilterElements("C507", (IMFNode)var20_filter_elements_nodename.Current));
-                                var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(std.FilterElements("F2380", var21_first));
-                                var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(std.FilterElements("F2379", var21_first));
-                                current = std.CreateElement(std.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), std.Box(std.CreateElement(std.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new
+                                var21_first = (IMFNode)Core.First(Core.FilterElements("C507", (IMFNode)var20_filter_elements_nodename.Current));
+                                var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F2380", var21_first));
+                                var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F2379", var21_first));
+                                current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new
                                     seq2185_join(var21_first, var22_filter_elements_nodename, var23_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -582,15 +582,15 @@ namespace Mapping
                                 state = 12;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var20_filter_elements_nodename);
                                 var20_filter_elements_nodename = null;
-                                var24_filter_elements_nodename = std.FilterElements("SG224", closure.var7_current).GetEnumerator();
+                                var24_filter_elements_nodename = Core.FilterElements("SG224", closure.var7_current).GetEnumerator();
                                 goto case 12;
                             case 12:
                             
                                 state = 12;
                                 if (!var24_filter_elements_nodename.MoveNext()) goto case 13;
-                                var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(std.FilterElements("VLI", (IMFNode)var24_filter_elements_nodename.Current));
-                                var26_first = (IMFNode)std.First(std.FilterElements("GIR", (IMFNode)var24_filter_elements_nodename.Current));
-                                current = std.CreateElement(std.CreateQName("SG224", "http://www.kofax.com/2014/edixml"), new seq2186_join(var26_first, (IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename));
+                                var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("VLI", (IMFNode)var24_filter_elements_nodename.Current));
+                                var26_first = (IMFNode)Core.First(Core.FilterElements("GIR", (IMFNode)var24_filter_elements_nodename.Current));
+                                current = Core.CreateElement(Core.CreateQName("SG224", "http://www.kofax.com/2014/edixml"), new seq2186_join(var26_first, (IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename));
                                 pos++;
                                 return true;
                             case 13:
@@ -683,8 +683,8 @@ namespace Mapping
                             case 1: 
                             
                                 state = 4;
-                                if (!std.Exists(closure.var1_filter_elements_nodename)) goto case 4;
-                                current = std.CreateElement(std.CreateQName("F4439", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(closure
+                                if (!Core.Exists(closure.var1_filter_elements_nodename)) goto case 4;
+                                current = Core.CreateElement(Core.CreateQName("F4439", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure
                                     .var1_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -692,8 +692,8 @@ namespace Mapping
                             case 4: 
                             
                                 state = 7;
-                                if (!std.Exists(closure.var2_filter_elements_nodename)) goto case 7;
-                                current = std.CreateElement(std.CreateQName("F4431", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(closure
+                                if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 7;
+                                current = Core.CreateElement(Core.CreateQName("F4431", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure
                                     .var2_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -701,8 +701,8 @@ namespace Mapping
                             case 7: 
                             
                                 state = 10;
-                                if (!std.Exists(closure.var3_filter_elements_nodename)) goto case 10;
-                                current = std.CreateElement(std.CreateQName("F4461", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(closure
+                                if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 10;
+                                current = Core.CreateElement(Core.CreateQName("F4461", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure
                                     .var3_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -710,8 +710,8 @@ namespace Mapping
                             case 10: 
                             
                                 state = 13;
-                                if (!std.Exists(closure.var4_filter_elements_nodename)) goto case 13;
-                                current = std.CreateElement(std.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(closure
+                                if (!Core.Exists(closure.var4_filter_elements_nodename)) goto case 13;
+                                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure
                                     .var4_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -719,8 +719,8 @@ namespace Mapping
                             case 13: 
                             
                                 state = 16;
-                                if (!std.Exists(closure.var5_filter_elements_nodename)) goto case 16;
-                                current = std.CreateElement(std.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(closure
+                                if (!Core.Exists(closure.var5_filter_elements_nodename)) goto case 16;
+                                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure
                                     .var5_filter_elements_nodename))));
                                 pos++;
                                 return true;
@@ -728,8 +728,8 @@ namespace Mapping
                             case 16: 
                             
                                 state = 0;
-                                if (!std.Exists(closure.var6_filter_elements_nodename)) goto default;
-                                current = std.CreateElement(std.CreateQName("F4435", "http://www.kofax.com/2014/edixml"), std.Box(CoreTypes.NodeToString((IMFNode)std.First(closure
+                                if (!Core.Exists(closure.var6_filter_elements_nodename)) goto default;
+                                current = Core.CreateElement(Core.CreateQName("F4435", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure
                                     .var6_filter_elements_nodename))));
                                 pos++;
                                 return true;

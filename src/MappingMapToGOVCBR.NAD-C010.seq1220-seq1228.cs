@@ -15,7 +15,7 @@ using Dalnezo.XmlSec.Xmldsig.Algorithms;
 using Dalnezo.XmlSec.Xmlenc;
 using Dalnezo.XmlSec.Xmlenc.Algorithms;
 using Dalnezo.JSON;
-using corefuncs = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -54,7 +54,7 @@ namespace Mapping
 							// F3035 is the only element here that is emitted without an Exists
 							// check, so it is always the first item produced, even when the source
 							// has no F3035.
-							current = corefuncs.CreateElement(corefuncs.CreateQName("F3035", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((corefuncs.FilterElements("F3035", closure.var1_first))))));
+							current = Core.CreateElement(Core.CreateQName("F3035", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F3035", closure.var1_first))))));
 							pos++;
 							return true;
 
@@ -62,61 +62,61 @@ namespace Mapping
 							state = 5;
 							// The composite is only opened when its source group exists. This
 							// keeps an empty C082 wrapper out of the output.
-							if( !(corefuncs.Exists(closure.var2_filter_elements_nodename)) )
+							if( !(Core.Exists(closure.var2_filter_elements_nodename)) )
 								goto case 5;
 							// The child sequence is handed over unevaluated. Its fields are read
 							// only when the new C082 element enumerates its content.
-							current = corefuncs.CreateElement(corefuncs.CreateQName("C082", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq1221_join(closure.var2_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq1221_join(closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 
 						case 5:
 							state = 8;
-							if( !(corefuncs.Exists(closure.var3_filter_elements_nodename)) )
+							if( !(Core.Exists(closure.var3_filter_elements_nodename)) )
 								goto case 8;
-							current = corefuncs.CreateElement(corefuncs.CreateQName("C058", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq1222_map(closure.var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C058", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq1222_map(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 
 						case 8:
 							state = 11;
-							if( !(corefuncs.Exists(closure.var4_filter_elements_nodename)) )
+							if( !(Core.Exists(closure.var4_filter_elements_nodename)) )
 								goto case 11;
-							current = corefuncs.CreateElement(corefuncs.CreateQName("C080", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq1223_join(closure.var4_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C080", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq1223_join(closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 
 						case 11:
 							state = 14;
-							if( !(corefuncs.Exists(closure.var5_filter_elements_nodename)) )
+							if( !(Core.Exists(closure.var5_filter_elements_nodename)) )
 								goto case 14;
-							current = corefuncs.CreateElement(corefuncs.CreateQName("C059", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq1224_map(closure.var5_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C059", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq1224_map(closure.var5_filter_elements_nodename));
 							pos++;
 							return true;
 
 						case 14:
 							state = 17;
-							if( !(corefuncs.Exists(closure.var6_filter_elements_nodename)) )
+							if( !(Core.Exists(closure.var6_filter_elements_nodename)) )
 								goto case 17;
 							// Only the first matching source node is copied. Any further F3164
 							// occurrences are ignored.
-							current = corefuncs.CreateElement(corefuncs.CreateQName("F3164", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((closure.var6_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F3164", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((closure.var6_filter_elements_nodename)))));
 							pos++;
 							return true;
 
 						case 17:
 							state = 20;
-							if( !(corefuncs.Exists(closure.var7_filter_elements_nodename)) )
+							if( !(Core.Exists(closure.var7_filter_elements_nodename)) )
 								goto case 20;
-							current = corefuncs.CreateElement(corefuncs.CreateQName("C819", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq1225_join(closure.var7_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C819", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq1225_join(closure.var7_filter_elements_nodename));
 							pos++;
 							return true;
 
 						case 20:
 							state = 23;
-							if( !(corefuncs.Exists(closure.var8_filter_elements_nodename)) )
+							if( !(Core.Exists(closure.var8_filter_elements_nodename)) )
 								goto case 23;
-							current = corefuncs.CreateElement(corefuncs.CreateQName("F3251", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((closure.var8_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F3251", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((closure.var8_filter_elements_nodename)))));
 							pos++;
 							return true;
 
@@ -124,9 +124,9 @@ namespace Mapping
 							// State 0 is set before the last check, so the next call ends at the
 							// while test whether or not F3207 was emitted.
 							state = 0;
-							if( !(corefuncs.Exists(closure.var9_filter_elements_nodename)) )
+							if( !(Core.Exists(closure.var9_filter_elements_nodename)) )
 								return false;
-							current = corefuncs.CreateElement(corefuncs.CreateQName("F3207", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((closure.var9_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F3207", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((closure.var9_filter_elements_nodename)))));
 							pos++;
 							return true;
 
@@ -235,23 +235,23 @@ namespace Mapping
 						// Every lookup re-reads First of the closure sequence. Only the first
 						// source group feeds this composite, and later groups with the same name
 						// are not merged in.
-						current = corefuncs.CreateElement(corefuncs.CreateQName("F3039", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((corefuncs.FilterElements("F3039", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("F3039", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F3039", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 
 					case 2:
 						state = 5;
-						if( !(corefuncs.Exists(corefuncs.FilterElements("F1131", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))) )
+						if( !(Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))) )
 							goto case 5;
-						current = corefuncs.CreateElement(corefuncs.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((corefuncs.FilterElements("F1131", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F1131", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 
 					case 5:
 						state = 0;
-						if( !(corefuncs.Exists(corefuncs.FilterElements("F3055", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))) )
+						if( !(Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))) )
 							return false;
-						current = corefuncs.CreateElement(corefuncs.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((corefuncs.FilterElements("F3055", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F3055", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 
@@ -350,7 +350,7 @@ namespace Mapping
 						state = 2;
 						// The inner enumerator is created lazily on the first MoveNext, not in the
 						// constructor.
-						var2_filter_elements_nodename = (corefuncs.FilterElements("F3124", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename)))).GetEnumerator();
+						var2_filter_elements_nodename = (Core.FilterElements("F3124", (IMFNode)Core.First((closure.var1_filter_elements_nodename)))).GetEnumerator();
 						goto case 2;
 
 					case 2:
@@ -363,7 +363,7 @@ namespace Mapping
 							goto case 3;
 						}
 
-						current = corefuncs.CreateElement(corefuncs.CreateQName("F3124", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+						current = Core.CreateElement(Core.CreateQName("F3124", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 						pos++;
 						return true;
 
@@ -468,7 +468,7 @@ namespace Mapping
 					{
 					case 1:
 						state = 2;
-						var2_filter_elements_nodename = (corefuncs.FilterElements("F3036", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename)))).GetEnumerator();
+						var2_filter_elements_nodename = (Core.FilterElements("F3036", (IMFNode)Core.First((closure.var1_filter_elements_nodename)))).GetEnumerator();
 						goto case 2;
 
 					case 2:
@@ -479,7 +479,7 @@ namespace Mapping
 							goto case 3;
 						}
 
-						current = corefuncs.CreateElement(corefuncs.CreateQName("F3036", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+						current = Core.CreateElement(Core.CreateQName("F3036", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 						pos++;
 						return true;
 
@@ -489,9 +489,9 @@ namespace Mapping
 						state = 0;
 						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_nodename);
 						var2_filter_elements_nodename = null;
-						if( !(corefuncs.Exists(corefuncs.FilterElements("F3045", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))) )
+						if( !(Core.Exists(Core.FilterElements("F3045", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))) )
 							return false;
-						current = corefuncs.CreateElement(corefuncs.CreateQName("F3045", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((corefuncs.FilterElements("F3045", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("F3045", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F3045", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 
@@ -585,7 +585,7 @@ namespace Mapping
 					{
 					case 1:
 						state = 2;
-						var2_filter_elements_nodename = (corefuncs.FilterElements("F3042", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename)))).GetEnumerator();
+						var2_filter_elements_nodename = (Core.FilterElements("F3042", (IMFNode)Core.First((closure.var1_filter_elements_nodename)))).GetEnumerator();
 						goto case 2;
 
 					case 2:
@@ -596,7 +596,7 @@ namespace Mapping
 							goto case 3;
 						}
 
-						current = corefuncs.CreateElement(corefuncs.CreateQName("F3042", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+						current = Core.CreateElement(Core.CreateQName("F3042", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 						pos++;
 						return true;
 
@@ -697,33 +697,33 @@ namespace Mapping
 						// appear as goto targets matter. They must stay consistent with each
 						// "state =" assignment when fields are added or reordered.
 						state = 4;
-						if( !(corefuncs.Exists(corefuncs.FilterElements("F3229", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))) )
+						if( !(Core.Exists(Core.FilterElements("F3229", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))) )
 							goto case 4;
-						current = corefuncs.CreateElement(corefuncs.CreateQName("F3229", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((corefuncs.FilterElements("F3229", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("F3229", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F3229", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 
 					case 4:
 						state = 7;
-						if( !(corefuncs.Exists(corefuncs.FilterElements("F1131", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))) )
+						if( !(Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))) )
 							goto case 7;
-						current = corefuncs.CreateElement(corefuncs.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((corefuncs.FilterElements("F1131", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F1131", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 
 					case 7:
 						state = 10;
-						if( !(corefuncs.Exists(corefuncs.FilterElements("F3055", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))) )
+						if( !(Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))) )
 							goto case 10;
-						current = corefuncs.CreateElement(corefuncs.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((corefuncs.FilterElements("F3055", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F3055", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 
 					case 10:
 						state = 0;
-						if( !(corefuncs.Exists(corefuncs.FilterElements("F3228", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))) )
+						if( !(Core.Exists(Core.FilterElements("F3228", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))) )
 							return false;
-						current = corefuncs.CreateElement(corefuncs.CreateQName("F3228", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((corefuncs.FilterElements("F3228", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("F3228", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F3228", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 
@@ -815,28 +815,28 @@ namespace Mapping
 					{
 					case 1:
 						state = 4;
-						if( !(corefuncs.Exists(corefuncs.FilterElements("F4153", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))) )
+						if( !(Core.Exists(Core.FilterElements("F4153", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))) )
 							goto case 4;
-						current = corefuncs.CreateElement(corefuncs.CreateQName("F4153", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((corefuncs.FilterElements("F4153", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("F4153", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F4153", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 
 					case 4:
 						state = 7;
-						if( !(corefuncs.Exists(corefuncs.FilterElements("C009", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))) )
+						if( !(Core.Exists(Core.FilterElements("C009", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))) )
 							goto case 7;
 						// The parent sequence is passed on, not the C009 node. seq1227_join
 						// therefore looks up C009 again under the first parent node for each
 						// field.
-						current = corefuncs.CreateElement(corefuncs.CreateQName("C009", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq1227_join(closure.var1_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("C009", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq1227_join(closure.var1_filter_elements_nodename));
 						pos++;
 						return true;
 
 					case 7:
 						state = 10;
-						if( !(corefuncs.Exists(corefuncs.FilterElements("C010", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))) )
+						if( !(Core.Exists(Core.FilterElements("C010", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))) )
 							goto case 10;
-						current = corefuncs.CreateElement(corefuncs.CreateQName("C010", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq1228_join(closure.var1_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("C010", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq1228_join(closure.var1_filter_elements_nodename));
 						pos++;
 						return true;
 
@@ -844,7 +844,7 @@ namespace Mapping
 						state = 11;
 						// Each C011 node is handed to seq1229_join on its own. This gives every
 						// repeated C011 its own composite content.
-						var2_filter_elements_nodename = (corefuncs.FilterElements("C011", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename)))).GetEnumerator();
+						var2_filter_elements_nodename = (Core.FilterElements("C011", (IMFNode)Core.First((closure.var1_filter_elements_nodename)))).GetEnumerator();
 						goto case 11;
 
 					case 11:
@@ -855,7 +855,7 @@ namespace Mapping
 							goto case 12;
 						}
 
-						current = corefuncs.CreateElement(corefuncs.CreateQName("C011", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq1229_join((IMFNode)var2_filter_elements_nodename.Current));
+						current = Core.CreateElement(Core.CreateQName("C011", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToGOVCBR.seq1229_join((IMFNode)var2_filter_elements_nodename.Current));
 						pos++;
 						return true;
 
@@ -865,9 +865,9 @@ namespace Mapping
 						state = 0;
 						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_nodename);
 						var2_filter_elements_nodename = null;
-						if( !(corefuncs.Exists(corefuncs.FilterElements("F4405", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))) )
+						if( !(Core.Exists(Core.FilterElements("F4405", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))) )
 							return false;
-						current = corefuncs.CreateElement(corefuncs.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((corefuncs.FilterElements("F4405", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F4405", (IMFNode)Core.First((closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 
@@ -966,33 +966,33 @@ namespace Mapping
 						state = 4;
 						// Both lookups take First. If a parent holds several C009 groups, or there
 						// are several parents, only the first of each contributes.
-						if( !(corefuncs.Exists(corefuncs.FilterElements("F4149", (IMFNode)corefuncs.First((corefuncs.FilterElements("C009", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename)))))))) )
+						if( !(Core.Exists(Core.FilterElements("F4149", (IMFNode)Core.First((Core.FilterElements("C009", (IMFNode)Core.First((closure.var1_filter_elements_nodename)))))))) )
 							goto case 4;
-						current = corefuncs.CreateElement(corefuncs.CreateQName("F4149", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((corefuncs.FilterElements("F4149", (IMFNode)corefuncs.First((corefuncs.FilterElements("C009", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename)))))))))));
+						current = Core.CreateElement(Core.CreateQName("F4149", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F4149", (IMFNode)Core.First((Core.FilterElements("C009", (IMFNode)Core.First((closure.var1_filter_elements_nodename)))))))))));
 						pos++;
 						return true;
 
 					case 4:
 						state = 7;
-						if( !(corefuncs.Exists(corefuncs.FilterElements("F1131", (IMFNode)corefuncs.First((corefuncs.FilterElements("C009", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename)))))))) )
+						if( !(Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First((Core.FilterElements("C009", (IMFNode)Core.First((closure.var1_filter_elements_nodename)))))))) )
 							goto case 7;
-						current = corefuncs.CreateElement(corefuncs.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((corefuncs.FilterElements("F1131", (IMFNode)corefuncs.First((corefuncs.FilterElements("C009", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename)))))))))));
+						current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F1131", (IMFNode)Core.First((Core.FilterElements("C009", (IMFNode)Core.First((closure.var1_filter_elements_nodename)))))))))));
 						pos++;
 						return true;
 
 					case 7:
 						state = 10;
-						if( !(corefuncs.Exists(corefuncs.FilterElements("F3055", (IMFNode)corefuncs.First((corefuncs.FilterElements("C009", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename)))))))) )
+						if( !(Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First((Core.FilterElements("C009", (IMFNode)Core.First((closure.var1_filter_elements_nodename)))))))) )
 							goto case 10;
-						current = corefuncs.CreateElement(corefuncs.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((corefuncs.FilterElements("F3055", (IMFNode)corefuncs.First((corefuncs.FilterElements("C009", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename)))))))))));
+						current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F3055", (IMFNode)Core.First((Core.FilterElements("C009", (IMFNode)Core.First((closure.var1_filter_elements_nodename)))))))))));
 						pos++;
 						return true;
 
 					case 10:
 						state = 0;
-						if( !(corefuncs.Exists(corefuncs.FilterElements("F4148", (IMFNode)corefuncs.First((corefuncs.FilterElements("C009", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename)))))))) )
+						if( !(Core.Exists(Core.FilterElements("F4148", (IMFNode)Core.First((Core.FilterElements("C009", (IMFNode)Core.First((closure.var1_filter_elements_nodename)))))))) )
 							return false;
-						current = corefuncs.CreateElement(corefuncs.CreateQName("F4148", "http://www.kofax.com/2014/edixml"), corefuncs.Box(CoreTypes.NodeToString((IMFNode)corefuncs.First((corefuncs.FilterElements("F4148", (IMFNode)corefuncs.First((corefuncs.FilterElements("C009", (IMFNode)corefuncs.First((closure.var1_filter_elements_nodename)))))))))));
+						current = Core.CreateElement(Core.CreateQName("F4148", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F4148", (IMFNode)Core.First((Core.FilterElements("C009", (IMFNode)Core.First((closure.var1_filter_elements_nodename)))))))))));
 						pos++;
 						return true;
 

@@ -5,8 +5,8 @@ using Dalnezo.Xml;
 using Dalnezo.Xslt;
 using IEnumerable = System.Collections.IEnumerable;
 using IEnumerator = System.Collections.IEnumerator;
-using CoreFunctions = Dalnezo.Functions.Core;
-using AltavaCoreTypes = Dalnezo.CoreTypes;
+using Core = Dalnezo.Functions.Core;
+using CoreTypes = Dalnezo.CoreTypes;
 namespace Mapping
 {
     /// <summary>
@@ -64,12 +64,12 @@ namespace Mapping
                                 // This first child has no Exists check, unlike the optional one in
                                 // case 3. It always takes the text of the first F6063 under
                                 // var1_first, so any later duplicates are ignored.
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6063", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6063", this.closure.var1_first))))));
+                                this.current = Core.CreateElement(Core.CreateQName("F6063", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F6063", this.closure.var1_first))))));
                                 this.pos++;
                                 return true;
                             case 2:
                                 this.state = 3;
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6060", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6060", this.closure.var1_first))))));
+                                this.current = Core.CreateElement(Core.CreateQName("F6060", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F6060", this.closure.var1_first))))));
                                 this.pos++;
                                 return true;
                             case 3:
@@ -80,12 +80,12 @@ namespace Mapping
                                 // F6411 is optional. When the source sequence is empty, no element
                                 // is emitted and the sequence ends with two children instead of
                                 // three.
-                                if (!(CoreFunctions.Exists(this.closure.var2_filter_elements_nodename)))
+                                if (!(Core.Exists(this.closure.var2_filter_elements_nodename)))
                                 {
                                     this.state = 0;
                                     return false;
                                 }
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6411", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var2_filter_elements_nodename)))));
+                                this.current = Core.CreateElement(Core.CreateQName("F6411", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var2_filter_elements_nodename)))));
                                 this.pos++;
                                 return true;
                         }
@@ -164,7 +164,7 @@ namespace Mapping
                                 // jumps straight to case 4 within the same MoveNext call, and
                                 // Position counts only the elements actually emitted.
                                 this.state = 4;
-                                if (!(CoreFunctions.Exists(this.closure.var1_filter_elements_nodename)))
+                                if (!(Core.Exists(this.closure.var1_filter_elements_nodename)))
                                 {
                                     // A missing optional child is skipped without yielding a
                                     // placeholder, so the output keeps the relative order of
@@ -174,39 +174,39 @@ namespace Mapping
                                 }
                                 // The child content is passed as a lazy sequence. Its values are
                                 // read only when the C536 element's children are enumerated.
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C536", @"http://www.galtarix.com/2014/edixml"), new seq1472_join(this.closure.var1_filter_elements_nodename));
+                                this.current = Core.CreateElement(Core.CreateQName("C536", @"http://www.galtarix.com/2014/edixml"), new seq1472_join(this.closure.var1_filter_elements_nodename));
                                 this.pos++;
                                 return true;
                             case 4:
                                 this.state = 7;
-                                if (!(CoreFunctions.Exists(this.closure.var2_filter_elements_nodename)))
+                                if (!(Core.Exists(this.closure.var2_filter_elements_nodename)))
                                 {
                                     this.state = 7;
                                     goto case 7;
                                 }
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C233", @"http://www.galtarix.com/2014/edixml"), new seq1473_join(this.closure.var2_filter_elements_nodename));
+                                this.current = Core.CreateElement(Core.CreateQName("C233", @"http://www.galtarix.com/2014/edixml"), new seq1473_join(this.closure.var2_filter_elements_nodename));
                                 this.pos++;
                                 return true;
                             case 7:
                                 this.state = 10;
-                                if (!(CoreFunctions.Exists(this.closure.var3_filter_elements_nodename)))
+                                if (!(Core.Exists(this.closure.var3_filter_elements_nodename)))
                                 {
                                     this.state = 10;
                                     goto case 10;
                                 }
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C537", @"http://www.galtarix.com/2014/edixml"), new seq1474_join(this.closure.var3_filter_elements_nodename));
+                                this.current = Core.CreateElement(Core.CreateQName("C537", @"http://www.galtarix.com/2014/edixml"), new seq1474_join(this.closure.var3_filter_elements_nodename));
                                 this.pos++;
                                 return true;
                             case 10:
                                 this.state = 0;
                                 // C703 is the final candidate. If it is absent, the sequence ends
                                 // here, having returned any of C536, C233 and C537 that existed.
-                                if (!(CoreFunctions.Exists(this.closure.var4_filter_elements_nodename)))
+                                if (!(Core.Exists(this.closure.var4_filter_elements_nodename)))
                                 {
                                     this.state = 0;
                                     return false;
                                 }
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C703", @"http://www.galtarix.com/2014/edixml"), new seq1475_join(this.closure.var4_filter_elements_nodename));
+                                this.current = Core.CreateElement(Core.CreateQName("C703", @"http://www.galtarix.com/2014/edixml"), new seq1475_join(this.closure.var4_filter_elements_nodename));
                                 this.pos++;
                                 return true;
                         }
@@ -273,7 +273,7 @@ namespace Mapping
                                 // Every lookup starts from First of the source sequence. Only the
                                 // first matching source element is used, and any others in the
                                 // sequence are ignored.
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4065", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F4065", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))));
+                                this.current = Core.CreateElement(Core.CreateQName("F4065", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4065", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
                                 this.pos++;
                                 return true;
                             case 2:
@@ -281,24 +281,24 @@ namespace Mapping
                                 // The Exists check and the element it guards each run
                                 // FilterElements again on the same first node. Existence and value
                                 // therefore both come from the first F1131 child.
-                                if (!(CoreFunctions.Exists(CoreFunctions.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))
+                                if (!(Core.Exists(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))
                                 {
                                     this.state = 5;
                                     goto case 5;
                                 }
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))));
+                                this.current = Core.CreateElement(Core.CreateQName("F1131", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
                                 this.pos++;
                                 return true;
                             case 5:
                                 // F3055 is the last optional child. The sequence ends whether or
                                 // not it is present.
                                 this.state = 0;
-                                if (!(CoreFunctions.Exists(CoreFunctions.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))
+                                if (!(Core.Exists(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))
                                 {
                                     this.state = 0;
                                     return false;
                                 }
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))));
+                                this.current = Core.CreateElement(Core.CreateQName("F3055", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
                                 this.pos++;
                                 return true;
                         }
@@ -364,61 +364,61 @@ namespace Mapping
                                 this.state = 2;
                                 // The mandatory F7273_1 is emitted with no existence check. The
                                 // optional children below it are each guarded independently.
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7273_1", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F7273_1", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))));
+                                this.current = Core.CreateElement(Core.CreateQName("F7273_1", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7273_1", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
                                 this.pos++;
                                 return true;
                             case 2:
                                 this.state = 5;
-                                if (!(CoreFunctions.Exists(CoreFunctions.FilterElements("F1131_1", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))
+                                if (!(Core.Exists(Core.FilterElements("F1131_1", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))
                                 {
                                     this.state = 5;
                                     goto case 5;
                                 }
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131_1", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131_1", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))));
+                                this.current = Core.CreateElement(Core.CreateQName("F1131_1", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131_1", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
                                 this.pos++;
                                 return true;
                             case 5:
                                 this.state = 8;
-                                if (!(CoreFunctions.Exists(CoreFunctions.FilterElements("F3055_1", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))
+                                if (!(Core.Exists(Core.FilterElements("F3055_1", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))
                                 {
                                     this.state = 8;
                                     goto case 8;
                                 }
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055_1", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055_1", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))));
+                                this.current = Core.CreateElement(Core.CreateQName("F3055_1", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055_1", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
                                 this.pos++;
                                 return true;
                             case 8:
                                 // F7273_2 is checked on its own and not tied to F7273_1. A present
                                 // F1131_2 or F3055_2 is still emitted when F7273_2 is absent.
                                 this.state = 11;
-                                if (!(CoreFunctions.Exists(CoreFunctions.FilterElements("F7273_2", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))
+                                if (!(Core.Exists(Core.FilterElements("F7273_2", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))
                                 {
                                     this.state = 11;
                                     goto case 11;
                                 }
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7273_2", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F7273_2", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))));
+                                this.current = Core.CreateElement(Core.CreateQName("F7273_2", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7273_2", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
                                 this.pos++;
                                 return true;
                             case 11:
                                 this.state = 14;
-                                if (!(CoreFunctions.Exists(CoreFunctions.FilterElements("F1131_2", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))
+                                if (!(Core.Exists(Core.FilterElements("F1131_2", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))
                                 {
                                     this.state = 14;
                                     goto case 14;
                                 }
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131_2", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131_2", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))));
+                                this.current = Core.CreateElement(Core.CreateQName("F1131_2", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131_2", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
                                 this.pos++;
                                 return true;
                             case 14:
                                 // The last optional child of the group. The state drops to 0 so
                                 // that no further children are produced.
                                 this.state = 0;
-                                if (!(CoreFunctions.Exists(CoreFunctions.FilterElements("F3055_2", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))
+                                if (!(Core.Exists(Core.FilterElements("F3055_2", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))
                                 {
                                     this.state = 0;
                                     return false;
                                 }
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055_2", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055_2", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))));
+                                this.current = Core.CreateElement(Core.CreateQName("F3055_2", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055_2", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
                                 this.pos++;
                                 return true;
                         }
@@ -482,7 +482,7 @@ namespace Mapping
                         {
                             case 1:
                                 this.state = 2;
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4219", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F4219", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))));
+                                this.current = Core.CreateElement(Core.CreateQName("F4219", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4219", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
                                 this.pos++;
                                 return true;
                             case 2:
@@ -490,22 +490,22 @@ namespace Mapping
                                 // when it is absent. Example: with only F3055 present, the output
                                 // is F4219 followed by F3055, and Position ends at 2.
                                 this.state = 5;
-                                if (!(CoreFunctions.Exists(CoreFunctions.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))
+                                if (!(Core.Exists(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))
                                 {
                                     this.state = 5;
                                     goto case 5;
                                 }
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))));
+                                this.current = Core.CreateElement(Core.CreateQName("F1131", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
                                 this.pos++;
                                 return true;
                             case 5:
                                 this.state = 0;
-                                if (!(CoreFunctions.Exists(CoreFunctions.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))
+                                if (!(Core.Exists(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))
                                 {
                                     this.state = 0;
                                     return false;
                                 }
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))));
+                                this.current = Core.CreateElement(Core.CreateQName("F3055", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
                                 this.pos++;
                                 return true;
                         }
@@ -569,27 +569,27 @@ namespace Mapping
                         {
                             case 1:
                                 this.state = 2;
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7085", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F7085", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))));
+                                this.current = Core.CreateElement(Core.CreateQName("F7085", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7085", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
                                 this.pos++;
                                 return true;
                             case 2:
                                 this.state = 5;
-                                if (!(CoreFunctions.Exists(CoreFunctions.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))
+                                if (!(Core.Exists(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))
                                 {
                                     this.state = 5;
                                     goto case 5;
                                 }
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))));
+                                this.current = Core.CreateElement(Core.CreateQName("F1131", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
                                 this.pos++;
                                 return true;
                             case 5:
                                 this.state = 0;
-                                if (!(CoreFunctions.Exists(CoreFunctions.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))
+                                if (!(Core.Exists(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))
                                 {
                                     this.state = 0;
                                     return false;
                                 }
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", @"http://www.galtarix.com/2014/edixml"), CoreFunctions.Box((string)AltavaCoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))))));
+                                this.current = Core.CreateElement(Core.CreateQName("F3055", @"http://www.galtarix.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
                                 this.pos++;
                                 return true;
                         }
@@ -687,19 +687,19 @@ namespace Mapping
                                 // NAD is always emitted first, so every result of this sequence
                                 // starts with exactly one NAD element.
                                 this.state = 2;
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("NAD", @"http://www.galtarix.com/2014/edixml"), new seq1477_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename, this.closure.var7_filter_elements_nodename, this.closure.var8_filter_elements_nodename, this.closure.var9_filter_elements_nodename));
+                                this.current = Core.CreateElement(Core.CreateQName("NAD", @"http://www.galtarix.com/2014/edixml"), new seq1477_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename, this.closure.var7_filter_elements_nodename, this.closure.var8_filter_elements_nodename, this.closure.var9_filter_elements_nodename));
                                 this.pos++;
                                 return true;
                             case 2:
                                 this.state = 5;
                                 // IFD is optional. When var10 is empty, execution falls through to
                                 // the SG151 loop in the same call.
-                                if (!(CoreFunctions.Exists(this.closure.var10_filter_elements_nodename)))
+                                if (!(Core.Exists(this.closure.var10_filter_elements_nodename)))
                                 {
                                     this.state = 5;
                                     goto case 5;
                                 }
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("IFD", @"http://www.galtarix.com/2014/edixml"), new seq1483_join(this.closure.var10_filter_elements_nodename));
+                                this.current = Core.CreateElement(Core.CreateQName("IFD", @"http://www.galtarix.com/2014/edixml"), new seq1483_join(this.closure.var10_filter_elements_nodename));
                                 this.pos++;
                                 return true;
                             case 5:
@@ -707,7 +707,7 @@ namespace Mapping
                                 // case 6 on each later call. Case 5 is never revisited, so the
                                 // source children are walked only once.
                                 this.state = 6;
-                                var12_filter_elements_nodename = CoreFunctions.FilterElements("SG151", this.closure.var11_current).GetEnumerator();
+                                var12_filter_elements_nodename = Core.FilterElements("SG151", this.closure.var11_current).GetEnumerator();
                                 goto case 6;
                             case 6:
                                 // When the source SG151 children are exhausted, execution moves to
@@ -720,16 +720,16 @@ namespace Mapping
                                 }
                                 // Only the first CTA under each source SG151 child is used. Any
                                 // further CTA elements in the same group are ignored.
-                                this.var13_first = ((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("CTA", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current)));
+                                this.var13_first = ((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("CTA", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current)));
                                 // F3139 and C056 are wrapped in SequenceCache before being handed
                                 // to the lazily built SG151 content, which may check and read them
                                 // more than once.
-                                this.var14_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F3139", this.var13_first));
-                                this.var15_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("C056", this.var13_first));
+                                this.var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3139", this.var13_first));
+                                this.var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C056", this.var13_first));
                                 // The current values are passed into the seq1487_join constructor.
                                 // Overwriting these fields on the next iteration does not change
                                 // elements already yielded.
-                                this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("SG151", @"http://www.galtarix.com/2014/edixml"), new seq1487_join(this.var14_filter_elements_nodename, this.var15_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+                                this.current = Core.CreateElement(Core.CreateQName("SG151", @"http://www.galtarix.com/2014/edixml"), new seq1487_join(this.var14_filter_elements_nodename, this.var15_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
                                 // The state stays at 6, so the next MoveNext call advances the
                                 // same enumerator to the following SG151 source child.
                                 this.pos++;

@@ -9,7 +9,7 @@ using System.Xml.Schema;
 using System.Web;
 using l = Dalnezo.Xml.LINQ;
 using d = Dalnezo.Data;
-using m = Dalnezo.Mapforce;
+using Mapforce = Dalnezo.Mapforce;
 using Dalnezo;
 using Dalnezo.Mapforce;
 
@@ -81,10 +81,10 @@ namespace Mapping
 							// The children are wrapped in SequenceCache, so the nested sequence
 							// reads stored results instead of filtering the segment again each
 							// time it is enumerated.
-							var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C273", ((m.IMFNode)var4_filter_elements_nodename.Current)));
-							var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C272", ((m.IMFNode)var4_filter_elements_nodename.Current)));
-							var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7077", ((m.IMFNode)var4_filter_elements_nodename.Current)));
-							var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7383", ((m.IMFNode)var4_filter_elements_nodename.Current)));
+							var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C273", ((Mapforce.IMFNode)var4_filter_elements_nodename.Current)));
+							var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C272", ((Mapforce.IMFNode)var4_filter_elements_nodename.Current)));
+							var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7077", ((Mapforce.IMFNode)var4_filter_elements_nodename.Current)));
+							var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7383", ((Mapforce.IMFNode)var4_filter_elements_nodename.Current)));
 							// The constructor arguments are not in variable-number order. They
 							// follow the parameter order of seq1129_join, so each composite or
 							// field must stay in its position.
@@ -96,7 +96,7 @@ namespace Mapping
 							// A finished list is disposed and nulled before the next one is
 							// opened. Only one segment enumerator is live at any time.
 							state = 6;
-							m.MFEnumerator.Dispose(var4_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var4_filter_elements_nodename);
 							var4_filter_elements_nodename = null;
 							// Every segment list is filtered from the same group node,
 							// `closure.var3_current`. Only the element name changes from block to
@@ -112,16 +112,16 @@ namespace Mapping
 								continue;
 							}
 							
-							var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C082", ((m.IMFNode)var9_filter_elements_nodename.Current)));
-							var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C973", ((m.IMFNode)var9_filter_elements_nodename.Current)));
-							var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F9051", ((m.IMFNode)var9_filter_elements_nodename.Current)));
+							var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C082", ((Mapforce.IMFNode)var9_filter_elements_nodename.Current)));
+							var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C973", ((Mapforce.IMFNode)var9_filter_elements_nodename.Current)));
+							var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F9051", ((Mapforce.IMFNode)var9_filter_elements_nodename.Current)));
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("APP", "http://www.galtarix.com/2014/edixml"), new seq1132_join(var12_filter_elements_nodename, var11_filter_elements_nodename, var10_filter_elements_nodename));
 							pos++;
 							return true;
 						case 7:
 							
 							state = 9;
-							m.MFEnumerator.Dispose(var9_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var9_filter_elements_nodename);
 							var9_filter_elements_nodename = null;
 							var13_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("FTX", closure.var3_current).GetEnumerator();
 							continue;
@@ -134,20 +134,20 @@ namespace Mapping
 								continue;
 							}
 							
-							var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4453", ((m.IMFNode)var13_filter_elements_nodename.Current)));
-							var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C107", ((m.IMFNode)var13_filter_elements_nodename.Current)));
-							var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3453", ((m.IMFNode)var13_filter_elements_nodename.Current)));
-							var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C108", ((m.IMFNode)var13_filter_elements_nodename.Current)));
-							var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4447", ((m.IMFNode)var13_filter_elements_nodename.Current)));
+							var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4453", ((Mapforce.IMFNode)var13_filter_elements_nodename.Current)));
+							var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C107", ((Mapforce.IMFNode)var13_filter_elements_nodename.Current)));
+							var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3453", ((Mapforce.IMFNode)var13_filter_elements_nodename.Current)));
+							var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C108", ((Mapforce.IMFNode)var13_filter_elements_nodename.Current)));
+							var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4447", ((Mapforce.IMFNode)var13_filter_elements_nodename.Current)));
 							// FTX passes the segment node itself as well as its parts. This lets
 							// seq1135_join read data that sits directly on the node.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.galtarix.com/2014/edixml"), new seq1135_join(((m.IMFNode)var13_filter_elements_nodename.Current), var14_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.galtarix.com/2014/edixml"), new seq1135_join(((Mapforce.IMFNode)var13_filter_elements_nodename.Current), var14_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename));
 							pos++;
 							return true;
 						case 10:
 							
 							state = 12;
-							m.MFEnumerator.Dispose(var13_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var13_filter_elements_nodename);
 							var13_filter_elements_nodename = null;
 							var19_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("RFF", closure.var3_current).GetEnumerator();
 							continue;
@@ -163,7 +163,7 @@ namespace Mapping
 							// Only the first C506 composite of each RFF is used, and any further
 							// C506 under the same RFF is ignored. All four fields below are read
 							// from that one composite.
-							var20_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C506", ((m.IMFNode)var19_filter_elements_nodename.Current))));
+							var20_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C506", ((Mapforce.IMFNode)var19_filter_elements_nodename.Current))));
 							var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1154", var20_first));
 							var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1056", var20_first));
 							var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1060", var20_first));
@@ -177,7 +177,7 @@ namespace Mapping
 						case 13:
 							
 							state = 15;
-							m.MFEnumerator.Dispose(var19_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var19_filter_elements_nodename);
 							var19_filter_elements_nodename = null;
 							var25_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("DTM", closure.var3_current).GetEnumerator();
 							continue;
@@ -192,7 +192,7 @@ namespace Mapping
 							
 							// As with RFF, only the first C507 composite of a DTM feeds the date
 							// fields.
-							var26_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C507", ((m.IMFNode)var25_filter_elements_nodename.Current))));
+							var26_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C507", ((Mapforce.IMFNode)var25_filter_elements_nodename.Current))));
 							var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2380", var26_first));
 							var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2379", var26_first));
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.galtarix.com/2014/edixml"), new seq1139_join(var26_first, var27_filter_elements_nodename, var28_filter_elements_nodename))));
@@ -201,7 +201,7 @@ namespace Mapping
 						case 16:
 							
 							state = 18;
-							m.MFEnumerator.Dispose(var25_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var25_filter_elements_nodename);
 							var25_filter_elements_nodename = null;
 							var29_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("GIR", closure.var3_current).GetEnumerator();
 							continue;
@@ -216,13 +216,13 @@ namespace Mapping
 							
 							// GIR passes only the segment node. The child mapping reads whatever
 							// it needs from it directly.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GIR", "http://www.galtarix.com/2014/edixml"), new seq1140_join(((m.IMFNode)var29_filter_elements_nodename.Current)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GIR", "http://www.galtarix.com/2014/edixml"), new seq1140_join(((Mapforce.IMFNode)var29_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 19:
 							
 							state = 21;
-							m.MFEnumerator.Dispose(var29_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var29_filter_elements_nodename);
 							var29_filter_elements_nodename = null;
 							var30_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("GIN", closure.var3_current).GetEnumerator();
 							continue;
@@ -237,13 +237,13 @@ namespace Mapping
 							
 							// GIN works like GIR: the whole segment node is handed to
 							// seq1142_join.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GIN", "http://www.galtarix.com/2014/edixml"), new seq1142_join(((m.IMFNode)var30_filter_elements_nodename.Current)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GIN", "http://www.galtarix.com/2014/edixml"), new seq1142_join(((Mapforce.IMFNode)var30_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 22:
 							
 							state = 24;
-							m.MFEnumerator.Dispose(var30_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var30_filter_elements_nodename);
 							var30_filter_elements_nodename = null;
 							var31_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("GEI", closure.var3_current).GetEnumerator();
 							continue;
@@ -256,15 +256,15 @@ namespace Mapping
 								continue;
 							}
 							
-							var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7187", ((m.IMFNode)var31_filter_elements_nodename.Current)));
-							var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C012", ((m.IMFNode)var31_filter_elements_nodename.Current)));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GEI", "http://www.galtarix.com/2014/edixml"), new seq1144_join(((m.IMFNode)var31_filter_elements_nodename.Current), var33_filter_elements_nodename, var32_filter_elements_nodename));
+							var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7187", ((Mapforce.IMFNode)var31_filter_elements_nodename.Current)));
+							var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C012", ((Mapforce.IMFNode)var31_filter_elements_nodename.Current)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GEI", "http://www.galtarix.com/2014/edixml"), new seq1144_join(((Mapforce.IMFNode)var31_filter_elements_nodename.Current), var33_filter_elements_nodename, var32_filter_elements_nodename));
 							pos++;
 							return true;
 						case 25:
 							
 							state = 27;
-							m.MFEnumerator.Dispose(var31_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var31_filter_elements_nodename);
 							var31_filter_elements_nodename = null;
 							var34_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("MEA", closure.var3_current).GetEnumerator();
 							continue;
@@ -277,16 +277,16 @@ namespace Mapping
 								continue;
 							}
 							
-							var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C502", ((m.IMFNode)var34_filter_elements_nodename.Current)));
-							var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7383", ((m.IMFNode)var34_filter_elements_nodename.Current)));
-							var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C174", ((m.IMFNode)var34_filter_elements_nodename.Current)));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq1146_join(((m.IMFNode)var34_filter_elements_nodename.Current), var35_filter_elements_nodename, var37_filter_elements_nodename, var36_filter_elements_nodename));
+							var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C502", ((Mapforce.IMFNode)var34_filter_elements_nodename.Current)));
+							var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7383", ((Mapforce.IMFNode)var34_filter_elements_nodename.Current)));
+							var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C174", ((Mapforce.IMFNode)var34_filter_elements_nodename.Current)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq1146_join(((Mapforce.IMFNode)var34_filter_elements_nodename.Current), var35_filter_elements_nodename, var37_filter_elements_nodename, var36_filter_elements_nodename));
 							pos++;
 							return true;
 						case 28:
 							
 							state = 30;
-							m.MFEnumerator.Dispose(var34_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var34_filter_elements_nodename);
 							var34_filter_elements_nodename = null;
 							var38_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("MOA", closure.var3_current).GetEnumerator();
 							continue;
@@ -300,7 +300,7 @@ namespace Mapping
 							}
 							
 							// Only the first C516 of each MOA feeds the amount fields.
-							var39_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C516", ((m.IMFNode)var38_filter_elements_nodename.Current))));
+							var39_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C516", ((Mapforce.IMFNode)var38_filter_elements_nodename.Current))));
 							var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6345", var39_first));
 							var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6343", var39_first));
 							var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4405", var39_first));
@@ -313,7 +313,7 @@ namespace Mapping
 						case 31:
 							
 							state = 33;
-							m.MFEnumerator.Dispose(var38_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var38_filter_elements_nodename);
 							var38_filter_elements_nodename = null;
 							var44_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("CDI", closure.var3_current).GetEnumerator();
 							continue;
@@ -328,18 +328,18 @@ namespace Mapping
 							
 							// Only the first C564 of each CDI is used. Unlike the others, CDI's
 							// content type is a `seq_` class, seq1150_seq_, not a `_join` class.
-							var45_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C564", ((m.IMFNode)var44_filter_elements_nodename.Current))));
+							var45_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C564", ((Mapforce.IMFNode)var44_filter_elements_nodename.Current))));
 							var46_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7007", var45_first));
 							var47_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1131", var45_first));
 							var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3055", var45_first));
 							var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7006", var45_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CDI", "http://www.galtarix.com/2014/edixml"), new seq1150_seq_(((m.IMFNode)var44_filter_elements_nodename.Current), var46_filter_elements_nodename, var47_filter_elements_nodename, var48_filter_elements_nodename, var49_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CDI", "http://www.galtarix.com/2014/edixml"), new seq1150_seq_(((Mapforce.IMFNode)var44_filter_elements_nodename.Current), var46_filter_elements_nodename, var47_filter_elements_nodename, var48_filter_elements_nodename, var49_filter_elements_nodename));
 							pos++;
 							return true;
 						case 34:
 							
 							state = 36;
-							m.MFEnumerator.Dispose(var44_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var44_filter_elements_nodename);
 							var44_filter_elements_nodename = null;
 							var50_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("PGI", closure.var3_current).GetEnumerator();
 							continue;
@@ -352,14 +352,14 @@ namespace Mapping
 								continue;
 							}
 							
-							var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C288", ((m.IMFNode)var50_filter_elements_nodename.Current)));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PGI", "http://www.galtarix.com/2014/edixml"), new seq1152_join(((m.IMFNode)var50_filter_elements_nodename.Current), var51_filter_elements_nodename));
+							var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C288", ((Mapforce.IMFNode)var50_filter_elements_nodename.Current)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PGI", "http://www.galtarix.com/2014/edixml"), new seq1152_join(((Mapforce.IMFNode)var50_filter_elements_nodename.Current), var51_filter_elements_nodename));
 							pos++;
 							return true;
 						case 37:
 							
 							state = 39;
-							m.MFEnumerator.Dispose(var50_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var50_filter_elements_nodename);
 							var50_filter_elements_nodename = null;
 							var52_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("TCC", closure.var3_current).GetEnumerator();
 							continue;
@@ -372,17 +372,17 @@ namespace Mapping
 								continue;
 							}
 							
-							var53_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C528", ((m.IMFNode)var52_filter_elements_nodename.Current)));
-							var54_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C203", ((m.IMFNode)var52_filter_elements_nodename.Current)));
-							var55_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C200", ((m.IMFNode)var52_filter_elements_nodename.Current)));
-							var56_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C554", ((m.IMFNode)var52_filter_elements_nodename.Current)));
+							var53_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C528", ((Mapforce.IMFNode)var52_filter_elements_nodename.Current)));
+							var54_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C203", ((Mapforce.IMFNode)var52_filter_elements_nodename.Current)));
+							var55_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C200", ((Mapforce.IMFNode)var52_filter_elements_nodename.Current)));
+							var56_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C554", ((Mapforce.IMFNode)var52_filter_elements_nodename.Current)));
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TCC", "http://www.galtarix.com/2014/edixml"), new seq1154_join(var55_filter_elements_nodename, var54_filter_elements_nodename, var53_filter_elements_nodename, var56_filter_elements_nodename));
 							pos++;
 							return true;
 						case 40:
 							
 							state = 42;
-							m.MFEnumerator.Dispose(var52_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var52_filter_elements_nodename);
 							var52_filter_elements_nodename = null;
 							var57_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("CNT", closure.var3_current).GetEnumerator();
 							continue;
@@ -398,7 +398,7 @@ namespace Mapping
 							// Only the first C270 of each CNT is read, and only its F6411 field is
 							// pre-filtered. The composite itself is also passed, so seq1159_join
 							// can read more from it.
-							var58_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C270", ((m.IMFNode)var57_filter_elements_nodename.Current))));
+							var58_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C270", ((Mapforce.IMFNode)var57_filter_elements_nodename.Current))));
 							var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6411", var58_first));
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CNT", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C270", "http://www.galtarix.com/2014/edixml"), new seq1159_join(var58_first, var59_filter_elements_nodename))));
 							pos++;
@@ -406,7 +406,7 @@ namespace Mapping
 						case 43:
 							
 							state = 45;
-							m.MFEnumerator.Dispose(var57_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var57_filter_elements_nodename);
 							var57_filter_elements_nodename = null;
 							var60_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("IFD", closure.var3_current).GetEnumerator();
 							continue;
@@ -419,17 +419,17 @@ namespace Mapping
 								continue;
 							}
 							
-							var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4153", ((m.IMFNode)var60_filter_elements_nodename.Current)));
-							var62_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C010", ((m.IMFNode)var60_filter_elements_nodename.Current)));
-							var63_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C009", ((m.IMFNode)var60_filter_elements_nodename.Current)));
-							var64_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4405", ((m.IMFNode)var60_filter_elements_nodename.Current)));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IFD", "http://www.galtarix.com/2014/edixml"), new seq1160_join(var61_filter_elements_nodename, var63_filter_elements_nodename, var62_filter_elements_nodename, ((m.IMFNode)var60_filter_elements_nodename.Current), var64_filter_elements_nodename));
+							var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4153", ((Mapforce.IMFNode)var60_filter_elements_nodename.Current)));
+							var62_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C010", ((Mapforce.IMFNode)var60_filter_elements_nodename.Current)));
+							var63_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C009", ((Mapforce.IMFNode)var60_filter_elements_nodename.Current)));
+							var64_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4405", ((Mapforce.IMFNode)var60_filter_elements_nodename.Current)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IFD", "http://www.galtarix.com/2014/edixml"), new seq1160_join(var61_filter_elements_nodename, var63_filter_elements_nodename, var62_filter_elements_nodename, ((Mapforce.IMFNode)var60_filter_elements_nodename.Current), var64_filter_elements_nodename));
 							pos++;
 							return true;
 						case 46:
 							
 							state = 48;
-							m.MFEnumerator.Dispose(var60_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var60_filter_elements_nodename);
 							var60_filter_elements_nodename = null;
 							var65_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("TDT", closure.var3_current).GetEnumerator();
 							continue;
@@ -442,25 +442,25 @@ namespace Mapping
 								continue;
 							}
 							
-							var66_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8028", ((m.IMFNode)var65_filter_elements_nodename.Current)));
-							var67_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C401", ((m.IMFNode)var65_filter_elements_nodename.Current)));
-							var68_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C040", ((m.IMFNode)var65_filter_elements_nodename.Current)));
-							var69_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C220", ((m.IMFNode)var65_filter_elements_nodename.Current)));
-							var70_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C003", ((m.IMFNode)var65_filter_elements_nodename.Current)));
-							var71_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8281", ((m.IMFNode)var65_filter_elements_nodename.Current)));
-							var72_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C222", ((m.IMFNode)var65_filter_elements_nodename.Current)));
-							var73_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C001", ((m.IMFNode)var65_filter_elements_nodename.Current)));
-							var74_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8101", ((m.IMFNode)var65_filter_elements_nodename.Current)));
+							var66_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8028", ((Mapforce.IMFNode)var65_filter_elements_nodename.Current)));
+							var67_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C401", ((Mapforce.IMFNode)var65_filter_elements_nodename.Current)));
+							var68_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C040", ((Mapforce.IMFNode)var65_filter_elements_nodename.Current)));
+							var69_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C220", ((Mapforce.IMFNode)var65_filter_elements_nodename.Current)));
+							var70_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C003", ((Mapforce.IMFNode)var65_filter_elements_nodename.Current)));
+							var71_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8281", ((Mapforce.IMFNode)var65_filter_elements_nodename.Current)));
+							var72_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C222", ((Mapforce.IMFNode)var65_filter_elements_nodename.Current)));
+							var73_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C001", ((Mapforce.IMFNode)var65_filter_elements_nodename.Current)));
+							var74_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F8101", ((Mapforce.IMFNode)var65_filter_elements_nodename.Current)));
 							// TDT has the most parts, nine field and composite lists plus the
 							// segment node. They are passed in the order seq1164_join expects,
 							// which is not the order they were filtered.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TDT", "http://www.galtarix.com/2014/edixml"), new seq1164_join(((m.IMFNode)var65_filter_elements_nodename.Current), var66_filter_elements_nodename, var69_filter_elements_nodename, var73_filter_elements_nodename, var68_filter_elements_nodename, var74_filter_elements_nodename, var67_filter_elements_nodename, var72_filter_elements_nodename, var71_filter_elements_nodename, var70_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TDT", "http://www.galtarix.com/2014/edixml"), new seq1164_join(((Mapforce.IMFNode)var65_filter_elements_nodename.Current), var66_filter_elements_nodename, var69_filter_elements_nodename, var73_filter_elements_nodename, var68_filter_elements_nodename, var74_filter_elements_nodename, var67_filter_elements_nodename, var72_filter_elements_nodename, var71_filter_elements_nodename, var70_filter_elements_nodename));
 							pos++;
 							return true;
 						case 49:
 							
 							state = 51;
-							m.MFEnumerator.Dispose(var65_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var65_filter_elements_nodename);
 							var65_filter_elements_nodename = null;
 							// From here on, the lists are segment groups (SG118 to SG142). For
 							// each group, its leading segment and, where present, SEQ is taken as
@@ -479,8 +479,8 @@ namespace Mapping
 							// In SG118, the LOC and SEQ segments are each taken as the first
 							// match. Any repeated LOC or SEQ in the same group instance does not
 							// feed these fields.
-							var76_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LOC", ((m.IMFNode)var75_filter_elements_nodename.Current))));
-							var77_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SEQ", ((m.IMFNode)var75_filter_elements_nodename.Current))));
+							var76_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LOC", ((Mapforce.IMFNode)var75_filter_elements_nodename.Current))));
+							var77_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SEQ", ((Mapforce.IMFNode)var75_filter_elements_nodename.Current))));
 							var78_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C517", var76_first));
 							var79_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F5479", var76_first));
 							var80_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C286", var77_first));
@@ -490,13 +490,13 @@ namespace Mapping
 							// `closure.var84_create_qname` is a single QName built once in the
 							// closure. SG118, SG141 and SG142 all reuse it instead of creating
 							// their own.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG118", "http://www.galtarix.com/2014/edixml"), new seq1171_join(var76_first, var78_filter_elements_nodename, var81_filter_elements_nodename, var83_filter_elements_nodename, var79_filter_elements_nodename, closure.var84_create_qname, var82_filter_elements_nodename, var80_filter_elements_nodename, ((m.IMFNode)var75_filter_elements_nodename.Current)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG118", "http://www.galtarix.com/2014/edixml"), new seq1171_join(var76_first, var78_filter_elements_nodename, var81_filter_elements_nodename, var83_filter_elements_nodename, var79_filter_elements_nodename, closure.var84_create_qname, var82_filter_elements_nodename, var80_filter_elements_nodename, ((Mapforce.IMFNode)var75_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 52:
 							
 							state = 54;
-							m.MFEnumerator.Dispose(var75_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var75_filter_elements_nodename);
 							var75_filter_elements_nodename = null;
 							var85_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("SG119", closure.var3_current).GetEnumerator();
 							continue;
@@ -511,7 +511,7 @@ namespace Mapping
 							
 							// Each SG119 party group uses only its first NAD segment for the eight
 							// name and address parts below.
-							var86_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("NAD", ((m.IMFNode)var85_filter_elements_nodename.Current))));
+							var86_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("NAD", ((Mapforce.IMFNode)var85_filter_elements_nodename.Current))));
 							var87_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C080", var86_first));
 							var88_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C058", var86_first));
 							var89_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3251", var86_first));
@@ -520,13 +520,13 @@ namespace Mapping
 							var92_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C082", var86_first));
 							var93_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3207", var86_first));
 							var94_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C819", var86_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG119", "http://www.galtarix.com/2014/edixml"), new seq1179_join(var86_first, var92_filter_elements_nodename, var88_filter_elements_nodename, var87_filter_elements_nodename, var91_filter_elements_nodename, var90_filter_elements_nodename, var94_filter_elements_nodename, var89_filter_elements_nodename, var93_filter_elements_nodename, ((m.IMFNode)var85_filter_elements_nodename.Current)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG119", "http://www.galtarix.com/2014/edixml"), new seq1179_join(var86_first, var92_filter_elements_nodename, var88_filter_elements_nodename, var87_filter_elements_nodename, var91_filter_elements_nodename, var90_filter_elements_nodename, var94_filter_elements_nodename, var89_filter_elements_nodename, var93_filter_elements_nodename, ((Mapforce.IMFNode)var85_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 55:
 							
 							state = 57;
-							m.MFEnumerator.Dispose(var85_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var85_filter_elements_nodename);
 							var85_filter_elements_nodename = null;
 							var95_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("SG121", closure.var3_current).GetEnumerator();
 							continue;
@@ -541,26 +541,26 @@ namespace Mapping
 							
 							// ALI is kept as a whole list, so every ALI in the group reaches the
 							// output. DOC, by contrast, is reduced to its first occurrence.
-							var96_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("ALI", ((m.IMFNode)var95_filter_elements_nodename.Current)));
-							var97_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DOC", ((m.IMFNode)var95_filter_elements_nodename.Current))));
+							var96_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("ALI", ((Mapforce.IMFNode)var95_filter_elements_nodename.Current)));
+							var97_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DOC", ((Mapforce.IMFNode)var95_filter_elements_nodename.Current))));
 							var98_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C503", var97_first));
 							var99_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3153", var97_first));
 							var100_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1220", var97_first));
 							var101_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1218", var97_first));
 							// C002 is taken from the first DOC only. Its first occurrence supplies
 							// the four document-name fields.
-							var102_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C002", var97_first)));
+							var102_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C002", var97_first)));
 							var103_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3055", var102_first));
 							var104_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000", var102_first));
 							var105_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1131", var102_first));
 							var106_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1001", var102_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG121", "http://www.galtarix.com/2014/edixml"), new seq1196_join(var106_filter_elements_nodename, var105_filter_elements_nodename, var103_filter_elements_nodename, var104_filter_elements_nodename, var98_filter_elements_nodename, var99_filter_elements_nodename, var100_filter_elements_nodename, var101_filter_elements_nodename, ((m.IMFNode)var95_filter_elements_nodename.Current), var96_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG121", "http://www.galtarix.com/2014/edixml"), new seq1196_join(var106_filter_elements_nodename, var105_filter_elements_nodename, var103_filter_elements_nodename, var104_filter_elements_nodename, var98_filter_elements_nodename, var99_filter_elements_nodename, var100_filter_elements_nodename, var101_filter_elements_nodename, ((Mapforce.IMFNode)var95_filter_elements_nodename.Current), var96_filter_elements_nodename));
 							pos++;
 							return true;
 						case 58:
 							
 							state = 60;
-							m.MFEnumerator.Dispose(var95_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var95_filter_elements_nodename);
 							var95_filter_elements_nodename = null;
 							var107_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("SG125", closure.var3_current).GetEnumerator();
 							continue;
@@ -574,17 +574,17 @@ namespace Mapping
 							}
 							
 							// Only the first RCS in each SG125 group is read.
-							var108_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("RCS", ((m.IMFNode)var107_filter_elements_nodename.Current))));
+							var108_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("RCS", ((Mapforce.IMFNode)var107_filter_elements_nodename.Current))));
 							var109_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C550", var108_first));
 							var110_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1229", var108_first));
 							var111_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3207", var108_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG125", "http://www.galtarix.com/2014/edixml"), new seq1241_join(var108_first, var109_filter_elements_nodename, var110_filter_elements_nodename, var111_filter_elements_nodename, ((m.IMFNode)var107_filter_elements_nodename.Current)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG125", "http://www.galtarix.com/2014/edixml"), new seq1241_join(var108_first, var109_filter_elements_nodename, var110_filter_elements_nodename, var111_filter_elements_nodename, ((Mapforce.IMFNode)var107_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 61:
 							
 							state = 63;
-							m.MFEnumerator.Dispose(var107_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var107_filter_elements_nodename);
 							var107_filter_elements_nodename = null;
 							var112_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("SG127", closure.var3_current).GetEnumerator();
 							continue;
@@ -599,19 +599,19 @@ namespace Mapping
 							
 							// Only the first PAC in each SG127 group is read for the packaging
 							// fields.
-							var113_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("PAC", ((m.IMFNode)var112_filter_elements_nodename.Current))));
+							var113_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("PAC", ((Mapforce.IMFNode)var112_filter_elements_nodename.Current))));
 							var114_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C202", var113_first));
 							var115_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7224", var113_first));
 							var116_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C532", var113_first));
 							var117_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C531", var113_first));
 							var118_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C402", var113_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG127", "http://www.galtarix.com/2014/edixml"), new seq1256_join(var115_filter_elements_nodename, var117_filter_elements_nodename, var114_filter_elements_nodename, var118_filter_elements_nodename, var116_filter_elements_nodename, ((m.IMFNode)var112_filter_elements_nodename.Current)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG127", "http://www.galtarix.com/2014/edixml"), new seq1256_join(var115_filter_elements_nodename, var117_filter_elements_nodename, var114_filter_elements_nodename, var118_filter_elements_nodename, var116_filter_elements_nodename, ((Mapforce.IMFNode)var112_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 64:
 							
 							state = 66;
-							m.MFEnumerator.Dispose(var112_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var112_filter_elements_nodename);
 							var112_filter_elements_nodename = null;
 							var119_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("SG128", closure.var3_current).GetEnumerator();
 							continue;
@@ -625,10 +625,10 @@ namespace Mapping
 							}
 							
 							// Only the first COD in each SG128 group is read.
-							var120_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("COD", ((m.IMFNode)var119_filter_elements_nodename.Current))));
+							var120_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("COD", ((Mapforce.IMFNode)var119_filter_elements_nodename.Current))));
 							var121_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C823", var120_first));
 							var122_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C824", var120_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG128", "http://www.galtarix.com/2014/edixml"), new seq1275_join(var121_filter_elements_nodename, var122_filter_elements_nodename, ((m.IMFNode)var119_filter_elements_nodename.Current)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG128", "http://www.galtarix.com/2014/edixml"), new seq1275_join(var121_filter_elements_nodename, var122_filter_elements_nodename, ((Mapforce.IMFNode)var119_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 67:
@@ -637,7 +637,7 @@ namespace Mapping
 							// most once, from a list prepared in the closure, not once per
 							// matching child of the current node.
 							state = 71;
-							m.MFEnumerator.Dispose(var119_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var119_filter_elements_nodename);
 							var119_filter_elements_nodename = null;
 							// If the closure list is empty, no SG129 element is produced at all.
 							// Both paths continue at state 71.
@@ -671,7 +671,7 @@ namespace Mapping
 							// Only the first TAX in each SG132 group is read. Its eight parts are
 							// passed with the composites and fields interleaved, in the order
 							// seq1311_join expects.
-							var125_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("TAX", ((m.IMFNode)var124_filter_elements_nodename.Current))));
+							var125_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("TAX", ((Mapforce.IMFNode)var124_filter_elements_nodename.Current))));
 							var126_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F5307", var125_first));
 							var127_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C533", var125_first));
 							var128_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F5305", var125_first));
@@ -680,13 +680,13 @@ namespace Mapping
 							var131_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3446", var125_first));
 							var132_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F5286", var125_first));
 							var133_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C241", var125_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG132", "http://www.galtarix.com/2014/edixml"), new seq1311_join(var125_first, var133_filter_elements_nodename, var127_filter_elements_nodename, var132_filter_elements_nodename, var130_filter_elements_nodename, var128_filter_elements_nodename, var131_filter_elements_nodename, var129_filter_elements_nodename, var126_filter_elements_nodename, ((m.IMFNode)var124_filter_elements_nodename.Current)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG132", "http://www.galtarix.com/2014/edixml"), new seq1311_join(var125_first, var133_filter_elements_nodename, var127_filter_elements_nodename, var132_filter_elements_nodename, var130_filter_elements_nodename, var128_filter_elements_nodename, var131_filter_elements_nodename, var129_filter_elements_nodename, var126_filter_elements_nodename, ((Mapforce.IMFNode)var124_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 73:
 							
 							state = 75;
-							m.MFEnumerator.Dispose(var124_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var124_filter_elements_nodename);
 							var124_filter_elements_nodename = null;
 							var134_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("SG137", closure.var3_current).GetEnumerator();
 							continue;
@@ -701,14 +701,14 @@ namespace Mapping
 							
 							// SG137 hands on the first DLI together with the group node. The child
 							// sequence reads the remaining contents itself.
-							var135_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DLI", ((m.IMFNode)var134_filter_elements_nodename.Current))));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG137", "http://www.galtarix.com/2014/edixml"), new seq1354_join(var135_first, ((m.IMFNode)var134_filter_elements_nodename.Current)));
+							var135_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DLI", ((Mapforce.IMFNode)var134_filter_elements_nodename.Current))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG137", "http://www.galtarix.com/2014/edixml"), new seq1354_join(var135_first, ((Mapforce.IMFNode)var134_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 76:
 							
 							state = 78;
-							m.MFEnumerator.Dispose(var134_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var134_filter_elements_nodename);
 							var134_filter_elements_nodename = null;
 							var136_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("SG138", closure.var3_current).GetEnumerator();
 							continue;
@@ -722,16 +722,16 @@ namespace Mapping
 							}
 							
 							// Only the first STS in each SG138 group is read.
-							var137_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("STS", ((m.IMFNode)var136_filter_elements_nodename.Current))));
+							var137_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("STS", ((Mapforce.IMFNode)var136_filter_elements_nodename.Current))));
 							var138_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C601", var137_first));
 							var139_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C555", var137_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG138", "http://www.galtarix.com/2014/edixml"), new seq1357_join(var138_filter_elements_nodename, var139_filter_elements_nodename, var137_first, ((m.IMFNode)var136_filter_elements_nodename.Current)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG138", "http://www.galtarix.com/2014/edixml"), new seq1357_join(var138_filter_elements_nodename, var139_filter_elements_nodename, var137_first, ((Mapforce.IMFNode)var136_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 79:
 							
 							state = 81;
-							m.MFEnumerator.Dispose(var136_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var136_filter_elements_nodename);
 							var136_filter_elements_nodename = null;
 							var140_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("SG140", closure.var3_current).GetEnumerator();
 							continue;
@@ -745,15 +745,15 @@ namespace Mapping
 							}
 							
 							// Only the first TMP in each SG140 group is read.
-							var141_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("TMP", ((m.IMFNode)var140_filter_elements_nodename.Current))));
+							var141_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("TMP", ((Mapforce.IMFNode)var140_filter_elements_nodename.Current))));
 							var142_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C239", var141_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG140", "http://www.galtarix.com/2014/edixml"), new seq1368_join(var141_first, var142_filter_elements_nodename, ((m.IMFNode)var140_filter_elements_nodename.Current)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG140", "http://www.galtarix.com/2014/edixml"), new seq1368_join(var141_first, var142_filter_elements_nodename, ((Mapforce.IMFNode)var140_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 82:
 							
 							state = 84;
-							m.MFEnumerator.Dispose(var140_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var140_filter_elements_nodename);
 							var140_filter_elements_nodename = null;
 							var143_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("SG141", closure.var3_current).GetEnumerator();
 							continue;
@@ -769,8 +769,8 @@ namespace Mapping
 							// SG141 reads the first EQD and the first SEQ of each equipment group.
 							// The SEQ parts (C286, F1229) and the shared QName travel alongside
 							// the EQD parts.
-							var144_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("EQD", ((m.IMFNode)var143_filter_elements_nodename.Current))));
-							var145_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SEQ", ((m.IMFNode)var143_filter_elements_nodename.Current))));
+							var144_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("EQD", ((Mapforce.IMFNode)var143_filter_elements_nodename.Current))));
+							var145_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SEQ", ((Mapforce.IMFNode)var143_filter_elements_nodename.Current))));
 							var146_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4233", var144_first));
 							var147_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C286", var145_first));
 							var148_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C237", var144_first));
@@ -787,7 +787,7 @@ namespace Mapping
 						case 85:
 							
 							state = 87;
-							m.MFEnumerator.Dispose(var143_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var143_filter_elements_nodename);
 							var143_filter_elements_nodename = null;
 							var154_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("SG142", closure.var3_current).GetEnumerator();
 							continue;
@@ -802,13 +802,13 @@ namespace Mapping
 							
 							// SG142 reads the first PRC and the first SEQ of each price group,
 							// following the same pattern as SG118 and SG141.
-							var155_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("PRC", ((m.IMFNode)var154_filter_elements_nodename.Current))));
-							var156_first = ((m.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SEQ", ((m.IMFNode)var154_filter_elements_nodename.Current))));
+							var155_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("PRC", ((Mapforce.IMFNode)var154_filter_elements_nodename.Current))));
+							var156_first = ((Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SEQ", ((Mapforce.IMFNode)var154_filter_elements_nodename.Current))));
 							var157_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C242", var155_first));
 							var158_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C286", var156_first));
 							var159_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1229", var156_first));
 							var160_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C830", var155_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG142", "http://www.galtarix.com/2014/edixml"), new seq1387_join(var157_filter_elements_nodename, var160_filter_elements_nodename, closure.var84_create_qname, var159_filter_elements_nodename, var158_filter_elements_nodename, ((m.IMFNode)var154_filter_elements_nodename.Current)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG142", "http://www.galtarix.com/2014/edixml"), new seq1387_join(var157_filter_elements_nodename, var160_filter_elements_nodename, closure.var84_create_qname, var159_filter_elements_nodename, var158_filter_elements_nodename, ((Mapforce.IMFNode)var154_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 88:
@@ -817,7 +817,7 @@ namespace Mapping
 							// further call return false at once, without touching the disposed
 							// enumerator.
 							state = 0;
-							m.MFEnumerator.Dispose(var154_filter_elements_nodename);
+							Mapforce.MFEnumerator.Dispose(var154_filter_elements_nodename);
 							var154_filter_elements_nodename = null;
 							return false;
 						}

@@ -6,8 +6,8 @@ namespace Mapping {
 	using System.Linq;
 	using System.Web;
 	using Dalnezo.Mapforce;
-	using __DalnezoCoreTypes = Dalnezo.CoreTypes;
-	using __MFCore = Dalnezo.Functions.Core;
+	using CoreTypes = Dalnezo.CoreTypes;
+	using Core = Dalnezo.Functions.Core;
 	using __MFDateTime = Dalnezo.Functions.DateTime;
 	using __MFLogical = Dalnezo.Functions.Logical;
 	using __MFMath = Dalnezo.Functions.Math;
@@ -101,7 +101,7 @@ namespace Mapping {
 							// NAD is always emitted, even when the source party group has no
 							// optional parts. Its children are filtered in seq1180_join, which
 							// decides per field whether anything is written.
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"NAD", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1180_join(
+							current = Core.CreateElement(Core.CreateQName(@"NAD", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1180_join(
 								closure.var1_first, closure.var2_filter_elements_nodename, 
 								closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, 
 								closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, 
@@ -116,7 +116,7 @@ namespace Mapping {
 							// earlier would not change the output, but it would hold a cursor that
 							// Dispose must still release.
 							state = 3;
-							var11_filter_elements_nodename = __MFCore.FilterElements(@"IFD", closure.var10_current).GetEnumerator();
+							var11_filter_elements_nodename = Core.FilterElements(@"IFD", closure.var10_current).GetEnumerator();
 							goto case 3;
 						}
 						case 3:
@@ -134,15 +134,15 @@ namespace Mapping {
 								// The filtered sequences are wrapped in SequenceCache because
 								// seq1186_join may enumerate them more than once, for example to
 								// test for existence and then to read a value.
-								var12_filter_elements_nodename = new __MFCore.SequenceCache(__MFCore.FilterElements(@"F4153", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-								var13_filter_elements_nodename = new __MFCore.SequenceCache(__MFCore.FilterElements(@"C010", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-								var14_filter_elements_nodename = new __MFCore.SequenceCache(__MFCore.FilterElements(@"C009", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-								var15_filter_elements_nodename = new __MFCore.SequenceCache(__MFCore.FilterElements(@"F4405", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F4153", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"C010", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+								var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"C009", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+								var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F4405", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 								// The arguments go in the order F4153, C009, C010, node, F4405,
 								// which is not the order the caches were built in. seq1186_join
 								// takes its parameters by position, so swapping two of them would
 								// put the elements under the wrong names.
-								current = __MFCore.CreateElement(__MFCore.CreateQName(@"IFD", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1186_join(
+								current = Core.CreateElement(Core.CreateQName(@"IFD", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1186_join(
 									var12_filter_elements_nodename, var14_filter_elements_nodename, var13_filter_elements_nodename, 
 									(Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var15_filter_elements_nodename));
 								pos++;
@@ -156,7 +156,7 @@ namespace Mapping {
 							state = 6;
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var11_filter_elements_nodename);
 							var11_filter_elements_nodename = null;
-							var16_filter_elements_nodename = __MFCore.FilterElements(@"DTM", closure.var10_current).GetEnumerator();
+							var16_filter_elements_nodename = Core.FilterElements(@"DTM", closure.var10_current).GetEnumerator();
 							goto case 6;
 						}
 						case 6:
@@ -171,12 +171,12 @@ namespace Mapping {
 							{
 								// Only the first C507 of each DTM is read. Any further C507
 								// siblings in the same DTM are dropped from the output.
-								var17_first = (Dalnezo.Mapforce.IMFNode)__MFCore.First(__MFCore.FilterElements(@"C507", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
-								var18_filter_elements_nodename = new __MFCore.SequenceCache(__MFCore.FilterElements(@"F2380", var17_first));
-								var19_filter_elements_nodename = new __MFCore.SequenceCache(__MFCore.FilterElements(@"F2379", var17_first));
+								var17_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C507", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
+								var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F2380", var17_first));
+								var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F2379", var17_first));
 								// Each DTM yields exactly one C507, and seq1190_join fills it from
 								// the same first C507 and its F2380 and F2379 children.
-								current = __MFCore.CreateElement(__MFCore.CreateQName(@"DTM", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(__MFCore.CreateElement(__MFCore.CreateQName(@"C507", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1190_join(
+								current = Core.CreateElement(Core.CreateQName(@"DTM", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Core.CreateElement(Core.CreateQName(@"C507", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1190_join(
 									var17_first, var18_filter_elements_nodename, var19_filter_elements_nodename))));
 								pos++;
 								return true;
@@ -187,7 +187,7 @@ namespace Mapping {
 							state = 9;
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_nodename);
 							var16_filter_elements_nodename = null;
-							var20_filter_elements_nodename = __MFCore.FilterElements(@"SG120", closure.var10_current).GetEnumerator();
+							var20_filter_elements_nodename = Core.FilterElements(@"SG120", closure.var10_current).GetEnumerator();
 							goto case 9;
 						}
 						case 9:
@@ -202,10 +202,10 @@ namespace Mapping {
 							{
 								// Only the first CTA inside each SG120 is used. F3139 and C056 are
 								// taken from that CTA alone.
-								var21_first = (Dalnezo.Mapforce.IMFNode)__MFCore.First(__MFCore.FilterElements(@"CTA", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
-								var22_filter_elements_nodename = new __MFCore.SequenceCache(__MFCore.FilterElements(@"F3139", var21_first));
-								var23_filter_elements_nodename = new __MFCore.SequenceCache(__MFCore.FilterElements(@"C056", var21_first));
-								current = __MFCore.CreateElement(__MFCore.CreateQName(@"SG120", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1191_join(
+								var21_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"CTA", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
+								var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F3139", var21_first));
+								var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"C056", var21_first));
+								current = Core.CreateElement(Core.CreateQName(@"SG120", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1191_join(
 									var22_filter_elements_nodename, var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
 								pos++;
 								return true;
@@ -326,7 +326,7 @@ namespace Mapping {
 							state = 2;
 							// F3035 has no existence check, unlike every later field. It is always
 							// emitted, with the text of the first F3035 under var1_first.
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"F3035", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(__DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)__MFCore.First(__MFCore.FilterElements(@"F3035", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName(@"F3035", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3035", closure.var1_first)))));
 							pos++;
 							return true;
 						}
@@ -335,13 +335,13 @@ namespace Mapping {
 							// The state is set to the next step first, so both the skip path and
 							// the yield path continue with C058.
 							state = 5;
-							if (!__MFCore.Exists(closure.var2_filter_elements_nodename)) 
+							if (!Core.Exists(closure.var2_filter_elements_nodename)) 
 							{
 								state = 5;
 								goto case 5;
 							}
 							
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"C082", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1181_join(
+							current = Core.CreateElement(Core.CreateQName(@"C082", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1181_join(
 								closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
@@ -349,7 +349,7 @@ namespace Mapping {
 						case 5:
 						{
 							state = 8;
-							if (!__MFCore.Exists(closure.var3_filter_elements_nodename)) 
+							if (!Core.Exists(closure.var3_filter_elements_nodename)) 
 							{
 								state = 8;
 								goto case 8;
@@ -357,7 +357,7 @@ namespace Mapping {
 							
 							// C058 is built by seq1182_map, which repeats F3124 inside it, whereas
 							// C082 and C080 are joins of fixed fields.
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"C058", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1182_map(
+							current = Core.CreateElement(Core.CreateQName(@"C058", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1182_map(
 								closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
@@ -365,13 +365,13 @@ namespace Mapping {
 						case 8:
 						{
 							state = 11;
-							if (!__MFCore.Exists(closure.var4_filter_elements_nodename)) 
+							if (!Core.Exists(closure.var4_filter_elements_nodename)) 
 							{
 								state = 11;
 								goto case 11;
 							}
 							
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"C080", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1183_join(
+							current = Core.CreateElement(Core.CreateQName(@"C080", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1183_join(
 								closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
@@ -379,13 +379,13 @@ namespace Mapping {
 						case 11:
 						{
 							state = 14;
-							if (!__MFCore.Exists(closure.var5_filter_elements_nodename)) 
+							if (!Core.Exists(closure.var5_filter_elements_nodename)) 
 							{
 								state = 14;
 								goto case 14;
 							}
 							
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"C059", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1184_map(
+							current = Core.CreateElement(Core.CreateQName(@"C059", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1184_map(
 								closure.var5_filter_elements_nodename));
 							pos++;
 							return true;
@@ -393,7 +393,7 @@ namespace Mapping {
 						case 14:
 						{
 							state = 17;
-							if (!__MFCore.Exists(closure.var6_filter_elements_nodename)) 
+							if (!Core.Exists(closure.var6_filter_elements_nodename)) 
 							{
 								state = 17;
 								goto case 17;
@@ -401,7 +401,7 @@ namespace Mapping {
 							
 							// Only the first F3164 in the sequence is written. F3251 and F3207
 							// below follow the same rule.
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"F3164", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(__DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var6_filter_elements_nodename)))
+							current = Core.CreateElement(Core.CreateQName(@"F3164", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)))
 								);
 							pos++;
 							return true;
@@ -409,13 +409,13 @@ namespace Mapping {
 						case 17:
 						{
 							state = 20;
-							if (!__MFCore.Exists(closure.var7_filter_elements_nodename)) 
+							if (!Core.Exists(closure.var7_filter_elements_nodename)) 
 							{
 								state = 20;
 								goto case 20;
 							}
 							
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"C819", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1185_join(
+							current = Core.CreateElement(Core.CreateQName(@"C819", @"http://www.kofax.com/2014/edixml"), new MappingMapToGOVCBR.seq1185_join(
 								closure.var7_filter_elements_nodename));
 							pos++;
 							return true;
@@ -423,13 +423,13 @@ namespace Mapping {
 						case 20:
 						{
 							state = 23;
-							if (!__MFCore.Exists(closure.var8_filter_elements_nodename)) 
+							if (!Core.Exists(closure.var8_filter_elements_nodename)) 
 							{
 								state = 23;
 								goto case 23;
 							}
 							
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"F3251", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(__DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var8_filter_elements_nodename)))
+							current = Core.CreateElement(Core.CreateQName(@"F3251", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename)))
 								);
 							pos++;
 							return true;
@@ -440,13 +440,13 @@ namespace Mapping {
 							// through the switch and ends the sequence whether or not F3207 was
 							// written.
 							state = 0;
-							if (!__MFCore.Exists(closure.var9_filter_elements_nodename)) 
+							if (!Core.Exists(closure.var9_filter_elements_nodename)) 
 							{
 								state = 0;
 								goto __loop0;
 							}
 							
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"F3207", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(__DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var9_filter_elements_nodename)))
+							current = Core.CreateElement(Core.CreateQName(@"F3207", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename)))
 								);
 							pos++;
 							return true;
@@ -510,7 +510,7 @@ namespace Mapping {
 							state = 2;
 							// F3039 is written without an existence check, so a C082 is never left
 							// without it.
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"F3039", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(__DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)__MFCore.First(__MFCore.FilterElements(@"F3039", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)))))
+							current = Core.CreateElement(Core.CreateQName(@"F3039", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3039", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
 							return true;
@@ -521,13 +521,13 @@ namespace Mapping {
 							// Each optional field is looked up again under the first C082 for both
 							// the check and the value. Duplicates of a field yield only the first
 							// one.
-							if (!__MFCore.Exists(__MFCore.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)))) 
+							if (!Core.Exists(Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 							{
 								state = 5;
 								goto case 5;
 							}
 							
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(__DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)__MFCore.First(__MFCore.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)))))
+							current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
 							return true;
@@ -535,13 +535,13 @@ namespace Mapping {
 						case 5:
 						{
 							state = 0;
-							if (!__MFCore.Exists(__MFCore.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)))) 
+							if (!Core.Exists(Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 							{
 								state = 0;
 								goto __loop0;
 							}
 							
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(__DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)__MFCore.First(__MFCore.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)))))
+							current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
 							return true;
@@ -606,7 +606,7 @@ namespace Mapping {
 							state = 2;
 							// The cursor covers F3124 under the first C058 only. Any further C058
 							// nodes in the sequence do not contribute.
-							var2_filter_elements_nodename = __MFCore.FilterElements(@"F3124", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+							var2_filter_elements_nodename = Core.FilterElements(@"F3124", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							goto case 2;
 						}
 						case 2:
@@ -619,7 +619,7 @@ namespace Mapping {
 							}
 							else
 							{
-								current = __MFCore.CreateElement(__MFCore.CreateQName(@"F3124", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(__DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))
+								current = Core.CreateElement(Core.CreateQName(@"F3124", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))
 									);
 								pos++;
 								return true;
@@ -693,7 +693,7 @@ namespace Mapping {
 						case 1:
 						{
 							state = 2;
-							var2_filter_elements_nodename = __MFCore.FilterElements(@"F3036", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+							var2_filter_elements_nodename = Core.FilterElements(@"F3036", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							goto case 2;
 						}
 						case 2:
@@ -706,7 +706,7 @@ namespace Mapping {
 							}
 							else
 							{
-								current = __MFCore.CreateElement(__MFCore.CreateQName(@"F3036", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(__DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName(@"F3036", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -718,13 +718,13 @@ namespace Mapping {
 							var2_filter_elements_nodename = null;
 							// F3045 is checked only after all F3036 elements have been yielded and
 							// the cursor has been released, so it always comes last.
-							if (!__MFCore.Exists(__MFCore.FilterElements(@"F3045", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)))) 
+							if (!Core.Exists(Core.FilterElements(@"F3045", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 							{
 								state = 0;
 								goto __loop0;
 							}
 							
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"F3045", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(__DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)__MFCore.First(__MFCore.FilterElements(@"F3045", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)))))
+							current = Core.CreateElement(Core.CreateQName(@"F3045", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3045", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
 							return true;
@@ -789,7 +789,7 @@ namespace Mapping {
 						case 1:
 						{
 							state = 2;
-							var2_filter_elements_nodename = __MFCore.FilterElements(@"F3042", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)).GetEnumerator();
+							var2_filter_elements_nodename = Core.FilterElements(@"F3042", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)).GetEnumerator();
 							goto case 2;
 						}
 						case 2:
@@ -802,7 +802,7 @@ namespace Mapping {
 							}
 							else
 							{
-								current = __MFCore.CreateElement(__MFCore.CreateQName(@"F3042", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(__DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName(@"F3042", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -873,13 +873,13 @@ namespace Mapping {
 						case 1:
 						{
 							state = 4;
-							if (!__MFCore.Exists(__MFCore.FilterElements(@"F3229", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)))) 
+							if (!Core.Exists(Core.FilterElements(@"F3229", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 							{
 								state = 4;
 								goto case 4;
 							}
 							
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"F3229", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(__DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)__MFCore.First(__MFCore.FilterElements(@"F3229", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)))))
+							current = Core.CreateElement(Core.CreateQName(@"F3229", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3229", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
 							return true;
@@ -887,13 +887,13 @@ namespace Mapping {
 						case 4:
 						{
 							state = 7;
-							if (!__MFCore.Exists(__MFCore.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)))) 
+							if (!Core.Exists(Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 							{
 								state = 7;
 								goto case 7;
 							}
 							
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(__DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)__MFCore.First(__MFCore.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)))))
+							current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
 							return true;
@@ -901,13 +901,13 @@ namespace Mapping {
 						case 7:
 						{
 							state = 10;
-							if (!__MFCore.Exists(__MFCore.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)))) 
+							if (!Core.Exists(Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 							{
 								state = 10;
 								goto case 10;
 							}
 							
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(__DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)__MFCore.First(__MFCore.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)))))
+							current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
 							return true;
@@ -917,13 +917,13 @@ namespace Mapping {
 							// State 0 is set before the final check, so the sequence ends whether
 							// F3228 is written or skipped.
 							state = 0;
-							if (!__MFCore.Exists(__MFCore.FilterElements(@"F3228", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)))) 
+							if (!Core.Exists(Core.FilterElements(@"F3228", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) 
 							{
 								state = 0;
 								goto __loop0;
 							}
 							
-							current = __MFCore.CreateElement(__MFCore.CreateQName(@"F3228", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(__DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)__MFCore.First(__MFCore.FilterElements(@"F3228", (Dalnezo.Mapforce.IMFNode)__MFCore.First(closure.var1_filter_elements_nodename)))))
+							current = Core.CreateElement(Core.CreateQName(@"F3228", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3228", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
 							return true;

@@ -22,7 +22,7 @@ namespace Mapping
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	using Core = Dalnezo.Functions.Core;
-	using xs = Dalnezo.Types;
+	using Types = Dalnezo.Types;
 	using fn = Dalnezo.Functions.Core;
 	using xdt = Dalnezo.Types;
 	using DotNetCore = Dalnezo.Functions.DotNetCore;

@@ -5,7 +5,7 @@ using Dalnezo.Types;
 using Dalnezo;
 using Mapforce = Dalnezo.Mapforce;
 using Dalnezo.Mapforce;
-using StandardLib = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -30,12 +30,12 @@ namespace Mapping
               // seq2033_join from the values captured in the closure.
               case 1:
                 state = 2;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new seq2033_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new seq2033_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
                 pos++;
                 return true;
               case 2:
                 state = 3;
-                current = StandardLib.CreateElement(closure.var6_create_qname, new seq2037_join(closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+                current = Core.CreateElement(closure.var6_create_qname, new seq2037_join(closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
                 pos++;
                 return true;
               // This step only opens the DTM enumerator and yields nothing. The break re-enters
@@ -45,7 +45,7 @@ namespace Mapping
                 // The DTM elements are taken from closure.var9_current, the source node this group
                 // was built for. The enumerator is kept in a field so Dispose can release it if
                 // the caller stops early.
-                var10_filter_elements_nodename = StandardLib.FilterElements("DTM", closure.var9_current).GetEnumerator();
+                var10_filter_elements_nodename = Core.FilterElements("DTM", closure.var9_current).GetEnumerator();
                 break;
               // State stays at 4, so each call yields one DTM until the source runs out. With no
               // DTM elements in the source, control goes straight to case 5 and no DTM is written.
@@ -61,15 +61,15 @@ namespace Mapping
                   // Only the first C507 of each source DTM is used, and any further C507 siblings
                   // are ignored. var11_first is a new local for each DTM, so the lazy seq2039_join
                   // built below keeps the node for its own DTM.
-                  var11_first = (IMFNode) StandardLib.First(StandardLib.FilterElements("C507", (IMFNode) var10_filter_elements_nodename.Current));
+                  var11_first = (IMFNode) Core.First(Core.FilterElements("C507", (IMFNode) var10_filter_elements_nodename.Current));
                   // The two optional date fields are wrapped in SequenceCache. seq2039_join checks
                   // each one with Exists and then reads it with First, and the cache keeps that
                   // from filtering the source twice.
-                  var12_filter_elements_nodename = new StandardLib.SequenceCache(StandardLib.FilterElements("F2380", var11_first));
-                  var13_filter_elements_nodename = new StandardLib.SequenceCache(StandardLib.FilterElements("F2379", var11_first));
+                  var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F2380", var11_first));
+                  var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F2379", var11_first));
                   // Every yielded DTM wraps exactly one C507, and its children are produced lazily
                   // by seq2039_join.
-                  current = StandardLib.CreateElement(StandardLib.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), StandardLib.Box(StandardLib.CreateElement(StandardLib.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq2039_join(var11_first, var12_filter_elements_nodename, var13_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq2039_join(var11_first, var12_filter_elements_nodename, var13_filter_elements_nodename))));
                   pos++;
                   return true;
                 }
@@ -185,38 +185,38 @@ namespace Mapping
                 state = 2;
                 // F3227 has no Exists check, unlike the other children. It is always written, from
                 // the first F3227 under var1_first.
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F3227", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F3227", closure.var1_first)))));
+                current = Core.CreateElement(Core.CreateQName("F3227", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F3227", closure.var1_first)))));
                 pos++;
                 return true;
               case 2:
                 state = 5;
-                if (!StandardLib.Exists(closure.var2_filter_elements_nodename))
+                if (!Core.Exists(closure.var2_filter_elements_nodename))
                   goto case 5;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("C517", "http://www.kofax.com/2014/edixml"), new seq2034_join(closure.var2_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("C517", "http://www.kofax.com/2014/edixml"), new seq2034_join(closure.var2_filter_elements_nodename));
                 pos++;
                 return true;
               case 5:
                 state = 8;
-                if (!StandardLib.Exists(closure.var3_filter_elements_nodename))
+                if (!Core.Exists(closure.var3_filter_elements_nodename))
                   goto case 8;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("C519", "http://www.kofax.com/2014/edixml"), new seq2035_join(closure.var3_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("C519", "http://www.kofax.com/2014/edixml"), new seq2035_join(closure.var3_filter_elements_nodename));
                 pos++;
                 return true;
               case 8:
                 state = 11;
-                if (!StandardLib.Exists(closure.var4_filter_elements_nodename))
+                if (!Core.Exists(closure.var4_filter_elements_nodename))
                   goto case 11;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("C553", "http://www.kofax.com/2014/edixml"), new seq2036_join(closure.var4_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("C553", "http://www.kofax.com/2014/edixml"), new seq2036_join(closure.var4_filter_elements_nodename));
                 pos++;
                 return true;
               // This is the last field. The state is set to 0 before the test, so whether F5479 is
               // written or not, the next MoveNext returns false.
               case 11:
                 state = 0;
-                if (!StandardLib.Exists(closure.var5_filter_elements_nodename))
+                if (!Core.Exists(closure.var5_filter_elements_nodename))
                   return false;
                 // Only the first item of var5 is written. Any further matches are dropped.
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F5479", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(closure.var5_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F5479", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
                 pos++;
                 return true;
             }
@@ -297,32 +297,32 @@ namespace Mapping
                 state = 4;
                 // If the sequence is empty, the filter has no node to search, and Exists is
                 // expected to report nothing. The field is then skipped like any other absent one.
-                if (!StandardLib.Exists(StandardLib.FilterElements("F3225", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F3225", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
                   goto case 4;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F3225", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F3225", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3225", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F3225", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 4:
                 state = 7;
-                if (!StandardLib.Exists(StandardLib.FilterElements("F1131", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
                   goto case 7;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F1131", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 7:
                 state = 10;
-                if (!StandardLib.Exists(StandardLib.FilterElements("F3055", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
                   goto case 10;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F3055", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               // The final field sets the state to 0 first, so the composite ends after this step
               // whether F3224 is present or not.
               case 10:
                 state = 0;
-                if (!StandardLib.Exists(StandardLib.FilterElements("F3224", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F3224", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
                   return false;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F3224", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F3224", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3224", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F3224", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
             }
@@ -396,30 +396,30 @@ namespace Mapping
             {
               case 1:
                 state = 4;
-                if (!StandardLib.Exists(StandardLib.FilterElements("F3223", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F3223", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
                   goto case 4;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F3223", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F3223", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3223", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F3223", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 4:
                 state = 7;
-                if (!StandardLib.Exists(StandardLib.FilterElements("F1131", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
                   goto case 7;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F1131", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 7:
                 state = 10;
-                if (!StandardLib.Exists(StandardLib.FilterElements("F3055", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
                   goto case 10;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F3055", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 10:
                 state = 0;
-                if (!StandardLib.Exists(StandardLib.FilterElements("F3222", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F3222", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
                   return false;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F3222", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F3222", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3222", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F3222", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
             }
@@ -493,30 +493,30 @@ namespace Mapping
             {
               case 1:
                 state = 4;
-                if (!StandardLib.Exists(StandardLib.FilterElements("F3233", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F3233", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
                   goto case 4;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F3233", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F3233", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3233", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F3233", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 4:
                 state = 7;
-                if (!StandardLib.Exists(StandardLib.FilterElements("F1131", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
                   goto case 7;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F1131", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 7:
                 state = 10;
-                if (!StandardLib.Exists(StandardLib.FilterElements("F3055", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
                   goto case 10;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F3055", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 10:
                 state = 0;
-                if (!StandardLib.Exists(StandardLib.FilterElements("F3232", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F3232", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
                   return false;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F3232", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F3232", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3232", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F3232", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
             }
@@ -594,16 +594,16 @@ namespace Mapping
               // source yields no children.
               case 1:
                 state = 4;
-                if (!StandardLib.Exists(closure.var1_filter_elements_nodename))
+                if (!Core.Exists(closure.var1_filter_elements_nodename))
                   goto case 4;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F1229", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F1229", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var1_filter_elements_nodename))));
                 pos++;
                 return true;
               case 4:
                 state = 0;
-                if (!StandardLib.Exists(closure.var2_filter_elements_nodename))
+                if (!Core.Exists(closure.var2_filter_elements_nodename))
                   return false;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("C286", "http://www.kofax.com/2014/edixml"), new seq2038_join(closure.var2_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("C286", "http://www.kofax.com/2014/edixml"), new seq2038_join(closure.var2_filter_elements_nodename));
                 pos++;
                 return true;
             }
@@ -679,28 +679,28 @@ namespace Mapping
               // source node even where the optional fields after it are absent.
               case 1:
                 state = 2;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F1050", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F1050", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F1050", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1050", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 2:
                 state = 5;
-                if (!StandardLib.Exists(StandardLib.FilterElements("F1159", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F1159", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
                   goto case 5;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F1159", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F1159", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F1159", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1159", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 5:
                 state = 8;
-                if (!StandardLib.Exists(StandardLib.FilterElements("F1131", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
                   goto case 8;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F1131", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 8:
                 state = 0;
-                if (!StandardLib.Exists(StandardLib.FilterElements("F3055", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
                   return false;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F3055", (IMFNode) StandardLib.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
             }
@@ -779,23 +779,23 @@ namespace Mapping
               // F2005 is always written. It is read from var1_first, the C507 chosen for this DTM.
               case 1:
                 state = 2;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(StandardLib.FilterElements("F2005", closure.var1_first)))));
+                current = Core.CreateElement(Core.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F2005", closure.var1_first)))));
                 pos++;
                 return true;
               case 2:
                 state = 5;
-                if (!StandardLib.Exists(closure.var2_filter_elements_nodename))
+                if (!Core.Exists(closure.var2_filter_elements_nodename))
                   goto case 5;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(closure.var2_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
                 pos++;
                 return true;
               // The state is set to 0 before the F2379 check, so the C507 ends after this step
               // either way.
               case 5:
                 state = 0;
-                if (!StandardLib.Exists(closure.var3_filter_elements_nodename))
+                if (!Core.Exists(closure.var3_filter_elements_nodename))
                   return false;
-                current = StandardLib.CreateElement(StandardLib.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), StandardLib.Box(CoreTypes.NodeToString((IMFNode) StandardLib.First(closure.var3_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
                 pos++;
                 return true;
             }

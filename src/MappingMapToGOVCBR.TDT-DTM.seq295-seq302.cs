@@ -5,7 +5,7 @@ using Dalnezo.Mapforce;
 using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
-using CoreFunctions = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -96,7 +96,7 @@ namespace Mapping
                                 // always produced first, even when the parent has no F8051 child.
                                 state = 2;
                                 //COPY OF NODE F8051
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F8051", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F8051", closure.var1_first))))));
+                                current = Core.CreateElement(Core.CreateQName("F8051", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F8051", closure.var1_first))))));
                                 pos++;
                                 return true;
                             case 2:
@@ -106,82 +106,82 @@ namespace Mapping
                                 // F8028 is optional. When the sequence is empty, no element is
                                 // produced, nothing is added to pos, and the loop goes on to the
                                 // next field in the same call.
-                                if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename)) {
+                                if (!Core.Exists(closure.var2_filter_elements_nodename)) {
                                     state = 5;
                                     continue;
                                 }
                                 //COPY OF NODE F8028
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F8028", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename)))));
+                                current = Core.CreateElement(Core.CreateQName("F8028", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
                                 pos++;
                                 return true;
                             case 5:
                                 state = 8;
-                                if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename)) {
+                                if (!Core.Exists(closure.var3_filter_elements_nodename)) {
                                     state = 8;
                                     continue;
                                 }
                                 //COPY OF NODE C220
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C220", "http://www.kofax.com/2014/edixml"), new seq296_join((closure.var3_filter_elements_nodename)));
+                                current = Core.CreateElement(Core.CreateQName("C220", "http://www.kofax.com/2014/edixml"), new seq296_join((closure.var3_filter_elements_nodename)));
                                 pos++;
                                 return true;
                             case 8:
                                 state = 11;
-                                if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename)) {
+                                if (!Core.Exists(closure.var4_filter_elements_nodename)) {
                                     state = 11;
                                     continue;
                                 }
                                 //COPY OF NODE C001
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C001", "http://www.kofax.com/2014/edixml"), new seq297_join((closure.var4_filter_elements_nodename)));
+                                current = Core.CreateElement(Core.CreateQName("C001", "http://www.kofax.com/2014/edixml"), new seq297_join((closure.var4_filter_elements_nodename)));
                                 pos++;
                                 return true;
                             case 11:
                                 state = 14;
-                                if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename)) {
+                                if (!Core.Exists(closure.var5_filter_elements_nodename)) {
                                     state = 14;
                                     continue;
                                 }
                                 //COPY OF NODE C040
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C040", "http://www.kofax.com/2014/edixml"), new seq298_join((closure.var5_filter_elements_nodename)));
+                                current = Core.CreateElement(Core.CreateQName("C040", "http://www.kofax.com/2014/edixml"), new seq298_join((closure.var5_filter_elements_nodename)));
                                 pos++;
                                 return true;
                             case 14:
                                 state = 17;
-                                if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename)) {
+                                if (!Core.Exists(closure.var6_filter_elements_nodename)) {
                                     state = 17;
                                     continue;
                                 }
                                 //COPY OF NODE F8101
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F8101", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename)))));
+                                current = Core.CreateElement(Core.CreateQName("F8101", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
                                 pos++;
                                 return true;
                             case 17:
                                 state = 20;
-                                if (!CoreFunctions.Exists(closure.var7_filter_elements_nodename)) {
+                                if (!Core.Exists(closure.var7_filter_elements_nodename)) {
                                     state = 20;
                                     continue;
                                 }
                                 //COPY OF NODE C401
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C401", "http://www.kofax.com/2014/edixml"), new seq299_join((closure.var7_filter_elements_nodename)));
+                                current = Core.CreateElement(Core.CreateQName("C401", "http://www.kofax.com/2014/edixml"), new seq299_join((closure.var7_filter_elements_nodename)));
                                 pos++;
                                 return true;
                             case 20:
                                 state = 23;
-                                if (!CoreFunctions.Exists(closure.var8_filter_elements_nodename)) {
+                                if (!Core.Exists(closure.var8_filter_elements_nodename)) {
                                     state = 23;
                                     continue;
                                 }
                                 //COPY OF NODE C222
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C222", "http://www.kofax.com/2014/edixml"), new seq300_join((closure.var8_filter_elements_nodename)));
+                                current = Core.CreateElement(Core.CreateQName("C222", "http://www.kofax.com/2014/edixml"), new seq300_join((closure.var8_filter_elements_nodename)));
                                 pos++;
                                 return true;
                             case 23:
                                 state = 26;
-                                if (!CoreFunctions.Exists(closure.var9_filter_elements_nodename)) {
+                                if (!Core.Exists(closure.var9_filter_elements_nodename)) {
                                     state = 26;
                                     continue;
                                 }
                                 //COPY OF NODE F8281
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F8281", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(closure.var9_filter_elements_nodename)))));
+                                current = Core.CreateElement(Core.CreateQName("F8281", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var9_filter_elements_nodename)))));
                                 pos++;
                                 return true;
                             case 26:
@@ -189,12 +189,12 @@ namespace Mapping
                                 // absent C003 ends the sequence, and so does a produced one on the
                                 // next call.
                                 state = 0;
-                                if (!CoreFunctions.Exists(closure.var10_filter_elements_nodename)) {
+                                if (!Core.Exists(closure.var10_filter_elements_nodename)) {
                                     state = 0;
                                     continue;
                                 }
                                 //COPY OF NODE C003
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C003", "http://www.kofax.com/2014/edixml"), new seq301_join((closure.var10_filter_elements_nodename)));
+                                current = Core.CreateElement(Core.CreateQName("C003", "http://www.kofax.com/2014/edixml"), new seq301_join((closure.var10_filter_elements_nodename)));
                                 pos++;
                                 return true;
                         }
@@ -265,24 +265,24 @@ namespace Mapping
                                 state = 4;
                                 // Sub-fields are searched only under the first composite node.
                                 // Children of any later nodes with the same name are never copied.
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F8067", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F8067", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 4;
                                     continue;
                                 }
                                 //COPY OF NODE F8067
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F8067", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F8067", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F8067", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F8067", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 4:
                                 // F8066 is the last sub-field, so state goes to 0 whether it is
                                 // present or not.
                                 state = 0;
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F8066", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F8066", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 0;
                                     continue;
                                 }
                                 //COPY OF NODE F8066
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F8066", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F8066", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F8066", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F8066", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                         }
@@ -353,44 +353,44 @@ namespace Mapping
                                 // Each sub-field is checked on its own. A missing one is skipped
                                 // without ending the sequence, so for example only F1131 and F8178
                                 // can come out.
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F8179", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F8179", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 4;
                                     continue;
                                 }
                                 //COPY OF NODE F8179
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F8179", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F8179", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F8179", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F8179", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 4:
                                 state = 7;
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F1131", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 7;
                                     continue;
                                 }
                                 //COPY OF NODE F1131
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 7:
                                 state = 10;
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F3055", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 10;
                                     continue;
                                 }
                                 //COPY OF NODE F3055
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 10:
                                 // This is the last sub-field, so the sequence ends after this
                                 // check whatever its result.
                                 state = 0;
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F8178", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F8178", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 0;
                                     continue;
                                 }
                                 //COPY OF NODE F8178
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F8178", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F8178", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F8178", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F8178", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                         }
@@ -460,44 +460,44 @@ namespace Mapping
                                 state = 4;
                                 // As in the other composites, only the first C040 node is read for
                                 // every sub-field.
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F3127", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F3127", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 4;
                                     continue;
                                 }
                                 //COPY OF NODE F3127
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3127", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3127", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F3127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F3127", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 4:
                                 state = 7;
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F1131", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 7;
                                     continue;
                                 }
                                 //COPY OF NODE F1131
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 7:
                                 state = 10;
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F3055", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 10;
                                     continue;
                                 }
                                 //COPY OF NODE F3055
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 10:
                                 // F3126 closes the sequence, so state goes to 0 before its
                                 // existence check.
                                 state = 0;
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F3126", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F3126", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 0;
                                     continue;
                                 }
                                 //COPY OF NODE F3126
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3126", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3126", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F3126", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F3126", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                         }
@@ -568,7 +568,7 @@ namespace Mapping
                                 // when the source node has no F8457 child.
                                 state = 2;
                                 //COPY OF NODE F8457
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F8457", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F8457", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F8457", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F8457", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 2:
@@ -576,19 +576,19 @@ namespace Mapping
                                 // with no check.
                                 state = 3;
                                 //COPY OF NODE F8459
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F8459", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F8459", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F8459", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F8459", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 3:
                                 state = 0;
                                 // Only F7130 is guarded. If it is missing, the sequence ends after
                                 // the two mandatory elements.
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F7130", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F7130", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 0;
                                     continue;
                                 }
                                 //COPY OF NODE F7130
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7130", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F7130", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F7130", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F7130", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                         }
@@ -657,53 +657,53 @@ namespace Mapping
                             case 1:
                                 state = 4;
                                 // Every sub-field is read from the first C222 node only.
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F8213", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F8213", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 4;
                                     continue;
                                 }
                                 //COPY OF NODE F8213
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F8213", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F8213", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F8213", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F8213", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 4:
                                 state = 7;
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F1131", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 7;
                                     continue;
                                 }
                                 //COPY OF NODE F1131
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 7:
                                 state = 10;
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F3055", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 10;
                                     continue;
                                 }
                                 //COPY OF NODE F3055
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 10:
                                 state = 13;
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F8212", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F8212", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 13;
                                     continue;
                                 }
                                 //COPY OF NODE F8212
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F8212", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F8212", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F8212", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F8212", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 13:
                                 // F8453 is the last step, so state goes to 0 before the check.
                                 state = 0;
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F8453", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F8453", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 0;
                                     continue;
                                 }
                                 //COPY OF NODE F8453
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F8453", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F8453", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F8453", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F8453", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                         }
@@ -773,44 +773,44 @@ namespace Mapping
                                 state = 4;
                                 // As elsewhere, only the first C003 node is searched for its
                                 // sub-fields.
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F7041", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F7041", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 4;
                                     continue;
                                 }
                                 //COPY OF NODE F7041
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7041", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F7041", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F7041", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F7041", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 4:
                                 state = 7;
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F1131", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 7;
                                     continue;
                                 }
                                 //COPY OF NODE F1131
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 7:
                                 state = 10;
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F3055", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 10;
                                     continue;
                                 }
                                 //COPY OF NODE F3055
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 10:
                                 // F7040 is the last sub-field, so the sequence ends after this
                                 // step.
                                 state = 0;
-                                if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F7040", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F7040", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 0;
                                     continue;
                                 }
                                 //COPY OF NODE F7040
-                                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7040", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString(((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F7040", (IMFNode)(CoreFunctions.First(closure.var1_filter_elements_nodename))))))));
+                                current = Core.CreateElement(Core.CreateQName("F7040", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F7040", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                         }

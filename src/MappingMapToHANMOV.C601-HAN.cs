@@ -7,8 +7,8 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
 using System.Web;
-using C = Dalnezo.Functions.Core;
-using DalnezoCoreTypes = Dalnezo.CoreTypes;
+using Core = Dalnezo.Functions.Core;
+using CoreTypes = Dalnezo.CoreTypes;
 using xs = Dalnezo.Functions.Schema;
 using xsi = Dalnezo.Functions.Schema.Instance;
 
@@ -39,7 +39,7 @@ namespace Mapping
                 state = 2;
                 // F9015 is copied without an existence check. It is treated as always present, so
                 // an input that lacks it still gets an F9015 output element.
-                current = C.CreateElement(C.CreateQName(@"F9015", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F9015", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C601", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))))))));
+                current = Core.CreateElement(Core.CreateQName(@"F9015", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F9015", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C601", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
                 pos++;
                 return true;
 
@@ -48,9 +48,9 @@ namespace Mapping
                 state = 5;
                 // A missing F1131 is skipped with continue, and the loop moves on to the F3055
                 // check within the same MoveNext call. No empty element is yielded for it.
-                if (!C.Exists(C.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C601", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))))))
+                if (!Core.Exists(Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C601", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
                   continue;
-                current = C.CreateElement(C.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C601", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))))))));
+                current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C601", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
                 pos++;
                 return true;
 
@@ -59,9 +59,9 @@ namespace Mapping
                 state = 0;
                 // F3055 is the last field, so when it is missing the sequence ends here by
                 // returning false instead of continuing.
-                if (!C.Exists(C.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C601", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))))))
+                if (!Core.Exists(Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C601", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
                   return false;
-                current = C.CreateElement(C.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C601", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))))))));
+                current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C601", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
                 pos++;
                 return true;
             }
@@ -112,7 +112,7 @@ namespace Mapping
                 state = 2;
                 // Only the first STS and its first C555 are read; any further STS or C555 siblings
                 // are ignored.
-                current = C.CreateElement(C.CreateQName(@"F4405", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F4405", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C555", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))))))));
+                current = Core.CreateElement(Core.CreateQName(@"F4405", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F4405", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C555", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
                 pos++;
                 return true;
 
@@ -121,18 +121,18 @@ namespace Mapping
                 state = 5;
                 // The state is advanced before this check so that continue resumes at the next
                 // field rather than testing F1131 again.
-                if (!C.Exists(C.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C555", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))))))
+                if (!Core.Exists(Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C555", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
                   continue;
-                current = C.CreateElement(C.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C555", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))))))));
+                current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C555", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
                 pos++;
                 return true;
 
               case 5:
                 // copy F3055
                 state = 8;
-                if (!C.Exists(C.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C555", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))))))
+                if (!Core.Exists(Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C555", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
                   continue;
-                current = C.CreateElement(C.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C555", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))))))));
+                current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C555", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
                 pos++;
                 return true;
 
@@ -140,9 +140,9 @@ namespace Mapping
                 // copy F4404
                 state = 0;
                 // F4404 is the final field, so its absence ends the sequence right away.
-                if (!C.Exists(C.FilterElements(@"F4404", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C555", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))))))
+                if (!Core.Exists(Core.FilterElements(@"F4404", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C555", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
                   return false;
-                current = C.CreateElement(C.CreateQName(@"F4404", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F4404", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C555", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)C.First(closure.var1_filter_elements_nodename))))))))));
+                current = Core.CreateElement(Core.CreateQName(@"F4404", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F4404", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C555", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"STS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
                 pos++;
                 return true;
             }
@@ -208,25 +208,25 @@ namespace Mapping
                 state = 2;
                 // F9013 has no existence check, so it is always emitted, even for a source node
                 // that lacks it.
-                current = C.CreateElement(C.CreateQName(@"F9013", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F9013", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName(@"F9013", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F9013", closure.var1_current)))));
                 pos++;
                 return true;
 
               case 2:
                 // copy F1131
                 state = 5;
-                if (!C.Exists(C.FilterElements(@"F1131", closure.var1_current)))
+                if (!Core.Exists(Core.FilterElements(@"F1131", closure.var1_current)))
                   continue;
-                current = C.CreateElement(C.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F1131", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F1131", closure.var1_current)))));
                 pos++;
                 return true;
 
               case 5:
                 // copy F3055
                 state = 8;
-                if (!C.Exists(C.FilterElements(@"F3055", closure.var1_current)))
+                if (!Core.Exists(Core.FilterElements(@"F3055", closure.var1_current)))
                   continue;
-                current = C.CreateElement(C.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F3055", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3055", closure.var1_current)))));
                 pos++;
                 return true;
 
@@ -234,9 +234,9 @@ namespace Mapping
                 // copy F9012
                 state = 0;
                 // This is the last field, so the sequence ends when F9012 is absent.
-                if (!C.Exists(C.FilterElements(@"F9012", closure.var1_current)))
+                if (!Core.Exists(Core.FilterElements(@"F9012", closure.var1_current)))
                   return false;
-                current = C.CreateElement(C.CreateQName(@"F9012", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F9012", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName(@"F9012", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F9012", closure.var1_current)))));
                 pos++;
                 return true;
             }
@@ -298,7 +298,7 @@ namespace Mapping
                 // copy F4347
                 state = 2;
                 // F4347 is copied without an existence check, so it is always emitted.
-                current = C.CreateElement(C.CreateQName(@"F4347", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F4347", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName(@"F4347", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F4347", closure.var1_current)))));
                 pos++;
                 return true;
 
@@ -306,7 +306,7 @@ namespace Mapping
                 state = 3;
                 // The child enumerator is created only once, when the state moves into 3, so the
                 // C212 loop starts from the first child and never restarts.
-                var2_filter_elements_nodename = C.FilterElements(@"C212", closure.var1_current).GetEnumerator();
+                var2_filter_elements_nodename = Core.FilterElements(@"C212", closure.var1_current).GetEnumerator();
                 continue;
 
               case 3:
@@ -318,7 +318,7 @@ namespace Mapping
                   continue;
                 }
                 // copy C212/...
-                current = C.CreateElement(C.CreateQName(@"C212", @"http://www.kofax.com/2014/edixml"), /*copy*/new seq131_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+                current = Core.CreateElement(Core.CreateQName(@"C212", @"http://www.kofax.com/2014/edixml"), /*copy*/new seq131_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
                 pos++;
                 return true;
 
@@ -390,36 +390,36 @@ namespace Mapping
               case 1:
                 // copy F7140
                 state = 4;
-                if (!C.Exists(C.FilterElements(@"F7140", closure.var1_current)))
+                if (!Core.Exists(Core.FilterElements(@"F7140", closure.var1_current)))
                   continue;
-                current = C.CreateElement(C.CreateQName(@"F7140", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F7140", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName(@"F7140", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F7140", closure.var1_current)))));
                 pos++;
                 return true;
 
               case 4:
                 // copy F7143
                 state = 7;
-                if (!C.Exists(C.FilterElements(@"F7143", closure.var1_current)))
+                if (!Core.Exists(Core.FilterElements(@"F7143", closure.var1_current)))
                   continue;
-                current = C.CreateElement(C.CreateQName(@"F7143", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F7143", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName(@"F7143", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F7143", closure.var1_current)))));
                 pos++;
                 return true;
 
               case 7:
                 // copy F1131
                 state = 10;
-                if (!C.Exists(C.FilterElements(@"F1131", closure.var1_current)))
+                if (!Core.Exists(Core.FilterElements(@"F1131", closure.var1_current)))
                   continue;
-                current = C.CreateElement(C.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F1131", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F1131", closure.var1_current)))));
                 pos++;
                 return true;
 
               case 10:
                 // copy F3055
                 state = 0;
-                if (!C.Exists(C.FilterElements(@"F3055", closure.var1_current)))
+                if (!Core.Exists(Core.FilterElements(@"F3055", closure.var1_current)))
                   return false;
-                current = C.CreateElement(C.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F3055", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3055", closure.var1_current)))));
                 pos++;
                 return true;
             }
@@ -474,9 +474,9 @@ namespace Mapping
               case 1:
                 // copy F7077
                 state = 4;
-                if (!C.Exists(C.FilterElements(@"F7077", closure.var1_current)))
+                if (!Core.Exists(Core.FilterElements(@"F7077", closure.var1_current)))
                   continue;
-                current = C.CreateElement(C.CreateQName(@"F7077", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F7077", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName(@"F7077", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F7077", closure.var1_current)))));
                 pos++;
                 return true;
 
@@ -485,30 +485,30 @@ namespace Mapping
                 state = 7;
                 // The existence check keeps an empty C272 element out of the output when the
                 // source has no C272.
-                if (!C.Exists(C.FilterElements(@"C272", closure.var1_current)))
+                if (!Core.Exists(Core.FilterElements(@"C272", closure.var1_current)))
                   continue;
                 // The nested sequence gets the parent node, not C272 itself. It looks up the first
                 // C272 again on each field, so only the first C272 is ever copied.
-                current = C.CreateElement(C.CreateQName(@"C272", @"http://www.kofax.com/2014/edixml"), /*copy*/new seq133_join(closure.var1_current));
+                current = Core.CreateElement(Core.CreateQName(@"C272", @"http://www.kofax.com/2014/edixml"), /*copy*/new seq133_join(closure.var1_current));
                 pos++;
                 return true;
 
               case 7:
                 // copy C273/...
                 state = 10;
-                if (!C.Exists(C.FilterElements(@"C273", closure.var1_current)))
+                if (!Core.Exists(Core.FilterElements(@"C273", closure.var1_current)))
                   continue;
                 // In the same way, only the first C273 child is copied, through seq134_join.
-                current = C.CreateElement(C.CreateQName(@"C273", @"http://www.kofax.com/2014/edixml"), /*copy*/new seq134_join(closure.var1_current));
+                current = Core.CreateElement(Core.CreateQName(@"C273", @"http://www.kofax.com/2014/edixml"), /*copy*/new seq134_join(closure.var1_current));
                 pos++;
                 return true;
 
               case 10:
                 // copy F7383
                 state = 0;
-                if (!C.Exists(C.FilterElements(@"F7383", closure.var1_current)))
+                if (!Core.Exists(Core.FilterElements(@"F7383", closure.var1_current)))
                   return false;
-                current = C.CreateElement(C.CreateQName(@"F7383", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F7383", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName(@"F7383", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F7383", closure.var1_current)))));
                 pos++;
                 return true;
             }
@@ -566,27 +566,27 @@ namespace Mapping
                 // When the node has no C272, First gives nothing to filter, and the runtime's
                 // handling of that case decides whether this check returns false or fails. The
                 // caller yields this sequence only after it has confirmed that C272 exists.
-                if (!C.Exists(C.FilterElements(@"F7081", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C272", closure.var1_current)))))
+                if (!Core.Exists(Core.FilterElements(@"F7081", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C272", closure.var1_current)))))
                   continue;
-                current = C.CreateElement(C.CreateQName(@"F7081", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F7081", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C272", closure.var1_current)))))));
+                current = Core.CreateElement(Core.CreateQName(@"F7081", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F7081", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C272", closure.var1_current)))))));
                 pos++;
                 return true;
 
               case 4:
                 // copy F1131
                 state = 7;
-                if (!C.Exists(C.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C272", closure.var1_current)))))
+                if (!Core.Exists(Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C272", closure.var1_current)))))
                   continue;
-                current = C.CreateElement(C.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C272", closure.var1_current)))))));
+                current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C272", closure.var1_current)))))));
                 pos++;
                 return true;
 
               case 7:
                 // copy F3055
                 state = 0;
-                if (!C.Exists(C.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C272", closure.var1_current)))))
+                if (!Core.Exists(Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C272", closure.var1_current)))))
                   return false;
-                current = C.CreateElement(C.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C272", closure.var1_current)))))));
+                current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C272", closure.var1_current)))))));
                 pos++;
                 return true;
             }
@@ -643,27 +643,27 @@ namespace Mapping
               case 1:
                 // copy F7009
                 state = 4;
-                if (!C.Exists(C.FilterElements(@"F7009", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C273", closure.var1_current)))))
+                if (!Core.Exists(Core.FilterElements(@"F7009", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C273", closure.var1_current)))))
                   continue;
-                current = C.CreateElement(C.CreateQName(@"F7009", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F7009", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C273", closure.var1_current)))))));
+                current = Core.CreateElement(Core.CreateQName(@"F7009", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F7009", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C273", closure.var1_current)))))));
                 pos++;
                 return true;
 
               case 4:
                 // copy F1131
                 state = 7;
-                if (!C.Exists(C.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C273", closure.var1_current)))))
+                if (!Core.Exists(Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C273", closure.var1_current)))))
                   continue;
-                current = C.CreateElement(C.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C273", closure.var1_current)))))));
+                current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C273", closure.var1_current)))))));
                 pos++;
                 return true;
 
               case 7:
                 // copy F3055
                 state = 10;
-                if (!C.Exists(C.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C273", closure.var1_current)))))
+                if (!Core.Exists(Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C273", closure.var1_current)))))
                   continue;
-                current = C.CreateElement(C.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C273", closure.var1_current)))))));
+                current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C273", closure.var1_current)))))));
                 pos++;
                 return true;
 
@@ -671,7 +671,7 @@ namespace Mapping
                 state = 11;
                 // F7008 can repeat, so it is walked with a kept enumerator instead of being read
                 // with First like the single-valued fields.
-                var2_filter_elements_nodename = C.FilterElements(@"F7008", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C273", closure.var1_current))).GetEnumerator();
+                var2_filter_elements_nodename = Core.FilterElements(@"F7008", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C273", closure.var1_current))).GetEnumerator();
                 continue;
 
               case 11:
@@ -681,7 +681,7 @@ namespace Mapping
                   continue;
                 }
                 // copy F7008
-                current = C.CreateElement(C.CreateQName(@"F7008", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+                current = Core.CreateElement(Core.CreateQName(@"F7008", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
                 pos++;
                 return true;
 
@@ -694,9 +694,9 @@ namespace Mapping
                 Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_nodename);
                 var2_filter_elements_nodename = null;
                 // copy F3453
-                if (!C.Exists(C.FilterElements(@"F3453", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C273", closure.var1_current)))))
+                if (!Core.Exists(Core.FilterElements(@"F3453", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C273", closure.var1_current)))))
                   return false;
-                current = C.CreateElement(C.CreateQName(@"F3453", @"http://www.kofax.com/2014/edixml"), /*copy*/C.Box(DalnezoCoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"F3453", (Dalnezo.Mapforce.IMFNode)C.First(C.FilterElements(@"C273", closure.var1_current)))))));
+                current = Core.CreateElement(Core.CreateQName(@"F3453", @"http://www.kofax.com/2014/edixml"), /*copy*/Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"F3453", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements(@"C273", closure.var1_current)))))));
                 pos++;
                 return true;
             }

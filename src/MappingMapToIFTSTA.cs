@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Types;
-using XQuery = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 
 namespace Mapping
 {
@@ -142,7 +142,7 @@ namespace Mapping
                 // The EQD element is always yielded first, exactly once, before any of its related
                 // entries; state is moved to 2 before returning so the next call starts the
                 // statuses.
-                current = XQuery.CreateElement(XQuery.CreateQName("EQD", "http://www.kofax.com/2014/edixml"), new seq55_join(
+                current = Core.CreateElement(Core.CreateQName("EQD", "http://www.kofax.com/2014/edixml"), new seq55_join(
                   closure.var1_create_qname,
                   closure.var2_first,
                   closure.var3_filter_elements_nodename,
@@ -163,7 +163,7 @@ namespace Mapping
                 // All groups are selected by element name from the same current node in the
                 // closure, and each group is fully written before the next begins. The output
                 // order is therefore fixed by this sequence of cases, not by the input order.
-                var10_filter_elements_nodename = XQuery.FilterElements("STS", closure.var9_current).GetEnumerator();
+                var10_filter_elements_nodename = Core.FilterElements("STS", closure.var9_current).GetEnumerator();
                 goto case 3;
               }
               case 3:
@@ -178,11 +178,11 @@ namespace Mapping
                 // Each child sequence is wrapped in a SequenceCache before it is handed to the
                 // child element builder. These fields are overwritten on every pass, so they only
                 // describe the STS node that is current.
-                var11_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C555", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
-                var12_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C601", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
+                var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C555", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
+                var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C601", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
                 // The argument order must follow the seq58_join constructor, not the order in
                 // which the fields were filled; C601 comes before C555 here.
-                current = XQuery.CreateElement(XQuery.CreateQName("STS", "http://www.kofax.com/2014/edixml"), new seq58_join(
+                current = Core.CreateElement(Core.CreateQName("STS", "http://www.kofax.com/2014/edixml"), new seq58_join(
                   var12_filter_elements_nodename,
                   var11_filter_elements_nodename,
                   (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current
@@ -199,7 +199,7 @@ namespace Mapping
                 Dalnezo.Mapforce.MFEnumerator.Dispose(var10_filter_elements_nodename);
                 var10_filter_elements_nodename = null;
                 // Measurements start only after the last status, even if the input mixes them.
-                var13_filter_elements_nodename = XQuery.FilterElements("MEA", closure.var9_current).GetEnumerator();
+                var13_filter_elements_nodename = Core.FilterElements("MEA", closure.var9_current).GetEnumerator();
                 goto case 6;
               }
               case 6:
@@ -209,10 +209,10 @@ namespace Mapping
                 {
                   goto case 7;
                 }
-                var14_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C502", (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
-                var15_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F7383", (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
-                var16_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C174", (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
-                current = XQuery.CreateElement(XQuery.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq62_join(
+                var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C502", (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
+                var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7383", (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
+                var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C174", (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
+                current = Core.CreateElement(Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq62_join(
                   (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current,
                   var14_filter_elements_nodename,
                   var16_filter_elements_nodename,
@@ -228,7 +228,7 @@ namespace Mapping
                 var13_filter_elements_nodename = null;
                 // Same handoff as above: the previous group's enumerator is disposed before the
                 // dimension enumerator is opened.
-                var17_filter_elements_nodename = XQuery.FilterElements("DIM", closure.var9_current).GetEnumerator();
+                var17_filter_elements_nodename = Core.FilterElements("DIM", closure.var9_current).GetEnumerator();
                 goto case 9;
               }
               case 9:
@@ -240,14 +240,14 @@ namespace Mapping
                 }
                 // Only the first C211 composite of each DIM is used; later C211 siblings are
                 // ignored. All four field lookups below read from that single node.
-                var18_first = (Dalnezo.Mapforce.IMFNode)XQuery.First(XQuery.FilterElements("C211", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
-                var19_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F6008", var18_first));
-                var20_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F6168", var18_first));
-                var21_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F6182", var18_first));
-                var22_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F6140", var18_first));
+                var18_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C211", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
+                var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6008", var18_first));
+                var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6168", var18_first));
+                var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6182", var18_first));
+                var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6140", var18_first));
                 // Both the DIM node and its first C211 are passed, so the builder can read data at
                 // either level.
-                current = XQuery.CreateElement(XQuery.CreateQName("DIM", "http://www.kofax.com/2014/edixml"), new seq65_seq_(
+                current = Core.CreateElement(Core.CreateQName("DIM", "http://www.kofax.com/2014/edixml"), new seq65_seq_(
                   (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current,
                   var18_first,
                   var20_filter_elements_nodename,
@@ -263,7 +263,7 @@ namespace Mapping
                 state = 12;
                 Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter_elements_nodename);
                 var17_filter_elements_nodename = null;
-                var23_filter_elements_nodename = XQuery.FilterElements("SEL", closure.var9_current).GetEnumerator();
+                var23_filter_elements_nodename = Core.FilterElements("SEL", closure.var9_current).GetEnumerator();
                 goto case 12;
               }
               case 12:
@@ -273,12 +273,12 @@ namespace Mapping
                 {
                   goto case 13;
                 }
-                var24_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F4517", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-                var25_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F9308", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-                var26_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F4525", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-                var27_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C208", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-                var28_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C215", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-                current = XQuery.CreateElement(XQuery.CreateQName("SEL", "http://www.kofax.com/2014/edixml"), new seq67_join(
+                var24_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4517", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+                var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F9308", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+                var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4525", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+                var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C208", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+                var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C215", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+                current = Core.CreateElement(Core.CreateQName("SEL", "http://www.kofax.com/2014/edixml"), new seq67_join(
                   var25_filter_elements_nodename,
                   var28_filter_elements_nodename,
                   var24_filter_elements_nodename,
@@ -293,7 +293,7 @@ namespace Mapping
                 state = 15;
                 Dalnezo.Mapforce.MFEnumerator.Dispose(var23_filter_elements_nodename);
                 var23_filter_elements_nodename = null;
-                var29_filter_elements_nodename = XQuery.FilterElements("RFF", closure.var9_current).GetEnumerator();
+                var29_filter_elements_nodename = Core.FilterElements("RFF", closure.var9_current).GetEnumerator();
                 goto case 15;
               }
               case 15:
@@ -306,12 +306,12 @@ namespace Mapping
                 // Only the first C506 of each RFF is used. The output wraps a single rebuilt C506
                 // inside the RFF element, and Box turns that one element into the sequence
                 // CreateElement expects.
-                var30_first = (Dalnezo.Mapforce.IMFNode)XQuery.First(XQuery.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
-                var31_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F1154", var30_first));
-                var32_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F1156", var30_first));
-                var33_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F1056", var30_first));
-                var34_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F1060", var30_first));
-                current = XQuery.CreateElement(XQuery.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), XQuery.Box(XQuery.CreateElement(XQuery.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new seq70_join(
+                var30_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
+                var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1154", var30_first));
+                var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1156", var30_first));
+                var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1056", var30_first));
+                var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1060", var30_first));
+                current = Core.CreateElement(Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new seq70_join(
                   var30_first,
                   var31_filter_elements_nodename,
                   var32_filter_elements_nodename,
@@ -326,7 +326,7 @@ namespace Mapping
                 state = 18;
                 Dalnezo.Mapforce.MFEnumerator.Dispose(var29_filter_elements_nodename);
                 var29_filter_elements_nodename = null;
-                var35_filter_elements_nodename = XQuery.FilterElements("TPL", closure.var9_current).GetEnumerator();
+                var35_filter_elements_nodename = Core.FilterElements("TPL", closure.var9_current).GetEnumerator();
                 goto case 18;
               }
               case 18:
@@ -338,15 +338,15 @@ namespace Mapping
                 }
                 // Only the first C222 of each TPL is read; the output TPL holds exactly one C222,
                 // boxed as a one-item sequence.
-                var36_first = (Dalnezo.Mapforce.IMFNode)XQuery.First(XQuery.FilterElements("C222", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
-                var37_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F8453", var36_first));
-                var38_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F8213", var36_first));
-                var39_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F8212", var36_first));
-                var40_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F3055", var36_first));
-                var41_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F1131", var36_first));
+                var36_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C222", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
+                var37_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8453", var36_first));
+                var38_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8213", var36_first));
+                var39_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8212", var36_first));
+                var40_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3055", var36_first));
+                var41_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1131", var36_first));
                 // The argument order follows the seq71_join constructor and differs from the field
                 // order above. Swapping two of them would write values into the wrong C222 fields.
-                current = XQuery.CreateElement(XQuery.CreateQName("TPL", "http://www.kofax.com/2014/edixml"), XQuery.Box(XQuery.CreateElement(XQuery.CreateQName("C222", "http://www.kofax.com/2014/edixml"), new seq71_join(
+                current = Core.CreateElement(Core.CreateQName("TPL", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C222", "http://www.kofax.com/2014/edixml"), new seq71_join(
                   var38_filter_elements_nodename,
                   var41_filter_elements_nodename,
                   var40_filter_elements_nodename,
@@ -366,11 +366,11 @@ namespace Mapping
                 var35_filter_elements_nodename = null;
                 // When the closure's sequence is empty, no TMD element is written and control
                 // falls straight through to the next group in the same call.
-                if (!XQuery.Exists(closure.var42_filter_elements_nodename))
+                if (!Core.Exists(closure.var42_filter_elements_nodename))
                 {
                   goto case 23;
                 }
-                current = XQuery.CreateElement(XQuery.CreateQName("TMD", "http://www.kofax.com/2014/edixml"), new seq72_join(
+                current = Core.CreateElement(Core.CreateQName("TMD", "http://www.kofax.com/2014/edixml"), new seq72_join(
                   closure.var42_filter_elements_nodename
                 ));
                 pos++;
@@ -380,7 +380,7 @@ namespace Mapping
               {
                 state = 24;
                 // No enumerator needs releasing here, since the TMD step does not open one.
-                var43_filter_elements_nodename = XQuery.FilterElements("SG5", closure.var9_current).GetEnumerator();
+                var43_filter_elements_nodename = Core.FilterElements("SG5", closure.var9_current).GetEnumerator();
                 goto case 24;
               }
               case 24:
@@ -392,25 +392,25 @@ namespace Mapping
                 }
                 // Each SG5 group is rebuilt from its first DGS segment only; the fourteen field
                 // and composite lookups below all read from that node.
-                var44_first = (Dalnezo.Mapforce.IMFNode)XQuery.First(XQuery.FilterElements("DGS", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
-                var45_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F8179", var44_first));
-                var46_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F8410", var44_first));
-                var47_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C223", var44_first));
-                var48_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F8273", var44_first));
-                var49_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F8255", var44_first));
-                var50_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C236", var44_first));
-                var51_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F8364", var44_first));
-                var52_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C205", var44_first));
-                var53_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F8211", var44_first));
-                var54_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F8126", var44_first));
-                var55_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C289", var44_first));
-                var56_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C235", var44_first));
-                var57_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F8339", var44_first));
-                var58_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C234", var44_first));
+                var44_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("DGS", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
+                var45_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8179", var44_first));
+                var46_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8410", var44_first));
+                var47_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C223", var44_first));
+                var48_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8273", var44_first));
+                var49_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8255", var44_first));
+                var50_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C236", var44_first));
+                var51_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8364", var44_first));
+                var52_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C205", var44_first));
+                var53_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8211", var44_first));
+                var54_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8126", var44_first));
+                var55_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C289", var44_first));
+                var56_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C235", var44_first));
+                var57_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8339", var44_first));
+                var58_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C234", var44_first));
                 // The order of the fifteen arguments must match the seq74_join constructor
                 // exactly. The raw SG5 node comes last so the builder can reach its other
                 // children.
-                current = XQuery.CreateElement(XQuery.CreateQName("SG5", "http://www.kofax.com/2014/edixml"), new seq74_join(
+                current = Core.CreateElement(Core.CreateQName("SG5", "http://www.kofax.com/2014/edixml"), new seq74_join(
                   var48_filter_elements_nodename,
                   var52_filter_elements_nodename,
                   var58_filter_elements_nodename,
@@ -435,7 +435,7 @@ namespace Mapping
                 state = 27;
                 Dalnezo.Mapforce.MFEnumerator.Dispose(var43_filter_elements_nodename);
                 var43_filter_elements_nodename = null;
-                var59_filter_elements_nodename = XQuery.FilterElements("SG6", closure.var9_current).GetEnumerator();
+                var59_filter_elements_nodename = Core.FilterElements("SG6", closure.var9_current).GetEnumerator();
                 goto case 27;
               }
               case 27:
@@ -447,12 +447,12 @@ namespace Mapping
                 }
                 // Only the first LOC in each SG6 group is read. The group node itself is also
                 // passed, so content outside LOC can still be carried over.
-                var60_first = (Dalnezo.Mapforce.IMFNode)XQuery.First(XQuery.FilterElements("LOC", (Dalnezo.Mapforce.IMFNode)var59_filter_elements_nodename.Current));
-                var61_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C553", var60_first));
-                var62_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C517", var60_first));
-                var63_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F5479", var60_first));
-                var64_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C519", var60_first));
-                current = XQuery.CreateElement(XQuery.CreateQName("SG6", "http://www.kofax.com/2014/edixml"), new seq85_join(
+                var60_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("LOC", (Dalnezo.Mapforce.IMFNode)var59_filter_elements_nodename.Current));
+                var61_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C553", var60_first));
+                var62_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C517", var60_first));
+                var63_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F5479", var60_first));
+                var64_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C519", var60_first));
+                current = Core.CreateElement(Core.CreateQName("SG6", "http://www.kofax.com/2014/edixml"), new seq85_join(
                   var60_first,
                   var62_filter_elements_nodename,
                   var64_filter_elements_nodename,
@@ -468,7 +468,7 @@ namespace Mapping
                 state = 30;
                 Dalnezo.Mapforce.MFEnumerator.Dispose(var59_filter_elements_nodename);
                 var59_filter_elements_nodename = null;
-                var65_filter_elements_nodename = XQuery.FilterElements("SG7", closure.var9_current).GetEnumerator();
+                var65_filter_elements_nodename = Core.FilterElements("SG7", closure.var9_current).GetEnumerator();
                 goto case 30;
               }
               case 30:
@@ -480,9 +480,9 @@ namespace Mapping
                 }
                 // The SG7 builder also gets the shared QName from the closure, the same one handed
                 // to the EQD builder, so both are built with the same name value.
-                var66_first = (Dalnezo.Mapforce.IMFNode)XQuery.First(XQuery.FilterElements("EQA", (Dalnezo.Mapforce.IMFNode)var65_filter_elements_nodename.Current));
-                var67_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C237", var66_first));
-                current = XQuery.CreateElement(XQuery.CreateQName("SG7", "http://www.kofax.com/2014/edixml"), new seq91_join(
+                var66_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("EQA", (Dalnezo.Mapforce.IMFNode)var65_filter_elements_nodename.Current));
+                var67_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C237", var66_first));
+                current = Core.CreateElement(Core.CreateQName("SG7", "http://www.kofax.com/2014/edixml"), new seq91_join(
                   closure.var1_create_qname,
                   var66_first,
                   var67_filter_elements_nodename,
@@ -496,7 +496,7 @@ namespace Mapping
                 state = 33;
                 Dalnezo.Mapforce.MFEnumerator.Dispose(var65_filter_elements_nodename);
                 var65_filter_elements_nodename = null;
-                var68_filter_elements_nodename = XQuery.FilterElements("SG9", closure.var9_current).GetEnumerator();
+                var68_filter_elements_nodename = Core.FilterElements("SG9", closure.var9_current).GetEnumerator();
                 goto case 33;
               }
               case 33:
@@ -508,19 +508,19 @@ namespace Mapping
                 }
                 // Only the first TDT in each SG9 group is read; the nine lookups below all come
                 // from it, and the group node is passed last.
-                var69_first = (Dalnezo.Mapforce.IMFNode)XQuery.First(XQuery.FilterElements("TDT", (Dalnezo.Mapforce.IMFNode)var68_filter_elements_nodename.Current));
-                var70_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F8101", var69_first));
-                var71_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F8028", var69_first));
-                var72_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C401", var69_first));
-                var73_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C040", var69_first));
-                var74_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C220", var69_first));
-                var75_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C003", var69_first));
-                var76_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("F8281", var69_first));
-                var77_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C222", var69_first));
-                var78_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C001", var69_first));
+                var69_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TDT", (Dalnezo.Mapforce.IMFNode)var68_filter_elements_nodename.Current));
+                var70_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8101", var69_first));
+                var71_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8028", var69_first));
+                var72_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C401", var69_first));
+                var73_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C040", var69_first));
+                var74_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C220", var69_first));
+                var75_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C003", var69_first));
+                var76_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8281", var69_first));
+                var77_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C222", var69_first));
+                var78_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C001", var69_first));
                 // The eleven arguments follow the seq103_join constructor order, not the order of
                 // the lookups above.
-                current = XQuery.CreateElement(XQuery.CreateQName("SG9", "http://www.kofax.com/2014/edixml"), new seq103_join(
+                current = Core.CreateElement(Core.CreateQName("SG9", "http://www.kofax.com/2014/edixml"), new seq103_join(
                   var69_first,
                   var71_filter_elements_nodename,
                   var74_filter_elements_nodename,
@@ -543,11 +543,11 @@ namespace Mapping
                 state = 38;
                 Dalnezo.Mapforce.MFEnumerator.Dispose(var68_filter_elements_nodename);
                 var68_filter_elements_nodename = null;
-                if (!XQuery.Exists(closure.var79_filter_elements_nodename))
+                if (!Core.Exists(closure.var79_filter_elements_nodename))
                 {
                   goto case 38;
                 }
-                current = XQuery.CreateElement(XQuery.CreateQName("SG11", "http://www.kofax.com/2014/edixml"), new seq119_join(
+                current = Core.CreateElement(Core.CreateQName("SG11", "http://www.kofax.com/2014/edixml"), new seq119_join(
                   closure.var79_filter_elements_nodename
                 ));
                 pos++;
@@ -557,7 +557,7 @@ namespace Mapping
               {
                 state = 39;
                 // The damage group follows SG11 and is the last group written for this equipment.
-                var80_filter_elements_nodename = XQuery.FilterElements("SG12", closure.var9_current).GetEnumerator();
+                var80_filter_elements_nodename = Core.FilterElements("SG12", closure.var9_current).GetEnumerator();
                 goto case 39;
               }
               case 39:
@@ -569,12 +569,12 @@ namespace Mapping
                 }
                 // Only the first DAM in each SG12 group is read. Its four composites are passed in
                 // constructor order, which differs from the lookup order.
-                var81_first = (Dalnezo.Mapforce.IMFNode)XQuery.First(XQuery.FilterElements("DAM", (Dalnezo.Mapforce.IMFNode)var80_filter_elements_nodename.Current));
-                var82_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C821", var81_first));
-                var83_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C826", var81_first));
-                var84_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C822", var81_first));
-                var85_filter_elements_nodename = new XQuery.SequenceCache(XQuery.FilterElements("C825", var81_first));
-                current = XQuery.CreateElement(XQuery.CreateQName("SG12", "http://www.kofax.com/2014/edixml"), new seq124_join(
+                var81_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("DAM", (Dalnezo.Mapforce.IMFNode)var80_filter_elements_nodename.Current));
+                var82_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C821", var81_first));
+                var83_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C826", var81_first));
+                var84_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C822", var81_first));
+                var85_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C825", var81_first));
+                current = Core.CreateElement(Core.CreateQName("SG12", "http://www.kofax.com/2014/edixml"), new seq124_join(
                   var81_first,
                   var82_filter_elements_nodename,
                   var84_filter_elements_nodename,

@@ -1,7 +1,7 @@
 using System.Collections;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using st = Dalnezo.Types;
+using Types = Dalnezo.Types;
 namespace Mapping
 {
 	public partial class MappingMapToINVOIC : Dalnezo.TraceProvider

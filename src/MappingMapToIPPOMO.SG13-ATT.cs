@@ -1,7 +1,7 @@
 using System;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using st1 = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 namespace Mapping {
   
     public partial class MappingMapToIPPOMO : Dalnezo.TraceProvider {
@@ -95,7 +95,7 @@ namespace Mapping {
                                 // The payment-terms element is always emitted first, whatever the
                                 // input holds; its children come from seq205_join built over the
                                 // captured node and filtered sequences.
-                                current = st1.CreateElement(st1.CreateQName("PYT", "http://www.kofax.com/2014/edixml"), new seq205_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("PYT", "http://www.kofax.com/2014/edixml"), new seq205_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -103,7 +103,7 @@ namespace Mapping {
                                 state = 3;
                                 // The DTM enumerator is held in a field because it must survive
                                 // across MoveNext calls while its items are yielded one per call.
-                                var8_filter_elements_nodename = st1.FilterElements("DTM", closure.var7_current).GetEnumerator();
+                                var8_filter_elements_nodename = Core.FilterElements("DTM", closure.var7_current).GetEnumerator();
                                 break;
                             }
                             // Stays in state 3 until the DTM source runs out, yielding one DTM
@@ -116,13 +116,13 @@ namespace Mapping {
                                 } else {
                                     // Only the first C507 of each DTM is used; any further C507
                                     // composites under the same segment are ignored.
-                                    var9_first = (IMFNode) st1.First(st1.FilterElements("C507",(IMFNode) var8_filter_elements_nodename.Current));
+                                    var9_first = (IMFNode) Core.First(Core.FilterElements("C507",(IMFNode) var8_filter_elements_nodename.Current));
                                     // The child sequences are wrapped in SequenceCache so the
                                     // nested enumerator can test for existence and then read the
                                     // first item without filtering the node twice.
-                                    var10_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F2380",var9_first));
-                                    var11_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F2379",var9_first));
-                                    current = st1.CreateElement(st1.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), st1.Box(st1.CreateElement(st1.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq207_join(var9_first, var10_filter_elements_nodename, var11_filter_elements_nodename))));
+                                    var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F2380",var9_first));
+                                    var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F2379",var9_first));
+                                    current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq207_join(var9_first, var10_filter_elements_nodename, var11_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -134,7 +134,7 @@ namespace Mapping {
                                 // next one starts, so Dispose below never releases it a second
                                 // time.
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_nodename); var8_filter_elements_nodename = null;
-                                var12_filter_elements_nodename = st1.FilterElements("ATT", closure.var7_current).GetEnumerator();
+                                var12_filter_elements_nodename = Core.FilterElements("ATT", closure.var7_current).GetEnumerator();
                                 break;
                             }
                             case 6: {
@@ -142,8 +142,8 @@ namespace Mapping {
                                 if (!var12_filter_elements_nodename.MoveNext()) {
                                     state = 7;
                                 } else {
-                                    var13_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("C955",(IMFNode) var12_filter_elements_nodename.Current));
-                                    current = st1.CreateElement(st1.CreateQName("ATT", "http://www.kofax.com/2014/edixml"), new seq208_join((IMFNode) var12_filter_elements_nodename.Current, var13_filter_elements_nodename));
+                                    var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C955",(IMFNode) var12_filter_elements_nodename.Current));
+                                    current = Core.CreateElement(Core.CreateQName("ATT", "http://www.kofax.com/2014/edixml"), new seq208_join((IMFNode) var12_filter_elements_nodename.Current, var13_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
@@ -155,10 +155,10 @@ namespace Mapping {
                                 // FII is written at most once, and only when the captured sequence
                                 // has at least one item; when it is empty the step falls through
                                 // to state 11 without yielding.
-                                if (!st1.Exists(closure.var14_filter_elements_nodename)) {
+                                if (!Core.Exists(closure.var14_filter_elements_nodename)) {
                                     state = 11;
                                 } else {
-                                    current = st1.CreateElement(st1.CreateQName("FII", "http://www.kofax.com/2014/edixml"), new seq211_join(closure.var14_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName("FII", "http://www.kofax.com/2014/edixml"), new seq211_join(closure.var14_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
@@ -166,7 +166,7 @@ namespace Mapping {
                             }
                             case 11: {
                                 state = 12;
-                                var15_filter_elements_nodename = st1.FilterElements("RFF", closure.var7_current).GetEnumerator();
+                                var15_filter_elements_nodename = Core.FilterElements("RFF", closure.var7_current).GetEnumerator();
                                 break;
                             }
                             case 12: {
@@ -176,15 +176,15 @@ namespace Mapping {
                                 } else {
                                     // Only the first C506 composite of each RFF is mapped into the
                                     // output.
-                                    var16_first = (IMFNode) st1.First(st1.FilterElements("C506",(IMFNode) var15_filter_elements_nodename.Current));
-                                    var17_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F1056",var16_first));
-                                    var18_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F1156",var16_first));
-                                    var19_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F1154",var16_first));
-                                    var20_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F1060",var16_first));
+                                    var16_first = (IMFNode) Core.First(Core.FilterElements("C506",(IMFNode) var15_filter_elements_nodename.Current));
+                                    var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1056",var16_first));
+                                    var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1156",var16_first));
+                                    var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1154",var16_first));
+                                    var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1060",var16_first));
                                     // The argument order passed to seq214_join differs from the
                                     // order the caches were built in; the parameter order of that
                                     // constructor decides which field becomes which child.
-                                    current = st1.CreateElement(st1.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), st1.Box(st1.CreateElement(st1.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new seq214_join(var16_first, var19_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename))));
+                                    current = Core.CreateElement(Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new seq214_join(var16_first, var19_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -193,7 +193,7 @@ namespace Mapping {
                             case 13: {
                                 state = 15;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var15_filter_elements_nodename); var15_filter_elements_nodename = null;
-                                var21_filter_elements_nodename = st1.FilterElements("PCD", closure.var7_current).GetEnumerator();
+                                var21_filter_elements_nodename = Core.FilterElements("PCD", closure.var7_current).GetEnumerator();
                                 break;
                             }
                             case 15: {
@@ -201,15 +201,15 @@ namespace Mapping {
                                 if (!var21_filter_elements_nodename.MoveNext()) {
                                     state = 16;
                                 } else {
-                                    var22_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F4405",(IMFNode) var21_filter_elements_nodename.Current));
+                                    var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4405",(IMFNode) var21_filter_elements_nodename.Current));
                                     // F4405 is read from the PCD segment itself, while the other
                                     // fields come from its first C501 composite.
-                                    var23_first = (IMFNode) st1.First(st1.FilterElements("C501",(IMFNode) var21_filter_elements_nodename.Current));
-                                    var24_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F5482",var23_first));
-                                    var25_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F1131",var23_first));
-                                    var26_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F3055",var23_first));
-                                    var27_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F5249",var23_first));
-                                    current = st1.CreateElement(st1.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new seq215_join(var23_first, var24_filter_elements_nodename, var27_filter_elements_nodename, var25_filter_elements_nodename, var26_filter_elements_nodename, var22_filter_elements_nodename));
+                                    var23_first = (IMFNode) Core.First(Core.FilterElements("C501",(IMFNode) var21_filter_elements_nodename.Current));
+                                    var24_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F5482",var23_first));
+                                    var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1131",var23_first));
+                                    var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3055",var23_first));
+                                    var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F5249",var23_first));
+                                    current = Core.CreateElement(Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new seq215_join(var23_first, var24_filter_elements_nodename, var27_filter_elements_nodename, var25_filter_elements_nodename, var26_filter_elements_nodename, var22_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
@@ -218,7 +218,7 @@ namespace Mapping {
                             case 16: {
                                 state = 18;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var21_filter_elements_nodename); var21_filter_elements_nodename = null;
-                                var28_filter_elements_nodename = st1.FilterElements("SG14", closure.var7_current).GetEnumerator();
+                                var28_filter_elements_nodename = Core.FilterElements("SG14", closure.var7_current).GetEnumerator();
                                 break;
                             }
                             case 18: {
@@ -226,16 +226,16 @@ namespace Mapping {
                                 if (!var28_filter_elements_nodename.MoveNext()) {
                                     state = 19;
                                 } else {
-                                    var29_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("ADR",(IMFNode) var28_filter_elements_nodename.Current));
+                                    var29_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("ADR",(IMFNode) var28_filter_elements_nodename.Current));
                                     // Only the first PNA under each SG14 group is mapped, but
                                     // every ADR of the group is cached and passed on.
-                                    var30_first = (IMFNode) st1.First(st1.FilterElements("PNA",(IMFNode) var28_filter_elements_nodename.Current));
-                                    var31_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("C082",var30_first));
-                                    var32_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F1229",var30_first));
-                                    var33_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("C206",var30_first));
-                                    var34_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F3397",var30_first));
-                                    var35_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F3403",var30_first));
-                                    current = st1.CreateElement(st1.CreateQName("SG14", "http://www.kofax.com/2014/edixml"), new seq217_join(var30_first, var33_filter_elements_nodename, var31_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename));
+                                    var30_first = (IMFNode) Core.First(Core.FilterElements("PNA",(IMFNode) var28_filter_elements_nodename.Current));
+                                    var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C082",var30_first));
+                                    var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1229",var30_first));
+                                    var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C206",var30_first));
+                                    var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3397",var30_first));
+                                    var35_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3403",var30_first));
+                                    current = Core.CreateElement(Core.CreateQName("SG14", "http://www.kofax.com/2014/edixml"), new seq217_join(var30_first, var33_filter_elements_nodename, var31_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
@@ -244,7 +244,7 @@ namespace Mapping {
                             case 19: {
                                 state = 21;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter_elements_nodename); var28_filter_elements_nodename = null;
-                                var36_filter_elements_nodename = st1.FilterElements("SG15", closure.var7_current).GetEnumerator();
+                                var36_filter_elements_nodename = Core.FilterElements("SG15", closure.var7_current).GetEnumerator();
                                 break;
                             }
                             case 21: {
@@ -255,19 +255,19 @@ namespace Mapping {
                                     // These names are rebuilt for every SG15 item and handed to
                                     // seq227_join so it can create its MOA, C516 and F5025
                                     // elements.
-                                    var37_create_qname = st1.CreateQName("MOA", "http://www.kofax.com/2014/edixml");
-                                    var38_create_qname = st1.CreateQName("C516", "http://www.kofax.com/2014/edixml");
-                                    var39_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("ATT",(IMFNode) var36_filter_elements_nodename.Current));
-                                    var40_create_qname = st1.CreateQName("F5025", "http://www.kofax.com/2014/edixml");
+                                    var37_create_qname = Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml");
+                                    var38_create_qname = Core.CreateQName("C516", "http://www.kofax.com/2014/edixml");
+                                    var39_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("ATT",(IMFNode) var36_filter_elements_nodename.Current));
+                                    var40_create_qname = Core.CreateQName("F5025", "http://www.kofax.com/2014/edixml");
                                     // Takes the first MOA of the group and then the first C516
                                     // inside it; if either is absent the result is passed on as it
                                     // stands to the filters below.
-                                    var41_first = (IMFNode) st1.First(st1.FilterElements("C516",(IMFNode) st1.First(st1.FilterElements("MOA",(IMFNode) var36_filter_elements_nodename.Current))));
-                                    var42_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F4405",var41_first));
-                                    var43_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F5004",var41_first));
-                                    var44_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F6345",var41_first));
-                                    var45_filter_elements_nodename = new st1.SequenceCache(st1.FilterElements("F6343",var41_first));
-                                    current = st1.CreateElement(st1.CreateQName("SG15", "http://www.kofax.com/2014/edixml"), new seq227_join(var37_create_qname, var38_create_qname, var40_create_qname, var41_first, var43_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename, var42_filter_elements_nodename, (IMFNode) var36_filter_elements_nodename.Current, var39_filter_elements_nodename));
+                                    var41_first = (IMFNode) Core.First(Core.FilterElements("C516",(IMFNode) Core.First(Core.FilterElements("MOA",(IMFNode) var36_filter_elements_nodename.Current))));
+                                    var42_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4405",var41_first));
+                                    var43_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F5004",var41_first));
+                                    var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6345",var41_first));
+                                    var45_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6343",var41_first));
+                                    current = Core.CreateElement(Core.CreateQName("SG15", "http://www.kofax.com/2014/edixml"), new seq227_join(var37_create_qname, var38_create_qname, var40_create_qname, var41_first, var43_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename, var42_filter_elements_nodename, (IMFNode) var36_filter_elements_nodename.Current, var39_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
@@ -344,7 +344,7 @@ namespace Mapping {
                                 state = 2;
                                 // F4279 is emitted even when the source has no such element, so
                                 // this relies on the first-item lookup for its value.
-                                current = st1.CreateElement(st1.CreateQName("F4279", "http://www.kofax.com/2014/edixml"), st1.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) st1.First(st1.FilterElements("F4279",closure.var1_first))))));
+                                current = Core.CreateElement(Core.CreateQName("F4279", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) Core.First(Core.FilterElements("F4279",closure.var1_first))))));
                                 pos++;
                                 return true;
                             }
@@ -353,10 +353,10 @@ namespace Mapping {
                                 // Each optional step sets its next state before testing, so an
                                 // empty sequence simply moves on to the next child in the same
                                 // call.
-                                if (!st1.Exists(closure.var2_filter_elements_nodename)) {
+                                if (!Core.Exists(closure.var2_filter_elements_nodename)) {
                                     state = 5;
                                 } else {
-                                    current = st1.CreateElement(st1.CreateQName("C019", "http://www.kofax.com/2014/edixml"), new seq206_join(closure.var2_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName("C019", "http://www.kofax.com/2014/edixml"), new seq206_join(closure.var2_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
@@ -364,10 +364,10 @@ namespace Mapping {
                             }
                             case 5: {
                                 state = 8;
-                                if (!st1.Exists(closure.var3_filter_elements_nodename)) {
+                                if (!Core.Exists(closure.var3_filter_elements_nodename)) {
                                     state = 8;
                                 } else {
-                                    current = st1.CreateElement(st1.CreateQName("F2475", "http://www.kofax.com/2014/edixml"), st1.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) st1.First(closure.var3_filter_elements_nodename)))));
+                                    current = Core.CreateElement(Core.CreateQName("F2475", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) Core.First(closure.var3_filter_elements_nodename)))));
                                     pos++;
                                     return true;
                                 }
@@ -375,10 +375,10 @@ namespace Mapping {
                             }
                             case 8: {
                                 state = 11;
-                                if (!st1.Exists(closure.var4_filter_elements_nodename)) {
+                                if (!Core.Exists(closure.var4_filter_elements_nodename)) {
                                     state = 11;
                                 } else {
-                                    current = st1.CreateElement(st1.CreateQName("F2009", "http://www.kofax.com/2014/edixml"), st1.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) st1.First(closure.var4_filter_elements_nodename)))));
+                                    current = Core.CreateElement(Core.CreateQName("F2009", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) Core.First(closure.var4_filter_elements_nodename)))));
                                     pos++;
                                     return true;
                                 }
@@ -386,10 +386,10 @@ namespace Mapping {
                             }
                             case 11: {
                                 state = 14;
-                                if (!st1.Exists(closure.var5_filter_elements_nodename)) {
+                                if (!Core.Exists(closure.var5_filter_elements_nodename)) {
                                     state = 14;
                                 } else {
-                                    current = st1.CreateElement(st1.CreateQName("F2151", "http://www.kofax.com/2014/edixml"), st1.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) st1.First(closure.var5_filter_elements_nodename)))));
+                                    current = Core.CreateElement(Core.CreateQName("F2151", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) Core.First(closure.var5_filter_elements_nodename)))));
                                     pos++;
                                     return true;
                                 }
@@ -397,14 +397,14 @@ namespace Mapping {
                             }
                             case 14: {
                                 state = 0;
-                                if (!st1.Exists(closure.var6_filter_elements_nodename)) {
+                                if (!Core.Exists(closure.var6_filter_elements_nodename)) {
                                     state = 0;
                                     return false;
                                 } else {
                                     // F2152 is parsed as a decimal and written back in canonical
                                     // decimal form, so text that is not a valid number fails here
                                     // instead of being copied through.
-                                    current = st1.CreateElement(st1.CreateQName("F2152", "http://www.kofax.com/2014/edixml"), st1.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode) st1.First(closure.var6_filter_elements_nodename)))))));
+                                    current = Core.CreateElement(Core.CreateQName("F2152", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode) Core.First(closure.var6_filter_elements_nodename)))))));
                                     pos++;
                                     return true;
                                 }
@@ -454,10 +454,10 @@ namespace Mapping {
                                 // The first node is looked up again at every step rather than
                                 // stored, so the sequence given to the constructor must yield the
                                 // same first node each time it is read.
-                                if (!st1.Exists(st1.FilterElements("F4277", ((IMFNode) st1.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F4277", ((IMFNode) Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 4;
                                 } else {
-                                    current = st1.CreateElement(st1.CreateQName("F4277", "http://www.kofax.com/2014/edixml"), st1.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) st1.First(st1.FilterElements("F4277",((IMFNode) st1.First(closure.var1_filter_elements_nodename))))))));
+                                    current = Core.CreateElement(Core.CreateQName("F4277", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) Core.First(Core.FilterElements("F4277",((IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
                                     pos++;
                                     return true;
                                 }
@@ -465,10 +465,10 @@ namespace Mapping {
                             }
                             case 4: {
                                 state = 7;
-                                if (!st1.Exists(st1.FilterElements("F1131", ((IMFNode) st1.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F1131", ((IMFNode) Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 7;
                                 } else {
-                                    current = st1.CreateElement(st1.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), st1.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) st1.First(st1.FilterElements("F1131",((IMFNode) st1.First(closure.var1_filter_elements_nodename))))))));
+                                    current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) Core.First(Core.FilterElements("F1131",((IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
                                     pos++;
                                     return true;
                                 }
@@ -476,10 +476,10 @@ namespace Mapping {
                             }
                             case 7: {
                                 state = 10;
-                                if (!st1.Exists(st1.FilterElements("F3055", ((IMFNode) st1.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F3055", ((IMFNode) Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 10;
                                 } else {
-                                    current = st1.CreateElement(st1.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), st1.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) st1.First(st1.FilterElements("F3055",((IMFNode) st1.First(closure.var1_filter_elements_nodename))))))));
+                                    current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) Core.First(Core.FilterElements("F3055",((IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
                                     pos++;
                                     return true;
                                 }
@@ -489,11 +489,11 @@ namespace Mapping {
                             // the sequence without another pass of the loop.
                             case 10: {
                                 state = 0;
-                                if (!st1.Exists(st1.FilterElements("F4276", ((IMFNode) st1.First(closure.var1_filter_elements_nodename))))) {
+                                if (!Core.Exists(Core.FilterElements("F4276", ((IMFNode) Core.First(closure.var1_filter_elements_nodename))))) {
                                     state = 0;
                                     return false;
                                 } else {
-                                    current = st1.CreateElement(st1.CreateQName("F4276", "http://www.kofax.com/2014/edixml"), st1.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) st1.First(st1.FilterElements("F4276",((IMFNode) st1.First(closure.var1_filter_elements_nodename))))))));
+                                    current = Core.CreateElement(Core.CreateQName("F4276", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) Core.First(Core.FilterElements("F4276",((IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
                                     pos++;
                                     return true;
                                 }
@@ -546,16 +546,16 @@ namespace Mapping {
                                 state = 2;
                                 // F2005 is written without an existence check, unlike the optional
                                 // fields that follow.
-                                current = st1.CreateElement(st1.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), st1.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) st1.First(st1.FilterElements("F2005",closure.var1_first))))));
+                                current = Core.CreateElement(Core.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) Core.First(Core.FilterElements("F2005",closure.var1_first))))));
                                 pos++;
                                 return true;
                             }
                             case 2: {
                                 state = 5;
-                                if (!st1.Exists(closure.var2_filter_elements_nodename)) {
+                                if (!Core.Exists(closure.var2_filter_elements_nodename)) {
                                     state = 5;
                                 } else {
-                                    current = st1.CreateElement(st1.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), st1.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) st1.First(closure.var2_filter_elements_nodename)))));
+                                    current = Core.CreateElement(Core.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) Core.First(closure.var2_filter_elements_nodename)))));
                                     pos++;
                                     return true;
                                 }
@@ -563,11 +563,11 @@ namespace Mapping {
                             }
                             case 5: {
                                 state = 0;
-                                if (!st1.Exists(closure.var3_filter_elements_nodename)) {
+                                if (!Core.Exists(closure.var3_filter_elements_nodename)) {
                                     state = 0;
                                     return false;
                                 } else {
-                                    current = st1.CreateElement(st1.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), st1.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) st1.First(closure.var3_filter_elements_nodename)))));
+                                    current = Core.CreateElement(Core.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode) Core.First(closure.var3_filter_elements_nodename)))));
                                     pos++;
                                     return true;
                                 }

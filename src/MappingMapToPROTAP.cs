@@ -9,8 +9,8 @@ namespace Mapping
   using CoreTypes = Dalnezo.CoreTypes;
   using PO = Dalnezo.ParserOptions;
   using MC = Dalnezo.MapForceCollation;
-  using Fun = Dalnezo.Functions;
-  using CSFun = Dalnezo.Functions.Core;
+  using Functions = Dalnezo.Functions;
+  using Core = Dalnezo.Functions.Core;
   using FunCS = Mapping.FuncCS;
   using EDifactCS_D11A = Mapping.EdifactNS.D11A.CodeSets;
   using EDifactCT_D11A = Mapping.EdifactNS.D11A.CompositeTypes;
@@ -105,33 +105,33 @@ namespace Mapping
                 // Each MoveNext yields one child element, in a fixed order. F9649 is emitted with
                 // no existence check, so the source is expected to always carry it under
                 // var1_first; only the later fields are optional.
-                current = CSFun.CreateElement(CSFun.CreateQName("F9649", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(CSFun.FilterElements("F9649", closure.var1_first))))));
+                current = Core.CreateElement(Core.CreateQName("F9649", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9649", closure.var1_first))))));
 		            pos++;
                 return true;
               case 2:
                 state = 5;
                 // Optional field: when the source has no C012, skip straight to the next state
                 // without returning, so no empty element is produced.
-                if (!CSFun.Exists(closure.var2_filter_elements_nodename))
+                if (!Core.Exists(closure.var2_filter_elements_nodename))
                 {
                   state = 5;
                   goto case 5;  // empty then-part
                 }
                 // The C012 children are built lazily by seq26_join, which reads only the first
                 // node of this sequence.
-                current = CSFun.CreateElement(CSFun.CreateQName("C012", "http://www.kofax.com/2014/edixml"), new seq26_join(closure.var2_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("C012", "http://www.kofax.com/2014/edixml"), new seq26_join(closure.var2_filter_elements_nodename));
 		            pos++;
                 return true;
               case 5:
                 state = 0;
                 // State is already 0, so whether or not F7187 is emitted, the next MoveNext call
                 // ends the sequence.
-                if (!CSFun.Exists(closure.var3_filter_elements_nodename))
+                if (!Core.Exists(closure.var3_filter_elements_nodename))
                 {
                   state = 0;
                   return 0 != 0;  // empty then-part
                 }
-                current = CSFun.CreateElement(CSFun.CreateQName("F7187", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(closure.var3_filter_elements_nodename)))));
+                current = Core.CreateElement(Core.CreateQName("F7187", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 		            pos++;
                 return true;
             }
@@ -203,44 +203,44 @@ namespace Mapping
                 state = 4;
                 // The sequence is re-read through First in every state. Callers pass a
                 // SequenceCache, so the filter is not re-run against the document each time.
-                if (!CSFun.Exists(CSFun.FilterElements("F7365", (IMFNode)CSFun.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F7365", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 4;
                   goto case 4;  // empty then-part
                 }
-                current = CSFun.CreateElement(CSFun.CreateQName("F7365", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(CSFun.FilterElements("F7365", (IMFNode)CSFun.First(closure.var1_filter_elements_nodename)))))));
+                current = Core.CreateElement(Core.CreateQName("F7365", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7365", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 		            pos++;
                 return true;
               case 4:
                 state = 7;
-                if (!CSFun.Exists(CSFun.FilterElements("F1131", (IMFNode)CSFun.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 7;
                   goto case 7;  // empty then-part
                 }
-                current = CSFun.CreateElement(CSFun.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(CSFun.FilterElements("F1131", (IMFNode)CSFun.First(closure.var1_filter_elements_nodename)))))));
+                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 		            pos++;
                 return true;
               case 7:
                 state = 10;
-                if (!CSFun.Exists(CSFun.FilterElements("F3055", (IMFNode)CSFun.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 10;
                   goto case 10;  // empty then-part
                 }
-                current = CSFun.CreateElement(CSFun.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(CSFun.FilterElements("F3055", (IMFNode)CSFun.First(closure.var1_filter_elements_nodename)))))));
+                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 		            pos++;
                 return true;
               case 10:
                 state = 0;
                 // This is the last optional field. Returning false here, instead of looping, ends
                 // the enumeration because state was set to 0 first.
-                if (!CSFun.Exists(CSFun.FilterElements("F7364", (IMFNode)CSFun.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F7364", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 0;
                   return 0 != 0;  // empty then-part
                 }
-                current = CSFun.CreateElement(CSFun.CreateQName("F7364", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(CSFun.FilterElements("F7364", (IMFNode)CSFun.First(closure.var1_filter_elements_nodename)))))));
+                current = Core.CreateElement(Core.CreateQName("F7364", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7364", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 		            pos++;
                 return true;
             }
@@ -315,27 +315,27 @@ namespace Mapping
             {
               case 1:
                 state = 2;
-                current = CSFun.CreateElement(CSFun.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(CSFun.FilterElements("F2005", closure.var1_first))))));
+                current = Core.CreateElement(Core.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F2005", closure.var1_first))))));
 		            pos++;
                 return true;
               case 2:
                 state = 5;
-                if (!CSFun.Exists(closure.var2_filter_elements_nodename))
+                if (!Core.Exists(closure.var2_filter_elements_nodename))
                 {
                   state = 5;
                   goto case 5;  // empty then-part
                 }
-                current = CSFun.CreateElement(CSFun.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(closure.var2_filter_elements_nodename)))));
+                current = Core.CreateElement(Core.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 		            pos++;
                 return true;
               case 5:
                 state = 0;
-                if (!CSFun.Exists(closure.var3_filter_elements_nodename))
+                if (!Core.Exists(closure.var3_filter_elements_nodename))
                 {
                   state = 0;
                   return 0 != 0;  // empty then-part
                 }
-                current = CSFun.CreateElement(CSFun.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(closure.var3_filter_elements_nodename)))));
+                current = Core.CreateElement(Core.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 		            pos++;
                 return true;
             }
@@ -440,14 +440,14 @@ namespace Mapping
                 state = 2;
                 // RFF always wraps exactly one C506, whose fields come from the sequences the
                 // caller pre-filtered.
-                current = CSFun.CreateElement(CSFun.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), CSFun.Box((CSFun.CreateElement(CSFun.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new seq29_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename)))));
+                current = Core.CreateElement(Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Core.Box((Core.CreateElement(Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new seq29_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename)))));
 		            pos++;
                 return true;
               case 2:
                 state = 3;
                 // The enumerator is held in a field because the loop spans several MoveNext calls.
                 // Dispose releases it if the caller stops early.
-                var7_filter_elements_nodename = CSFun.FilterElements("IMD", closure.var6_current).GetEnumerator();
+                var7_filter_elements_nodename = Core.FilterElements("IMD", closure.var6_current).GetEnumerator();
                 goto case 3;
               case 3:
                 state = 3;
@@ -458,14 +458,14 @@ namespace Mapping
                 }
                 // The four IMD fields are cached, because the child sequence checks Exists and
                 // then calls First on each of them, which would otherwise filter twice.
-                var8_filter_elements_nodename = new CSFun.SequenceCache(CSFun.FilterElements("F7383", (IMFNode)var7_filter_elements_nodename.Current));
-                var9_filter_elements_nodename = new CSFun.SequenceCache(CSFun.FilterElements("C273", (IMFNode)var7_filter_elements_nodename.Current));
-                var10_filter_elements_nodename = new CSFun.SequenceCache(CSFun.FilterElements("F7077", (IMFNode)var7_filter_elements_nodename.Current));
-                var11_filter_elements_nodename = new CSFun.SequenceCache(CSFun.FilterElements("C272", (IMFNode)var7_filter_elements_nodename.Current));
+                var8_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7383", (IMFNode)var7_filter_elements_nodename.Current));
+                var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C273", (IMFNode)var7_filter_elements_nodename.Current));
+                var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7077", (IMFNode)var7_filter_elements_nodename.Current));
+                var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C272", (IMFNode)var7_filter_elements_nodename.Current));
                 // The arguments are reordered to match the output order F7077, C272, C273, F7383.
                 // Passing them in declaration order (var8 first) would put F7383 before F7077 in
                 // the output.
-                current = CSFun.CreateElement(CSFun.CreateQName("IMD", "http://www.kofax.com/2014/edixml"), new seq30_join(var10_filter_elements_nodename, var11_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("IMD", "http://www.kofax.com/2014/edixml"), new seq30_join(var10_filter_elements_nodename, var11_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename));
 		            pos++;
                 return true;
               case 4:
@@ -474,7 +474,7 @@ namespace Mapping
                 // so only one loop enumerator is live at a time.
                 Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter_elements_nodename);
                 var7_filter_elements_nodename = null;
-                var12_filter_elements_nodename = CSFun.FilterElements("BII", closure.var6_current).GetEnumerator();
+                var12_filter_elements_nodename = Core.FilterElements("BII", closure.var6_current).GetEnumerator();
                 goto case 6;
               case 6:
                 state = 6;
@@ -483,26 +483,26 @@ namespace Mapping
                   state = 7;
                   goto case 7;  // empty for-each-part
                 }
-                var13_filter_elements_nodename = new CSFun.SequenceCache(CSFun.FilterElements("F7140", (IMFNode)var12_filter_elements_nodename.Current));
+                var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7140", (IMFNode)var12_filter_elements_nodename.Current));
                 // Only the first C045 of each BII is read, so any later C045 in the same BII is
                 // ignored. Its six fields are cached once here and shared with seq33_join.
-                var14_first = (IMFNode)CSFun.First(CSFun.FilterElements("C045", (IMFNode)var12_filter_elements_nodename.Current));
-                var15_filter_elements_nodename = new CSFun.SequenceCache(CSFun.FilterElements("F7444", var14_first));
-                var16_filter_elements_nodename = new CSFun.SequenceCache(CSFun.FilterElements("F7436", var14_first));
-                var17_filter_elements_nodename = new CSFun.SequenceCache(CSFun.FilterElements("F7446", var14_first));
-                var18_filter_elements_nodename = new CSFun.SequenceCache(CSFun.FilterElements("F7438", var14_first));
-                var19_filter_elements_nodename = new CSFun.SequenceCache(CSFun.FilterElements("F7442", var14_first));
-                var20_filter_elements_nodename = new CSFun.SequenceCache(CSFun.FilterElements("F7440", var14_first));
+                var14_first = (IMFNode)Core.First(Core.FilterElements("C045", (IMFNode)var12_filter_elements_nodename.Current));
+                var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7444", var14_first));
+                var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7436", var14_first));
+                var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7446", var14_first));
+                var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7438", var14_first));
+                var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7442", var14_first));
+                var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7440", var14_first));
                 // The BII node itself is passed along with its cached fields so seq33_join can
                 // read anything not pre-filtered.
-                current = CSFun.CreateElement(CSFun.CreateQName("BII", "http://www.kofax.com/2014/edixml"), new seq33_join((IMFNode)var12_filter_elements_nodename.Current, var16_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var13_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("BII", "http://www.kofax.com/2014/edixml"), new seq33_join((IMFNode)var12_filter_elements_nodename.Current, var16_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var13_filter_elements_nodename));
 		            pos++;
                 return true;
               case 7:
                 state = 9;
                 Dalnezo.Mapforce.MFEnumerator.Dispose(var12_filter_elements_nodename);
                 var12_filter_elements_nodename = null;
-                var21_filter_elements_nodename = CSFun.FilterElements("SG2", closure.var6_current).GetEnumerator();
+                var21_filter_elements_nodename = Core.FilterElements("SG2", closure.var6_current).GetEnumerator();
                 goto case 9;
               case 9:
                 state = 9;
@@ -511,11 +511,11 @@ namespace Mapping
                   state = 10;
                   goto case 10;  // empty for-each-part
                 }
-                var22_filter_elements_nodename = new CSFun.SequenceCache(CSFun.FilterElements("REL", (IMFNode)var21_filter_elements_nodename.Current));
+                var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("REL", (IMFNode)var21_filter_elements_nodename.Current));
                 // Only the first GIR under each SG2 is used, while all REL nodes are kept as a
                 // cached sequence.
-                var23_first = (IMFNode)CSFun.First(CSFun.FilterElements("GIR", (IMFNode)var21_filter_elements_nodename.Current));
-                current = CSFun.CreateElement(CSFun.CreateQName("SG2", "http://www.kofax.com/2014/edixml"), new seq35_join(var23_first, var22_filter_elements_nodename));
+                var23_first = (IMFNode)Core.First(Core.FilterElements("GIR", (IMFNode)var21_filter_elements_nodename.Current));
+                current = Core.CreateElement(Core.CreateQName("SG2", "http://www.kofax.com/2014/edixml"), new seq35_join(var23_first, var22_filter_elements_nodename));
 		            pos++;
                 return true;
               case 10:
@@ -612,47 +612,47 @@ namespace Mapping
             {
               case 1:
                 state = 2;
-                current = CSFun.CreateElement(CSFun.CreateQName("F1153", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(CSFun.FilterElements("F1153", closure.var1_first))))));
+                current = Core.CreateElement(Core.CreateQName("F1153", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1153", closure.var1_first))))));
 		            pos++;
                 return true;
               case 2:
                 state = 5;
-                if (!CSFun.Exists(closure.var2_filter_elements_nodename))
+                if (!Core.Exists(closure.var2_filter_elements_nodename))
                 {
                   state = 5;
                   goto case 5;  // empty then-part
                 }
-                current = CSFun.CreateElement(CSFun.CreateQName("F1154", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(closure.var2_filter_elements_nodename)))));
+                current = Core.CreateElement(Core.CreateQName("F1154", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 		            pos++;
                 return true;
               case 5:
                 state = 8;
-                if (!CSFun.Exists(closure.var3_filter_elements_nodename))
+                if (!Core.Exists(closure.var3_filter_elements_nodename))
                 {
                   state = 8;
                   goto case 8;  // empty then-part
                 }
-                current = CSFun.CreateElement(CSFun.CreateQName("F1156", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(closure.var3_filter_elements_nodename)))));
+                current = Core.CreateElement(Core.CreateQName("F1156", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 		            pos++;
                 return true;
               case 8:
                 state = 11;
-                if (!CSFun.Exists(closure.var4_filter_elements_nodename))
+                if (!Core.Exists(closure.var4_filter_elements_nodename))
                 {
                   state = 11;
                   goto case 11;  // empty then-part
                 }
-                current = CSFun.CreateElement(CSFun.CreateQName("F1056", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(closure.var4_filter_elements_nodename)))));
+                current = Core.CreateElement(Core.CreateQName("F1056", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
 		            pos++;
                 return true;
               case 11:
                 state = 0;
-                if (!CSFun.Exists(closure.var5_filter_elements_nodename))
+                if (!Core.Exists(closure.var5_filter_elements_nodename))
                 {
                   state = 0;
                   return 0 != 0;  // empty then-part
                 }
-                current = CSFun.CreateElement(CSFun.CreateQName("F1060", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(closure.var5_filter_elements_nodename)))));
+                current = Core.CreateElement(Core.CreateQName("F1060", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 		            pos++;
                 return true;
             }
@@ -728,44 +728,44 @@ namespace Mapping
             {
               case 1:
                 state = 4;
-                if (!CSFun.Exists(closure.var1_filter_elements_nodename))
+                if (!Core.Exists(closure.var1_filter_elements_nodename))
                 {
                   state = 4;
                   goto case 4;  // empty then-part
                 }
-                current = CSFun.CreateElement(CSFun.CreateQName("F7077", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(closure.var1_filter_elements_nodename)))));
+                current = Core.CreateElement(Core.CreateQName("F7077", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
 		            pos++;
                 return true;
               case 4:
                 state = 7;
-                if (!CSFun.Exists(closure.var2_filter_elements_nodename))
+                if (!Core.Exists(closure.var2_filter_elements_nodename))
                 {
                   state = 7;
                   goto case 7;  // empty then-part
                 }
                 // The non-empty check is done on the whole C272 sequence, but seq31_join reads
                 // only its first node. Any further C272 nodes are dropped.
-                current = CSFun.CreateElement(CSFun.CreateQName("C272", "http://www.kofax.com/2014/edixml"), new seq31_join(closure.var2_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("C272", "http://www.kofax.com/2014/edixml"), new seq31_join(closure.var2_filter_elements_nodename));
 		            pos++;
                 return true;
               case 7:
                 state = 10;
-                if (!CSFun.Exists(closure.var3_filter_elements_nodename))
+                if (!Core.Exists(closure.var3_filter_elements_nodename))
                 {
                   state = 10;
                   goto case 10;  // empty then-part
                 }
-                current = CSFun.CreateElement(CSFun.CreateQName("C273", "http://www.kofax.com/2014/edixml"), new seq32_join(closure.var3_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("C273", "http://www.kofax.com/2014/edixml"), new seq32_join(closure.var3_filter_elements_nodename));
 		            pos++;
                 return true;
               case 10:
                 state = 0;
-                if (!CSFun.Exists(closure.var4_filter_elements_nodename))
+                if (!Core.Exists(closure.var4_filter_elements_nodename))
                 {
                   state = 0;
                   return 0 != 0;  // empty then-part
                 }
-                current = CSFun.CreateElement(CSFun.CreateQName("F7383", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(closure.var4_filter_elements_nodename)))));
+                current = Core.CreateElement(Core.CreateQName("F7383", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
 		            pos++;
                 return true;
             }
@@ -835,34 +835,34 @@ namespace Mapping
             {
               case 1:
                 state = 4;
-                if (!CSFun.Exists(CSFun.FilterElements("F7081", (IMFNode)CSFun.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F7081", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 4;
                   goto case 4;  // empty then-part
                 }
-                current = CSFun.CreateElement(CSFun.CreateQName("F7081", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(CSFun.FilterElements("F7081", (IMFNode)CSFun.First(closure.var1_filter_elements_nodename)))))));
+                current = Core.CreateElement(Core.CreateQName("F7081", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7081", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 		            pos++;
                 return true;
               case 4:
                 state = 7;
-                if (!CSFun.Exists(CSFun.FilterElements("F1131", (IMFNode)CSFun.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 7;
                   goto case 7;  // empty then-part
                 }
-                current = CSFun.CreateElement(CSFun.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(CSFun.FilterElements("F1131", (IMFNode)CSFun.First(closure.var1_filter_elements_nodename)))))));
+                current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 		            pos++;
                 return true;
               case 7:
                 // State is set to 0 before the check, so this is the final MoveNext that can yield
                 // an element.
                 state = 0;
-                if (!CSFun.Exists(CSFun.FilterElements("F3055", (IMFNode)CSFun.First(closure.var1_filter_elements_nodename))))
+                if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 {
                   state = 0;
                   return 0 != 0;  // empty then-part
                 }
-                current = CSFun.CreateElement(CSFun.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), CSFun.Box((CoreTypes.NodeToString((IMFNode)CSFun.First(CSFun.FilterElements("F3055", (IMFNode)CSFun.First(closure.var1_filter_elements_nodename)))))));
+                current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 		            pos++;
                 return true;
             }

@@ -12,7 +12,7 @@ using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using CoreFunc = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using MathFunc = Dalnezo.Functions.Math;
 using StringFunc = Dalnezo.Functions.String;
 using DateTimeFunc = Dalnezo.Functions.DateTime;
@@ -56,7 +56,7 @@ namespace Mapping
                                 // The six sequences are passed by position. Swapping any two would
                                 // map one source field into another target field with no compile
                                 // error, because all are typed as IEnumerable.
-                                current = CoreFunc.CreateElement(CoreFunc.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq183_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq183_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
                                 // pos counts emitted elements, not states. For example, one LIN,
                                 // two QTY and one DTM leave pos at 4.
                                 pos += 1;
@@ -65,7 +65,7 @@ namespace Mapping
                                 state = 3;
                                 // This only opens the PIA enumerator. Nothing is emitted on this
                                 // pass, and the loop goes straight on to state 3.
-                                var8_filter_elements_nodename = CoreFunc.FilterElements("PIA", closure.var7_current).GetEnumerator();
+                                var8_filter_elements_nodename = Core.FilterElements("PIA", closure.var7_current).GetEnumerator();
                                 break;
                             case 3:
                                 // Keeping the same state makes the next call resume this loop at
@@ -80,7 +80,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    current = CoreFunc.CreateElement(CoreFunc.CreateQName("PIA", "http://www.kofax.com/2014/edixml"), new seq186_join((Dalnezo.Mapforce.IMFNode) var8_filter_elements_nodename.Current));
+                                    current = Core.CreateElement(Core.CreateQName("PIA", "http://www.kofax.com/2014/edixml"), new seq186_join((Dalnezo.Mapforce.IMFNode) var8_filter_elements_nodename.Current));
                                     pos += 1;
                                     return true;
                                 }
@@ -92,7 +92,7 @@ namespace Mapping
                                 // the Dispose method below from releasing it twice.
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_nodename);
                                 var8_filter_elements_nodename = null;
-                                var9_filter_elements_nodename = CoreFunc.FilterElements("IMD", closure.var7_current).GetEnumerator();
+                                var9_filter_elements_nodename = Core.FilterElements("IMD", closure.var7_current).GetEnumerator();
                                 break;
                             case 6:
                                 state = 6;
@@ -107,14 +107,14 @@ namespace Mapping
                                     // each list without filtering the source node again. They are
                                     // rebuilt for every IMD, so values never carry over from one
                                     // segment to the next.
-                                    var10_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F7383", (Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current));
-                                    var11_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("C273", (Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current));
-                                    var12_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F7077", (Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current));
-                                    var13_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("C272", (Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current));
+                                    var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7383", (Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current));
+                                    var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C273", (Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current));
+                                    var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7077", (Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current));
+                                    var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C272", (Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current));
                                     // The argument order (F7077, C272, C273, F7383) differs from
                                     // the filtering order above. It must match the parameter order
                                     // of seq188_join.
-                                    current = CoreFunc.CreateElement(CoreFunc.CreateQName("IMD", "http://www.kofax.com/2014/edixml"), new seq188_join(var12_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var10_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName("IMD", "http://www.kofax.com/2014/edixml"), new seq188_join(var12_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var10_filter_elements_nodename));
                                     pos += 1;
                                     return true;
                                 }
@@ -123,7 +123,7 @@ namespace Mapping
                                 state = 9;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var9_filter_elements_nodename);
                                 var9_filter_elements_nodename = null;
-                                var14_filter_elements_nodename = CoreFunc.FilterElements("QTY", closure.var7_current).GetEnumerator();
+                                var14_filter_elements_nodename = Core.FilterElements("QTY", closure.var7_current).GetEnumerator();
                                 break;
                             case 9:
                                 state = 9;
@@ -135,11 +135,11 @@ namespace Mapping
                                 {
                                     // Only the first C186 composite of each QTY is mapped. Any
                                     // further C186 under the same QTY is ignored.
-                                    var15_first = (Dalnezo.Mapforce.IMFNode) CoreFunc.First(CoreFunc.FilterElements("C186", (Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current));
-                                    var16_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F6411", var15_first));
+                                    var15_first = (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C186", (Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current));
+                                    var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6411", var15_first));
                                     // Box wraps the single C186 element as the content sequence of
                                     // QTY, so each QTY gets exactly one C186 child.
-                                    current = CoreFunc.CreateElement(CoreFunc.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), CoreFunc.Box(CoreFunc.CreateElement(CoreFunc.CreateQName("C186", "http://www.kofax.com/2014/edixml"), new seq191_join(var15_first, var16_filter_elements_nodename))));
+                                    current = Core.CreateElement(Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), new seq191_join(var15_first, var16_filter_elements_nodename))));
                                     pos += 1;
                                     return true;
                                 }
@@ -148,7 +148,7 @@ namespace Mapping
                                 state = 12;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var14_filter_elements_nodename);
                                 var14_filter_elements_nodename = null;
-                                var17_filter_elements_nodename = CoreFunc.FilterElements("QVR", closure.var7_current).GetEnumerator();
+                                var17_filter_elements_nodename = Core.FilterElements("QVR", closure.var7_current).GetEnumerator();
                                 break;
                             case 12:
                                 state = 12;
@@ -158,13 +158,13 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    var18_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("C960", (Dalnezo.Mapforce.IMFNode) var17_filter_elements_nodename.Current));
-                                    var19_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F4221", (Dalnezo.Mapforce.IMFNode) var17_filter_elements_nodename.Current));
-                                    var20_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("C279", (Dalnezo.Mapforce.IMFNode) var17_filter_elements_nodename.Current));
+                                    var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C960", (Dalnezo.Mapforce.IMFNode) var17_filter_elements_nodename.Current));
+                                    var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4221", (Dalnezo.Mapforce.IMFNode) var17_filter_elements_nodename.Current));
+                                    var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C279", (Dalnezo.Mapforce.IMFNode) var17_filter_elements_nodename.Current));
                                     // The arguments are passed as C279, F4221, C960. That is the
                                     // reverse of the filtering order and must follow the
                                     // seq192_join parameters.
-                                    current = CoreFunc.CreateElement(CoreFunc.CreateQName("QVR", "http://www.kofax.com/2014/edixml"), new seq192_join(var20_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName("QVR", "http://www.kofax.com/2014/edixml"), new seq192_join(var20_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename));
                                     pos += 1;
                                     return true;
                                 }
@@ -173,7 +173,7 @@ namespace Mapping
                                 state = 15;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var17_filter_elements_nodename);
                                 var17_filter_elements_nodename = null;
-                                var21_filter_elements_nodename = CoreFunc.FilterElements("DTM", closure.var7_current).GetEnumerator();
+                                var21_filter_elements_nodename = Core.FilterElements("DTM", closure.var7_current).GetEnumerator();
                                 break;
                             case 15:
                                 state = 15;
@@ -186,10 +186,10 @@ namespace Mapping
                                     // As with QTY, only the first C507 of each DTM is used. F2379
                                     // and F2380 are read from that composite, not from the DTM
                                     // itself.
-                                    var22_first = (Dalnezo.Mapforce.IMFNode) CoreFunc.First(CoreFunc.FilterElements("C507", (Dalnezo.Mapforce.IMFNode) var21_filter_elements_nodename.Current));
-                                    var23_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F2379", var22_first));
-                                    var24_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F2380", var22_first));
-                                    current = CoreFunc.CreateElement(CoreFunc.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), CoreFunc.Box(CoreFunc.CreateElement(CoreFunc.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq195_join(var22_first, var24_filter_elements_nodename, var23_filter_elements_nodename))));
+                                    var22_first = (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C507", (Dalnezo.Mapforce.IMFNode) var21_filter_elements_nodename.Current));
+                                    var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F2379", var22_first));
+                                    var24_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F2380", var22_first));
+                                    current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq195_join(var22_first, var24_filter_elements_nodename, var23_filter_elements_nodename))));
                                     pos += 1;
                                     return true;
                                 }
@@ -204,7 +204,7 @@ namespace Mapping
                                 // child. It uses a sequence prepared on the outer join, and at
                                 // most one PRI element is emitted, only when that sequence is not
                                 // empty.
-                                if (!CoreFunc.Exists(closure.var25_filter_elements_nodename))
+                                if (!Core.Exists(closure.var25_filter_elements_nodename))
                                 {
                                     state = 20;
                                 }
@@ -213,14 +213,14 @@ namespace Mapping
                                     // The whole prepared sequence goes into one PRI element. Three
                                     // source entries produce one PRI holding all three, not three
                                     // PRI elements.
-                                    current = CoreFunc.CreateElement(CoreFunc.CreateQName("PRI", "http://www.kofax.com/2014/edixml"), new seq196_join(closure.var25_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName("PRI", "http://www.kofax.com/2014/edixml"), new seq196_join(closure.var25_filter_elements_nodename));
                                     pos += 1;
                                     return true;
                                 }
                                 break;
                             case 20:
                                 state = 21;
-                                var26_filter_elements_nodename = CoreFunc.FilterElements("PCD", closure.var7_current).GetEnumerator();
+                                var26_filter_elements_nodename = Core.FilterElements("PCD", closure.var7_current).GetEnumerator();
                                 break;
                             case 21:
                                 state = 21;
@@ -230,16 +230,16 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    var27_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current));
+                                    var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current));
                                     // F4405 is read directly under PCD, while F1131, F5249, F5482
                                     // and F3055 come from its first C501 composite. Moving one of
                                     // them to the other source node would change what gets mapped.
-                                    var28_first = (Dalnezo.Mapforce.IMFNode) CoreFunc.First(CoreFunc.FilterElements("C501", (Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current));
-                                    var29_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1131", var28_first));
-                                    var30_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F5249", var28_first));
-                                    var31_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F5482", var28_first));
-                                    var32_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F3055", var28_first));
-                                    current = CoreFunc.CreateElement(CoreFunc.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new seq198_join(var28_first, var31_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename, var32_filter_elements_nodename, var27_filter_elements_nodename));
+                                    var28_first = (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C501", (Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current));
+                                    var29_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1131", var28_first));
+                                    var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F5249", var28_first));
+                                    var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F5482", var28_first));
+                                    var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3055", var28_first));
+                                    current = Core.CreateElement(Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"), new seq198_join(var28_first, var31_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename, var32_filter_elements_nodename, var27_filter_elements_nodename));
                                     pos += 1;
                                     return true;
                                 }
@@ -248,7 +248,7 @@ namespace Mapping
                                 state = 24;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var26_filter_elements_nodename);
                                 var26_filter_elements_nodename = null;
-                                var33_filter_elements_nodename = CoreFunc.FilterElements("FTX", closure.var7_current).GetEnumerator();
+                                var33_filter_elements_nodename = Core.FilterElements("FTX", closure.var7_current).GetEnumerator();
                                 break;
                             case 24:
                                 state = 24;
@@ -258,15 +258,15 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    var34_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F4453", (Dalnezo.Mapforce.IMFNode) var33_filter_elements_nodename.Current));
-                                    var35_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("C107", (Dalnezo.Mapforce.IMFNode) var33_filter_elements_nodename.Current));
-                                    var36_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode) var33_filter_elements_nodename.Current));
-                                    var37_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("C108", (Dalnezo.Mapforce.IMFNode) var33_filter_elements_nodename.Current));
-                                    var38_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F4447", (Dalnezo.Mapforce.IMFNode) var33_filter_elements_nodename.Current));
+                                    var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4453", (Dalnezo.Mapforce.IMFNode) var33_filter_elements_nodename.Current));
+                                    var35_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C107", (Dalnezo.Mapforce.IMFNode) var33_filter_elements_nodename.Current));
+                                    var36_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode) var33_filter_elements_nodename.Current));
+                                    var37_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C108", (Dalnezo.Mapforce.IMFNode) var33_filter_elements_nodename.Current));
+                                    var38_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4447", (Dalnezo.Mapforce.IMFNode) var33_filter_elements_nodename.Current));
                                     // The FTX source node itself is passed alongside its cached
                                     // children, so seq200_join can read further values from it
                                     // directly.
-                                    current = CoreFunc.CreateElement(CoreFunc.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new seq200_join((Dalnezo.Mapforce.IMFNode) var33_filter_elements_nodename.Current, var34_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename, var36_filter_elements_nodename, var38_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new seq200_join((Dalnezo.Mapforce.IMFNode) var33_filter_elements_nodename.Current, var34_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename, var36_filter_elements_nodename, var38_filter_elements_nodename));
                                     pos += 1;
                                     return true;
                                 }
@@ -278,7 +278,7 @@ namespace Mapping
                                 // From here on, each item is a segment group. The group element is
                                 // built from the group node plus fields of its leading segment
                                 // (NAD, CDI, DOC, GIN, RFF, PCI).
-                                var39_filter_elements_nodename = CoreFunc.FilterElements("SG26", closure.var7_current).GetEnumerator();
+                                var39_filter_elements_nodename = Core.FilterElements("SG26", closure.var7_current).GetEnumerator();
                                 break;
                             case 27:
                                 state = 27;
@@ -291,19 +291,19 @@ namespace Mapping
                                     // Only the first NAD of each SG26 group supplies the party
                                     // fields. The group node is passed last, so the join can still
                                     // reach the group's other children.
-                                    var40_first = (Dalnezo.Mapforce.IMFNode) CoreFunc.First(CoreFunc.FilterElements("NAD", (Dalnezo.Mapforce.IMFNode) var39_filter_elements_nodename.Current));
-                                    var41_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("C080", var40_first));
-                                    var42_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("C058", var40_first));
-                                    var43_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F3207", var40_first));
-                                    var44_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("C819", var40_first));
-                                    var45_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("C082", var40_first));
-                                    var46_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F3251", var40_first));
-                                    var47_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F3164", var40_first));
-                                    var48_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("C059", var40_first));
+                                    var40_first = (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("NAD", (Dalnezo.Mapforce.IMFNode) var39_filter_elements_nodename.Current));
+                                    var41_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C080", var40_first));
+                                    var42_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C058", var40_first));
+                                    var43_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3207", var40_first));
+                                    var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C819", var40_first));
+                                    var45_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C082", var40_first));
+                                    var46_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3251", var40_first));
+                                    var47_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3164", var40_first));
+                                    var48_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C059", var40_first));
                                     // There are ten positional arguments whose order differs from
                                     // the filtering order. Check them against the seq203_join
                                     // constructor before changing either side.
-                                    current = CoreFunc.CreateElement(CoreFunc.CreateQName("SG26", "http://www.kofax.com/2014/edixml"), new seq203_join(var40_first, var45_filter_elements_nodename, var42_filter_elements_nodename, var41_filter_elements_nodename, var48_filter_elements_nodename, var47_filter_elements_nodename, var44_filter_elements_nodename, var46_filter_elements_nodename, var43_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var39_filter_elements_nodename.Current));
+                                    current = Core.CreateElement(Core.CreateQName("SG26", "http://www.kofax.com/2014/edixml"), new seq203_join(var40_first, var45_filter_elements_nodename, var42_filter_elements_nodename, var41_filter_elements_nodename, var48_filter_elements_nodename, var47_filter_elements_nodename, var44_filter_elements_nodename, var46_filter_elements_nodename, var43_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var39_filter_elements_nodename.Current));
                                     pos += 1;
                                     return true;
                                 }
@@ -312,7 +312,7 @@ namespace Mapping
                                 state = 30;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var39_filter_elements_nodename);
                                 var39_filter_elements_nodename = null;
-                                var49_filter_elements_nodename = CoreFunc.FilterElements("SG28", closure.var7_current).GetEnumerator();
+                                var49_filter_elements_nodename = Core.FilterElements("SG28", closure.var7_current).GetEnumerator();
                                 break;
                             case 30:
                                 state = 30;
@@ -322,16 +322,16 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    var50_first = (Dalnezo.Mapforce.IMFNode) CoreFunc.First(CoreFunc.FilterElements("CDI", (Dalnezo.Mapforce.IMFNode) var49_filter_elements_nodename.Current));
+                                    var50_first = (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("CDI", (Dalnezo.Mapforce.IMFNode) var49_filter_elements_nodename.Current));
                                     // This goes two levels down: the first CDI, then its first
                                     // C564. All four characteristic fields come from that single
                                     // C564.
-                                    var51_first = (Dalnezo.Mapforce.IMFNode) CoreFunc.First(CoreFunc.FilterElements("C564", var50_first));
-                                    var52_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F7006", var51_first));
-                                    var53_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F7007", var51_first));
-                                    var54_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F3055", var51_first));
-                                    var55_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1131", var51_first));
-                                    current = CoreFunc.CreateElement(CoreFunc.CreateQName("SG28", "http://www.kofax.com/2014/edixml"), new seq219_join(var50_first, var53_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, var52_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var49_filter_elements_nodename.Current));
+                                    var51_first = (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C564", var50_first));
+                                    var52_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7006", var51_first));
+                                    var53_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7007", var51_first));
+                                    var54_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3055", var51_first));
+                                    var55_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1131", var51_first));
+                                    current = Core.CreateElement(Core.CreateQName("SG28", "http://www.kofax.com/2014/edixml"), new seq219_join(var50_first, var53_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, var52_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var49_filter_elements_nodename.Current));
                                     pos += 1;
                                     return true;
                                 }
@@ -340,7 +340,7 @@ namespace Mapping
                                 state = 33;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var49_filter_elements_nodename);
                                 var49_filter_elements_nodename = null;
-                                var56_filter_elements_nodename = CoreFunc.FilterElements("SG29", closure.var7_current).GetEnumerator();
+                                var56_filter_elements_nodename = Core.FilterElements("SG29", closure.var7_current).GetEnumerator();
                                 break;
                             case 33:
                                 state = 33;
@@ -350,22 +350,22 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    var57_first = (Dalnezo.Mapforce.IMFNode) CoreFunc.First(CoreFunc.FilterElements("DOC", (Dalnezo.Mapforce.IMFNode) var56_filter_elements_nodename.Current));
-                                    var58_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1218", var57_first));
-                                    var59_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F3153", var57_first));
-                                    var60_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1220", var57_first));
-                                    var61_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("C503", var57_first));
+                                    var57_first = (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("DOC", (Dalnezo.Mapforce.IMFNode) var56_filter_elements_nodename.Current));
+                                    var58_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1218", var57_first));
+                                    var59_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3153", var57_first));
+                                    var60_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1220", var57_first));
+                                    var61_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C503", var57_first));
                                     // C002 is taken from the first DOC. F1001 and F1000 are read
                                     // from C002, while F1218, F3153, F1220 and C503 are read from
                                     // DOC itself.
-                                    var62_first = (Dalnezo.Mapforce.IMFNode) CoreFunc.First(CoreFunc.FilterElements("C002", var57_first));
-                                    var63_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1131", var62_first));
-                                    var64_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F3055", var62_first));
-                                    var65_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1001", var62_first));
-                                    var66_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1000", var62_first));
+                                    var62_first = (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C002", var57_first));
+                                    var63_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1131", var62_first));
+                                    var64_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3055", var62_first));
+                                    var65_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1001", var62_first));
+                                    var66_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1000", var62_first));
                                     // Nine arguments are passed in an order unrelated to the
                                     // filtering above. They must stay aligned with seq226_join.
-                                    current = CoreFunc.CreateElement(CoreFunc.CreateQName("SG29", "http://www.kofax.com/2014/edixml"), new seq226_join(var65_filter_elements_nodename, var63_filter_elements_nodename, var64_filter_elements_nodename, var66_filter_elements_nodename, var61_filter_elements_nodename, var59_filter_elements_nodename, var60_filter_elements_nodename, var58_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var56_filter_elements_nodename.Current));
+                                    current = Core.CreateElement(Core.CreateQName("SG29", "http://www.kofax.com/2014/edixml"), new seq226_join(var65_filter_elements_nodename, var63_filter_elements_nodename, var64_filter_elements_nodename, var66_filter_elements_nodename, var61_filter_elements_nodename, var59_filter_elements_nodename, var60_filter_elements_nodename, var58_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var56_filter_elements_nodename.Current));
                                     pos += 1;
                                     return true;
                                 }
@@ -374,7 +374,7 @@ namespace Mapping
                                 state = 36;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var56_filter_elements_nodename);
                                 var56_filter_elements_nodename = null;
-                                var67_filter_elements_nodename = CoreFunc.FilterElements("SG31", closure.var7_current).GetEnumerator();
+                                var67_filter_elements_nodename = Core.FilterElements("SG31", closure.var7_current).GetEnumerator();
                                 break;
                             case 36:
                                 state = 36;
@@ -384,10 +384,10 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    var68_first = (Dalnezo.Mapforce.IMFNode) CoreFunc.First(CoreFunc.FilterElements("GIN", (Dalnezo.Mapforce.IMFNode) var67_filter_elements_nodename.Current));
+                                    var68_first = (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("GIN", (Dalnezo.Mapforce.IMFNode) var67_filter_elements_nodename.Current));
                                     // Only the first GIN and the group node are handed on.
                                     // Everything else in SG31 is left to seq237_join.
-                                    current = CoreFunc.CreateElement(CoreFunc.CreateQName("SG31", "http://www.kofax.com/2014/edixml"), new seq237_join(var68_first, (Dalnezo.Mapforce.IMFNode) var67_filter_elements_nodename.Current));
+                                    current = Core.CreateElement(Core.CreateQName("SG31", "http://www.kofax.com/2014/edixml"), new seq237_join(var68_first, (Dalnezo.Mapforce.IMFNode) var67_filter_elements_nodename.Current));
                                     pos += 1;
                                     return true;
                                 }
@@ -396,7 +396,7 @@ namespace Mapping
                                 state = 39;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var67_filter_elements_nodename);
                                 var67_filter_elements_nodename = null;
-                                var69_filter_elements_nodename = CoreFunc.FilterElements("SG33", closure.var7_current).GetEnumerator();
+                                var69_filter_elements_nodename = Core.FilterElements("SG33", closure.var7_current).GetEnumerator();
                                 break;
                             case 39:
                                 state = 39;
@@ -408,16 +408,16 @@ namespace Mapping
                                 {
                                     // ALC is collected from the SG33 group node itself, not from
                                     // inside RFF.
-                                    var70_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("ALC", (Dalnezo.Mapforce.IMFNode) var69_filter_elements_nodename.Current));
+                                    var70_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("ALC", (Dalnezo.Mapforce.IMFNode) var69_filter_elements_nodename.Current));
                                     // Reference fields come from the first C506 of the first RFF
                                     // in the group. Any other RFF or C506 in the same group is not
                                     // used here.
-                                    var71_first = (Dalnezo.Mapforce.IMFNode) CoreFunc.First(CoreFunc.FilterElements("C506", (Dalnezo.Mapforce.IMFNode) CoreFunc.First(CoreFunc.FilterElements("RFF", (Dalnezo.Mapforce.IMFNode) var69_filter_elements_nodename.Current))));
-                                    var72_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1060", var71_first));
-                                    var73_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1154", var71_first));
-                                    var74_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1156", var71_first));
-                                    var75_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F1056", var71_first));
-                                    current = CoreFunc.CreateElement(CoreFunc.CreateQName("SG33", "http://www.kofax.com/2014/edixml"), new seq247_join(var71_first, var73_filter_elements_nodename, var74_filter_elements_nodename, var75_filter_elements_nodename, var72_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var69_filter_elements_nodename.Current, var70_filter_elements_nodename));
+                                    var71_first = (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("RFF", (Dalnezo.Mapforce.IMFNode) var69_filter_elements_nodename.Current))));
+                                    var72_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1060", var71_first));
+                                    var73_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1154", var71_first));
+                                    var74_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1156", var71_first));
+                                    var75_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1056", var71_first));
+                                    current = Core.CreateElement(Core.CreateQName("SG33", "http://www.kofax.com/2014/edixml"), new seq247_join(var71_first, var73_filter_elements_nodename, var74_filter_elements_nodename, var75_filter_elements_nodename, var72_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var69_filter_elements_nodename.Current, var70_filter_elements_nodename));
                                     pos += 1;
                                     return true;
                                 }
@@ -426,7 +426,7 @@ namespace Mapping
                                 state = 42;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose(var69_filter_elements_nodename);
                                 var69_filter_elements_nodename = null;
-                                var76_filter_elements_nodename = CoreFunc.FilterElements("SG34", closure.var7_current).GetEnumerator();
+                                var76_filter_elements_nodename = Core.FilterElements("SG34", closure.var7_current).GetEnumerator();
                                 break;
                             case 42:
                                 state = 42;
@@ -438,15 +438,15 @@ namespace Mapping
                                 {
                                     // QVR here is the one nested in SG34. It is separate from the
                                     // line-level QVR handled in state 12.
-                                    var77_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("QVR", (Dalnezo.Mapforce.IMFNode) var76_filter_elements_nodename.Current));
-                                    var78_first = (Dalnezo.Mapforce.IMFNode) CoreFunc.First(CoreFunc.FilterElements("PCI", (Dalnezo.Mapforce.IMFNode) var76_filter_elements_nodename.Current));
-                                    var79_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F4233", var78_first));
-                                    var80_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("C827", var78_first));
-                                    var81_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("F8169", var78_first));
-                                    var82_filter_elements_nodename = new CoreFunc.SequenceCache(CoreFunc.FilterElements("C210", var78_first));
+                                    var77_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("QVR", (Dalnezo.Mapforce.IMFNode) var76_filter_elements_nodename.Current));
+                                    var78_first = (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PCI", (Dalnezo.Mapforce.IMFNode) var76_filter_elements_nodename.Current));
+                                    var79_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4233", var78_first));
+                                    var80_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C827", var78_first));
+                                    var81_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F8169", var78_first));
+                                    var82_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C210", var78_first));
                                     // As in the other groups, argument order follows the
                                     // seq256_join parameters, not the filtering order.
-                                    current = CoreFunc.CreateElement(CoreFunc.CreateQName("SG34", "http://www.kofax.com/2014/edixml"), new seq256_join(var79_filter_elements_nodename, var82_filter_elements_nodename, var81_filter_elements_nodename, var80_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var76_filter_elements_nodename.Current, var77_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName("SG34", "http://www.kofax.com/2014/edixml"), new seq256_join(var79_filter_elements_nodename, var82_filter_elements_nodename, var81_filter_elements_nodename, var80_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var76_filter_elements_nodename.Current, var77_filter_elements_nodename));
                                     pos += 1;
                                     return true;
                                 }

@@ -1,7 +1,7 @@
 using System;
 using ms = System.Collections;
 using Dalnezo.Mapforce;
-using core = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 namespace Mapping {
 	public partial class MappingMapToSTLRPT : Dalnezo.TraceProvider {
 		private partial class seq140_join : ms.IEnumerable {
@@ -19,7 +19,7 @@ namespace Mapping {
 							this.state = 2;
 							// No existence check here, unlike the two later fields. Adding one
 							// would change the output for inputs that lack F4441.
-							current = core.CreateElement(core.CreateQName("F4441","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F4441",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F4441","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F4441",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
@@ -31,7 +31,7 @@ namespace Mapping {
 								this.state = 5;
 								goto case 5;
 							}
-							current = core.CreateElement(core.CreateQName("F1131","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 5:
@@ -42,7 +42,7 @@ namespace Mapping {
 								this.state = 0;
 								return false;
 							}
-							current = core.CreateElement(core.CreateQName("F3055","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						default: throw new InvalidOperationException();
@@ -93,7 +93,7 @@ namespace Mapping {
 						if (!var2_filter_elements_nodename.MoveNext()) {
 							this.state = 3;
 						} else {
-							current = core.CreateElement(core.CreateQName("F4440","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+							current = Core.CreateElement(Core.CreateQName("F4440","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						}
@@ -165,7 +165,7 @@ namespace Mapping {
 								this.state = 4;
 								goto case 4;
 							}
-							current = core.CreateElement(core.CreateQName("F7077","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F7077","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:
@@ -177,7 +177,7 @@ namespace Mapping {
 							// C272 and C273 are built as nested lazy sequences over the whole
 							// captured input. Their subfields are read only when the element
 							// content is enumerated.
-							current = core.CreateElement(core.CreateQName("C272","http://www.kofax.com/2014/edixml"), new MappingMapToSTLRPT.seq143_join(closure.var2_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C272","http://www.kofax.com/2014/edixml"), new MappingMapToSTLRPT.seq143_join(closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 						case 7:
@@ -186,7 +186,7 @@ namespace Mapping {
 								this.state = 10;
 								goto case 10;
 							}
-							current = core.CreateElement(core.CreateQName("C273","http://www.kofax.com/2014/edixml"), new MappingMapToSTLRPT.seq144_join(closure.var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C273","http://www.kofax.com/2014/edixml"), new MappingMapToSTLRPT.seq144_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 10:
@@ -195,7 +195,7 @@ namespace Mapping {
 								this.state = 0;
 								return false;
 							}
-							current = core.CreateElement(core.CreateQName("F7383","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F7383","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						default: throw new InvalidOperationException();
@@ -240,7 +240,7 @@ namespace Mapping {
 								this.state = 4;
 								goto case 4;
 							}
-							current = core.CreateElement(core.CreateQName("F7081","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7081",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F7081","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7081",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
@@ -249,7 +249,7 @@ namespace Mapping {
 								this.state = 7;
 								goto case 7;
 							}
-							current = core.CreateElement(core.CreateQName("F1131","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
@@ -258,7 +258,7 @@ namespace Mapping {
 								this.state = 0;
 								return false;
 							}
-							current = core.CreateElement(core.CreateQName("F3055","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						default: throw new InvalidOperationException();
@@ -303,7 +303,7 @@ namespace Mapping {
 								this.state = 4;
 								goto case 4;
 							}
-							current = core.CreateElement(core.CreateQName("F7009","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7009",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F7009","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7009",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
@@ -312,7 +312,7 @@ namespace Mapping {
 								this.state = 7;
 								goto case 7;
 							}
-							current = core.CreateElement(core.CreateQName("F1131","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
@@ -324,7 +324,7 @@ namespace Mapping {
 								this.state = 10;
 								break;
 							}
-							current = core.CreateElement(core.CreateQName("F3055","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 10:
@@ -343,7 +343,7 @@ namespace Mapping {
 						if (!var2_filter_elements_nodename.MoveNext()) {
 							this.state = 12;
 						} else {
-							current = core.CreateElement(core.CreateQName("F7008","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+							current = Core.CreateElement(Core.CreateQName("F7008","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						}
@@ -357,7 +357,7 @@ namespace Mapping {
 							this.state = 0;
 							return false;
 						}
-						current = core.CreateElement(core.CreateQName("F3453","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3453",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F3453","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3453",(IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					}
@@ -426,7 +426,7 @@ namespace Mapping {
 							this.state = 2;
 							// GIR is emitted even when var1_first is null. Its content comes from
 							// seq146_join.
-							current = core.CreateElement(core.CreateQName("GIR","http://www.kofax.com/2014/edixml"), new MappingMapToSTLRPT.seq146_join(closure.var1_first));
+							current = Core.CreateElement(Core.CreateQName("GIR","http://www.kofax.com/2014/edixml"), new MappingMapToSTLRPT.seq146_join(closure.var1_first));
 							pos++;
 							return true;
 						case 2:
@@ -449,13 +449,13 @@ namespace Mapping {
 							// test Exists and then read First without filtering the node a second
 							// time. New caches are made for every IMD, so nothing carries over
 							// between items.
-							var4_filter_elements_nodename_cache = new core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7383",(IMFNode)var3_filter_elements_nodename.Current));
-							var5_filter_elements_nodename_cache = new core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C273",(IMFNode)var3_filter_elements_nodename.Current));
-							var6_filter_elements_nodename_cache = new core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C272",(IMFNode)var3_filter_elements_nodename.Current));
-							var7_filter_elements_nodename_cache = new core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7077",(IMFNode)var3_filter_elements_nodename.Current));
+							var4_filter_elements_nodename_cache = new Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7383",(IMFNode)var3_filter_elements_nodename.Current));
+							var5_filter_elements_nodename_cache = new Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C273",(IMFNode)var3_filter_elements_nodename.Current));
+							var6_filter_elements_nodename_cache = new Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C272",(IMFNode)var3_filter_elements_nodename.Current));
+							var7_filter_elements_nodename_cache = new Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7077",(IMFNode)var3_filter_elements_nodename.Current));
 							// Arguments are passed in reverse cache order (7, 6, 5, 4), which fits
 							// the F7077, C272, C273, F7383 order seen in seq142_join.
-							current = core.CreateElement(core.CreateQName("IMD","http://www.kofax.com/2014/edixml"), new MappingMapToSTLRPT.seq148_join(var7_filter_elements_nodename_cache, var6_filter_elements_nodename_cache, var5_filter_elements_nodename_cache, var4_filter_elements_nodename_cache));
+							current = Core.CreateElement(Core.CreateQName("IMD","http://www.kofax.com/2014/edixml"), new MappingMapToSTLRPT.seq148_join(var7_filter_elements_nodename_cache, var6_filter_elements_nodename_cache, var5_filter_elements_nodename_cache, var4_filter_elements_nodename_cache));
 							pos++;
 							return true;
 						}
@@ -471,7 +471,7 @@ namespace Mapping {
 						if (!var8_filter_elements_nodename.MoveNext()) {
 							this.state = 7;
 						} else {
-							current = core.CreateElement(core.CreateQName("GIN","http://www.kofax.com/2014/edixml"), new MappingMapToSTLRPT.seq151_join((IMFNode)var8_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("GIN","http://www.kofax.com/2014/edixml"), new MappingMapToSTLRPT.seq151_join((IMFNode)var8_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						}
@@ -485,19 +485,19 @@ namespace Mapping {
 						if (!var9_filter_elements_nodename.MoveNext()) {
 							this.state = 10;
 						} else {
-							var10_filter_elements_nodename_cache = new core.SequenceCache(Dalnezo.Functions.Core.FilterElements("NAD",(IMFNode)var9_filter_elements_nodename.Current));
-							var11_filter_elements_nodename_cache = new core.SequenceCache(Dalnezo.Functions.Core.FilterElements("ALC",(IMFNode)var9_filter_elements_nodename.Current));
-							var12_filter_elements_nodename_cache = new core.SequenceCache(Dalnezo.Functions.Core.FilterElements("GIN",(IMFNode)var9_filter_elements_nodename.Current));
-							var13_filter_elements_nodename_cache = new core.SequenceCache(Dalnezo.Functions.Core.FilterElements("TDT",(IMFNode)var9_filter_elements_nodename.Current));
+							var10_filter_elements_nodename_cache = new Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("NAD",(IMFNode)var9_filter_elements_nodename.Current));
+							var11_filter_elements_nodename_cache = new Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("ALC",(IMFNode)var9_filter_elements_nodename.Current));
+							var12_filter_elements_nodename_cache = new Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("GIN",(IMFNode)var9_filter_elements_nodename.Current));
+							var13_filter_elements_nodename_cache = new Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("TDT",(IMFNode)var9_filter_elements_nodename.Current));
 							// Only the first SEQ child is used, and its F1229 and C286 are cached.
 							// If there is no SEQ, var14_first is null, and the filters run on
 							// null.
 							var14_first = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SEQ",(IMFNode)var9_filter_elements_nodename.Current));
-							var15_filter_elements_nodename_cache = new core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1229",var14_first));
-							var16_filter_elements_nodename_cache = new core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C286",var14_first));
+							var15_filter_elements_nodename_cache = new Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1229",var14_first));
+							var16_filter_elements_nodename_cache = new Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C286",var14_first));
 							// The current SG12 node is passed along with its cached parts, so
 							// seq153_join can read further children directly.
-							current = core.CreateElement(core.CreateQName("SG12","http://www.kofax.com/2014/edixml"), new MappingMapToSTLRPT.seq153_join(var15_filter_elements_nodename_cache, var16_filter_elements_nodename_cache, (IMFNode)var9_filter_elements_nodename.Current, var11_filter_elements_nodename_cache, var12_filter_elements_nodename_cache, closure.var17_create_qname, closure.var18_create_qname, closure.var19_create_qname, var10_filter_elements_nodename_cache, closure.var20_create_qname, closure.var21_create_qname, var13_filter_elements_nodename_cache, closure.var22_create_qname, closure.var23_create_qname, closure.var24_create_qname));
+							current = Core.CreateElement(Core.CreateQName("SG12","http://www.kofax.com/2014/edixml"), new MappingMapToSTLRPT.seq153_join(var15_filter_elements_nodename_cache, var16_filter_elements_nodename_cache, (IMFNode)var9_filter_elements_nodename.Current, var11_filter_elements_nodename_cache, var12_filter_elements_nodename_cache, closure.var17_create_qname, closure.var18_create_qname, closure.var19_create_qname, var10_filter_elements_nodename_cache, closure.var20_create_qname, closure.var21_create_qname, var13_filter_elements_nodename_cache, closure.var22_create_qname, closure.var23_create_qname, closure.var24_create_qname));
 							pos++;
 							return true;
 						}
@@ -567,7 +567,7 @@ namespace Mapping {
 						case 0: return false;
 						case 1:
 							this.state = 2;
-							current = core.CreateElement(core.CreateQName("F7297","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7297",closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F7297","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7297",closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -584,9 +584,9 @@ namespace Mapping {
 						} else {
 							// F7405 and F4405 are cached for each C206 before seq147_join is
 							// built, so each sibling gets its own values.
-							var3_filter_elements_nodename_cache = new core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7405",(IMFNode)var2_filter_elements_nodename.Current));
-							var4_filter_elements_nodename_cache = new core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4405",(IMFNode)var2_filter_elements_nodename.Current));
-							current = core.CreateElement(core.CreateQName("C206","http://www.kofax.com/2014/edixml"), new MappingMapToSTLRPT.seq147_join((IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename_cache, var4_filter_elements_nodename_cache));
+							var3_filter_elements_nodename_cache = new Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F7405",(IMFNode)var2_filter_elements_nodename.Current));
+							var4_filter_elements_nodename_cache = new Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4405",(IMFNode)var2_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("C206","http://www.kofax.com/2014/edixml"), new MappingMapToSTLRPT.seq147_join((IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename_cache, var4_filter_elements_nodename_cache));
 							pos++;
 							return true;
 						}

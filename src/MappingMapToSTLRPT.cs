@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using CoreTypes = Dalnezo.CoreTypes;
-using CoreFuncs = Dalnezo.Functions.Core;
+using Core = Dalnezo.Functions.Core;
 using Dalnezo.Types;
 
 namespace Mapping
@@ -28,17 +28,17 @@ namespace Mapping
                                 state = 2;
                                 // The children always come in this order: one CUX, one EQN, then
                                 // one MOA per source MOA.
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("CUX", "http://www.galtarix.com/2014/edixml"), new seq33_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename)); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("CUX", "http://www.galtarix.com/2014/edixml"), new seq33_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename)); pos++; return true;
                             case 2:
                                 state = 3;
                                 // EQN always wraps exactly one C523, even when seq35_join yields
                                 // neither F6350 nor F6353.
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("EQN", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(CoreFuncs.CreateElement(CoreFuncs.CreateQName("C523", "http://www.galtarix.com/2014/edixml"), new seq35_join(closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename)))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("EQN", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C523", "http://www.galtarix.com/2014/edixml"), new seq35_join(closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename)))); pos++; return true;
                             case 3:
                                 state = 4;
                                 // Opens an enumerator over the source MOA elements. It stays open
                                 // across calls until state 5 or Dispose releases it.
-                                var7_filter_elements_nodename = CoreFuncs.FilterElements("MOA", closure.var6_current).GetEnumerator();
+                                var7_filter_elements_nodename = Core.FilterElements("MOA", closure.var6_current).GetEnumerator();
                                 break;
                             case 4:
                                 if (!var7_filter_elements_nodename.MoveNext()) { state = 5; break; }
@@ -48,12 +48,12 @@ namespace Mapping
                                 // on, so they are computed here and handed to the child by
                                 // constructor. The next MoveNext overwrites these fields, but the
                                 // child already holds its own references.
-                                var8_first = (IMFNode)CoreFuncs.First(CoreFuncs.FilterElements("C516", (IMFNode)var7_filter_elements_nodename.Current)); var9_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F6343", var8_first)); var10_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F4405", var8_first)); var11_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F6345", var8_first)); var12_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F5004", var8_first));
+                                var8_first = (IMFNode)Core.First(Core.FilterElements("C516", (IMFNode)var7_filter_elements_nodename.Current)); var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6343", var8_first)); var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F4405", var8_first)); var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6345", var8_first)); var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F5004", var8_first));
                                 // Arguments go in output order (F5004, F6345, F6343, F4405), not
                                 // the order the filters were built above. Only the first C516 of
                                 // each source MOA is used; any further C516 under the same MOA is
                                 // ignored.
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("MOA", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(CoreFuncs.CreateElement(CoreFuncs.CreateQName("C516", "http://www.galtarix.com/2014/edixml"), new seq36_join(var8_first, var12_filter_elements_nodename, var11_filter_elements_nodename, var9_filter_elements_nodename, var10_filter_elements_nodename)))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("MOA", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C516", "http://www.galtarix.com/2014/edixml"), new seq36_join(var8_first, var12_filter_elements_nodename, var11_filter_elements_nodename, var9_filter_elements_nodename, var10_filter_elements_nodename)))); pos++; return true;
                             case 5:
                                 state = 0;
                                 // Nulling the field after release keeps Dispose from releasing the
@@ -162,41 +162,41 @@ namespace Mapping
                                 state = 2;
                                 // Emitted without an Exists check, so this pair of nested elements
                                 // is always the first child, whatever the source holds.
-                                current = CoreFuncs.CreateElement(closure.var1_create_qname, CoreFuncs.Box(CoreFuncs.CreateElement(closure.var2_create_qname, new seq38_join(closure.var3_create_qname, closure.var4_first, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename)))); pos++; return true;
+                                current = Core.CreateElement(closure.var1_create_qname, Core.Box(Core.CreateElement(closure.var2_create_qname, new seq38_join(closure.var3_create_qname, closure.var4_first, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename)))); pos++; return true;
                             case 2:
                                 state = 5;
                                 // GEI is optional. State is already 5, so when the source has none
                                 // the loop goes straight on to the SG3 groups.
-                                if (!CoreFuncs.Exists(closure.var7_filter_elements_nodename)) break;
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("GEI", "http://www.galtarix.com/2014/edixml"), new seq39_join(closure.var7_filter_elements_nodename)); pos++; return true;
+                                if (!Core.Exists(closure.var7_filter_elements_nodename)) break;
+                                current = Core.CreateElement(Core.CreateQName("GEI", "http://www.galtarix.com/2014/edixml"), new seq39_join(closure.var7_filter_elements_nodename)); pos++; return true;
                             case 5:
                                 state = 6;
-                                var9_filter_elements_nodename = CoreFuncs.FilterElements("SG3", closure.var8_current).GetEnumerator();
+                                var9_filter_elements_nodename = Core.FilterElements("SG3", closure.var8_current).GetEnumerator();
                                 break;
                             case 6:
                                 if (!var9_filter_elements_nodename.MoveNext()) { state = 7; break; }
                                 // Each output SG3 reads only the first CUX, and the first C523 of
                                 // the first EQN, of the current source SG3. These are resolved now
                                 // because the source enumerator moves on at the next call.
-                                var10_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("QVR", (IMFNode)var9_filter_elements_nodename.Current)); var11_first = (IMFNode)CoreFuncs.First(CoreFuncs.FilterElements("CUX", (IMFNode)var9_filter_elements_nodename.Current)); var12_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F5402", var11_first)); var13_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F6341", var11_first)); var14_first = (IMFNode)CoreFuncs.First(CoreFuncs.FilterElements("C523", (IMFNode)CoreFuncs.First(CoreFuncs.FilterElements("EQN", (IMFNode)var9_filter_elements_nodename.Current)))); var15_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F6350", var14_first)); var16_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F6353", var14_first));
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("SG3", "http://www.galtarix.com/2014/edixml"), new seq41_join(var11_first, var12_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, (IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename)); pos++; return true;
+                                var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("QVR", (IMFNode)var9_filter_elements_nodename.Current)); var11_first = (IMFNode)Core.First(Core.FilterElements("CUX", (IMFNode)var9_filter_elements_nodename.Current)); var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F5402", var11_first)); var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6341", var11_first)); var14_first = (IMFNode)Core.First(Core.FilterElements("C523", (IMFNode)Core.First(Core.FilterElements("EQN", (IMFNode)var9_filter_elements_nodename.Current)))); var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6350", var14_first)); var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6353", var14_first));
+                                current = Core.CreateElement(Core.CreateQName("SG3", "http://www.galtarix.com/2014/edixml"), new seq41_join(var11_first, var12_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, (IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename)); pos++; return true;
                             case 7:
                                 state = 9;
                                 // The SG3 enumerator is released before the SG4 enumerator is
                                 // opened, so only one group enumerator is open at any time.
                                 MFEnumerator.Dispose(var9_filter_elements_nodename); var9_filter_elements_nodename = null;
-                                var17_filter_elements_nodename = CoreFuncs.FilterElements("SG4", closure.var8_current).GetEnumerator();
+                                var17_filter_elements_nodename = Core.FilterElements("SG4", closure.var8_current).GetEnumerator();
                                 break;
                             case 9:
                                 if (!var17_filter_elements_nodename.MoveNext()) { state = 10; break; }
                                 // The C506, F1153 and RFF QNames are created afresh for every SG4.
                                 // They go to seq49_join together with the closure's QNames, so
                                 // each SG4 child gets its own set.
-                                var18_create_qname = CoreFuncs.CreateQName("C506", "http://www.galtarix.com/2014/edixml"); var19_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("DTM", (IMFNode)var17_filter_elements_nodename.Current)); var20_create_qname = CoreFuncs.CreateQName("F1153", "http://www.galtarix.com/2014/edixml"); var21_create_qname = CoreFuncs.CreateQName("RFF", "http://www.galtarix.com/2014/edixml"); var22_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("LOC", (IMFNode)var17_filter_elements_nodename.Current)); var23_first = (IMFNode)CoreFuncs.First(CoreFuncs.FilterElements("C506", (IMFNode)CoreFuncs.First(CoreFuncs.FilterElements("RFF", (IMFNode)var17_filter_elements_nodename.Current)))); var24_first = (IMFNode)CoreFuncs.First(CoreFuncs.FilterElements("C270", (IMFNode)CoreFuncs.First(CoreFuncs.FilterElements("CNT", (IMFNode)var17_filter_elements_nodename.Current)))); var25_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F1060", var23_first)); var26_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F1154", var23_first)); var27_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F1156", var23_first)); var28_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F1056", var23_first)); var29_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F6411", var24_first));
+                                var18_create_qname = Core.CreateQName("C506", "http://www.galtarix.com/2014/edixml"); var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("DTM", (IMFNode)var17_filter_elements_nodename.Current)); var20_create_qname = Core.CreateQName("F1153", "http://www.galtarix.com/2014/edixml"); var21_create_qname = Core.CreateQName("RFF", "http://www.galtarix.com/2014/edixml"); var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("LOC", (IMFNode)var17_filter_elements_nodename.Current)); var23_first = (IMFNode)Core.First(Core.FilterElements("C506", (IMFNode)Core.First(Core.FilterElements("RFF", (IMFNode)var17_filter_elements_nodename.Current)))); var24_first = (IMFNode)Core.First(Core.FilterElements("C270", (IMFNode)Core.First(Core.FilterElements("CNT", (IMFNode)var17_filter_elements_nodename.Current)))); var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1060", var23_first)); var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1154", var23_first)); var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1156", var23_first)); var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1056", var23_first)); var29_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6411", var24_first));
                                 // The current SG4 node is passed along with the values derived
                                 // from it, so seq49_join can still read other children of that
                                 // node.
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("SG4", "http://www.galtarix.com/2014/edixml"), new seq49_join(var21_create_qname, var18_create_qname, var20_create_qname, var23_first, var26_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var19_filter_elements_nodename, closure.var1_create_qname, closure.var2_create_qname, closure.var3_create_qname, (IMFNode)var17_filter_elements_nodename.Current, closure.var30_create_qname, closure.var31_create_qname, var24_first, var29_filter_elements_nodename)); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("SG4", "http://www.galtarix.com/2014/edixml"), new seq49_join(var21_create_qname, var18_create_qname, var20_create_qname, var23_first, var26_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var19_filter_elements_nodename, closure.var1_create_qname, closure.var2_create_qname, closure.var3_create_qname, (IMFNode)var17_filter_elements_nodename.Current, closure.var30_create_qname, closure.var31_create_qname, var24_first, var29_filter_elements_nodename)); pos++; return true;
                             case 10:
                                 state = 0;
                                 MFEnumerator.Dispose(var17_filter_elements_nodename); var17_filter_elements_nodename = null;
@@ -300,32 +300,32 @@ namespace Mapping
                         {
                             case 1:
                                 state = 2;
-                                var2_filter_elements_nodename = CoreFuncs.FilterElements("C504", closure.var1_first).GetEnumerator();
+                                var2_filter_elements_nodename = Core.FilterElements("C504", closure.var1_first).GetEnumerator();
                                 break;
                             case 2:
                                 if (!var2_filter_elements_nodename.MoveNext()) { state = 3; break; }
                                 // Cached so that seq34_join can test each with Exists and then
                                 // read First without filtering the C504 node again.
-                                var3_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F6345", (IMFNode)var2_filter_elements_nodename.Current)); var4_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F6343", (IMFNode)var2_filter_elements_nodename.Current)); var5_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F6348", (IMFNode)var2_filter_elements_nodename.Current));
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("C504", "http://www.galtarix.com/2014/edixml"), new seq34_join((IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename)); pos++; return true;
+                                var3_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6345", (IMFNode)var2_filter_elements_nodename.Current)); var4_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6343", (IMFNode)var2_filter_elements_nodename.Current)); var5_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6348", (IMFNode)var2_filter_elements_nodename.Current));
+                                current = Core.CreateElement(Core.CreateQName("C504", "http://www.galtarix.com/2014/edixml"), new seq34_join((IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename, var4_filter_elements_nodename, var5_filter_elements_nodename)); pos++; return true;
                             case 3:
                                 state = 7;
                                 // The C504 enumerator is released before the optional fields, so
                                 // it is not held open for the rest of the sequence.
                                 MFEnumerator.Dispose(var2_filter_elements_nodename); var2_filter_elements_nodename = null;
-                                if (!CoreFuncs.Exists(closure.var6_filter_elements_nodename)) break;
+                                if (!Core.Exists(closure.var6_filter_elements_nodename)) break;
                                 // F5402 is parsed as a decimal and written back out, so the output
                                 // holds the decimal's string form rather than the source
                                 // characters. Two sources that parse to the same value give the
                                 // same text.
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F5402", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFuncs.First(closure.var6_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F5402", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))))); pos++; return true;
                             case 7:
                                 state = 0;
                                 // This is the last field. State is cleared before the check, so
                                 // the sequence ends after this step whether or not F6341 exists.
-                                if (!CoreFuncs.Exists(closure.var7_filter_elements_nodename)) { state = 0; return false; }
+                                if (!Core.Exists(closure.var7_filter_elements_nodename)) { state = 0; return false; }
                                 // Copied as text, unlike F5402, which is normalised as a decimal.
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F6341", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(CoreTypes.NodeToString((IMFNode)CoreFuncs.First(closure.var7_filter_elements_nodename)))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F6341", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename)))); pos++; return true;
                         }
                     }
                     return false;
@@ -405,21 +405,21 @@ namespace Mapping
                                 state = 2;
                                 // F6347 is read straight from the C504 node with no Exists check,
                                 // so it is emitted even when every other field is absent.
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F6347", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(CoreTypes.NodeToString((IMFNode)CoreFuncs.First(CoreFuncs.FilterElements("F6347", closure.var1_current))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F6347", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6347", closure.var1_current))))); pos++; return true;
                             case 2:
                                 state = 5;
-                                if (!CoreFuncs.Exists(closure.var2_filter_elements_nodename)) break;
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F6345", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(CoreTypes.NodeToString((IMFNode)CoreFuncs.First(closure.var2_filter_elements_nodename)))); pos++; return true;
+                                if (!Core.Exists(closure.var2_filter_elements_nodename)) break;
+                                current = Core.CreateElement(Core.CreateQName("F6345", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))); pos++; return true;
                             case 5:
                                 state = 8;
-                                if (!CoreFuncs.Exists(closure.var3_filter_elements_nodename)) break;
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F6343", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(CoreTypes.NodeToString((IMFNode)CoreFuncs.First(closure.var3_filter_elements_nodename)))); pos++; return true;
+                                if (!Core.Exists(closure.var3_filter_elements_nodename)) break;
+                                current = Core.CreateElement(Core.CreateQName("F6343", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++; return true;
                             case 8:
                                 state = 0;
-                                if (!CoreFuncs.Exists(closure.var4_filter_elements_nodename)) { state = 0; return false; }
+                                if (!Core.Exists(closure.var4_filter_elements_nodename)) { state = 0; return false; }
                                 // Decimal-normalised like F5402, while the other fields of this
                                 // element are copied as text.
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F6348", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFuncs.First(closure.var4_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F6348", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))))); pos++; return true;
                         }
                     }
                     return false;
@@ -488,14 +488,14 @@ namespace Mapping
                         {
                             case 1:
                                 state = 4;
-                                if (!CoreFuncs.Exists(closure.var1_filter_elements_nodename)) break;
+                                if (!Core.Exists(closure.var1_filter_elements_nodename)) break;
                                 // Only F6350 is passed through a decimal here; F6353 is copied as
                                 // text.
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F6350", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFuncs.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F6350", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
                             case 4:
                                 state = 0;
-                                if (!CoreFuncs.Exists(closure.var2_filter_elements_nodename)) { state = 0; return false; }
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F6353", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(CoreTypes.NodeToString((IMFNode)CoreFuncs.First(closure.var2_filter_elements_nodename)))); pos++; return true;
+                                if (!Core.Exists(closure.var2_filter_elements_nodename)) { state = 0; return false; }
+                                current = Core.CreateElement(Core.CreateQName("F6353", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))); pos++; return true;
                         }
                     }
                     return false;
@@ -572,25 +572,25 @@ namespace Mapping
                                 state = 2;
                                 // Read straight from the C516 node without an Exists check, unlike
                                 // the fields that follow.
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F5025", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(CoreTypes.NodeToString((IMFNode)CoreFuncs.First(CoreFuncs.FilterElements("F5025", closure.var1_first))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F5025", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F5025", closure.var1_first))))); pos++; return true;
                             case 2:
                                 state = 5;
-                                if (!CoreFuncs.Exists(closure.var2_filter_elements_nodename)) break;
+                                if (!Core.Exists(closure.var2_filter_elements_nodename)) break;
                                 // F5004 is the only decimal-normalised field of C516.
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F5004", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFuncs.First(closure.var2_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F5004", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))))); pos++; return true;
                             case 5:
                                 state = 8;
-                                if (!CoreFuncs.Exists(closure.var3_filter_elements_nodename)) break;
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F6345", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(CoreTypes.NodeToString((IMFNode)CoreFuncs.First(closure.var3_filter_elements_nodename)))); pos++; return true;
+                                if (!Core.Exists(closure.var3_filter_elements_nodename)) break;
+                                current = Core.CreateElement(Core.CreateQName("F6345", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++; return true;
                             case 8:
                                 state = 11;
-                                if (!CoreFuncs.Exists(closure.var4_filter_elements_nodename)) break;
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F6343", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(CoreTypes.NodeToString((IMFNode)CoreFuncs.First(closure.var4_filter_elements_nodename)))); pos++; return true;
+                                if (!Core.Exists(closure.var4_filter_elements_nodename)) break;
+                                current = Core.CreateElement(Core.CreateQName("F6343", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))); pos++; return true;
                             case 11:
                                 state = 0;
                                 // Last field; the sequence ends here whether or not F4405 exists.
-                                if (!CoreFuncs.Exists(closure.var5_filter_elements_nodename)) { state = 0; return false; }
-                                current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F4405", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(CoreTypes.NodeToString((IMFNode)CoreFuncs.First(closure.var5_filter_elements_nodename)))); pos++; return true;
+                                if (!Core.Exists(closure.var5_filter_elements_nodename)) { state = 0; return false; }
+                                current = Core.CreateElement(Core.CreateQName("F4405", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))); pos++; return true;
                         }
                     }
                     return false;
