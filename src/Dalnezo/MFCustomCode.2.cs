@@ -127,9 +127,9 @@ namespace Dalnezo
                   }
                   else
                   {
-                      // Every other digit count, including none, produces this fixed twelve-digit
-                      // value.
-                      result = new Dalnezo.Types.NumericClassOrNull("234567890123");
+                      // Every other digit count, including none, is passed on as the original
+                      // text.
+                      result = new Dalnezo.Types.NumericClassOrNull(input.ToString());
                   }
               }
               

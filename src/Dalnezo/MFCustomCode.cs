@@ -152,9 +152,9 @@ namespace Dalnezo
                   }
                   else
                   {
-                      // Every other digit count, including zero digits, produces this same fixed
-                      // twelve-digit value.
-                      result = new Dalnezo.Types.NumericClassOrNull("234567890123");
+                      // Every other digit count, including zero digits, is passed on as the
+                      // original text.
+                      result = new Dalnezo.Types.NumericClassOrNull(input.ToString());
                   }
               }
               
